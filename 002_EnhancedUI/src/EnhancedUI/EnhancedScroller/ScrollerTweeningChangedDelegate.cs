@@ -1,0 +1,75 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+namespace EnhancedUI.EnhancedScroller;
+
+/// <summary>
+/// Same shape as the scrolling delegate: a native multicast delegate taking a scroller and a bool,
+/// with calls forwarded to the native runtime.
+/// </summary>
+public sealed class ScrollerTweeningChangedDelegate : Il2CppSystem.MulticastDelegate
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_EnhancedScroller_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EnhancedScroller_Boolean_AsyncCallback_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
+	{
+		// Throws before any marshalling if this wrapper has no native object behind it.
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+		// One pointer per parameter, in declaration order; a null result is passed as a zero
+		// pointer.
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		// A native exception is only recorded in exc and has to be rethrown here.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static ScrollerTweeningChangedDelegate()
+	{
+		// Resolved before the method lookups, which all depend on this class pointer.
+		Il2CppClassPointerStore<ScrollerTweeningChangedDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("EnhancedScroller_asmdef.dll", "EnhancedUI.EnhancedScroller", "ScrollerTweeningChangedDelegate");
+		// Each token is one higher than the one before, so these four are kept in step with the
+		// native method order.
+		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScrollerTweeningChangedDelegate>.NativeClassPtr, 100663334);
+		NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_EnhancedScroller_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScrollerTweeningChangedDelegate>.NativeClassPtr, 100663335);
+		NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EnhancedScroller_Boolean_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScrollerTweeningChangedDelegate>.NativeClassPtr, 100663336);
+		NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScrollerTweeningChangedDelegate>.NativeClassPtr, 100663337);
+	}
+
+	public ScrollerTweeningChangedDelegate(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Lets a managed lambda be assigned where the native delegate type is expected.
+	/// </summary>
+	public static implicit operator ScrollerTweeningChangedDelegate(Action<EnhancedScroller, bool> e)
+	{
+		return DelegateSupport.ConvertDelegate<ScrollerTweeningChangedDelegate>(e);
+	}
+
+	public static ScrollerTweeningChangedDelegate operator +(ScrollerTweeningChangedDelegate e, ScrollerTweeningChangedDelegate f)
+	{
+		return Il2CppSystem.Delegate.Combine(e, f).Cast<ScrollerTweeningChangedDelegate>();
+	}
+
+	public static ScrollerTweeningChangedDelegate operator -(ScrollerTweeningChangedDelegate e, ScrollerTweeningChangedDelegate f)
+	{
+		Il2CppSystem.Delegate obj = Il2CppSystem.Delegate.Remove(e, f);
+		// Removing the last handler leaves no delegate, so null is returned instead of a cast.
+		return ((obj != null) ? obj.Cast<ScrollerTweeningChangedDelegate>() : null);
+	}
+}

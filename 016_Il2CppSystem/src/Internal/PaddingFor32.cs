@@ -1,0 +1,21 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System.Runtime.InteropServices;
+namespace Internal;
+
+/// <summary>
+/// Layout-only struct with no managed fields. Its static constructor just binds and initialises the
+/// native class.
+/// </summary>
+[StructLayout(LayoutKind.Explicit)]
+public struct PaddingFor32
+{
+    static PaddingFor32()
+    {
+        Il2CppClassPointerStore<PaddingFor32>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Threading.Channels.dll", "Internal", "PaddingFor32");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PaddingFor32>.NativeClassPtr);
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using De.InGame;
+using UnityEngine;
+
+namespace De.InGame;
+
+/// <summary>
+/// Managed wrapper over a native ExitSpecialFieldEvent. Its layout mirrors EnterSpecialFieldEvent,
+/// but it resolves separate class and method handles.
+/// </summary>
+public class ExitSpecialFieldEvent : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeFieldInfoPtr_NetworkObjectId;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_GetTriggerValue_Public_Virtual_Final_New_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckSkillTriggered_Public_Virtual_Final_New_Boolean_UnitModel_SkillTrigger_byref_List_1_ITarget_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	public virtual unsafe float GetTriggerValue
+	{
+		[CallerCount(0)]
+		get
+		{
+			// Calls the native getter with no arguments. The result comes back boxed.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GetTriggerValue_Public_Virtual_Final_New_get_Single_0, ((Il2CppObjectBase)this).Pointer, null, out IntPtr exc);
+			// Throws before unboxing if the native call raised an exception.
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
+	public unsafe ulong NetworkObjectId
+	{
+		get
+		{
+			// A plain 64-bit value field, read directly at its offset. It needs no write barrier
+			// because it holds no reference.
+			return *(ulong*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkObjectId));
+		}
+		set
+		{
+			*(ulong*)(void*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetworkObjectId)) = value;
+		}
+	}
+
+	[CallerCount(3842)]
+	[CachedScanResults(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe ExitSpecialFieldEvent()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExitSpecialFieldEvent>.NativeClassPtr))
+	{
+		// Runs the native constructor on the new object. Without it the fields keep their zeroed
+		// defaults.
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static ExitSpecialFieldEvent()
+	{
+		// Resolves the class before the field and method lookups, since they all take this
+		// pointer.
+		Il2CppClassPointerStore<ExitSpecialFieldEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "ExitSpecialFieldEvent");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExitSpecialFieldEvent>.NativeClassPtr);
+		NativeFieldInfoPtr_NetworkObjectId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitSpecialFieldEvent>.NativeClassPtr, "NetworkObjectId");
+		// Token-based lookup. These values must match the loaded assembly.
+		NativeMethodInfoPtr_get_GetTriggerValue_Public_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitSpecialFieldEvent>.NativeClassPtr, 100671547);
+		NativeMethodInfoPtr_CheckSkillTriggered_Public_Virtual_Final_New_Boolean_UnitModel_SkillTrigger_byref_List_1_ITarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitSpecialFieldEvent>.NativeClassPtr, 100671548);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExitSpecialFieldEvent>.NativeClassPtr, 100671549);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running the native constructor.
+	/// </summary>
+	public ExitSpecialFieldEvent(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

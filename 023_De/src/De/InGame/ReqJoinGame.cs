@@ -1,0 +1,17 @@
+using Google.FlatBuffers;
+using MessagePack;
+using NemoProtocol;
+
+namespace De.InGame
+{
+    public class ReqJoinGame : BaseMessage
+    {
+        public GamePlayerData PlayerData { get; set; }
+
+        /// <summary>
+        /// MessagePack needs this parameterless constructor to create the request when
+        /// deserializing.
+        /// </summary>
+        public ReqJoinGame() { }
+    }
+}

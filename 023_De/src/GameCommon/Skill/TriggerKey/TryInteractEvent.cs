@@ -1,0 +1,21 @@
+using GameCommon.Enum;
+using GameScript;
+using ScriptData.Logic;
+using UnityEngine;
+
+namespace GameCommon.Skill.TriggerKey
+{
+    public partial class TryInteractEvent : ISkillTrigger
+    {
+        public ulong NetworkObjectId { get; set; }
+        /// <summary>
+        /// True when the interaction starts, false when it stops.
+        /// </summary>
+        public bool IsStart { get; set; }
+
+        /// <summary>
+        /// Get-only auto-property, so it can be assigned only in a constructor.
+        /// </summary>
+        public float GetTriggerValue { get; }
+    }
+}

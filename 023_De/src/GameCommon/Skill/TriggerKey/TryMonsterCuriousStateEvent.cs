@@ -1,0 +1,17 @@
+using GameCommon.Enum;
+using GameScript;
+using ScriptData.Logic;
+using UnityEngine;
+
+namespace GameCommon.Skill.TriggerKey
+{
+    public partial class TryMonsterCuriousStateEvent : ISkillTrigger
+    {
+        /// <summary>
+        /// World position the monster grows curious about.
+        /// </summary>
+        public Vector3 TargetPosition { get; set; }
+
+        public float GetTriggerValue { get; }
+    }
+}

@@ -1,0 +1,122 @@
+using System;
+using De.UI;
+using Nemo;
+using Nemo.UI;
+using MibeVik.AssetManagement;
+using DG.Tweening;
+using De.Input;
+using GameCommon;
+using GameCommon.Input;
+using InGame;
+using tutorialScript;
+using UnityEngine.Rendering.Universal;
+using Unity.Netcode;
+using UnityEngine;
+using MibeVik.Mappy;
+using MibeVik.Pool;
+using UniRx;
+using Cysharp.Threading.Tasks;
+using De.Proc;
+using GameCommon.Attribute;
+using GameCommon.Database;
+using GameCommon.Proc.InGame;
+using GameCommon.Table;
+using InGame.GameScene.Proc;
+using InGame.Tile.Proc;
+using InGame.Ui.Driver;
+using InGame.Vip;
+using InGame.Vip.Driver;
+using UnityEngine.UI;
+using InGame.Ui;
+using MibeVik.Extension;
+using TutorialScript;
+using InGame.Sound;
+using InGame.Tycoon;
+using GameCommon.Networking;
+using InGame.Ui.Driver.EndOfDay.SalesStoreNpc;
+using MibeVik.Assert;
+using GameCommon.Tables;
+using De.Input.Proc;
+using MibeVik;
+using Unity.Collections.LowLevel.Unsafe;
+
+public partial class SalesSlotNpcObject : NpcObject
+{
+    public override void OnNetworkSpawn()
+    {
+        base.OnNetworkSpawn();
+
+        RegisterVariableEvents();
+
+        // The slot list may still be empty at spawn, so every later addition retries the lookup
+        // until it succeeds once.
+        TycoonSystem.Instance.SalesSlots
+            .ObserveAdd()
+            .Subscribe(_ => TrySubscribeSalesSlot())
+            .AddTo(this);
+
+        TrySubscribeSalesSlot();
+    }
+
+    public override void OnNetworkDespawn()
+    {
+        base.OnNetworkDespawn();
+
+        UnregisterVariableEvents();
+    }
+
+    private void RegisterVariableEvents()
+    {
+        _syncArtifactId.OnValueChanged += (changedArtifactId, syncArtifactId) =>
+        {
+            RefreshArtifactIcon(syncArtifactId);
+        };
+    }
+
+    private void UnregisterVariableEvents()
+    {
+        // Clearing the delegate drops every handler, not just the one added on spawn, so a respawn
+        // starts with exactly one.
+        _syncArtifactId.OnValueChanged = null;
+    }
+
+    private void TrySubscribeSalesSlot()
+    {
+        if (_salesSlotSubscribed)
+        {
+            return;
+        }
+
+        var slotIndex = GetSalesSlotIndex();
+        // A missing TNpcFunction row yields -1, leaving the flag unset so a later slot addition
+        // can retry.
+        if (slotIndex < 0)
+        {
+            return;
+        }
+
+        var salesStoreNpcByIndex = TycoonSystem.Instance.EndOfDayManager.NpcByFunction;
+        if (salesStoreNpcByIndex == null || salesStoreNpcByIndex.Count == 0)
+        {
+            return;
+        }
+
+        // Set only after both checks pass, so a failed attempt stays retryable.
+        _salesSlotSubscribed = true;
+
+        // The slot index is captured once here; replacements in any slot trigger a sync for this
+        // index.
+        TycoonSystem.Instance.SalesSlots
+            .ObserveReplace()
+            .AsUnitObservable()
+            .Subscribe(_ => SyncArtifactFromSalesSlot(slotIndex))
+            .AddTo(this);
+    }
+
+    private int GetSalesSlotIndex()
+    {
+        var salesSlotId = MasterDataReader.Find<TNpcFunction>(1);
+
+        return salesSlotId?.GetP01AsInt() ?? -1;
+    }
+}

@@ -1,0 +1,47 @@
+using De.Base.Sys.Res;
+using De.InGame.Character;
+using De.InGame.Data;
+using De.InGame.Fsm;
+using De.InGame.Input;
+using De.InGame.Manager;
+using De.InGame.Skill;
+using De.InGame.StateMachine.Evt;
+using GameCommon.Constant;
+using GameCommon.Enum;
+using SyneTix;
+using UnityEngine;
+
+public class StationaryUnitIdleState : ExtraUnitStateBase
+{
+	public override EActionState ActionState => EActionState.IDLE;
+
+	/// <summary>
+	/// Aiming stays enabled while idle.
+	/// </summary>
+	public override bool IsAimEnable => true;
+
+	public StationaryUnitIdleState(UnitStateMachine stateMachine)
+		: base(stateMachine)
+	{
+	}
+
+	public override void OnUpdate()
+	{
+		// Requests IDLE every update, so the state re-asserts itself each frame.
+		base.stateMachine.Transfer(EActionState.IDLE);
+	}
+
+	public override EActionState GetNextStateEvent(IUnitEvent unitEvent)
+	{
+		// A null event keeps the unit idle; otherwise the event's own type becomes the next state,
+		// with no filtering here.
+		EActionState result = unitEvent != null ? unitEvent.EventType : EActionState.IDLE;
+
+		return result;
+	}
+
+	public override Vector3 GetForward()
+	{
+		return base.stateMachine.GetForward();
+	}
+}

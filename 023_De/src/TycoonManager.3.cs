@@ -1,0 +1,96 @@
+using Cysharp.Threading.Tasks;
+using Cysharp.Threading.Tasks.Linq;
+using DarkTonic.MasterAudio;
+using De.Data.NetData;
+using De.Data.NetData.Model;
+using De.Manager;
+using Steamworks;
+using System;
+using UnityEngine;
+using GameCommon.Enum;
+using De.Data;
+using UnityEngine.Rendering;
+
+public partial class TycoonManager : MonoBase
+{
+	/// <summary>
+	/// 장식품 등록
+	/// </summary>
+	private async UniTask<bool> RegisterArtifactAsync(SalesSlot slot, EGoodsSlotCategory category, int slotIndex)
+	{
+		// UI를 숨김으로써 유저의 Input을 막는다. 
+		if (_UI_Main.Instance != null)
+		{
+			// The fade-out and the Artifact command pair with the fade-in and RemoveCommand in the
+			// Success branch, so change them together.
+			_UI_Main.Instance.FadeAll(false, 0.3f);
+			UI_Main.FSM.AddCommand(UI_Main.ECommand.Artifact);
+		}
+
+		// 서버에 Artifact 정보를 보낸다. 
+		var resRegist = await RegisterArtifactToServerAsync(slot, category, slotIndex);
+		if (resRegist == null)
+		{
+			// This returns before the UI is restored, so the main screen stays faded out and the
+			// Artifact command stays added.
+			MessageBoxPanel.Instance.Show("message.serverDataError", MessageBoxPanel.EType.Yes);
+
+			return false;
+		}
+
+		if (resRegist.result == ResTycoonRegisterArtifact.EReusltType.Success)
+		{
+			// 프로세스를 종료한다. 
+			if (_UI_Main.Instance != null)
+			{
+				_UI_Main.Instance.FadeAll(true, 0.3f);
+				UI_Main.FSM.RemoveCommand(UI_Main.ECommand.Artifact);
+			}
+
+			return true;
+		}
+		else
+		{
+			// A non-success result also leaves the UI hidden; only the Success branch fades it
+			// back in.
+			MessageBoxPanel.Instance.Show("TycoonRegisterArtifact.Fail.Message", MessageBoxPanel.EType.Yes);
+		}
+
+		return false;
+	}
+
+	/// <summary>
+	/// 경영 종료를 서버에 알린다. 
+	/// </summary>
+	public async UniTask<TycoonFinishResult> SendTycoonFinishAsync(bool isSuccess, SalesSlot salesSlot, int slotIndex, GameCommon.Data.Goods artifact, int priceBonusPercent, long gainExp)
+	{
+		// UI를 숨김으로써 유저의 Input을 막는다. 
+		if (_UI_Main.Instance != null)
+		{
+			_UI_Main.Instance.FadeAll(false, 0.3f);
+			UI_Main.FSM.AddCommand(UI_Main.ECommand.Artifact);
+		}
+
+		// 서버에게 경영 종료를 알린다.
+		var resFinish = await SendTycoonFinishToServerAsync(isSuccess, salesSlot.salesSlotCategory, slotIndex, artifact, priceBonusPercent, gainExp);
+		if (resFinish == null)
+		{
+			// This returns before the fade-in, so the main UI stays hidden and the Artifact
+			// command remains registered.
+			MessageBoxPanel.Instance.Show("message.serverDataError", MessageBoxPanel.EType.Yes);
+
+			// needReload = true. 로 계속 버튼을 누를 수 없게 한다. 
+			return new TycoonFinishResult(false, true);
+		}
+
+		// UI를 되돌린다. 
+		if (_UI_Main.Instance != null)
+		{
+			_UI_Main.Instance.FadeAll(true, 0.3f);
+			UI_Main.FSM.RemoveCommand(UI_Main.ECommand.Artifact);
+		}
+		// needReload is true whether or not the server reports success; only success follows the
+		// server result.
+		return new TycoonFinishResult(success: resFinish.result == ResTycoonFinish.EResultType.Success, needReload: true);
+	}
+}

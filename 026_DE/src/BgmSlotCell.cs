@@ -1,0 +1,8 @@
+using De.UI;
+
+/// <summary>
+/// Empty subclass of BaseCell, giving the music-list entry its own cell type.
+/// </summary>
+public class BgmSlotCell : BaseCell
+{
+}

@@ -1,0 +1,24 @@
+using Cysharp.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.UI;
+using De;
+using MibeVik;
+using De.Base;
+using De.Manager;
+using UnityEngine.Events;
+using Febucci.UI;
+using UniRx;
+using UnityEngine.EventSystems;
+using UnityEngine.Rendering;
+using Febucci.UI.Core;
+using Spine.Unity;
+using UnityEngine.LowLevel;
+
+/// <summary>
+/// Data handed to the tooltip panel when it is set up; it carries only the identifier of the status
+/// effect shown.
+/// </summary>
+public class BuffTooltipModel : BasePanelModel
+{
+    public int BuffId;
+}

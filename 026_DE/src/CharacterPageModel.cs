@@ -1,0 +1,9 @@
+/// <summary>
+/// Declares no state of its own; the constructor only runs the base constructor.
+/// </summary>
+public class CharacterPageModel : BasePanelModel
+{
+    public CharacterPageModel()
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using BGBase;
+
+/// <summary>
+/// Adds no members of its own, so every behaviour of this list cell comes from BaseCell.
+/// </summary>
+public class CharacterSettingSlotCell : BaseCell
+{
+}

@@ -1,0 +1,9 @@
+using BGBase;
+
+public class CharacterSettingSlotModel : BaseSlotModel<CharacterSettingSlotModel>
+{
+    /// <summary>
+    /// Identifies which character fills this slot; the model carries nothing else of its own.
+    /// </summary>
+    public int CharacterId;
+}

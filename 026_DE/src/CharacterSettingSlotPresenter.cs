@@ -1,0 +1,32 @@
+using BGBase;
+using MibeVik.AssetManagement;
+
+
+public class CharacterSettingSlotPresenter : BaseSlotPresenter<CharacterSettingSlotModel>
+{
+    public CharacterSettingSlotView _view;
+
+    public CharacterSettingSlotModel _model;
+
+    public AssetManager _assetManager;
+    
+    /// <summary>
+    /// Narrows the base slot model to this slot's model type through a cast.
+    /// </summary>
+    protected override CharacterSettingSlotModel SlotModel => (CharacterSettingSlotModel)base.SlotModel;
+    
+
+    /// <summary>
+    /// Receives the injected slot model; the body is empty.
+    /// </summary>
+    public void OnInject(CharacterSettingSlotModel model)
+    {
+    }
+    
+    /// <summary>
+    /// Meant to refresh the slot's empty look; the body is empty.
+    /// </summary>
+    private void UpdateEmptyState()
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine.UI;
+using MibeVik.Mvp;
+
+/// <summary>
+/// Adds no members of its own; all its behavior comes from BaseCell.
+/// </summary>
+public class ChatSlotCell : BaseCell
+{
+}

@@ -1,0 +1,7 @@
+public class CraftingGoodsSlotModel : BaseSlotModel<CraftingGoodsSlotModel>
+{
+    /// <summary>
+    /// The crafting id this slot holds, kept as a public field.
+    /// </summary>
+    public int CraftingId;
+}

@@ -1,0 +1,43 @@
+using De.Inputs;
+using De.Scenes;
+using EnhancedUI.EnhancedScroller;
+using MibeVik.Mvp;
+using UniRx;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+namespace De.Scenes;
+
+/// <summary>
+/// Generic over its own slot type, so every slot event hands subscribers the concrete slot model
+/// rather than a base type. Every property is settable with no initializer, so each stays null
+/// until assigned.
+/// </summary>
+public class BaseScrollerModel<TSlot> : Model where TSlot : BaseSlotModel<TSlot>
+{
+    public ReactiveProperty<bool> RxIsInputEnabled { get; set; }
+
+    public Subject<Unit> OutOfTop { get; set; }
+
+    public Subject<Unit> OutOfBottom { get; set; }
+
+    public Subject<Unit> OutOfLeft { get; set; }
+
+    public Subject<Unit> OutOfRight { get; set; }
+
+    public Subject<TSlot> OnSlotEnter { get; set; }
+
+    public Subject<TSlot> OnSlotExit { get; set; }
+
+    public Subject<TSlot> OnSlotClick { get; set; }
+
+    public Subject<TSlot> OnSlotLeftClick { get; set; }
+
+    public Subject<TSlot> OnSlotRightClick { get; set; }
+
+    /// <summary>
+    /// Records which side navigation came in from; ENavDir values are not defined in this file.
+    /// </summary>
+    public ENavDir EntryDirection { get; set; }
+}

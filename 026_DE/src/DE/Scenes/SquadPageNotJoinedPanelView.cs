@@ -1,0 +1,6 @@
+namespace De.Scenes
+{
+    public partial class SquadPageNotJoinedPanelView : MibeVik.Mvp.View
+    {
+    }
+}

@@ -1,0 +1,84 @@
+using De.InGame;
+using Cysharp.Threading.Tasks;
+using De.UI;
+using MibeVik;
+using De.Scene.Data;
+using De.DB;
+using De.Sound;
+using System;
+using UniRx;
+
+using Cysharp.Threading.Tasks.Linq;
+using De.StreamingAssets;
+using De.Input;
+using InputActions;
+using Mkey;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
+
+
+/// <summary>
+/// Confirmation popup for swapping a staff member; it takes mouse, keyboard and gamepad input.
+/// </summary>
+public class EmployeeChangeConfirmPopupPresenter : GamePopupPresenter
+{
+    private GameInputManager GameInputManager { get => MyApp.MyGameInput; }
+
+    private UiActions UiActions { get => GameInputManager.UiActions; }
+
+    private UiKeyboardActions UiKeyboardActions { get => GameInputManager.UiKeyboardActions; }
+
+    public override bool IsInputActionPopup => true;
+    public EmployeeChangeConfirmPopupView _view = null;
+    public EmployeeChangeConfirmPopupModel _model = null;
+    protected override async UniTask OnOpenAsync()
+    {
+
+        this.InitGamePadNav();
+
+        this._view.OnClickCloseWithBackground.Subscribe((_) =>
+        {
+            this.OnClickCancel();
+        }).AddTo(this._view);
+
+        // Cancellation of the base opening is swallowed, so the popup still waits a frame, sets
+        // the highlight and plays its animation even if that step was cancelled.
+        await base.OnOpenAsync().SuppressCancellationThrow();
+        // Waiting one frame before the highlight lets the view settle after the base opening step.
+        await UniTask.NextFrame();
+
+        this.SetHighlightIfControllerExist();
+
+        await this._view.PlayAppearAnimationAsync();
+
+
+    }
+
+    protected override void OnInputEnabled()
+    {
+
+        // Cancel and Escape both route to OnClickCancel, the same path as a background click, so
+        // every dismiss behaves alike.
+        this.UiActions.Cancel.performed += (_) => {
+            this.OnClickCancel();
+        };
+
+        this.UiActions.Confirm.performed += (_) => {
+            this.OnClickConfirm();
+        };
+
+        this.UiKeyboardActions.Esc.performed += (_) => {
+            this.OnClickCancel();
+        };
+
+        base.OnInputEnabled();
+
+    }
+
+
+    /// <summary>
+    /// ゲームパッド操作初期化
+    /// </summary>
+    private void InitGamePadNav() { }
+
+}

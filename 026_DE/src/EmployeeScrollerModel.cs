@@ -1,0 +1,17 @@
+using GameCommon.Enum;
+using UniRx;
+
+/// <summary>
+/// 社員一覧のスクロールで使用するクラス
+/// </summary>
+public class EmployeeScrollerModel : BaseScrollerModel<EmployeeCardModel>
+{
+    /// <summary> モード </summary>
+    public EEmployeePopupMode Mode = EEmployeePopupMode.MENU;
+
+    /// <summary> 浄化クリック通知 </summary>
+    public Subject<EmployeeCardModel> OnCleansingClick = new Subject<EmployeeCardModel>();
+
+    /// <summary> 離職クリック通知 </summary>
+    public Subject<EmployeeCardModel> OnFireClick = new Subject<EmployeeCardModel>();
+}

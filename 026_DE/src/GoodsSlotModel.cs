@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using Il2CppInterop.Runtime.Injection;
+using GameCommon.Data;
+using Cysharp.Threading.Tasks;
+using GameCommon.Utility;
+using DG.Tweening;
+using De.InGame;
+using UniRx;
+using TMPro;
+using GameCommon.Enum;
+using GameCommon.Manager;
+using DG.Tweening.Core;
+using GameCommon.Interface;
+using GameCommon.UI;
+
+public class GoodsSlotModel : BaseSlotModel<GoodsSlotModel>
+{
+    /// <summary>반응형 아이템 슬롯</summary>
+    public ReactiveProperty<GoodsSlot> RxGoodsSlot;
+
+    /// <summary>슬롯 아이템 개수 표시 여부</summary>
+    public bool ShowItemCount;
+
+    public bool EnableButtonAnimator;
+
+    /// <summary>아이템 정보 툴팁 표시 여부</summary>
+    public bool UseTooltip;
+
+    /// <summary>제작 중 여부</summary>
+    public bool IsCrafting;
+
+    public Subject<Goods> OnCraftingNavigate;
+
+    public bool ShowUnknownGoods;
+
+    /// <summary>
+    /// Reads RxGoodsSlot.Value directly, so it stays usable while the slot is empty; GoodsType and
+    /// GoodsId must only be read when this is false.
+    /// </summary>
+    public bool IsSlotEmpty { get => RxGoodsSlot.Value == null; }
+
+    public GoodsSlot GoodsSlot 
+    { 
+        get => RxGoodsSlot.Value;
+        // Assigning through the reactive property notifies subscribers of RxGoodsSlot.
+        set => RxGoodsSlot.Value = value;
+    }
+
+    /// <summary>
+    /// Dereferences GoodsSlot, so an empty slot throws here instead of returning a default.
+    /// </summary>
+    public EGoodsType GoodsType => GoodsSlot.Type;
+    public int GoodsId => GoodsSlot.Id;
+
+    public GoodsSlotModel(Goods goods)
+    {
+        // A null goods yields an empty slot rather than wrapping null.
+        RxGoodsSlot = new ReactiveProperty<GoodsSlot>(goods == null ? null : new GoodsSlot(goods));
+        OnCraftingNavigate = new Subject<Goods>();
+    }
+}

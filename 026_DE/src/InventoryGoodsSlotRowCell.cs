@@ -1,0 +1,10 @@
+using JetBrains.Annotations;
+
+/// <summary>
+/// Marked as used implicitly because nothing in these files constructs the cell; it is created by
+/// reflection or the row framework.
+/// </summary>
+[UsedImplicitly]
+public class InventoryGoodsSlotRowCell : BaseCell
+{
+}

@@ -1,0 +1,10 @@
+using JetBrains.Annotations;
+
+/// <summary>
+/// A row model carrying InventoryGoodsSlotModel items; all row behaviour comes from
+/// BaseRowSlotModel.
+/// </summary>
+[UsedImplicitly]
+public class InventoryGoodsSlotRowModel : BaseRowSlotModel<InventoryGoodsSlotModel>
+{
+}

@@ -1,0 +1,60 @@
+using Cysharp.Threading.Tasks;
+using Cysharp.Threading.Tasks.Linq;
+using De.Base.Utility;
+using De.Input;
+using De.InGame;
+using De.InGame.Inventory.Common;
+using De.Language;
+using DG.Tweening;
+using EnhancedScroller;
+using GameCommon.Enum;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Inventory;
+using LPser.UI;
+using LPser.UI.Framework.Core;
+using LPser.UI.Framework.Nems;
+using MibeVik;
+using MibeVik.Pool;
+using MibeVik.Sound;
+using MibeVik.Sound.ClipData;
+using MibeVik.UI;
+using MibeVik.UI.Panels;
+using OnePlace;
+using OnePlace.Adv.Inventory;
+using Unity.Netcode;
+using UniRx;
+using UnityEngine;
+
+
+public partial class InventoryManagementPagePresenter : BasePanelPresenter
+{
+    public PlayerInventoryPanelModel _myInventoryPanelModel { get; set; }
+    public LootingInventoryPanelModel _lootingInventoryPanelModel { get; set; }
+    public StashPanelModel _stashPanelModel { get; set; }
+    public QuickSlotSettingPanelModel _quickSlotPanelModel { get; set; }
+    public BagPanelModel _bagPanelModel { get; set; }
+
+    public EGoodsSlotCategory _bagHolderCategory { get; set; }
+    public int _bagHolderSlotIndex { get; set; }
+    public ulong _bagHolderNetworkObjectId { get; set; }
+
+    public bool _isDragging { get; set; }
+    /// <summary>
+    /// Tracked apart from _isDragging, so gamepad drags and pointer drags each have their own flag.
+    /// </summary>
+    public bool _isPadDragging { get; set; }
+    public InventoryGoodsSlotModel _selectedSlotModel { get; set; }
+    public InventoryGoodsSlotModel _targetSlotModel { get; set; }
+    public DraggingGoodsSlotModel _draggingSlotModel { get; set; }
+    public UniRx.CompositeDisposable _disposable { get; set; }
+    /// <summary>
+    /// Kept apart from _disposable, so this group of subscriptions can be disposed on its own
+    /// without ending the others.
+    /// </summary>
+    public UniRx.CompositeDisposable _bagHolderSubscription { get; set; }
+    /// <summary>
+    /// An IL2CPP-side array of enum values, so it can be handed to IL2CPP methods without
+    /// converting a managed array.
+    /// </summary>
+    public Il2CppStructArray<EGoodsType> _cachedStashFilter { get; set; }
+}

@@ -1,0 +1,19 @@
+using GameCommon.Data;
+using UniRx;
+
+public class ItemInfoPanelModel : BasePanelModel
+{
+    public Goods Goods
+    {
+        get;
+        set;
+    }
+    /// <summary>
+    /// Subscribers stay on the old subject if this is replaced.
+    /// </summary>
+    public Subject<Unit> OnBack
+    {
+        get;
+        set;
+    }
+}

@@ -1,0 +1,9 @@
+using JetBrains.Annotations;
+
+/// <summary>
+/// Marked as used implicitly because nothing in these files constructs the cell.
+/// </summary>
+[UsedImplicitly]
+public class KeySettingSlotRowCell : BaseCell
+{
+}

@@ -1,0 +1,40 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+using TMPro;
+using Cysharp.Threading.Tasks;
+using UnityEngine.EventSystems;
+
+using Febucci.UI;
+using MibeVik;
+using MibeVik.Logging;
+using MibeVik.Mvc;
+using De.Base.Client;
+using De.InGame.Common;
+using De.InGame.Common.Configuration;
+using De.InGame.Title;
+using De.Input;
+using De.InGame.Ingame.Quest;
+using Spine.Unity;
+
+/// <summary>
+/// View for an option-list popup; fields are assigned in the Unity inspector and exposed read-only,
+/// so callers can use the objects but cannot replace the references.
+/// </summary>
+public class OptionListPopupView : MibeVik.Mvp.View
+{
+    /// <summary>
+    /// Stays null if left unassigned in the inspector, and the getter then returns null.
+    /// </summary>
+    [SerializeField] private GameObject contents;
+    [SerializeField] private TextMeshProUGUI text;
+    [SerializeField] private GameObject textSlotScroller;
+    [SerializeField] private Image scroller;
+
+    public GameObject Contents => this.contents;
+    public TextMeshProUGUI Text => this.text;
+
+    public GameObject TextSlotScroller => this.textSlotScroller;
+
+    public Image Scroller => this.scroller;
+}

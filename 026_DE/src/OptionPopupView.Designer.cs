@@ -1,0 +1,17 @@
+using MibeVik.Mvp;
+using MibeVik.Mvp.Rx;
+using UniRx;
+using UnityEngine;
+using UnityEngine.UI;
+
+[View]
+public partial class OptionPopupView : MibeVik.Mvp.View
+{
+    public UnityEngine.GameObject contents;
+    public OptionPagePresenter optionPage;
+    public OptionPopupView() { }
+
+    public UnityEngine.GameObject Contents => contents;
+
+    public OptionPagePresenter OptionPage => optionPage;
+}

@@ -1,0 +1,16 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using RPG;
+using RPG.Scenes.Archive.ViewModels;
+using RPG.UI;
+
+namespace RPG.Scenes.Archive.Models
+
+{
+    /// <summary>
+    /// Empty subclass of BasePanelModel; the archive page panel uses the inherited model unchanged.
+    /// </summary>
+    public class ArchivePageModel : BasePanelModel
+    {
+    }
+}

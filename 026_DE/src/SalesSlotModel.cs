@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Model for one sales slot; Id selects the matching SalesSlot from the tycoon manager.
+/// </summary>
+public class SalesSlotModel : BaseSlotModel<SalesSlotModel>
+{
+	public int Id;
+}

@@ -1,0 +1,18 @@
+using GameCommon.Data;
+using UniRx;
+
+public class WeaponRepairPanelModel : BasePanelModel
+{
+    public ReactiveProperty<Goods> RxSelectedGoods { get; set; }
+
+    public Subject<Goods> OnConfirmRepair { get; set; }
+
+    public Subject<Unit> OnGoodsSlotLeftClick { get; set; }
+
+    /// <summary>
+    /// Leaves all three properties null; callers must assign them before subscribing.
+    /// </summary>
+    public WeaponRepairPanelModel()
+    {
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Runtime.CompilerServices;
+using Cysharp.Threading.Tasks;
+using Cysharp.Threading.Tasks.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem;
+using MibeVik.Collections;
+using Exception = System.Exception;
+using Object = Il2CppSystem.Object;
+
+namespace MibeVik.AssetManagement
+{
+    /// <summary>
+    /// アセットの最近のキャッシュを管理するクラスです
+    /// </summary>
+    public class AssetRecentlyCaches
+    {
+        /// <summary>
+        /// キャッシュ
+        /// </summary>
+        public MultiKeyDictionary<System.Type, string, IRecentlyCache> _caches;
+        
+        /// <summary>
+        /// キャッシュがロードされていることを保証します
+        /// </summary>
+        public async UniTask EnsureAsync<T>(string category, string key)
+        {
+            await GetAsync<Object>(category, key);
+        }
+
+        /// <summary>
+        /// キャッシュを解放します
+        /// </summary>
+        public void Release<T>(string category, string key)
+        {
+            // Does nothing when no cache is registered for this type and category pair.
+            if (_caches.TryGetValue(typeof(T), category, out var cache) == true)
+            {
+                cache.Release(category, key);
+            }
+        }
+
+        /// <summary>
+        /// 最近のキャッシュを取得します
+        /// </summary>
+        public IRecentlyCache GetRecentlyCache<T>(string category) where T : class
+        {
+            var recent     = _caches[typeof(T)];
+            // If the lookup for the type yields null, the category is not looked up and null is
+            // returned.
+            var recent_tmp = recent?[category];
+            return recent_tmp;
+        }
+
+        /// <summary>
+        /// キャッシュからアセットを取得します
+        /// </summary>
+        public T Get<T>(string category, string key) where T : class
+        {
+            var recent = GetRecentlyCache<T>(category);
+            // Returns null when there is no cache or when the cached object is not a T.
+            return recent?.Get(key) as T;
+        }
+
+        /// <summary>
+        /// キャッシュからアセットを取得します
+        /// </summary>
+        public async UniTask<T> GetAsync<T>(string category, string key) where T : class
+        {
+            T  obj = null;
+            var recent = GetRecentlyCache<T>(category);
+
+            // When no cache exists for the category, nothing is awaited and null is returned.
+            if (recent != null)
+            {
+                var uniTask = recent.GetAsync(key);
+                // A stored object that is not a T becomes null rather than throwing.
+                obj = (await uniTask) as T;
+            }
+
+            return obj;
+        }
+    }
+}

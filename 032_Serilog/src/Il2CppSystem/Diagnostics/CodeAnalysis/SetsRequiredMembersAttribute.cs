@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem.Runtime.InteropServices;
+using Serilog;
+using Serilog.Configuration;
+using Serilog.Context;
+using Serilog.Debugging;
+using Serilog.Events;
+namespace Il2CppSystem.Diagnostics.CodeAnalysis;
+
+/// <summary>
+/// Wrapper for the native SetsRequiredMembersAttribute, which carries no state.
+/// </summary>
+public sealed class SetsRequiredMembersAttribute : Il2CppSystem.Attribute
+{
+    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    
+    /// <summary>
+    /// Resolves the native class and the constructor handle once, before the first use.
+    /// </summary>
+    static SetsRequiredMembersAttribute()
+    {
+        Il2CppClassPointerStore<SetsRequiredMembersAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Serilog.dll", "System.Diagnostics.CodeAnalysis", "SetsRequiredMembersAttribute");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetsRequiredMembersAttribute>.NativeClassPtr);
+        SetsRequiredMembersAttribute.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetsRequiredMembersAttribute>.NativeClassPtr, 0x600008B);
+    }
+    
+    [CallerCount(201)]
+    [CachedScanResults(RefRangeStart = 137, RefRangeEnd = 338, XrefRangeStart = 137, XrefRangeEnd = 338, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe SetsRequiredMembersAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetsRequiredMembersAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr exception;
+        global::System.IntPtr* args = (global::System.IntPtr*)null;
+        global::System.IntPtr returned = IL2CPP.il2cpp_runtime_invoke(SetsRequiredMembersAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        // Any exception thrown by the native constructor is rethrown here, so a failed
+        // construction does not return silently.
+        Il2CppException.RaiseExceptionIfNecessary(new global::System.IntPtr(exception));
+    }
+    
+    /// <summary>
+    /// Wraps an existing native object without constructing it again.
+    /// </summary>
+    public SetsRequiredMembersAttribute(global::System.IntPtr pointer) : base(pointer)
+    {
+    }
+}

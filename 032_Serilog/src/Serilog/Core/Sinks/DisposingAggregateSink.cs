@@ -1,0 +1,57 @@
+using Serilog.Debugging;
+using Serilog.Events;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Serilog.Core.Sinks
+{
+    public sealed class DisposingAggregateSink : ILogEventSink, IDisposable
+    {
+        private ILogEventSink[] _sinks { get; set; }
+
+        public DisposingAggregateSink(IEnumerable<ILogEventSink> sinks)
+        {
+            this._sinks = sinks.ToArray<ILogEventSink>();
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            ILogEventSink[] sinks = this._sinks;
+            for (int i = 0; i < sinks.Length; i++)
+            {
+                // Unlike Dispose, a throwing sink here stops delivery to the sinks after it.
+                sinks[i].Emit(logEvent);
+            }
+        }
+
+        public void Dispose()
+        {
+            ILogEventSink[] sinks = this._sinks;
+            for (int i = 0; i < sinks.Length; i++)
+            {
+                ILogEventSink target = sinks[i];
+                // Sinks that are not disposable are skipped.
+                IDisposable disposable = target as IDisposable;
+                if (disposable != null)
+                {
+                    // Each disposal is caught on its own, so one failure still lets the remaining
+                    // sinks be disposed. The failure goes to SelfLog and not to the caller.
+                    try
+                    {
+                        disposable.Dispose();
+                    }
+                    catch (Exception ex)
+                    {
+                        DisposingAggregateSink.ReportDisposingException(target, ex);
+                    }
+                }
+            }
+        }
+
+        private static void ReportDisposingException(ILogEventSink sink, Exception ex)
+        {
+            SelfLog.WriteLine("Disposing sink {0} failed: {1}", sink, ex);
+        }
+    }
+}

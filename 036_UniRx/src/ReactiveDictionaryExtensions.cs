@@ -1,0 +1,61 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using System;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppSystem.Runtime.CompilerServices;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+#pragma warning disable CS0109
+
+namespace UniRx;
+
+/// <summary>
+/// Extension entry point that forwards to the native static method. There is no managed fallback,
+/// so behaviour depends entirely on the native implementation.
+/// </summary>
+public static class ReactiveDictionaryExtensions
+{
+	// Methods
+	private static readonly nint NativeMethodInfoPtr_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static ReactiveDictionary<TKey, TValue> ToReactiveDictionary<TKey, TValue>(this Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> dictionary)
+	{
+		IntPtr ex;
+		// One argument slot. A null dictionary is passed as a zero pointer, and the native side
+		// decides what happens.
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
+		// This is a static call, so the instance pointer is zero. The method pointer is looked up
+		// per closed TKey/TValue pair through the nested generic class.
+		var result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>.Pointer, IntPtr.Zero, (void**)args, out ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+		IntPtr resultPtr = result;
+		ReactiveDictionary<TKey, TValue> reactiveDictionary;
+		// A zero result becomes null instead of a wrapper around a zero pointer.
+		if (!(result == IntPtr.Zero))
+		{
+			// The pool may hand back an existing wrapper for the same native object rather than a
+			// new one.
+			reactiveDictionary = Il2CppObjectPool.Get<ReactiveDictionary<TKey, TValue>>(resultPtr);
+		}
+		else
+		{
+			reactiveDictionary = null;
+		}
+		return  reactiveDictionary;
+	}
+
+	/// <summary>
+	/// Each closed generic pair gets its own static Pointer slot.
+	/// </summary>
+	private sealed class MethodInfoStoreGeneric_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>
+	{
+		internal static nint Pointer;
+	}
+}
