@@ -1,0 +1,49 @@
+// Stand-ins for the attributes that Il2CppInterop's generator puts on the wrappers; they carry
+// metadata only.
+using System;
+
+namespace Il2CppInterop.Common.Attributes
+{
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+    public class CallerCountAttribute : Attribute
+    {
+        public readonly int Count;
+        public CallerCountAttribute(int count) => Count = count;
+    }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
+    public class CachedScanResultsAttribute : Attribute
+    {
+        public int RefRangeStart;
+        public int RefRangeEnd;
+        public int XrefRangeStart;
+        public int XrefRangeEnd;
+        public long MetadataInitTokenRva;
+        public long MetadataInitFlagRva;
+    }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class ObfuscatedNameAttribute : Attribute
+    {
+        public readonly string ObfuscatedName;
+        public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
+    }
+}
+
+namespace Il2CppInterop.Runtime.Attributes
+{
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Constructor)]
+    public class HideFromIl2CppAttribute : Attribute
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.Injection
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class Il2CppImplementsAttribute : Attribute
+    {
+        public readonly Type[] Interfaces;
+        public Il2CppImplementsAttribute(params Type[] interfaces) => Interfaces = interfaces;
+    }
+}

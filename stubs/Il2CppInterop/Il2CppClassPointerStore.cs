@@ -1,0 +1,31 @@
+// Stand-in for Il2CppInterop.Runtime.Il2CppClassPointerStore<T>: the native class of each wrapper
+// type. Setting it also tells the runtime stand-in which managed wrapper the class has.
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Il2CppInterop.Runtime;
+
+public static class Il2CppClassPointerStore<T>
+{
+    private static IntPtr nativeClassPtr;
+
+    public static IntPtr NativeClassPtr
+    {
+        get => nativeClassPtr;
+        set
+        {
+            nativeClassPtr = value;
+            Il2CppRuntimeHost.BindManagedType(value, typeof(T));
+        }
+    }
+
+    static Il2CppClassPointerStore()
+    {
+        var type = typeof(T);
+        var name = Il2CppRuntimeHost.SystemClassName(type);
+        if (name != null)
+            NativeClassPtr = Il2CppRuntimeHost.SystemClass(name).Handle;
+        else if (!type.IsGenericParameter)
+            RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+    }
+}
