@@ -42,8 +42,7 @@ namespace Unity.Netcode
         }
 
         /// <summary>
-        /// The float's raw bit pattern travels as a varint uint, so the value is bit-exact but many
-        /// floats still take five bytes.
+        /// The float's raw bit pattern travels as a fixed four-byte uint, so the value is bit-exact.
         /// </summary>
         public static void ReadValuePacked(FastBufferReader reader, out float value)
         {
@@ -65,8 +64,8 @@ namespace Unity.Netcode
         public static void ReadValuePacked(FastBufferReader reader, out sbyte value)
         {
             reader.ReadByteSafe(out byte tmp);
-            // Zigzag decode: the low bit is the sign. For example, 3 becomes -2 and 4 becomes 2.
-            value = (sbyte)((tmp >> 1) ^ -(tmp & 1));
+            // The byte is the value's two's-complement bit pattern, so 0xFF becomes -1.
+            value = (sbyte)tmp;
         }
 
         public static void ReadValuePacked(FastBufferReader reader, out bool value)
@@ -78,26 +77,17 @@ namespace Unity.Netcode
         public static void ReadValuePacked(FastBufferReader reader, out short value)
         {
             ReadValuePacked(reader, out ushort tmp);
-            value = (short)((tmp >> 1) ^ -(tmp & 1));
+            value = (short)tmp;
         }
 
         /// <summary>
-        /// Varint: 7 payload bits per byte, lowest group first, with 0x80 meaning another byte
-        /// follows.
+        /// Fixed width: two bytes, low byte first, as BytePacker writes them.
         /// </summary>
         public static void ReadValuePacked(FastBufferReader reader, out ushort value)
         {
-            value = 0;
-            int shift = 0;
-            byte current;
-            do
-            {
-                reader.ReadByteSafe(out current);
-                // For example, bytes 0xAC 0x02 give 0x2C | (0x02 << 7) = 300. Bits beyond 16 are
-                // dropped by the cast.
-                value |= (ushort)((current & 0x7F) << shift);
-                shift += 7;
-            } while ((current & 0x80) != 0 && shift < 16);
+            reader.ReadByteSafe(out byte low);
+            reader.ReadByteSafe(out byte high);
+            value = (ushort)(low | (high << 8));
         }
 
         public static void ReadValuePacked(FastBufferReader reader, out char value)
@@ -109,40 +99,40 @@ namespace Unity.Netcode
         public static void ReadValuePacked(FastBufferReader reader, out int value)
         {
             ReadValuePacked(reader, out uint tmp);
-            // Zigzag decode, the same as the smaller signed overloads.
-            value = (int)(tmp >> 1) ^ -(int)(tmp & 1);
+            // The four bytes are the value's two's-complement bit pattern.
+            value = (int)tmp;
         }
 
+        /// <summary>
+        /// Fixed width: four bytes, least significant first.
+        /// </summary>
         public static void ReadValuePacked(FastBufferReader reader, out uint value)
         {
             value = 0;
-            int shift = 0;
-            byte current;
-            do
+            for (int shift = 0; shift < 32; shift += 8)
             {
-                reader.ReadByteSafe(out current);
-                value |= (uint)(current & 0x7F) << shift;
-                shift += 7;
-            } while ((current & 0x80) != 0 && shift < 32);
+                reader.ReadByteSafe(out byte current);
+                value |= (uint)current << shift;
+            }
         }
 
+        /// <summary>
+        /// Fixed width: eight bytes, least significant first.
+        /// </summary>
         public static void ReadValuePacked(FastBufferReader reader, out ulong value)
         {
             value = 0;
-            int shift = 0;
-            byte current;
-            do
+            for (int shift = 0; shift < 64; shift += 8)
             {
-                reader.ReadByteSafe(out current);
-                value |= (ulong)(current & 0x7F) << shift;
-                shift += 7;
-            } while ((current & 0x80) != 0 && shift < 64);
+                reader.ReadByteSafe(out byte current);
+                value |= (ulong)current << shift;
+            }
         }
 
         public static void ReadValuePacked(FastBufferReader reader, out long value)
         {
             ReadValuePacked(reader, out ulong tmp);
-            value = (long)(tmp >> 1) ^ -(long)(tmp & 1);
+            value = (long)tmp;
         }
 
         public static void ReadValuePacked(FastBufferReader reader, out Ray value)
@@ -220,8 +210,8 @@ namespace Unity.Netcode
 
         public static void ReadValuePacked(FastBufferReader reader, out string value)
         {
-            // Length counts UTF-16 code units, each a varint ushort, not bytes. A length of zero
-            // yields an empty string.
+            // Length counts UTF-16 code units, each two bytes, not bytes. A length of zero yields
+            // an empty string.
             ReadValuePacked(reader, out uint length);
             var chars = new StringBuilder();
             for (uint i = 0; i < length; i++)
@@ -239,23 +229,19 @@ namespace Unity.Netcode
         }
 
         /// <summary>
-        /// The low bit of the first byte holds the extra byte count (0 or 1), and the value sits
-        /// above it, leaving 15 payload bits. For example, 0x09 then 0x02 gives raw 0x0209, which
-        /// is 260.
+        /// The first byte holds the low 7 bits, with 0x80 set when a second byte follows; the
+        /// second byte holds all 8 bits above them, leaving 15 payload bits. For example, 0xAC
+        /// then 0x02 gives 0x2C | (0x02 << 7) = 300.
         /// </summary>
         public static void ReadValueBitPacked(FastBufferReader reader, out ushort value)
         {
             reader.ReadByteSafe(out byte first);
-            // The tag bits are part of the first byte, so every overload shifts them off after
-            // assembling the little-endian bytes.
-            int extraBytes = first & 0x1;
-            ulong raw = first;
-            for (int i = 1; i <= extraBytes; i++)
+            value = (ushort)(first & 0x7F);
+            if ((first & 0x80) != 0)
             {
-                reader.ReadByteSafe(out byte next);
-                raw |= (ulong)next << (8 * i);
+                reader.ReadByteSafe(out byte second);
+                value |= (ushort)(second << 7);
             }
-            value = (ushort)(raw >> 1);
         }
 
         public static void ReadValueBitPacked(FastBufferReader reader, out int value)
@@ -264,18 +250,21 @@ namespace Unity.Netcode
             value = (int)(tmp >> 1) ^ -(int)(tmp & 1);
         }
 
+        /// <summary>
+        /// Varint: 7 payload bits per byte, lowest group first, with 0x80 meaning another byte
+        /// follows; at most five bytes.
+        /// </summary>
         public static void ReadValueBitPacked(FastBufferReader reader, out uint value)
         {
-            reader.ReadByteSafe(out byte first);
-            // Two tag bits allow up to three extra bytes, leaving 30 payload bits.
-            int extraBytes = first & 0x3;
-            ulong raw = first;
-            for (int i = 1; i <= extraBytes; i++)
+            value = 0;
+            int shift = 0;
+            byte current;
+            do
             {
-                reader.ReadByteSafe(out byte next);
-                raw |= (ulong)next << (8 * i);
-            }
-            value = (uint)(raw >> 2);
+                reader.ReadByteSafe(out current);
+                value |= (uint)(current & 0x7F) << shift;
+                shift += 7;
+            } while ((current & 0x80) != 0 && shift < 32);
         }
 
         public static void ReadValueBitPacked(FastBufferReader reader, out long value)
@@ -284,18 +273,20 @@ namespace Unity.Netcode
             value = (long)(tmp >> 1) ^ -(long)(tmp & 1);
         }
 
+        /// <summary>
+        /// The same varint as the uint form, up to ten bytes.
+        /// </summary>
         public static void ReadValueBitPacked(FastBufferReader reader, out ulong value)
         {
-            reader.ReadByteSafe(out byte first);
-            // Three tag bits allow up to seven extra bytes, leaving 61 payload bits.
-            int extraBytes = first & 0x7;
-            ulong raw = first;
-            for (int i = 1; i <= extraBytes; i++)
+            value = 0;
+            int shift = 0;
+            byte current;
+            do
             {
-                reader.ReadByteSafe(out byte next);
-                raw |= (ulong)next << (8 * i);
-            }
-            value = raw >> 3;
+                reader.ReadByteSafe(out current);
+                value |= (ulong)(current & 0x7F) << shift;
+                shift += 7;
+            } while ((current & 0x80) != 0 && shift < 64);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ using Unity.Collections;
 namespace Unity.Netcode
 {
     [StructLayout(LayoutKind.Explicit)]
-    public struct FastBufferWriter
+    public partial struct FastBufferWriter
     {
         private static readonly nint s_ByteArrayCacheField;
         private static readonly nint s_GetWriteSizeOfNativeArrayMethod;

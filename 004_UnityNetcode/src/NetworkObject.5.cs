@@ -13,7 +13,7 @@ namespace Unity.Netcode
         /// Internal struct used for reporting <see cref="NetworkObject"/>
         /// deserialization notifications when using scene management.
         /// </summary>
-        public partial struct SceneObject
+        public partial class SceneObject
         {
             /// <summary>
             /// Each flag reads one bit of m_BitField, bits 0 to 5 in declaration order; changing a

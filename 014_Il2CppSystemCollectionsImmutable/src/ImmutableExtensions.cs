@@ -45,7 +45,7 @@ public static class ImmutableExtensions
     {
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sequence);
         var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0<T>.Pointer, IntPtr.Zero, __args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero native result is mapped to null instead of being wrapped in a pooled object.
@@ -60,7 +60,7 @@ public static class ImmutableExtensions
     {
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(stack);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stack);
         // The helper returns void, so the invoke result is ignored and only the exception slot is
         // checked.
         var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0<T>.Pointer, IntPtr.Zero, __args, ref exc);
@@ -75,7 +75,7 @@ public static class ImmutableExtensions
     {
         IntPtr exc = default;
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(enumerable);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(enumerable);
         var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0<T, TEnumerator>.Pointer, IntPtr.Zero, __args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The adapter is built straight from the returned pointer with no zero check, unlike the
@@ -103,7 +103,7 @@ public static class ImmutableExtensions
         {
             IntPtr exc = default;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(collection);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(collection);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -194,7 +194,7 @@ public static class ImmutableExtensions
         {
             IntPtr exc = default;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sequence);
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -249,7 +249,7 @@ namespace UniRx
                     // num is the address of the field itself, not a pointer read from it, which is
                     // why isFieldPointer is true. The value is read in place at that address and
                     // is not boxed.
-                    return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: true, valueTypeWillBeBoxed: false);
+                    return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: true, valueTypeWouldBeBoxed: false);
                 }
             }
 

@@ -2,7 +2,7 @@ using System;
 
 namespace Cysharp.Threading.Tasks
 {
-    public partial struct UniTask
+    public partial class UniTask
     {
         /// <summary>
         /// This promise waits for fifteen typed operations and completes once with a 15-element

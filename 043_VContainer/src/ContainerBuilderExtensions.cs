@@ -70,7 +70,7 @@ public static class ContainerBuilderExtensions
 
 		[CachedScanResults(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350)]
 		[CallerCount(3842)]
-		public __c()
+		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			// The native object is already allocated by the chained constructor; this runs the
@@ -139,7 +139,7 @@ public static class ContainerBuilderExtensions
 
 		[CachedScanResults(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350)]
 		[CallerCount(3842)]
-		public __c__DisplayClass20_0()
+		public unsafe __c__DisplayClass20_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr))
 		{
 			// Allocation happens in the chained constructor; this call only runs the native
@@ -206,7 +206,7 @@ public static class ContainerBuilderExtensions
 
 		[CachedScanResults(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350)]
 		[CallerCount(3842)]
-		public __c__DisplayClass6_0()
+		public unsafe __c__DisplayClass6_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0<TInterface>>.NativeClassPtr))
 		{
 			// The class pointer is taken per closed TInterface, so each instantiation allocates

@@ -103,7 +103,7 @@ public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObject
     {
     }
 
-    public Il2CppReferenceArray(T[] array) : this(array.Length)
+    public Il2CppReferenceArray(T[] array) : this((long)array.Length)
     {
         for (var i = 0; i < array.Length; i++) this[i] = array[i];
     }
@@ -127,7 +127,7 @@ public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     {
     }
 
-    public Il2CppStructArray(T[] array) : this(array.Length)
+    public Il2CppStructArray(T[] array) : this((long)array.Length)
     {
         for (var i = 0; i < array.Length; i++) this[i] = array[i];
     }
@@ -151,7 +151,7 @@ public class Il2CppStringArray : Il2CppArrayBase<string>
     {
     }
 
-    public Il2CppStringArray(string[] array) : this(array.Length)
+    public Il2CppStringArray(string[] array) : this((long)array.Length)
     {
         for (var i = 0; i < array.Length; i++) this[i] = array[i];
     }

@@ -14,10 +14,10 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart;
-        public int RefRangeEnd;
-        public int XrefRangeStart;
-        public int XrefRangeEnd;
+        public long RefRangeStart;
+        public long RefRangeEnd;
+        public long XrefRangeStart;
+        public long XrefRangeEnd;
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }

@@ -58,6 +58,9 @@ public static unsafe class IL2CPP
         }
     }
 
+    /// <summary>The same lookup for the wrappers that write the token as an unsigned literal.</summary>
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, unchecked((int)token));
+
     /// <summary>A method handle looked up by name and signature, for code that has no token.</summary>
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
     {

@@ -25,6 +25,11 @@ public static class Il2CppClassPointerStore<T>
         var name = Il2CppRuntimeHost.SystemClassName(type);
         if (name != null)
             NativeClassPtr = Il2CppRuntimeHost.SystemClass(name).Handle;
+        else if (type.Assembly == typeof(object).Assembly && type.IsClass && type != typeof(object) && !type.IsGenericType)
+            // A managed class library type that plain C# puts where a wrapper goes (a generic
+            // argument, such as System.IO.TextWriter) stands for mscorlib's class of that name; it is
+            // not the class's wrapper, so it is not bound to it.
+            nativeClassPtr = Il2CppRuntimeHost.GetOrAddClass("mscorlib.dll", type.Namespace ?? "", type.Name).Handle;
         else if (!type.IsGenericParameter)
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);
     }

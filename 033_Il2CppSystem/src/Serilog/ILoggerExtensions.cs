@@ -10,7 +10,7 @@ namespace Serilog;
 /// Extension methods that forward each call to the native implementation and wrap the returned
 /// logger.
 /// </summary>
-public static class ILoggerExtensions
+public static partial class ILoggerExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_ForContext_Public_Static_ILogger_ILogger_Object_0;
 

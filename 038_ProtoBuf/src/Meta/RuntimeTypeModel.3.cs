@@ -174,7 +174,7 @@ namespace ProtoBuf.Meta
             }
         }
         
-        public override unsafe string GetSchema(ProtoBuf.Meta.TypeModel.SchemaGenerationOptions options)
+        public override unsafe string GetSchema(ProtoBuf.Meta.SchemaGenerationOptions options)
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null options argument goes through as a zero pointer rather than failing on the

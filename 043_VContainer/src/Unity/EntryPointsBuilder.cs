@@ -56,7 +56,7 @@ public sealed class EntryPointsBuilder : Il2CppSystem.ValueType
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1744761, XrefRangeEnd = 1744763, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::VContainer.Unity.RegistrationBuilder Add<T>()
+	public unsafe global::VContainer.RegistrationBuilder Add<T>()
 	{
 		// Add is an instance call on a native value type, so the boxed wrapper must be unboxed to
 		// pass a pointer to its fields as the receiver. Passing the box itself would shift every
@@ -67,7 +67,7 @@ public sealed class EntryPointsBuilder : Il2CppSystem.ValueType
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return maps to null. Otherwise the pool returns the managed wrapper for that
 		// native object.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::VContainer.Unity.RegistrationBuilder>(intPtr);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::VContainer.RegistrationBuilder>(intPtr);
 	}
 
 	[CallerCount(0)]

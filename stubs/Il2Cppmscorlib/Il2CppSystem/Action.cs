@@ -15,4 +15,7 @@ public class Action : Il2CppSystem.MulticastDelegate
     public Action(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>A managed continuation as a native delegate (awaiters pass it to OnCompleted).</summary>
+    public static implicit operator Action(System.Action action) => DelegateSupport.ConvertDelegate<Action>(action);
 }

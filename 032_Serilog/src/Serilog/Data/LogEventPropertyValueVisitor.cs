@@ -8,7 +8,7 @@ namespace Serilog.Data;
 /// Proxy for the native generic visitor closed over TState and TResult. Each distinct pair of type
 /// arguments resolves and keeps its own native class and method pointers.
 /// </summary>
-public class LogEventPropertyValueVisitor<TState, TResult> : Il2CppSystem.Object
+public partial class LogEventPropertyValueVisitor<TState, TResult> : Il2CppSystem.Object
 {
 	private static readonly nint NativeMethodInfoPtr_Visit_Protected_Virtual_New_TResult_TState_LogEventPropertyValue_0;
 

@@ -32,7 +32,7 @@ public sealed class TextToken : MessageTemplateToken
     /// <param name="properties">A dictionary of properties and their values.</param>
     /// <param name="output">The output.</param>
     /// <param name="formatProvider">A supplied culture.</param>
-    public override void Render(IReadOnlyDictionary<string, LogEventPropertyValue> properties, TextWriter output, IFormatProvider? formatProvider = null)
+    public override void Render(Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, LogEventPropertyValue> properties, Il2CppSystem.IO.TextWriter output, Il2CppSystem.IFormatProvider? formatProvider = null)
     {
         // Static text is written unchanged, so properties and formatProvider are ignored here.
         output.Write(Text);

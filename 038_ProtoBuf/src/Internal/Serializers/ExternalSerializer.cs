@@ -250,7 +250,7 @@ namespace ProtoBuf.Internal.Serializers
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 1520381, XrefRangeEnd = 1520388, RefRangeStart = 0, RefRangeEnd = 0)]
-        public Il2CppSystem.Object ProtoBuf_Internal_Serializers_IProtoTypeSerializer_CreateInstance(ISerializationContext context)
+        public Il2CppSystem.Object ProtoBuf_Internal_Serializers_IProtoTypeSerializer_CreateInstance(ProtoBuf.Serializers.ISerializationContext context)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr __exception_local = default;

@@ -2,7 +2,7 @@ using System;
 
 namespace ProtoBuf.Internal.Serializers
 {
-    internal interface ICompiledSerializer
+    public interface ICompiledSerializer
     {
         /// <summary>
         /// Declares the type this compiled serializer reads and writes.

@@ -5,7 +5,7 @@ using ProtoBuf.Serializers;
 
 namespace ProtoBuf.Internal.Serializers
 {
-    internal class TypeSerializer<T> : TypeSerializer
+    internal partial class TypeSerializer<T> : TypeSerializer
     {
         private Type constructType;
         private IRuntimeProtoSerializerNode[] serializers;

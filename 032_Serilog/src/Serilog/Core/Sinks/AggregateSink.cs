@@ -8,7 +8,7 @@ namespace Serilog.Core.Sinks
     {
         private ILogEventSink[] _sinks { get; set; }
 
-        public AggregateSink(IEnumerable<ILogEventSink> sinks)
+        public AggregateSink(IEnumerable<ILogEventSink> sinks) : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<AggregateSink>())
         {
             this._sinks = sinks.ToArray<ILogEventSink>();
         }

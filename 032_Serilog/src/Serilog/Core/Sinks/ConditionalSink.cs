@@ -5,7 +5,7 @@ namespace Serilog.Core.Sinks
 {
     public sealed class ConditionalSink : ILogEventSink, IDisposable
     {
-        public ConditionalSink(ILogEventSink wrapped, Func<LogEvent, bool> condition)
+        public ConditionalSink(ILogEventSink wrapped, Func<LogEvent, bool> condition) : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<ConditionalSink>())
         {
             this._wrapped = wrapped;
             this._condition = condition;

@@ -10,7 +10,7 @@ namespace Serilog.Core.Sinks
     {
         private ILogEventSink[] _sinks { get; set; }
 
-        public DisposingAggregateSink(IEnumerable<ILogEventSink> sinks)
+        public DisposingAggregateSink(IEnumerable<ILogEventSink> sinks) : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<DisposingAggregateSink>())
         {
             this._sinks = sinks.ToArray<ILogEventSink>();
         }
@@ -51,7 +51,7 @@ namespace Serilog.Core.Sinks
 
         private static void ReportDisposingException(ILogEventSink sink, Exception ex)
         {
-            SelfLog.WriteLine("Disposing sink {0} failed: {1}", sink, ex);
+            SelfLog.WriteLine("Disposing sink {0} failed: {1}", sink == null ? null : new Il2CppSystem.Object(sink.Pointer), ex.ToString());
         }
     }
 }

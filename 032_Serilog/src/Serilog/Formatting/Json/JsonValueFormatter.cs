@@ -63,7 +63,7 @@ public partial class JsonValueFormatter : LogEventPropertyValueVisitor<TextWrite
         // Case order matters for the default branch: every type not matched above falls through to
         // FormatLiteralValue, which writes ToString() as a quoted string, so a new numeric or date
         // type must get its own case here or it will be emitted as text.
-        switch (scalar.Value)
+        switch (ManagedValue(scalar.Value))
         {
             case null:
                 FormatNullValue(state);

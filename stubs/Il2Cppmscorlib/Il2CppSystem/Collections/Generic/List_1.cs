@@ -17,4 +17,17 @@ public class List<T> : Il2CppSystem.Object
     public List(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>List`1's struct enumerator, handed out boxed by the wrappers that return it.</summary>
+    public sealed class Enumerator : Il2CppSystem.ValueType
+    {
+        static Enumerator()
+        {
+            Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "Enumerator");
+        }
+
+        public Enumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -1,0 +1,20 @@
+// Stand-in for mscorlib.dll's System.Func`3 as the interop layer wraps it (wrapper style,
+// called members only).
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Type = Il2CppSystem.Type;
+
+namespace Il2CppSystem;
+
+public class Func<T1, T2, T3> : Il2CppSystem.MulticastDelegate
+{
+    static Func()
+    {
+        Il2CppClassPointerStore<Func<T1, T2, T3>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`3"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)) })).TypeHandle.value);
+    }
+
+    public Func(IntPtr pointer) : base(pointer)
+    {
+    }
+}

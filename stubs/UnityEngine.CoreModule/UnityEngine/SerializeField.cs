@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.CoreModule.dll attribute UnityEngine.SerializeField. Plain C#
+// code puts it on fields, so it is a managed attribute; it carries no data.
+using System;
+
+namespace UnityEngine;
+
+[AttributeUsage(AttributeTargets.Field)]
+public sealed class SerializeField : Attribute
+{
+}

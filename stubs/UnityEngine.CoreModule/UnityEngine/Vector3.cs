@@ -1,0 +1,37 @@
+// Stand-in for the engine's UnityEngine.CoreModule.dll value type UnityEngine.Vector3: a plain struct
+// laid out as the engine's (three floats), computing for real.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public struct Vector3
+{
+    public float x;
+    public float y;
+    public float z;
+
+    static Vector3()
+    {
+        Il2CppClassPointerStore<Vector3>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector3");
+    }
+
+    public Vector3(float x, float y, float z)
+    {
+        this.x = x;
+        this.y = y;
+        this.z = z;
+    }
+
+    public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
+
+    /// <summary>This vector scaled to length 1; a vector too short to scale gives zero.</summary>
+    public Vector3 normalized
+    {
+        get
+        {
+            float length = magnitude;
+            return length > 1E-05f ? new Vector3(x / length, y / length, z / length) : default;
+        }
+    }
+}
