@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 
 public abstract partial class Const : Il2CppSystem.Object

@@ -17,6 +17,8 @@ namespace Cysharp.Threading.Tasks
     {
         static UniTaskCompletionSourceCore()
         {
+            // A managed result type (the plain C# promises' tuples) has no native class to close over.
+            if (Il2CppClassPointerStore<TResult>.NativeClassPtr == IntPtr.Zero) return;
             Il2CppClassPointerStore<UniTaskCompletionSourceCore<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskCompletionSourceCore`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
         }
 

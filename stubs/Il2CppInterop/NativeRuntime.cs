@@ -52,6 +52,7 @@ internal sealed class NativeMethod
     public int Token;
     public string Name;
     public Il2CppMethodBody Body;
+    public NativeMethod GenericDefinition;
     public readonly Dictionary<IntPtr, IntPtr> Overrides = new();
 }
 
@@ -77,6 +78,7 @@ public static unsafe class Il2CppRuntimeHost
     internal static readonly Dictionary<IntPtr, Exception> Exceptions = new();
     internal static readonly Dictionary<string, Delegate> InternalCalls = new();
     internal static readonly Dictionary<IntPtr, IntPtr> ReflectionMethods = new();
+    internal static readonly Dictionary<(IntPtr, string), NativeMethod> GenericMethods = new();
 
     /// <summary>Zeroed memory that the result of a method with no body unboxes to.</summary>
     internal static readonly IntPtr EmptyPayload = (IntPtr)NativeMemory.AllocZeroed(4096);
@@ -152,6 +154,23 @@ public static unsafe class Il2CppRuntimeHost
         klass.GenericDefinition = definition;
         klass.GenericArguments = arguments;
         return klass;
+    }
+
+    /// <summary>The instance of a generic method definition over argument classes: one handle each.</summary>
+    internal static IntPtr GenericMethod(IntPtr definition, IntPtr[] argumentClasses)
+    {
+        lock (Gate)
+        {
+            var key = (definition, string.Join(",", argumentClasses));
+            if (!GenericMethods.TryGetValue(key, out var method))
+            {
+                var open = Method(definition);
+                method = new NativeMethod { Handle = NewHandle(), Owner = open.Owner, Token = open.Token, Name = open.Name, GenericDefinition = open };
+                GenericMethods[key] = method;
+                Methods[method.Handle] = method;
+            }
+            return method.Handle;
+        }
     }
 
     internal static NativeClass ArrayClass(NativeClass element)

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace De;
 
 public abstract partial class Const : Il2CppSystem.Object
 {

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace De;
 
 public abstract partial class Const : Il2CppSystem.Object
 {

@@ -11,7 +11,7 @@ namespace VContainer.Unity
         {
             void InjectComponents(GameObject current)
             {
-                var monoBehaviours = ListPool<MonoBehaviour>.Rent();
+                var monoBehaviours = Internal.ListPool<MonoBehaviour>.Get();
                 // Passing true includes inactive children, so disabled objects in the hierarchy
                 // are injected too; the list is filled in place, so a rented list avoids a new
                 // allocation per call.
@@ -32,7 +32,7 @@ namespace VContainer.Unity
                     resolver.Inject(monoBehaviour);
                 }
                 // Not reached if Inject throws, so the rented list is then not returned.
-                ListPool<MonoBehaviour>.Return(monoBehaviours);
+                Internal.ListPool<MonoBehaviour>.Release(monoBehaviours);
             }
 
             InjectComponents(gameObject);

@@ -2,17 +2,66 @@
 // called members only).
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine.SceneManagement;
 
 namespace UnityEngine;
 
 public class GameObject : UnityEngine.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_get_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_scene_Public_get_Scene_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Void_Boolean_List_1_T_0;
+
     static GameObject()
     {
         Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+        NativeMethodInfoPtr_get_transform_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
+        NativeMethodInfoPtr_get_scene_Public_get_Scene_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_scene", "UnityEngine.SceneManagement.Scene");
+        NativeMethodInfoPtr_GetComponentsInChildren_Public_Void_Boolean_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, true, "GetComponentsInChildren", "System.Void", "System.Boolean", "System.Collections.Generic.List<T>");
     }
 
     public GameObject(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe Transform transform
+    {
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_transform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Transform>(result);
+        }
+    }
+
+    /// <summary>The scene the object is in; the struct comes back boxed and is read from the box.</summary>
+    public unsafe Scene scene
+    {
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_scene_Public_get_Scene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Scene*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>Fills <paramref name="results"/> with the components of type T on the object and its
+    /// children (inactive ones too where <paramref name="includeInactive"/> is set).</summary>
+    public unsafe void GetComponentsInChildren<T>(bool includeInactive, Il2CppSystem.Collections.Generic.List<T> results)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&includeInactive);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(results);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetComponentsInChildren_Public_Void_Boolean_List_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private sealed class MethodInfoStoreGeneric_GetComponentsInChildren_Public_Void_Boolean_List_1_T_0<T>
+    {
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetComponentsInChildren_Public_Void_Boolean_List_1_T_0, Il2CppClassPointerStore<GameObject>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

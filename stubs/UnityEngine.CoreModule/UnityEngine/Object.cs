@@ -6,12 +6,48 @@ namespace UnityEngine;
 
 public class Object : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0;
+
     static Object()
     {
         Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+        NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "get_name", "System.String");
+        NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
+        NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Instantiate", "UnityEngine.Object", "UnityEngine.Object");
     }
 
     public Object(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe string name
+    {
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
+    /// <summary>The engine's Instantiate(Object): a clone of the original, as a new native object.</summary>
+    public static unsafe Object Instantiate(Object original)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(original);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Object>(result);
     }
 }

@@ -35,10 +35,10 @@ public abstract class LogContext : Il2CppSystem.Object
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr @field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bookmark));
+				IntPtr field = (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bookmark));
 				// A plain pointer store would bypass the native garbage collector, so the write
 				// goes through its write barrier to keep the referenced stack tracked.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

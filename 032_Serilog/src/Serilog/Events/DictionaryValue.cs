@@ -153,13 +153,13 @@ public class DictionaryValue : LogEventPropertyValue {
       var fieldPtr = pointer + (int)IL2CPP.il2cpp_field_get_offset(
           NativeFieldInfoPtr__Elements_k__BackingField);
       // The field holds a reference, so its slot is exactly one pointer wide.
-      var @field = *(System.IntPtr*)fieldPtr;
-      return @field == System.IntPtr.Zero
+      var field = *(System.IntPtr*)fieldPtr;
+      return field == System.IntPtr.Zero
           ? null
           : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::
               Il2CppSystem.Collections.Generic.IReadOnlyDictionary<global::
                   Serilog.Events.ScalarValue, global::Serilog.Events.
-                      LogEventPropertyValue>>(@field);
+                      LogEventPropertyValue>>(field);
     }
     set {
       var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

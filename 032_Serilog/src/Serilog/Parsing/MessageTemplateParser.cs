@@ -186,15 +186,15 @@ namespace Serilog.Parsing
 				{
 					// The field offset is asked of the runtime on every access rather than cached.
 					// A wrong field handle would read from an arbitrary offset.
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 					// This is the iterator state. In C# iterators, -2 means not yet enumerated, -1
 					// means finished or running, and values of 0 and above are resume points.
-					return *(int*)@field;
+					return *(int*)field;
 				}
 				set
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-					*(int*)@field = value;
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					*(int*)field = value;
 				}
 			}
 
@@ -240,8 +240,8 @@ namespace Serilog.Parsing
 			{
 				get
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-					IntPtr value = *(IntPtr*)@field;
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+					IntPtr value = *(IntPtr*)field;
 					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<MessageTemplateToken>(value);
 				}
 				set
@@ -301,13 +301,13 @@ namespace Serilog.Parsing
 			{
 				get
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-					return *(int*)@field;
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+					return *(int*)field;
 				}
 				set
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-					*(int*)@field = value;
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+					*(int*)field = value;
 				}
 			}
 
@@ -318,10 +318,10 @@ namespace Serilog.Parsing
 			{
 				get
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageTemplate);
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageTemplate);
 					// The native string is copied into a new managed string. Changing that copy
 					// does not affect the iterator, so only the setter writes back.
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
 				}
 				set
 				{
@@ -339,8 +339,8 @@ namespace Serilog.Parsing
 			{
 				get
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__messageTemplate);
-					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__messageTemplate);
+					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
 				}
 				set
 				{
@@ -357,8 +357,8 @@ namespace Serilog.Parsing
 			{
 				get
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-					IntPtr value = *(IntPtr*)@field;
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+					IntPtr value = *(IntPtr*)field;
 					return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<MessageTemplateParser>(value);
 				}
 				set
@@ -375,13 +375,13 @@ namespace Serilog.Parsing
 			{
 				get
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextIndex_5__2);
-					return *(int*)@field;
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextIndex_5__2);
+					return *(int*)field;
 				}
 				set
 				{
-					byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextIndex_5__2);
-					*(int*)@field = value;
+					byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextIndex_5__2);
+					*(int*)field = value;
 				}
 			}
 		}
