@@ -113,9 +113,16 @@ public static unsafe class IL2CPP
         Buffer.MemoryCopy((void*)info.StaticStorage, value, info.Size.Value, info.Size.Value);
     }
 
+    /// <summary>As in IL2CPP, a field of reference type takes the object pointer itself as
+    /// <paramref name="value"/>; a value-type field takes the address of the value.</summary>
     public static void il2cpp_field_static_set_value(IntPtr field, void* value)
     {
         var info = StaticField(field);
+        if (info.IsReference)
+        {
+            *(IntPtr*)info.StaticStorage = (IntPtr)value;
+            return;
+        }
         Buffer.MemoryCopy(value, (void*)info.StaticStorage, info.Size.Value, info.Size.Value);
     }
 

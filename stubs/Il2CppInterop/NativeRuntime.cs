@@ -40,6 +40,8 @@ internal sealed class NativeField
     public NativeClass Owner;
     public string Name;
     public int? Size;
+    /// <summary>The wrapper member is a reference (object, string, array): the field holds an object pointer.</summary>
+    public bool IsReference;
     public bool IsStatic;
     public int Offset = -1;
     public IntPtr StaticStorage;
@@ -227,6 +229,7 @@ public static unsafe class Il2CppRuntimeHost
             if (member != null) memberType = member.FieldType;
         }
         var size = SizeOf(memberType);
+        field.IsReference = memberType != null && !memberType.IsValueType && !memberType.IsPointer && !memberType.IsByRef;
         if (size == null)
             throw new InvalidOperationException($"The size of field {field.Owner.FullName}.{field.Name} is not known: register it with Il2CppRuntimeHost.RegisterFieldSize.");
         field.Size = size;
