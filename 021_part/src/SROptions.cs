@@ -1,9 +1,6 @@
-using De.Cheat;
-using De.Cheat.Categories;
 using De.InGame;
 using GameCommon.Enum;
 using Il2CppInterop.Runtime.Runtime;
-using MibeVik.UI;
 using System;
 using UnityEngine;
 

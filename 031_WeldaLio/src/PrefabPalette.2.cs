@@ -10,7 +10,7 @@ using UnityEngine;
 /// for painting in map levels. It inherits from ScriptableObject to enable asset
 /// creation and serialization.
 /// </remarks>
-public class PrefabPalette : ScriptableObject
+public partial class PrefabPalette : ScriptableObject
 {
 	/// <summary>
 	/// Represents a set of tiles with variations and optional fill prefab.
@@ -19,8 +19,7 @@ public class PrefabPalette : ScriptableObject
 	/// This serializable class is used to organize tile assets with different
 	/// variations, allowing for preview and validation of tile sets.
 	/// </remarks>
-	[Serializable]
-	public class SingleTileSet
+	public partial class SingleTileSet
 	{
 		/// <summary>
 		/// The name identifier of the tile set.

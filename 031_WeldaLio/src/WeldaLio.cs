@@ -159,6 +159,11 @@ public abstract class SectorSplitGrid : Il2CppSystem.Object
         TopRight = 3
     }
 }
+// Each native assembly has its own UnitySourceGeneratedAssemblyMonoScriptTypes_v1 and
+// <PrivateImplementationDetails>; in the one managed assembly WeldaLio.dll's copies stand under its
+// name, beside the global ones of 040. The native lookups below are unchanged.
+namespace WeldaLio
+{
 /// <summary>
 /// Managed view of a native type that hands out a MonoScriptData record listing file paths and type
 /// data.
@@ -391,6 +396,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
             Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1234");
         }
     }
+}
 }
 
 

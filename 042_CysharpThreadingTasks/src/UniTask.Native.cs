@@ -70,7 +70,7 @@ namespace Cysharp.Threading.Tasks
         }
 
         /// <summary>UniTask's awaiter value, held boxed by the state-machine wrappers.</summary>
-        public sealed class Awaiter : Il2CppSystem.ValueType
+        public sealed partial class Awaiter : Il2CppSystem.ValueType
         {
             static Awaiter()
             {

@@ -8,7 +8,7 @@ namespace Cysharp.Threading.Tasks
     /// struct that callers read straight from native memory.
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
-    public struct UniTaskVoid
+    public partial struct UniTaskVoid
     {
         static UniTaskVoid()
         {

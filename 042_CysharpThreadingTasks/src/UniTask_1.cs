@@ -11,6 +11,7 @@ namespace Cysharp.Threading.Tasks
     /// members are the ones the callers use: GetAwaiter, and the awaiter's completion check,
     /// result and continuation.
     /// </summary>
+    [AsyncMethodBuilder(typeof(CompilerServices.AsyncUniTaskMethodBuilder<>))]
     public sealed class UniTask<T> : Il2CppSystem.ValueType
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetAwaiter_Public_Awaiter_0;

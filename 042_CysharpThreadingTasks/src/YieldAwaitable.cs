@@ -8,7 +8,7 @@ namespace Cysharp.Threading.Tasks
     /// stage, which the state-machine wrappers read and write straight in native memory.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
-    public struct YieldAwaitable
+    public partial struct YieldAwaitable
     {
         [FieldOffset(0)]
         public PlayerLoopTiming timing;
@@ -19,7 +19,7 @@ namespace Cysharp.Threading.Tasks
         }
 
         [StructLayout(LayoutKind.Explicit)]
-        public struct Awaiter
+        public partial struct Awaiter
         {
             [FieldOffset(0)]
             public PlayerLoopTiming timing;

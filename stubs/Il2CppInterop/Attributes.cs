@@ -28,6 +28,11 @@ namespace Il2CppInterop.Common.Attributes
         public readonly string ObfuscatedName;
         public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
     }
+
+    [AttributeUsage(AttributeTargets.All)]
+    public class NoRenameAttribute : Attribute
+    {
+    }
 }
 
 namespace Il2CppInterop.Runtime.Attributes

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
-namespace MibeVik;
 
 /// <summary>
 /// Managed wrapper for the native MonoBase component; derived components inherit its Awake and

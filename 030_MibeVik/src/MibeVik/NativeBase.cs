@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 
-namespace MibeVik;
 
 /// <summary>
 /// Managed wrapper for the plain native base object; holds only the pointer to the native instance.

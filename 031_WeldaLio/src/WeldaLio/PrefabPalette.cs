@@ -4,8 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace WeldaLio
-{
+// The global PrefabPalette's members (native class "PrefabPalette" in WeldaLio.dll's global
+// namespace, whose handles PrefabPalette.cs declares), so not inside a namespace of its own.
     // Managed proxy for the game's prefab palette asset
     public partial class PrefabPalette : ScriptableObject
     {
@@ -353,4 +353,3 @@ namespace WeldaLio
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         }
     }
-}

@@ -2,6 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using IntPtr = System.IntPtr;
 
 namespace JalneDex.TypeAlias;
 

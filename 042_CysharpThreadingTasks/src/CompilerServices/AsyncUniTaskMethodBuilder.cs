@@ -9,7 +9,7 @@ namespace Cysharp.Threading.Tasks.CompilerServices
     /// UniTask.dll's AsyncUniTaskMethodBuilder, the builder field of UniTask-returning state
     /// machines; the wrappers hand it out as a boxed copy of that field.
     /// </summary>
-    public sealed class AsyncUniTaskMethodBuilder : Il2CppSystem.ValueType
+    public sealed partial class AsyncUniTaskMethodBuilder : Il2CppSystem.ValueType
     {
         static AsyncUniTaskMethodBuilder()
         {

@@ -6,7 +6,7 @@ using Type = Il2CppSystem.Type;
 namespace Cysharp.Threading.Tasks.CompilerServices
 {
     /// <summary>UniTask.dll's AsyncUniTaskMethodBuilder`1, the builder of UniTask&lt;T&gt; state machines.</summary>
-    public sealed class AsyncUniTaskMethodBuilder<T> : Il2CppSystem.ValueType
+    public sealed partial class AsyncUniTaskMethodBuilder<T> : Il2CppSystem.ValueType
     {
         static AsyncUniTaskMethodBuilder()
         {

@@ -6,12 +6,23 @@ namespace UnityEngine;
 
 public class MonoBehaviour : Behaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static MonoBehaviour()
     {
         Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
     public MonoBehaviour(IntPtr pointer) : base(pointer)
     {
+    }
+
+    /// <summary>The engine's public constructor: a new native object, then its native .ctor (what a
+    /// script class that declares no constructor of its own chains to).</summary>
+    public unsafe MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -17,4 +17,17 @@ public class Dictionary<T1, T2> : Il2CppSystem.Object
     public Dictionary(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>Dictionary`2's struct enumerator, held boxed by the wrappers that name it.</summary>
+    public sealed class Enumerator : Il2CppSystem.ValueType
+    {
+        static Enumerator()
+        {
+            Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<T1, T2>>.NativeClassPtr, "Enumerator");
+        }
+
+        public Enumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -1,0 +1,18 @@
+// Stand-in for Unity.InputSystem.dll's UnityEngine.InputSystem.Controls.ButtonControl as the interop layer wraps it (wrapper style,
+// called members only).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.InputSystem.Controls;
+
+public class ButtonControl : UnityEngine.InputSystem.InputControl
+{
+    static ButtonControl()
+    {
+        Il2CppClassPointerStore<ButtonControl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem.Controls", "ButtonControl");
+    }
+
+    public ButtonControl(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Unity.TextMeshPro.dll's TMPro.TMP_Text as the interop layer wraps it (wrapper style,
+// called members only).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace TMPro;
+
+public class TMP_Text : UnityEngine.UI.Graphic
+{
+    static TMP_Text()
+    {
+        Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
+    }
+
+    public TMP_Text(IntPtr pointer) : base(pointer)
+    {
+    }
+}
