@@ -64,25 +64,25 @@ namespace WeldaLio
         public static List<LevelInfo> DefaultLevelInfos = new List<LevelInfo>
         {
             new LevelInfo {
-                Name = "Level_Basement"
+                name = "Level_Basement"
             },
             new LevelInfo {
-                Name = "Level_0"
+                name = "Level_0"
             },
             new LevelInfo {
-                Name = "Level_1"
+                name = "Level_1"
             },
             new LevelInfo {
-                Name = "Level_2"
+                name = "Level_2"
             },
             new LevelInfo {
-                Name = "Level_3"
+                name = "Level_3"
             },
             new LevelInfo {
-                Name = "Level_4"
+                name = "Level_4"
             },
             new LevelInfo {
-                Name = "Level_5"
+                name = "Level_5"
             }
         };
 
@@ -179,25 +179,25 @@ namespace WeldaLio
                 DefaultLevelInfos = new List<LevelInfo>
                 {
                     new LevelInfo {
-                        Name = "Level_Basement"
+                        name = "Level_Basement"
                     },
                     new LevelInfo {
-                        Name = "Level_0"
+                        name = "Level_0"
                     },
                     new LevelInfo {
-                        Name = "Level_1"
+                        name = "Level_1"
                     },
                     new LevelInfo {
-                        Name = "Level_2"
+                        name = "Level_2"
                     },
                     new LevelInfo {
-                        Name = "Level_3"
+                        name = "Level_3"
                     },
                     new LevelInfo {
-                        Name = "Level_4"
+                        name = "Level_4"
                     },
                     new LevelInfo {
-                        Name = "Level_5"
+                        name = "Level_5"
                     }
                 };
             }
@@ -206,7 +206,7 @@ namespace WeldaLio
 
             for (int i = 0; i < DefaultLevelInfos.Count; i++)
             {
-                if (levelName == DefaultLevelInfos[i].Name)
+                if (levelName == DefaultLevelInfos[i].name)
                 {
                     return i;
                 }

@@ -1,0 +1,33 @@
+// Stand-in for UnityEngine.CoreModule.dll's UnityEngine.Random as the interop layer wraps it (wrapper style,
+// called members only). The engine draws the numbers: Range is the host's.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine;
+
+public sealed class Random : Il2CppSystem.Object
+{
+    private static readonly IntPtr NativeMethodInfoPtr_Range_Public_Static_Int32_Int32_Int32_0;
+
+    static Random()
+    {
+        Il2CppClassPointerStore<Random>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Random");
+        NativeMethodInfoPtr_Range_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Random>.NativeClassPtr, false, "Range", "System.Int32", "System.Int32", "System.Int32");
+    }
+
+    public Random(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>A whole number from minInclusive up to, not including, maxExclusive; the result comes
+    /// back boxed and is read from the box.</summary>
+    public static unsafe int Range(int minInclusive, int maxExclusive)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&minInclusive);
+        args[1] = (IntPtr)(&maxExclusive);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Range_Public_Static_Int32_Int32_Int32_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+}
