@@ -19,17 +19,18 @@ namespace Unity.Netcode
                 $"{nameof(FallbackSerializer<T>)} does not support write serializaiton of type {typeof(T).Name} since it does not implement {nameof(INetworkSerializeByMemcpy)}");
         }
 
-        public void Write(FastBufferWriter writer, ref T value)
+        public void Write(FastBufferWriter writer, in T value)
         {
             ThrowArgumentError();
         }
 
-        public void Read(FastBufferReader reader, ref T value)
+        public void Read(FastBufferReader reader, out T value)
         {
+            value = default;
             ThrowArgumentError();
         }
 
-        public void WriteDelta(FastBufferWriter writer, ref T value, ref T previousValue)
+        public void WriteDelta(FastBufferWriter writer, in T value, in T previousValue)
         {
             ThrowArgumentError();
         }
@@ -39,8 +40,9 @@ namespace Unity.Netcode
             ThrowArgumentError();
         }
 
-        void INetworkVariableSerializer<T>.ReadWithAllocator(FastBufferReader reader, ref T value, Allocator allocator)
+        void INetworkVariableSerializer<T>.ReadWithAllocator(FastBufferReader reader, out T value, Allocator allocator)
         {
+            value = default;
             ThrowArgumentError();
         }
 
@@ -48,7 +50,7 @@ namespace Unity.Netcode
         /// Plain assignment: value types are copied, reference types share one instance with the
         /// source.
         /// </summary>
-        public void Duplicate(ref T value, ref T duplicatedValue)
+        public void Duplicate(in T value, ref T duplicatedValue)
         {
             duplicatedValue = value;
         }
@@ -57,9 +59,9 @@ namespace Unity.Netcode
         /// The explicit interface member forwards to the public method so both call paths duplicate
         /// the same way.
         /// </summary>
-        void INetworkVariableSerializer<T>.Duplicate(ref T value, ref T duplicatedValue)
+        void INetworkVariableSerializer<T>.Duplicate(in T value, ref T duplicatedValue)
         {
-            Duplicate(ref value, ref duplicatedValue);
+            Duplicate(in value, ref duplicatedValue);
         }
     }
 }

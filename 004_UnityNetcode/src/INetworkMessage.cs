@@ -13,19 +13,12 @@ namespace Unity.Netcode;
 /// Managed view of the native message contract; each member resolves the implementation on the
 /// wrapped object at call time, so calls reach the concrete native message type.
 /// </summary>
-public class INetworkMessage : Il2CppObjectBase
+public interface INetworkMessage
 {
     private static readonly nint NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Void_FastBufferWriter_Int32_0;
     private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Boolean_FastBufferReader_byref_NetworkContext_Int32_0;
     private static readonly nint NativeMethodInfoPtr_Handle_Public_Abstract_Virtual_New_Void_byref_NetworkContext_0;
     private static readonly nint NativeMethodInfoPtr_get_Version_Public_Abstract_Virtual_New_get_Int32_0;
-
-    /// <summary>
-    /// The pointer must reference a live native object; the constructor itself does not check it.
-    /// </summary>
-    public INetworkMessage(nint pointer) : base(pointer)
-    {
-    }
 
     [CallerCount(0)]
     public virtual void Handle(ref NetworkContext context)
@@ -39,7 +32,7 @@ public class INetworkMessage : Il2CppObjectBase
             IntPtr exc;
             // Looking up the virtual method on this.Pointer selects the override of the object's
             // actual class, not the abstract slot.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Handle_Public_Abstract_Virtual_New_Void_byref_NetworkContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Handle_Public_Abstract_Virtual_New_Void_byref_NetworkContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
             // A native exception is only reported through exc, so it must be checked here or it
             // would be silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +47,7 @@ public class INetworkMessage : Il2CppObjectBase
             unsafe
             {
                 IntPtr exc;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_Version_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Version_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int result comes back boxed; unboxing and reading four bytes gives the plain
                 // value.

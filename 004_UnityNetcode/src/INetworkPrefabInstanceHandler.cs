@@ -7,7 +7,7 @@ namespace Unity.Netcode
     /// Wraps a native handler object by pointer. Calls go to the native implementation, not to
     /// managed overrides.
     /// </summary>
-    public class INetworkPrefabInstanceHandler : Il2CppObjectBase
+    public interface INetworkPrefabInstanceHandler
     {
         private static readonly nint NativeMethodInfoPtr_Instantiate_Public_Abstract_Virtual_New_NetworkObject_UInt64_Vector3_Quaternion_0;
         private static readonly nint NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_NetworkObject_0;
@@ -21,20 +21,14 @@ namespace Unity.Netcode
         public virtual unsafe void Destroy(Unity.Netcode.NetworkObject networkObject) {
             // This throws at once if the wrapper holds no native object, before any arguments are
             // built.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint exception;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(networkObject);
             // The implementation is looked up on the object's actual native class, because the
             // slot named here is abstract and has no body of its own.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_NetworkObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_NetworkObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-        /// <summary>
-        /// Wraps an existing native object and does not create one.
-        /// </summary>
-        public INetworkPrefabInstanceHandler(nint pointer) : base(pointer)
-        {
         }
     }
 }

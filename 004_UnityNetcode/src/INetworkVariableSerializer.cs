@@ -12,14 +12,14 @@ namespace Unity.Netcode
         /// </summary>
         /// <param name="writer"></param>
         /// <param name="value"></param>
-        void Write(FastBufferWriter writer, ref T value);
+        void Write(FastBufferWriter writer, in T value);
 
         /// <summary>
         /// Read serialization
         /// </summary>
         /// <param name="reader"></param>
         /// <param name="value"></param>
-        void Read(FastBufferReader reader, ref T value);
+        void Read(FastBufferReader reader, out T value);
 
         /// <summary>
         /// Write delta serialization
@@ -27,7 +27,7 @@ namespace Unity.Netcode
         /// <param name="writer"></param>
         /// <param name="value"></param>
         /// <param name="previousValue"></param>
-        void WriteDelta(FastBufferWriter writer, ref T value, ref T previousValue);
+        void WriteDelta(FastBufferWriter writer, in T value, in T previousValue);
 
         /// <summary>
         /// Read delta serialization
@@ -39,7 +39,7 @@ namespace Unity.Netcode
         /// <summary>
         /// For internal use only.
         /// </summary>
-        internal void ReadWithAllocator(FastBufferReader reader, ref T value, Allocator allocator);
+        internal void ReadWithAllocator(FastBufferReader reader, out T value, Allocator allocator);
 
         /// <summary>
         /// Creates a duplicate of the value, for cases like NetworkList.  For most value types, a simple
@@ -48,6 +48,6 @@ namespace Unity.Netcode
         /// </summary>
         /// <param name="value">The value to duplicate</param>
         /// <param name="duplicatedValue">The destination for duplication</param>
-        void Duplicate(ref T value, ref T duplicatedValue);
+        void Duplicate(in T value, ref T duplicatedValue);
     }
 }

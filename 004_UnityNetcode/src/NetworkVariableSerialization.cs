@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// </summary>
 /// <typeparam name="T">The type to be serialized</typeparam>
 [System.Serializable]
-public unsafe abstract class NetworkVariableSerialization<T> : Il2CppSystem.Object
+public unsafe abstract partial class NetworkVariableSerialization<T> : Il2CppSystem.Object
 {
     /// <summary>
     /// Delegate for handling equality checks between values

@@ -23,7 +23,7 @@ namespace Unity.Netcode
         /// <param name="value"></param>
         public static void Read<T>(FastBufferReader reader, ref T value)
         {
-            DeltaSerializerImpl<T>.Serializer.Read(reader, ref value);
+            DeltaSerializerImpl<T>.Serializer.Read(reader, out value);
         }
     }
 }

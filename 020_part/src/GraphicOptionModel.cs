@@ -13,7 +13,7 @@ using UnityEngine.Rendering.Universal;
 /// calls native code through the pointers resolved in the static constructor; no value is held on
 /// the managed side.
 /// </summary>
-public class GraphicOptionModel : UnityEngine.MonoBehaviour
+public partial class GraphicOptionModel : UnityEngine.MonoBehaviour
 {
     private static readonly nint NativeFieldInfoPtr__mainVolume;
     private static readonly nint NativeFieldInfoPtr__postProcessData;

@@ -1,5 +1,6 @@
 // Stand-in for Unity.TextMeshPro.dll's TMPro.TMP_Text as the interop layer wraps it (wrapper style,
 // called members only).
+// The parts import its namespace and name it; its MaskableGraphic level is left out, nothing reaching it.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.CoreModule.dll's UnityEngine.Coroutine as the interop layer wraps it (wrapper style,
 // called members only).
+// Its YieldInstruction level is left out, nothing reaching it.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -8,11 +8,17 @@ namespace UnityEngine;
 public class Debug : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_LogWarning_Public_Static_Void_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Log_Public_Static_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LogWarning_Public_Static_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LogError_Public_Static_Void_Object_0;
 
     static Debug()
     {
         Il2CppClassPointerStore<Debug>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Debug");
         NativeMethodInfoPtr_LogWarning_Public_Static_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Debug>.NativeClassPtr, false, "LogWarning", "System.Void", "System.Object", "UnityEngine.Object");
+        NativeMethodInfoPtr_Log_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Debug>.NativeClassPtr, false, "Log", "System.Void", "System.Object");
+        NativeMethodInfoPtr_LogWarning_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Debug>.NativeClassPtr, false, "LogWarning", "System.Void", "System.Object");
+        NativeMethodInfoPtr_LogError_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Debug>.NativeClassPtr, false, "LogError", "System.Void", "System.Object");
     }
 
     public Debug(IntPtr pointer) : base(pointer)
@@ -25,6 +31,20 @@ public class Debug : Il2CppSystem.Object
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_Object_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public static void Log(Il2CppSystem.Object message) => LogMessage(NativeMethodInfoPtr_Log_Public_Static_Void_Object_0, message);
+
+    public static void LogWarning(Il2CppSystem.Object message) => LogMessage(NativeMethodInfoPtr_LogWarning_Public_Static_Void_Object_0, message);
+
+    public static void LogError(Il2CppSystem.Object message) => LogMessage(NativeMethodInfoPtr_LogError_Public_Static_Void_Object_0, message);
+
+    private static unsafe void LogMessage(IntPtr method, Il2CppSystem.Object message)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(message);
+        IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -1,5 +1,7 @@
 // Stand-in for Unity.InputSystem.dll's UnityEngine.InputSystem.Controls.ButtonControl as the interop layer wraps it (wrapper style,
 // called members only).
+// The parts import its namespace and call none of its members; its AxisControl and InputControl<float>
+// levels are left out, nothing reaching them.
 using System;
 using Il2CppInterop.Runtime;
 

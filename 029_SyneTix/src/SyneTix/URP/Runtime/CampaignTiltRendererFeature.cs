@@ -1,0 +1,34 @@
+// Wrapper of SyneTix.URP.dll's SyneTix.URP.Runtime.CampaignTiltRendererFeature: a renderer feature that GraphicOptionController switches (called members only).
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine.Rendering.Universal;
+
+namespace SyneTix.URP.Runtime;
+
+public class CampaignTiltRendererFeature : ScriptableRendererFeature
+{
+    private static readonly IntPtr NativeMethodInfoPtr_TryGetFirst_Public_Static_Boolean_1;
+
+    static CampaignTiltRendererFeature()
+    {
+        Il2CppClassPointerStore<CampaignTiltRendererFeature>.NativeClassPtr = IL2CPP.GetIl2CppClass("SyneTix.URP.dll", "SyneTix.URP.Runtime", "CampaignTiltRendererFeature");
+        NativeMethodInfoPtr_TryGetFirst_Public_Static_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CampaignTiltRendererFeature>.NativeClassPtr, false, "TryGetFirst", "System.Boolean", "SyneTix.URP.Runtime.CampaignTiltRendererFeature&");
+    }
+
+    public CampaignTiltRendererFeature(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>The first feature of this type in the active renderers, through the out slot; false where there is none.</summary>
+    public static unsafe bool TryGetFirst(out CampaignTiltRendererFeature feature)
+    {
+        IntPtr featureSlot = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&featureSlot);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetFirst_Public_Static_Boolean_1, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        feature = featureSlot == IntPtr.Zero ? null : Il2CppObjectPool.Get<CampaignTiltRendererFeature>(featureSlot);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+}

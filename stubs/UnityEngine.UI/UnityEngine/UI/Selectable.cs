@@ -1,0 +1,53 @@
+// Stand-in for UnityEngine.UI.dll's UnityEngine.UI.Selectable as the interop layer wraps it (wrapper style,
+// called members only).
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class Selectable : UnityEngine.EventSystems.UIBehaviour
+{
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerUp_Public_Virtual_New_Void_PointerEventData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerExit_Public_Virtual_New_Void_PointerEventData_0;
+
+    static Selectable()
+    {
+        Il2CppClassPointerStore<Selectable>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Selectable");
+        NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "OnPointerDown", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        NativeMethodInfoPtr_OnPointerUp_Public_Virtual_New_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "OnPointerUp", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        NativeMethodInfoPtr_OnPointerExit_Public_Virtual_New_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "OnPointerExit", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+    }
+
+    public Selectable(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public virtual unsafe void OnPointerDown(PointerEventData eventData)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0), self, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void OnPointerUp(PointerEventData eventData)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnPointerUp_Public_Virtual_New_Void_PointerEventData_0), self, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void OnPointerExit(PointerEventData eventData)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnPointerExit_Public_Virtual_New_Void_PointerEventData_0), self, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+}
