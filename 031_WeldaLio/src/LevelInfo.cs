@@ -33,7 +33,7 @@ public class LevelInfo : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetOffset_Public_Vector3_0;
 
-	public unsafe string name
+	public unsafe string Name
 	{
 		get
 		{

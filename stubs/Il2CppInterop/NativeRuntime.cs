@@ -223,7 +223,9 @@ public static unsafe class Il2CppRuntimeHost
         Type memberType = null;
         for (var t = managed; t != null && memberType == null; t = t.BaseType)
         {
-            var property = t.GetProperties(all).FirstOrDefault(p => p.Name == field.Name || p.Name == Sanitise(field.Name));
+            var properties = t.GetProperties(all);
+            var property = properties.FirstOrDefault(p => p.Name == field.Name || p.Name == Sanitise(field.Name))
+                ?? properties.FirstOrDefault(p => string.Equals(p.Name, field.Name, StringComparison.OrdinalIgnoreCase));
             if (property != null) { memberType = property.PropertyType; break; }
             var member = t.GetFields(all).FirstOrDefault(f => (f.Name == field.Name || f.Name == Sanitise(field.Name)) && !f.Name.StartsWith("NativeFieldInfoPtr_"));
             if (member != null) memberType = member.FieldType;

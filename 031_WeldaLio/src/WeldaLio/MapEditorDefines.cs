@@ -64,25 +64,25 @@ namespace WeldaLio
         public static List<LevelInfo> DefaultLevelInfos = new List<LevelInfo>
         {
             new LevelInfo {
-                name = "Level_Basement"
+                Name = "Level_Basement"
             },
             new LevelInfo {
-                name = "Level_0"
+                Name = "Level_0"
             },
             new LevelInfo {
-                name = "Level_1"
+                Name = "Level_1"
             },
             new LevelInfo {
-                name = "Level_2"
+                Name = "Level_2"
             },
             new LevelInfo {
-                name = "Level_3"
+                Name = "Level_3"
             },
             new LevelInfo {
-                name = "Level_4"
+                Name = "Level_4"
             },
             new LevelInfo {
-                name = "Level_5"
+                Name = "Level_5"
             }
         };
 
@@ -179,25 +179,25 @@ namespace WeldaLio
                 DefaultLevelInfos = new List<LevelInfo>
                 {
                     new LevelInfo {
-                        name = "Level_Basement"
+                        Name = "Level_Basement"
                     },
                     new LevelInfo {
-                        name = "Level_0"
+                        Name = "Level_0"
                     },
                     new LevelInfo {
-                        name = "Level_1"
+                        Name = "Level_1"
                     },
                     new LevelInfo {
-                        name = "Level_2"
+                        Name = "Level_2"
                     },
                     new LevelInfo {
-                        name = "Level_3"
+                        Name = "Level_3"
                     },
                     new LevelInfo {
-                        name = "Level_4"
+                        Name = "Level_4"
                     },
                     new LevelInfo {
-                        name = "Level_5"
+                        Name = "Level_5"
                     }
                 };
             }
@@ -206,7 +206,7 @@ namespace WeldaLio
 
             for (int i = 0; i < DefaultLevelInfos.Count; i++)
             {
-                if (levelName == DefaultLevelInfos[i].name)
+                if (levelName == DefaultLevelInfos[i].Name)
                 {
                     return i;
                 }
