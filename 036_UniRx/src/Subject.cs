@@ -9,7 +9,7 @@ namespace UniRx;
 
 /// <summary>
 /// UniRx's Subject`1 as the interop layer wraps it: a native subject per closed T. The members
-/// are the ones the callers use: construction and OnNext.
+/// are the ones the callers use: construction, OnNext and Dispose.
 /// </summary>
 public class Subject<T> : Il2CppSystem.Object
 {
@@ -17,12 +17,15 @@ public class Subject<T> : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnNext_Public_Virtual_Final_New_Void_T_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
 	static Subject()
 	{
 		Il2CppClassPointerStore<Subject<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Subject`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Subject<T>>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Subject<T>>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeMethodInfoPtr_OnNext_Public_Virtual_Final_New_Void_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Subject<T>>.NativeClassPtr, false, "OnNext", "System.Void", "T");
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Subject<T>>.NativeClassPtr, false, "Dispose", "System.Void");
 	}
 
 	public Subject(IntPtr pointer)
@@ -44,6 +47,12 @@ public class Subject<T> : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref value) : value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNext_Public_Virtual_Final_New_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void Dispose()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -27,7 +27,7 @@ public class MonoSingleton<T> : MonoBehaviour where T : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result goes through the generic converter because T is only known at run time; a
 			// zero pointer yields null for reference types.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewInstance: false, valueTypeWasReferenced: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 
@@ -51,7 +51,7 @@ public class MonoSingleton<T> : MonoBehaviour where T : MonoBehaviour
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, &value);
-			return IL2CPP.PointerToValueGeneric<T>(value, returnNewInstance: false, valueTypeWasReferenced: false);
+			return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: false, valueTypeWouldBeBoxed: false);
 		}
 	}
 

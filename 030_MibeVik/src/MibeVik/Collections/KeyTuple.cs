@@ -66,7 +66,7 @@ public sealed class KeyTuple<K1, K2> : Il2CppSystem.ValueType
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key1_Public_get_K1_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result comes back boxed, so it is read as a wrapped value.
-            return IL2CPP.PointerToValueGeneric<K1>(intPtr2, isFieldPointer: false, valueTypeWrapped: true);
+            return IL2CPP.PointerToValueGeneric<K1>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
     }
 
@@ -79,7 +79,7 @@ public sealed class KeyTuple<K1, K2> : Il2CppSystem.ValueType
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key2_Public_get_K2_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return IL2CPP.PointerToValueGeneric<K2>(intPtr2, isFieldPointer: false, valueTypeWrapped: true);
+            return IL2CPP.PointerToValueGeneric<K2>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
     }
 
@@ -141,7 +141,7 @@ public sealed class KeyTuple<K1, K2> : Il2CppSystem.ValueType
             // Fields are read straight from the boxed object at their native offsets, with no
             // method call.
             IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key1));
-            return IL2CPP.PointerToValueGeneric<K1>(value, isFieldPointer: true, valueTypeWrapped: false);
+            return IL2CPP.PointerToValueGeneric<K1>(value, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 
@@ -150,7 +150,7 @@ public sealed class KeyTuple<K1, K2> : Il2CppSystem.ValueType
         get
         {
             IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key2));
-            return IL2CPP.PointerToValueGeneric<K2>(value, isFieldPointer: true, valueTypeWrapped: false);
+            return IL2CPP.PointerToValueGeneric<K2>(value, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 }
