@@ -8,7 +8,7 @@ namespace ProtoBuf.Compiler
     /// Wrapper of protobuf-net's native IL-emitting context, which the serializers' Emit methods
     /// write their code through.
     /// </summary>
-    public sealed class CompilerContext : Il2CppSystem.Object
+    public sealed partial class CompilerContext : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_EmitInheritedMessageRead_Internal_Void_Type_Local_0;
 

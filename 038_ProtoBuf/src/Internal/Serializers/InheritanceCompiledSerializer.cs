@@ -61,7 +61,7 @@ namespace ProtoBuf.Internal.Serializers
         /// <summary>
         /// Creates a new instance of the serializer
         /// </summary>
-        public InheritanceCompiledSerializer(IProtoTypeSerializer head, RuntimeTypeModel model) : base(head, model) { }
+        public InheritanceCompiledSerializer(IProtoTypeSerializer head, RuntimeTypeModel model) : base(head) { }
         /// <summary>
         /// Wraps an existing native instance of the serializer
         /// </summary>

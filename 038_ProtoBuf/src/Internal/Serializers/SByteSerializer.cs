@@ -8,15 +8,15 @@ namespace ProtoBuf.Internal.Serializers
 		/// The private constructor leaves Instance as the only object; it holds no state, so every
 		/// caller shares it.
 		/// </summary>
-		private SByteSerializer()
+		private SByteSerializer() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<SByteSerializer>())
 		{
 		}
 
 		public System.Type ExpectedType => expectedType;
 
-		bool IRuntimeProtoSerializerNode.RequiresOldValue => false;
+		public override bool RequiresOldValue => false;
 
-		bool IRuntimeProtoSerializerNode.ReturnsValue => true;
+		public override bool ReturnsValue => true;
 
 		/// <inheritdoc/>
 		public object Read(ref ProtoReader.State state, object value)
@@ -34,21 +34,21 @@ namespace ProtoBuf.Internal.Serializers
 		}
 
 		/// <inheritdoc/>
-		void IRuntimeProtoSerializerNode.EmitWrite(Compiler.CompilerContext ctx, Compiler.Local valueFrom)
+		public override void EmitWrite(Compiler.CompilerContext ctx, Compiler.Local valueFrom)
 		{
 			ctx.LoadValue(valueFrom);
 			ctx.Cast(typeof(uint));
 			ctx.LoadWriter(false);
 			ctx.LoadStateValue(Compiler.CompilerContext.ProtoStateKind.Writer);
-			ctx.EmitCall(Helpers.StaticFactory.GetMethod("WriteUInt32", ExpectedType, typeof(uint), Compiler.ProtoWriter.StateType.MakeByRefType()));
+			ctx.EmitCall(Helpers.StaticFactory.GetMethod("WriteUInt32", ExpectedType, typeof(uint), typeof(ProtoWriter.State).MakeByRefType()));
 		}
 
 		/// <inheritdoc/>
-		void IRuntimeProtoSerializerNode.EmitRead(Compiler.CompilerContext ctx, Compiler.Local entity)
+		public override void EmitRead(Compiler.CompilerContext ctx, Compiler.Local entity)
 		{
 			ctx.LoadReader(false);
 			ctx.LoadStateValue(Compiler.CompilerContext.ProtoStateKind.Reader);
-			ctx.EmitCall(Helpers.StaticFactory.GetMethod("ReadUInt32", typeof(uint), Compiler.ProtoReader.StateType.MakeByRefType()));
+			ctx.EmitCall(Helpers.StaticFactory.GetMethod("ReadUInt32", typeof(uint), typeof(ProtoReader.State).MakeByRefType()));
 			ctx.Cast(ExpectedType);
 		}
 
