@@ -1,9 +1,16 @@
 // Stand-in for UnityEngine.CoreModule.dll's UnityEngine.Rect: the engine's 2D rectangle value type (blittable,
 // position and size as four floats).
+using Il2CppInterop.Runtime;
+
 namespace UnityEngine;
 
 public struct Rect
 {
+    static Rect()
+    {
+        Il2CppClassPointerStore<Rect>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Rect");
+    }
+
     private float m_XMin;
     private float m_YMin;
     private float m_Width;

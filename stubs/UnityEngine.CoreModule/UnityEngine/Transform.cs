@@ -7,12 +7,27 @@ namespace UnityEngine;
 
 public class Transform : UnityEngine.Component
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_position_Public_get_Vector3_0;
+
     static Transform()
     {
         Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+        NativeMethodInfoPtr_get_position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_position", "UnityEngine.Vector3");
     }
 
     public Transform(IntPtr pointer) : base(pointer)
     {
+    }
+
+    /// <summary>The world position; the Vector3 comes back boxed and is copied out of the box.</summary>
+    public unsafe Vector3 position
+    {
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 }
