@@ -115,7 +115,7 @@ public class LimitedSizeQueue<T> : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes value-type results and wraps reference results; returnNewInstance false lets an
         // existing wrapper for the same object be reused.
-        return IL2CPP.PointerToValueGeneric<T>(num, returnNewInstance: false, unbox: true);
+        return IL2CPP.PointerToValueGeneric<T>(num, false, true);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -126,6 +126,6 @@ public class LimitedSizeQueue<T> : Il2CppSystem.Object
         // Same as Dequeue, but the element stays in the queue.
         nint num = IL2CPP.il2cpp_runtime_invoke(LimitedSizeQueue<T>.NativeMethodInfoPtr_Peek_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(num, returnNewInstance: false, unbox: true);
+        return IL2CPP.PointerToValueGeneric<T>(num, false, true);
     }
 }

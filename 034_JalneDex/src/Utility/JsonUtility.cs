@@ -50,7 +50,7 @@ public abstract class JsonUtility : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back as an object reference, so a value-type T arrives boxed and is
 		// unboxed here.
-		return IL2CPP.PointerToValueGeneric<T>(result, isValueType: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}
 
 	[CallerCount(4)]

@@ -5,17 +5,13 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace BRARODEX.Service
 {
     /// <summary>
-    /// Wrapper over the native SRServiceBase`1, the base of the services: SRDependencyServiceBase
-    /// and SRSceneServiceBase override its Start, the scene service its OnDestroy too. Both are
-    /// resolved against the object's class, so a subclass's native override runs.
+    /// Wrapper over the native SRServiceBase`1, the base of the services; SRDependencyServiceBase
+    /// overrides its Start, which is resolved against the object's class, so a subclass's native
+    /// override runs.
     /// </summary>
     public class SRServiceBase<T> : SRMonoBehaviour where T : class
     {
         private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
         static SRServiceBase()
         {
@@ -25,15 +21,6 @@ namespace BRARODEX.Service
             })).TypeHandle.value);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SRServiceBase<T>>.NativeClassPtr);
             NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SRServiceBase<T>>.NativeClassPtr, false, "Start", "System.Void");
-            NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SRServiceBase<T>>.NativeClassPtr, false, "OnDestroy", "System.Void");
-            NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SRServiceBase<T>>.NativeClassPtr, false, ".ctor", "System.Void");
-        }
-
-        public unsafe SRServiceBase()
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SRServiceBase<T>>.NativeClassPtr))
-        {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public SRServiceBase(IntPtr pointer)
@@ -45,13 +32,6 @@ namespace BRARODEX.Service
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), self, null, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public virtual unsafe void OnDestroy()
-        {
-            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), self, null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

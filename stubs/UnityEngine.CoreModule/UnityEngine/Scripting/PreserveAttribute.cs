@@ -1,11 +1,18 @@
 // Stand-in for the engine's UnityEngine.CoreModule.dll attribute UnityEngine.Scripting.PreserveAttribute
-// (keeps code from being stripped). Plain C# code puts it on members and derives from it, so it is a
-// managed attribute; it carries no data.
+// (keeps code from being stripped) as the interop layer wraps it: the game's attributes derive from it.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Scripting;
 
-[AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event | AttributeTargets.Interface | AttributeTargets.Delegate, Inherited = false)]
-public class PreserveAttribute : Attribute
+public class PreserveAttribute : Il2CppSystem.Attribute
 {
+    static PreserveAttribute()
+    {
+        Il2CppClassPointerStore<PreserveAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Scripting", "PreserveAttribute");
+    }
+
+    public PreserveAttribute(IntPtr pointer) : base(pointer)
+    {
+    }
 }
