@@ -61,33 +61,9 @@ namespace Unity.Netcode
         /// </summary>
         internal int DeferredDespawnTick;
         /// <summary>
-        /// The handler fields of this class are plain public delegate fields, not events. Assigning
-        /// with = replaces every handler already attached, so subscribers should use +=. Any code
-        /// holding a reference can also invoke or clear them.
-        /// </summary>
-        public delegate void OnDeferedDespawnCompleteDelegateHandler();
-        /// <summary>
         /// Invoked when a deferred despawn has completed.
         /// </summary>
         public OnDeferedDespawnCompleteDelegateHandler OnDeferredDespawnComplete;
-        /// <summary>
-        /// Flags enum backed by a byte, so values are single bits that may be combined with bitwise
-        /// OR. The default Ownership below sets only RequestRequired, which leaves the object
-        /// non-distributable.
-        /// </summary>
-        public enum OwnershipStatus : byte
-        {
-            /// <summary>
-            /// If set, this object can be given away by the owner and is not despawned when
-            /// the client owner disconnects or is disconnected from the server
-            /// </summary>
-            Distributable = 1 << 0,
-            /// <summary>
-            /// If set, then the onwership of this object can be requested by a non-owner client
-            /// For: <see cref="RequestOwnership"/>
-            /// </summary>
-            RequestRequired = 1 << 1,
-        }
         /// <summary>
         /// When ownership changes are requested or this <see cref="NetworkObject"/> can be given away
         /// to another client (i.e. not the server and not itself). Combine and use the 
@@ -102,21 +78,10 @@ namespace Unity.Netcode
         [Tooltip("By default a `NetworkObject` is not distributable and ownership can not be taken away. ")]
         internal OwnershipStatus Ownership = OwnershipStatus.RequestRequired;
         /// <summary>
-        /// When <see cref="RequestOwnership"/> is invoked and it is determined that
-        /// <see cref="OwnershipStatus.RequestRequired"/> is not set, then this event will be invoked on the
-        /// server instance.
-        /// </summary>
-        public delegate void OnOwnershipPermissionsFailureDelegateHandler(ulong requestingClientId);
-        /// <summary>
         /// Invoked on the server when a <see cref="NetworkObject"/> non-owner has requested
         /// ownership and ownership permissions do not allow changing ownership.
         /// </summary>
         public OnOwnershipPermissionsFailureDelegateHandler OnOwnershipPermissionsFailure;
-        /// <summary>
-        /// Both arguments are ulong. Their meaning is given only by the parameter names first and
-        /// second.
-        /// </summary>
-        public delegate void OnOwnershipRequestedDelegateHandler(ulong first, ulong second);
         /// <summary>
         /// Invoked when ownership has been requested. <see cref="RequestOwnership"/> can
         /// be used by a client or a host to request ownership. Ownership permissions and
@@ -176,12 +141,6 @@ namespace Unity.Netcode
             CurrentOwnerTimedOut,
             #endregion
         }
-        /// <summary>
-        /// RequestStatus is byte-backed and its members have no explicit values, so Granted is 0
-        /// and the rest follow declaration order. Reordering or inserting members changes the
-        /// numeric value of every later status.
-        /// </summary>
-        public delegate void OnOwnershipRequestResponseDelegateHandler(RequestStatus status);
         /// <summary>
         /// If invoked on a non-owner instance, this receives the status response of a <see cref="RequestOwnership"/> request.
         /// If invoked on the authority, then this is invoked prior to the <see cref="OnOwnershipRequested"/> event handlers.

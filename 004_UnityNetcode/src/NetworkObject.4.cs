@@ -49,10 +49,5 @@ namespace Unity.Netcode
         /// </summary>
         public static HashSet<NetworkObject> OrphanChildren;
         public List<NetworkBehaviour> m_ChildNetworkBehaviours;
-
-        /// <summary>
-        /// Takes no arguments; the caller reads only its bool result.
-        /// </summary>
-        public delegate bool OnDeferedDespawnCompleteDelegateHandler();
     }
 }
