@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BOXOPHOBIC;
 using BOXOPHOBIC.MapTools;
-using MapTools;
 using UnityEngine;
 
 public class GalvelioMapSceneData : MonoBehaviour

@@ -9,7 +9,7 @@ using UnityEngine;
 /// goes straight to its native field, so two wrappers over one pointer see the same values.
 /// </summary>
 [Serializable]
-public class LevelInfo : Il2CppSystem.Object
+public partial class LevelInfo : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_name;
 
