@@ -1,6 +1,7 @@
 // Stand-in for Il2CppInterop.Runtime.Il2CppClassPointerStore<T>: the native class of each wrapper
 // type. Setting it also tells the runtime stand-in which managed wrapper the class has.
 using System;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 
 namespace Il2CppInterop.Runtime;
@@ -30,6 +31,9 @@ public static class Il2CppClassPointerStore<T>
             // argument, such as System.IO.TextWriter) stands for mscorlib's class of that name; it is
             // not the class's wrapper, so it is not bound to it.
             nativeClassPtr = Il2CppRuntimeHost.GetOrAddClass("mscorlib.dll", type.Namespace ?? "", type.Name).Handle;
+        else if (type.GetCustomAttribute<Il2CppInterop.Common.Attributes.OriginalNameAttribute>() is { } original)
+            // A wrapper enum has no static constructor: the generator names its native type on it.
+            NativeClassPtr = IL2CPP.GetIl2CppClass(original.AssemblyName, original.Namespace, original.Name);
         else if (!type.IsGenericParameter)
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);
     }

@@ -291,7 +291,7 @@ namespace Il2CppSystem
                 {
                     // An instance field is read by adding its native offset to the object's
                     // address; the offset is looked up on every access rather than cached.
-                    System.IntPtr ptr = ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_startsWithLowerCaseChar));
+                    System.IntPtr ptr = (System.IntPtr)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_startsWithLowerCaseChar));
                     System.IntPtr intPtr = *((System.IntPtr*) ptr);
                     Il2CppSystem.Text.RegularExpressions.Regex intPtr2;
                     if (intPtr == System.IntPtr.Zero)
@@ -315,7 +315,7 @@ namespace Il2CppSystem
             {
                 get
                 {
-                    System.IntPtr ptr = ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_firstCharFollowedByUpperCasesOnly));
+                    System.IntPtr ptr = (System.IntPtr)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_firstCharFollowedByUpperCasesOnly));
                     System.IntPtr intPtr = *((System.IntPtr*) ptr);
                     Il2CppSystem.Text.RegularExpressions.Regex intPtr2;
                     if (intPtr == System.IntPtr.Zero)
@@ -336,7 +336,7 @@ namespace Il2CppSystem
             {
                 get
                 {
-                    System.IntPtr ptr = ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_lowerCaseNextToNumber));
+                    System.IntPtr ptr = (System.IntPtr)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_lowerCaseNextToNumber));
                     System.IntPtr intPtr = *((System.IntPtr*) ptr);
                     Il2CppSystem.Text.RegularExpressions.Regex intPtr2;
                     if (intPtr == System.IntPtr.Zero)
@@ -357,7 +357,7 @@ namespace Il2CppSystem
             {
                 get
                 {
-                    System.IntPtr ptr = ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_upperCaseInside));
+                    System.IntPtr ptr = (System.IntPtr)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(StringExtensions.__c__DisplayClass2_0.NativeFieldInfoPtr_upperCaseInside));
                     System.IntPtr intPtr = *((System.IntPtr*) ptr);
                     Il2CppSystem.Text.RegularExpressions.Regex intPtr2;
                     if (intPtr == System.IntPtr.Zero)

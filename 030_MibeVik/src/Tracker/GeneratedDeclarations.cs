@@ -4,6 +4,10 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
+// Each native assembly has its own UnitySourceGeneratedAssemblyMonoScriptTypes_v1; in the one managed
+// assembly MibeVik.dll's copy stands under its name, beside the global one of 040.
+namespace MibeVik
+{
 /// <summary>
 /// Managed view of the engine's generated table of script types and their source files; members are
 /// extern and resolved natively.
@@ -48,6 +52,8 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     public UnitySourceGeneratedAssemblyMonoScriptTypes_v1(nint pointer) : base(pointer)
     {
     }
+}
+
 }
 
 namespace Tracker

@@ -27,6 +27,20 @@ public class Object : Il2CppObjectBase
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    /// <summary>
+    /// Managed equality (what System.Collections.Generic.Dictionary and HashSet ask) is the native
+    /// object's Equals; the same native object is always equal to itself.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+        if (obj is not Object other) return false;
+        if (ReferenceEquals(this, other) || (Pointer != IntPtr.Zero && Pointer == other.Pointer)) return true;
+        return Equals(other);
+    }
+
+    /// <summary>Unchanged (the managed default); a wrapper whose native class hashes overrides it.</summary>
+    public override int GetHashCode() => base.GetHashCode();
+
     /// <summary>A managed string as a native string object (null stays null).</summary>
     public static implicit operator Object(string value) => value == null ? null : new Object(IL2CPP.ManagedStringToIl2Cpp(value));
 

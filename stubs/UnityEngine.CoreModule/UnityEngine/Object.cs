@@ -9,6 +9,8 @@ public class Object : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0;
 
     static Object()
     {
@@ -16,10 +18,23 @@ public class Object : Il2CppSystem.Object
         NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "get_name", "System.String");
         NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
         NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Instantiate", "UnityEngine.Object", "UnityEngine.Object");
+        NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "op_Implicit", "System.Boolean", "UnityEngine.Object");
+        NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object", "System.Single");
     }
 
     public Object(IntPtr pointer) : base(pointer)
     {
+    }
+
+    /// <summary>The engine's "does this object exist" test (<c>if (obj)</c>, <c>!obj</c>): the native side
+    /// answers, for null too (a zero pointer); the bool comes back boxed.</summary>
+    public static unsafe implicit operator bool(Object exists)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(exists);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     public unsafe string name
@@ -49,5 +64,15 @@ public class Object : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Object>(result);
+    }
+
+    /// <summary>The engine's Destroy(Object, float): the object goes after <paramref name="t"/> seconds.</summary>
+    public static unsafe void Destroy(Object obj, float t)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        args[1] = (IntPtr)(&t);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -11,7 +11,7 @@ namespace MibeVik.Collections;
 /// <summary>
 /// Wrapper over a native generic two-key value type; the native side supplies equality and hashing.
 /// </summary>
-public sealed class KeyTuple<K1, K2> : Il2CppSystem.ValueType
+public sealed partial class KeyTuple<K1, K2> : Il2CppSystem.ValueType
 {
     private static readonly IntPtr NativeFieldInfoPtr_key1;
 

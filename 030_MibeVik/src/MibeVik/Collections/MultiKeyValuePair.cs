@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace MibeVik.Collections;
 
-public sealed class MultiKeyValuePair<K1, K2, V> : Il2CppSystem.ValueType
+public sealed partial class MultiKeyValuePair<K1, K2, V> : Il2CppSystem.ValueType
 {
 	private static readonly nint NativeFieldInfoPtr__Key1_k__BackingField;
 	private static readonly nint NativeFieldInfoPtr__Key2_k__BackingField;
