@@ -40,7 +40,9 @@ namespace Unity.Netcode
             RequestRequiredNotSet,        // the owner has not marked the object as 'RequestRequired'
             Locked,                       // current ownership is locked, an ownership request can't be made
             RequestInProgress,            // an ownership request is already being processed
-            SessionOwnerOnly              // only the session owner can change ownership
+            SessionOwnerOnly,             // only the session owner can change ownership
+            UnderRequest = 6,             // RequestOwnership: a request (or an authority's status update) went out
+            Pending = 7                   // RequestOwnership: a request is already pending; its timer was restarted
         }
 
         public enum OwnershipRequestResponseStatus

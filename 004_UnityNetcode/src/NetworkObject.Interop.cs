@@ -7,7 +7,8 @@ namespace Unity.Netcode
     /// <summary>
     /// The native side of NetworkObject that its wrapper members (NetworkObject.2, .6) call: the
     /// class pointer, the method handles (looked up by name) and the pointer constructor, and the
-    /// same for its nested SceneObject value.
+    /// same for its nested SceneObject value; and the handles of the native fields that the
+    /// ownership rules of NetworkObject.cs read (accessors in NetworkObject.Ownership.cs).
     /// </summary>
     public sealed partial class NetworkObject : MonoBehaviour
     {
@@ -39,6 +40,16 @@ namespace Unity.Netcode
         private static readonly IntPtr NativeMethodInfoPtr_get_SceneOrigin_Internal_get_Scene_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_IsSceneObject_Internal_set_Void_Nullable_1_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_SynchronizeNetworkBehaviours_Internal_Void_byref_BufferSerializer_1_T_UInt64_0;
+        private static readonly IntPtr NativeFieldInfoPtr_m_OwnerClientId;
+        private static readonly IntPtr NativeFieldInfoPtr_m_IsPlayerObject;
+        private static readonly IntPtr NativeFieldInfoPtr_OwnershipRequestInProgress;
+        private static readonly IntPtr NativeFieldInfoPtr_ExpectedOwnerClientId;
+        private static readonly IntPtr NativeFieldInfoPtr_OwnershipRequestTimer;
+        private static readonly IntPtr NativeFieldInfoPtr_AllowOwnerToDistribute;
+        private static readonly IntPtr NativeFieldInfoPtr_AllowOwnershipTransfer;
+        private static readonly IntPtr NativeFieldInfoPtr_OwnershipLocked;
+        private static readonly IntPtr NativeFieldInfoPtr_DistributionMode;
+        private static readonly IntPtr NativeFieldInfoPtr_OwnerState;
 
         static NetworkObject()
         {
@@ -73,6 +84,16 @@ namespace Unity.Netcode
             NativeMethodInfoPtr_get_SceneOrigin_Internal_get_Scene_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "get_SceneOrigin", "UnityEngine.SceneManagement.Scene");
             NativeMethodInfoPtr_set_IsSceneObject_Internal_set_Void_Nullable_1_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "set_IsSceneObject", "System.Void", "System.Nullable<System.Boolean>");
             NativeMethodInfoPtr_SynchronizeNetworkBehaviours_Internal_Void_byref_BufferSerializer_1_T_UInt64_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "SynchronizeNetworkBehaviours", "System.Void", "Unity.Netcode.BufferSerializer<T>&", "System.UInt64");
+            NativeFieldInfoPtr_m_OwnerClientId = IL2CPP.GetIl2CppField(classPointer, "m_OwnerClientId");
+            NativeFieldInfoPtr_m_IsPlayerObject = IL2CPP.GetIl2CppField(classPointer, "m_IsPlayerObject");
+            NativeFieldInfoPtr_OwnershipRequestInProgress = IL2CPP.GetIl2CppField(classPointer, "OwnershipRequestInProgress");
+            NativeFieldInfoPtr_ExpectedOwnerClientId = IL2CPP.GetIl2CppField(classPointer, "ExpectedOwnerClientId");
+            NativeFieldInfoPtr_OwnershipRequestTimer = IL2CPP.GetIl2CppField(classPointer, "OwnershipRequestTimer");
+            NativeFieldInfoPtr_AllowOwnerToDistribute = IL2CPP.GetIl2CppField(classPointer, "AllowOwnerToDistribute");
+            NativeFieldInfoPtr_AllowOwnershipTransfer = IL2CPP.GetIl2CppField(classPointer, "AllowOwnershipTransfer");
+            NativeFieldInfoPtr_OwnershipLocked = IL2CPP.GetIl2CppField(classPointer, "OwnershipLocked");
+            NativeFieldInfoPtr_DistributionMode = IL2CPP.GetIl2CppField(classPointer, "DistributionMode");
+            NativeFieldInfoPtr_OwnerState = IL2CPP.GetIl2CppField(classPointer, "OwnerState");
         }
 
         public NetworkObject(IntPtr pointer) : base(pointer)

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Unity.Netcode.Components;
 
@@ -13,22 +14,6 @@ namespace Unity.Netcode
         /// The Hash to Prefab (Key) this NetworkObject belongs to
         /// </summary>
         public uint PrefabIdHash => GlobalObjectIdHash;
-
-        /// <summary>
-        /// Gets the list of NetworkTransform belonging to this NetworkObject
-        /// </summary>
-        public List<NetworkTransform> NetworkTransforms { get; private set; }
-
-        /// <summary>
-        /// Gets the list of NetworkRigidbody belonging to this NetworkObject
-        /// </summary>
-        public List<NetworkRigidbodyBase> NetworkRigidbodies { get; private set; }
-
-        /// <summary>
-        /// Gets the parent NetworkObject when nested under a GameObject, returns null if not nested
-        /// Can only be set if the transform has a defined parent (user or Sync can set it)
-        /// </summary>
-        public NetworkObject CurrentParent { get; private set; }
 
         /// <summary>
         /// This is required in order for all connected clients to hide any "late synchronizing" NetworkObjects that might be child
@@ -255,11 +240,6 @@ namespace Unity.Netcode
                 return NetworkManager.IsServer;
             }
         }
-
-        /// <summary>
-        /// The unique Id of this object that is synced across the network
-        /// </summary>
-        public ulong NetworkObjectId => m_NetworkObjectId;
 
         /// <summary>
         /// The ClientId of the client that owns this NetworkObject.

@@ -9,6 +9,7 @@ public class Object : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_name_Public_set_Void_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FindObjectOfType_Public_Static_T_0;
     private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_Object_0;
     private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0;
 
@@ -18,6 +19,7 @@ public class Object : Il2CppSystem.Object
         NativeMethodInfoPtr_get_name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "get_name", "System.String");
         NativeMethodInfoPtr_set_name_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "set_name", "System.Void", "System.String");
         NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Instantiate", "UnityEngine.Object", "UnityEngine.Object");
+        NativeMethodInfoPtr_FindObjectOfType_Public_Static_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, true, "FindObjectOfType", "T");
         NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "op_Implicit", "System.Boolean", "UnityEngine.Object");
         NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object", "System.Single");
     }
@@ -74,5 +76,18 @@ public class Object : Il2CppSystem.Object
         args[1] = (IntPtr)(&t);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0, IntPtr.Zero, (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>The engine's FindObjectOfType&lt;T&gt;(): the first loaded object of type T, or null.</summary>
+    public static unsafe T FindObjectOfType<T>() where T : Object
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FindObjectOfType_Public_Static_T_0<T>.Pointer, IntPtr.Zero, null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+    }
+
+    private sealed class MethodInfoStoreGeneric_FindObjectOfType_Public_Static_T_0<T>
+    {
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindObjectOfType_Public_Static_T_0, Il2CppClassPointerStore<Object>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }
