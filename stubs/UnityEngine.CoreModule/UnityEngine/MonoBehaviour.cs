@@ -7,11 +7,13 @@ namespace UnityEngine;
 public class MonoBehaviour : Behaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartCoroutine_Public_Coroutine_IEnumerator_0;
 
     static MonoBehaviour()
     {
         Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_StartCoroutine_Public_Coroutine_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr, false, "StartCoroutine", "UnityEngine.Coroutine", "System.Collections.IEnumerator");
     }
 
     public MonoBehaviour(IntPtr pointer) : base(pointer)
@@ -24,5 +26,17 @@ public class MonoBehaviour : Behaviour
     {
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>The engine's StartCoroutine(IEnumerator) as plain C# calls it, with a managed iterator:
+    /// the engine gets it as a native enumerator whose MoveNext/Current/Reset run the managed one.</summary>
+    public unsafe Coroutine StartCoroutine(System.Collections.IEnumerator routine)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(routine == null ? null : new Il2CppManagedEnumerator(routine));
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartCoroutine_Public_Coroutine_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Coroutine>(result);
     }
 }
