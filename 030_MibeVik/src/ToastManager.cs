@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using MibeVik;
 
 /// <summary>
 /// Managed proxy for the native ToastManager component. Every member forwards to the game runtime
@@ -68,7 +69,7 @@ public class ToastManager : MonoBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1686186, XrefRangeEnd = 1686191, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void Awake()
+	public override unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -26,10 +26,10 @@ public static class Il2CppClassPointerStore<T>
         var name = Il2CppRuntimeHost.SystemClassName(type);
         if (name != null)
             NativeClassPtr = Il2CppRuntimeHost.SystemClass(name).Handle;
-        else if (type.Assembly == typeof(object).Assembly && type.IsClass && type != typeof(object) && !type.IsGenericType)
+        else if (type.Assembly == typeof(object).Assembly && type.IsClass && !type.IsGenericType)
             // A managed class library type that plain C# puts where a wrapper goes (a generic
-            // argument, such as System.IO.TextWriter) stands for mscorlib's class of that name; it is
-            // not the class's wrapper, so it is not bound to it.
+            // argument, such as System.IO.TextWriter, or object itself) stands for mscorlib's class of
+            // that name; it is not the class's wrapper, so it is not bound to it.
             nativeClassPtr = Il2CppRuntimeHost.GetOrAddClass("mscorlib.dll", type.Namespace ?? "", type.Name).Handle;
         else if (type.GetCustomAttribute<Il2CppInterop.Common.Attributes.OriginalNameAttribute>() is { } original)
             // A wrapper enum has no static constructor: the generator names its native type on it.

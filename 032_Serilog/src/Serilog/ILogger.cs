@@ -14,7 +14,7 @@ namespace Serilog;
 /// here runs logger code of its own. Each call looks up the override on the wrapped object's class
 /// and invokes that.
 /// </summary>
-public class ILogger : Il2CppObjectBase
+public partial class ILogger : Il2CppObjectBase
 {
     /// <summary>
     /// Each of these fields holds one overload's native method-info pointer. The static constructor

@@ -35,4 +35,7 @@ public class Action<T> : Il2CppSystem.MulticastDelegate
     public Action(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>A managed delegate as a native one whose Invoke reaches it.</summary>
+    public static implicit operator Action<T>(System.Action<T> action) => DelegateSupport.ConvertDelegate<Action<T>>(action);
 }

@@ -36,4 +36,7 @@ public class Func<T1, T2> : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.PointerToValueGeneric<T2>(result, false, true);
     }
+
+    /// <summary>A managed delegate as a native one whose Invoke reaches it.</summary>
+    public static implicit operator Func<T1, T2>(System.Func<T1, T2> func) => DelegateSupport.ConvertDelegate<Func<T1, T2>>(func);
 }

@@ -23,4 +23,7 @@ public struct Color32
         this.b = b;
         this.a = a;
     }
+
+    /// <summary>The same colour with each channel as a fraction of 255, as the engine converts it.</summary>
+    public static implicit operator Color(Color32 c) => new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
 }

@@ -12,6 +12,7 @@ public class Object : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_FindObjectOfType_Public_Static_T_0;
     private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_Object_0;
     private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0;
 
     static Object()
     {
@@ -22,6 +23,7 @@ public class Object : Il2CppSystem.Object
         NativeMethodInfoPtr_FindObjectOfType_Public_Static_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, true, "FindObjectOfType", "T");
         NativeMethodInfoPtr_op_Implicit_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "op_Implicit", "System.Boolean", "UnityEngine.Object");
         NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object", "System.Single");
+        NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object>.NativeClassPtr, false, "Destroy", "System.Void", "UnityEngine.Object");
     }
 
     public Object(IntPtr pointer) : base(pointer)
@@ -66,6 +68,15 @@ public class Object : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_Object_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Object>(result);
+    }
+
+    /// <summary>The engine's Destroy(Object): the object goes at the end of the frame.</summary>
+    public static unsafe void Destroy(Object obj)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>The engine's Destroy(Object, float): the object goes after <paramref name="t"/> seconds.</summary>

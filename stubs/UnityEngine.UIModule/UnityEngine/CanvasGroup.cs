@@ -7,9 +7,25 @@ namespace UnityEngine;
 
 public class CanvasGroup : Behaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_set_alpha_Public_set_Void_Single_0;
+
     static CanvasGroup()
     {
         Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIModule.dll", "UnityEngine", "CanvasGroup");
+        NativeMethodInfoPtr_set_alpha_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CanvasGroup>.NativeClassPtr, false, "set_alpha", "System.Void", "System.Single");
+    }
+
+    /// <summary>The group's opacity; the value is passed by address.</summary>
+    public unsafe float alpha
+    {
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_alpha_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     public CanvasGroup(IntPtr pointer) : base(pointer)

@@ -111,7 +111,7 @@ namespace MibeVik.Log
                 loggerConfiguration = loggerConfiguration.Enrich.FromLogContext()
                                                          .Enrich.WithExceptionDetails();
 
-            Serilog.Log.Logger = loggerConfiguration.CreateLogger();
+            Serilog.Log.Logger = new Serilog.ILogger(loggerConfiguration.CreateLogger().Pointer);
 
 
             // This reads the same flag before the assignment below, so the line is written only on
@@ -233,7 +233,7 @@ namespace MibeVik.Log
         {
             // 로그 주체가 유니티엔진인 경우 Serilog로 전달되지 않도록 'False'의 값으로 끔
             // 로직의 이유는 debug.log(....)의 로직대신 사용되어 다른 라이브러리에서 관련로그를 지원하지 않기 때문임
-            Serilog.ILogger newLogger = Serilog.Log.ForContext(PROPERTY_FILTER_EVENT_SENDER_UNITY, false);
+            Serilog.ILogger newLogger = Serilog.Log.ForContext(PROPERTY_FILTER_EVENT_SENDER_UNITY, new Il2CppSystem.Boolean { m_value = false }.BoxIl2CppObject());
 
             switch (type)
             {

@@ -12,7 +12,7 @@ using UniRx;
 /// Base for popups: OpenAsync opens, and Close hides the popup, stops input, completes Task with
 /// the result, raises OnClose and destroys the object.
 /// </summary>
-public abstract class BasePopupPresenter : Mvp.Presenter
+public abstract partial class BasePopupPresenter : Mvp.Presenter
 {
     public Guid Guid { get; } = Guid.NewGuid();
     public InputManager InputManager;

@@ -6,7 +6,7 @@ namespace Serilog.Configuration;
 /// <summary>
 /// Serilog.dll's Serilog.Configuration.LoggerMinimumLevelConfiguration as the interop layer wraps it (wrapper style, called members only).
 /// </summary>
-public class LoggerMinimumLevelConfiguration : Il2CppSystem.Object
+public partial class LoggerMinimumLevelConfiguration : Il2CppSystem.Object
 {
 	static LoggerMinimumLevelConfiguration()
 	{

@@ -16,7 +16,7 @@ namespace Serilog.Configuration
     /// <summary>
     /// Configures individual sinks within an enclosing <see cref="T:Serilog.LoggerConfiguration" />.
     /// </summary>
-    public class LoggerSinkConfiguration : Il2CppSystem.Object
+    public partial class LoggerSinkConfiguration : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr__loggerConfiguration;
 

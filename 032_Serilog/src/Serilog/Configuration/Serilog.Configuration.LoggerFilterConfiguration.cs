@@ -16,7 +16,7 @@ namespace Serilog.Configuration;
 /// Managed wrapper over a native LoggerFilterConfiguration. Every member forwards to the native
 /// field or method through handles resolved in the static constructor.
 /// </summary>
-public class LoggerFilterConfiguration : Il2CppSystem.Object
+public partial class LoggerFilterConfiguration : Il2CppSystem.Object
 {
 	public unsafe LoggerConfiguration _loggerConfiguration
 	{

@@ -239,7 +239,7 @@ namespace MibeVik.Popup.Sample
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1692497, XrefRangeEnd = 1692504, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe UniTask OnOpenAsync()
+        protected override unsafe UniTask OnOpenAsync()
         {
             // Throws early if this wrapper is not bound to a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -257,14 +257,14 @@ namespace MibeVik.Popup.Sample
         [CallerCount(18859)]
         [CachedScanResults(RefRangeStart = 5941, RefRangeEnd = 24800, XrefRangeStart = 5941, XrefRangeEnd = 24800, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void Close(
-            Il2CppSystem.Object result = null)
+            object result = null)
         {
             // Throws early if this wrapper is not bound to a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // One slot holds the optional result; a null result is passed as a zero pointer.
             IntPtr* __args = stackalloc IntPtr[1];
-            *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtr(result);
+            *(__args + 0) = IL2CPP.Il2CppObjectBaseToPtr(result as Il2CppObjectBase);
             // Close is dispatched virtually, so subclasses on the native side receive the call.
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SamplePopupPresenter.NativeMethodInfoPtr_Close_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
             

@@ -1,0 +1,37 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace MibeVik.Popup;
+
+/// <summary>
+/// MibeVik.dll's MibeVik.Popup.InputManager as the interop layer wraps it (wrapper style, called
+/// members only): the component that tracks the player's control device; the game's own input
+/// manager derives from it.
+/// </summary>
+public class InputManager : MonoBase
+{
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0;
+
+	static InputManager()
+	{
+		Il2CppClassPointerStore<InputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Popup", "InputManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputManager>.NativeClassPtr);
+		NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputManager>.NativeClassPtr, false, "get_IsGamePad", "System.Boolean");
+	}
+
+	public InputManager(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>Whether the current control device is a game pad.</summary>
+	public unsafe bool IsGamePad
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+}
