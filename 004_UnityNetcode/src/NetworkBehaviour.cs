@@ -9,7 +9,7 @@ namespace Unity.Netcode
     /// NetworkObject's calls (wrapper: class pointer and pointer constructor), and the generated
     /// hooks that NetworkRigidbody overrides.
     /// </summary>
-    public class NetworkBehaviour : MonoBehaviour
+    public partial class NetworkBehaviour : MonoBehaviour
     {
         private static readonly IntPtr NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0;

@@ -38,7 +38,7 @@ public class CameraManager : MonoBase
     // Unity lifecycle
     // ==========================================================
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         _logger.Information("[CameraMgr] Awake — initializing camera references.");

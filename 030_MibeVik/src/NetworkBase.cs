@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
+using MibeVik;
 using Unity.Netcode;
 
 public class NetworkBase : NetworkBehaviour

@@ -10,7 +10,7 @@ namespace UniRx
     /// Interop bindings for UniRx's static DisposableExtensions; each call marshals arguments to
     /// native pointers and runs the IL2CPP method through il2cpp_runtime_invoke.
     /// </summary>
-    public static class DisposableExtensions
+    public static partial class DisposableExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0;
         private static readonly IntPtr NativeMethodInfoPtr_AddTo_Public_Static_T_T_GameObject_0;

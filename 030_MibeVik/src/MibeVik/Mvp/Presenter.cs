@@ -14,12 +14,15 @@ public class Presenter : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_SetSelectable_Protected_Void_Selectable_0;
+
 	static Presenter()
 	{
 		Il2CppClassPointerStore<Presenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Mvp", "Presenter");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Presenter>.NativeClassPtr);
 		NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Presenter>.NativeClassPtr, false, "Awake", "System.Void");
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Presenter>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr_SetSelectable_Protected_Void_Selectable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Presenter>.NativeClassPtr, false, "SetSelectable", "System.Void", "UnityEngine.UI.Selectable");
 	}
 
 	/// <summary>
@@ -48,6 +51,15 @@ public class Presenter : MonoBehaviour
 	protected virtual unsafe void Awake()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>Gives the control the UI focus (the native side selects it in the event system).</summary>
+	protected unsafe void SetSelectable(UnityEngine.UI.Selectable selectable)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(selectable);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelectable_Protected_Void_Selectable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -12,11 +12,14 @@ public class InputManager : MonoBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_EventControlDeviceChanged_Public_get_IObservable_1_EControlDevice_0;
+
 	static InputManager()
 	{
 		Il2CppClassPointerStore<InputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Popup", "InputManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputManager>.NativeClassPtr);
 		NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputManager>.NativeClassPtr, false, "get_IsGamePad", "System.Boolean");
+		NativeMethodInfoPtr_get_EventControlDeviceChanged_Public_get_IObservable_1_EControlDevice_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputManager>.NativeClassPtr, false, "get_EventControlDeviceChanged", "System.IObservable<EControlDevice>");
 	}
 
 	public InputManager(IntPtr pointer)
@@ -32,6 +35,17 @@ public class InputManager : MonoBase
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	/// <summary>Fires with the new control device each time the player switches device.</summary>
+	public unsafe Il2CppSystem.IObservable<EControlDevice> EventControlDeviceChanged
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EventControlDeviceChanged_Public_get_IObservable_1_EControlDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<EControlDevice>>(result);
 		}
 	}
 }

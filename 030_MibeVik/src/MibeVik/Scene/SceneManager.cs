@@ -16,7 +16,7 @@ using UnityEngine.SceneManagement;
 
 namespace MibeVik.Scene
 {
-    public class SceneManager : NativeBase
+    public partial class SceneManager : NativeBase
     {
         [NonSerialized]
         private static readonly nint NativeFieldInfoPtr_Progress;
