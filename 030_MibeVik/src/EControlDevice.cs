@@ -7,5 +7,9 @@ public enum EControlDevice
 {
     None,
     Keyboard,
-    GamePad
+    GamePad,
+    Touch,
+    MouseAndKeyboard,
+    Mouse,
+    Unknown
 }

@@ -12,7 +12,7 @@ using UnityEngine;
 /// Managed wrapper for the native MonoBase component; derived components inherit its Awake and
 /// construction path.
 /// </summary>
-public class MonoBase : MonoBehaviour
+public partial class MonoBase : MonoBehaviour
 {
 	[CallerCount(55)]
 	[CachedScanResults(RefRangeStart = 1684414, RefRangeEnd = 1684469, XrefRangeStart = 1684413, XrefRangeEnd = 1684414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

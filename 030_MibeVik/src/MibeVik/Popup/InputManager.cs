@@ -18,6 +18,9 @@ public class InputManager : MonoBase
 	{
 		Il2CppClassPointerStore<InputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Popup", "InputManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputManager>.NativeClassPtr);
+		// EControlDevice (MibeVik.dll) is a plain enum that names no native class of its own; the
+		// event below carries it as a generic argument, so its class is named here.
+		Il2CppClassPointerStore<EControlDevice>.NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "", "EControlDevice");
 		NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputManager>.NativeClassPtr, false, "get_IsGamePad", "System.Boolean");
 		NativeMethodInfoPtr_get_EventControlDeviceChanged_Public_get_IObservable_1_EControlDevice_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputManager>.NativeClassPtr, false, "get_EventControlDeviceChanged", "System.IObservable<EControlDevice>");
 	}
