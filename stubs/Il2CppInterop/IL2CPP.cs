@@ -232,6 +232,10 @@ public static unsafe class IL2CPP
 
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
+    /// <summary>The same for a value seen through an interface that a wrapper class implements; a
+    /// plain managed object is no wrapper and the cast refuses it.</summary>
+    public static IntPtr Il2CppObjectBaseToPtr(object obj) => Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
+
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
     {
         if (obj == null || obj.Pointer == IntPtr.Zero)

@@ -8,6 +8,19 @@ using Xunit;
 
 namespace Game.Tests.Part038;
 
+/// <summary>A native serializer of SubType, seen through the interface by the wrapper of its class.</summary>
+public sealed class SubTypeSerializer : Il2CppSystem.Object, ISerializer<SubType>
+{
+    static SubTypeSerializer()
+    {
+        Il2CppClassPointerStore<SubTypeSerializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Tests.dll", "Game.Tests.Part038", "SubTypeSerializer");
+    }
+
+    public SubTypeSerializer(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
 public unsafe class InheritanceTypeSerializerTests
 {
     /// <summary>The managed serializer of SubType under a base type, seen through its public
@@ -26,7 +39,7 @@ public unsafe class InheritanceTypeSerializerTests
         Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(stateClass, "_value"), IntPtr.Size);
         Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(stateClass, "_serializer"), IntPtr.Size);
         var subTypeState = Native.New<SubTypeState<SubType>>();
-        var inner = Native.New<ISerializer<SubType>>();
+        var inner = Native.New<SubTypeSerializer>();
         var before = Native.New<SubType>();
         var after = Native.New<SubType>();
         subTypeState.Serializer = inner;

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace ProtoBuf.Compiler;
 
-public sealed class ProtoDeserializer<T> : Il2CppSystem.MulticastDelegate
+public sealed partial class ProtoDeserializer<T> : Il2CppSystem.MulticastDelegate
 {
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 

@@ -8,7 +8,7 @@ namespace ProtoBuf.Meta
     /// Wrapper of protobuf-net's native base model; RuntimeTypeModel derives from it and overrides
     /// its virtual members, which reach the native override of the object's class.
     /// </summary>
-    public class TypeModel : Il2CppSystem.Object
+    public partial class TypeModel : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Options_Public_Virtual_get_TypeModelOptions_0;
 

@@ -39,6 +39,15 @@ public class Type : Reflection.MemberInfo
         return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Type>(obj);
     }
 
+    /// <summary>The namespace-qualified name of the class the runtime keeps for this type.</summary>
+    public string FullName
+    {
+        get
+        {
+            lock (Host.Gate) return Host.ClassesByType[TypeHandle.value].FullName;
+        }
+    }
+
     public unsafe RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = *(IntPtr*)(Pointer + Host.ObjectHeaderSize) };
 
     /// <summary>The instance of this generic definition over the type arguments.</summary>

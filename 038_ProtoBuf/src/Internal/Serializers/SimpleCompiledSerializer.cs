@@ -13,7 +13,7 @@ namespace ProtoBuf.Internal.Serializers
 
 		private readonly Func<ISerializationContext, T> factory;
 
-		public SimpleCompiledSerializer(IProtoTypeSerializer head, RuntimeTypeModel model)
+		public SimpleCompiledSerializer(IProtoTypeSerializer head, RuntimeTypeModel model) : base(head)
 		{
 			(serializer, deserializer) = ProtoSerializerBuilder.BuildSerializers<T>(head, model);
 			// The factory may be null when the resolved known type has none; Create then yields
@@ -24,11 +24,11 @@ namespace ProtoBuf.Internal.Serializers
 		/// The cast to T throws for a non-null value of another type; a null value passes through
 		/// to the deserializer unchanged.
 		/// </summary>
-		public override object Read(ref ProtoReader.State state, object value)
-			=> deserializer(ref state, (T)value);
+		public override Il2CppSystem.Object Read(ref ProtoReader.State state, Il2CppSystem.Object value)
+			=> (Il2CppSystem.Object)(object)deserializer.Invoke(ref state, (T)(object)value);
 
-		public override void Write(ref ProtoWriter.State state, object value)
-			=> serializer(ref state, (T)value);
+		public override void Write(ref ProtoWriter.State state, Il2CppSystem.Object value)
+			=> serializer.Invoke(ref state, (T)(object)value);
 
 		T IFactory<T>.Create(ISerializationContext context)
 			=> factory is null ? default : factory(context);

@@ -52,11 +52,11 @@ namespace ProtoBuf.Internal.Serializers
             // with InvalidCastException instead of reaching the method; toTail is invoked as a
             // static method.
             object? tail = toTail.Invoke(null, new object?[] { (T)value! });
-            rootTail.Write(ref state, tail);
+            rootTail.Write(ref state, (Il2CppSystem.Object)tail);
         }
         public object? Read(ref ProtoReader.State state, object? value)
         {
-            T? result = (T?)fromTail.Invoke(null, new object?[] { rootTail.Read(ref state, value) });
+            T? result = (T?)fromTail.Invoke(null, new object?[] { rootTail.Read(ref state, (Il2CppSystem.Object)value) });
             return result!; // can be exactly be null
         }
         bool IProtoTypeSerializer.HasInheritance => false;
@@ -66,7 +66,7 @@ namespace ProtoBuf.Internal.Serializers
         /// </summary>
         void IProtoTypeSerializer.EmitReadRoot(CompilerContext ctx, Local valueFrom) => throw new NotSupportedException();
         void IProtoTypeSerializer.EmitWriteRoot(CompilerContext ctx, Local valueFrom) => throw new NotSupportedException();
-        void IRuntimeProtoSerializerNode.EmitRead(CompilerContext ctx, Local valueFrom) => throw new NotSupportedException();
-        void IRuntimeProtoSerializerNode.EmitWrite(CompilerContext ctx, Local valueFrom) => throw new NotSupportedException();
+        public void EmitRead(CompilerContext ctx, Local valueFrom) => throw new NotSupportedException();
+        public void EmitWrite(CompilerContext ctx, Local valueFrom) => throw new NotSupportedException();
     }
 }
