@@ -42,6 +42,21 @@ public class GameObject : UnityEngine.Object
     {
     }
 
+    private static IntPtr NativeMethodInfoPtr_FindChild_Public_GameObject_String_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "FindChild", "UnityEngine.GameObject", "System.String");
+
+    /// <summary>The child object of that name, or null. The game's code calls it on GameObject
+    /// (UnityEngine.Extensions.FindChildComponent), though no part or engine class declares it; it is
+    /// a call on the native method of that name.</summary>
+    public unsafe GameObject FindChild(string name)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindChild_Public_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(result);
+    }
+
     /// <summary>The engine's public constructor: a new native object, then its native .ctor.</summary>
     public unsafe GameObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
     {

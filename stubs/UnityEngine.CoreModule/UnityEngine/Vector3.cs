@@ -25,6 +25,10 @@ public struct Vector3
 
     public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
 
+    public static float Magnitude(Vector3 vector) => vector.magnitude;
+
+    public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+
     /// <summary>This vector scaled to length 1; a vector too short to scale gives zero.</summary>
     public Vector3 normalized
     {

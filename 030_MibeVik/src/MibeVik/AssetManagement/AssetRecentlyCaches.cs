@@ -39,7 +39,7 @@ namespace MibeVik.AssetManagement
             // Does nothing when no cache is registered for this type and category pair.
             if (_caches.TryGetValue(typeof(T), category, out var cache) == true)
             {
-                cache.Release(category, key);
+                cache.Release(key);
             }
         }
 
@@ -48,10 +48,8 @@ namespace MibeVik.AssetManagement
         /// </summary>
         public IRecentlyCache GetRecentlyCache<T>(string category) where T : class
         {
-            var recent     = _caches[typeof(T)];
-            // If the lookup for the type yields null, the category is not looked up and null is
-            // returned.
-            var recent_tmp = recent?[category];
+            // Null when no cache is registered for this type and category pair.
+            _caches.TryGetValue(typeof(T), category, out var recent_tmp);
             return recent_tmp;
         }
 

@@ -15,4 +15,17 @@ public class InputAction : Il2CppSystem.Object
     public InputAction(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>Stand-in for the nested value type InputAction.CallbackContext (a boxed native value).</summary>
+    public sealed class CallbackContext : Il2CppSystem.ValueType
+    {
+        static CallbackContext()
+        {
+            Il2CppClassPointerStore<CallbackContext>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputAction>.NativeClassPtr, "CallbackContext");
+        }
+
+        public CallbackContext(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

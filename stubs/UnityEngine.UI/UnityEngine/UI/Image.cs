@@ -15,4 +15,46 @@ public class Image : MaskableGraphic
     public Image(IntPtr pointer) : base(pointer)
     {
     }
+
+    private static IntPtr NativeMethodInfoPtr_set_sprite_Public_set_Void_Sprite_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Image>.NativeClassPtr, false, "set_sprite", "System.Void", "UnityEngine.Sprite");
+
+    private static IntPtr NativeMethodInfoPtr_set_useSpriteMesh_Public_set_Void_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Image>.NativeClassPtr, false, "set_useSpriteMesh", "System.Void", "System.Boolean");
+
+    private static IntPtr NativeMethodInfoPtr_set_preserveAspect_Public_set_Void_Boolean_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Image>.NativeClassPtr, false, "set_preserveAspect", "System.Void", "System.Boolean");
+
+    /// <summary>The sprite the image shows (only the setter is called).</summary>
+    public unsafe Sprite sprite
+    {
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_sprite_Public_set_Void_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
+    /// <summary>Whether the image draws the sprite's own mesh (only the setter is called).</summary>
+    public unsafe bool useSpriteMesh
+    {
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_useSpriteMesh_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
+    /// <summary>Whether the image keeps the sprite's aspect (only the setter is called).</summary>
+    public unsafe bool preserveAspect
+    {
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_preserveAspect_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
 }

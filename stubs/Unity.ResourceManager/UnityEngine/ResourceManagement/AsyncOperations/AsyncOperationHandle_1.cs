@@ -17,4 +17,30 @@ public class AsyncOperationHandle<T> : Il2CppSystem.ValueType
     public AsyncOperationHandle(IntPtr pointer) : base(pointer)
     {
     }
+
+    private static IntPtr NativeMethodInfoPtr_get_Status_Public_get_AsyncOperationStatus_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr, false, "get_Status", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus");
+
+    private static IntPtr NativeMethodInfoPtr_get_Result_Public_get_TObject_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr, false, "get_Result", "TObject");
+
+    /// <summary>The operation's status, read on the unboxed handle; it comes back boxed.</summary>
+    public unsafe AsyncOperationStatus Status
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_AsyncOperationStatus_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(AsyncOperationStatus*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>The loaded result, read on the unboxed handle.</summary>
+    public unsafe T Result
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Result_Public_get_TObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+    }
 }

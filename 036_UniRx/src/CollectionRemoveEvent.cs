@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace UniRx;
+
+/// <summary>
+/// UniRx's CollectionRemoveEvent`1: the value a reactive collection hands its observers when an
+/// item is removed; held boxed by its wrappers.
+/// </summary>
+public sealed class CollectionRemoveEvent<T> : Il2CppSystem.ValueType
+{
+	static CollectionRemoveEvent()
+	{
+		Il2CppClassPointerStore<CollectionRemoveEvent<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "CollectionRemoveEvent`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)),
+		})).TypeHandle.value);
+	}
+
+	public CollectionRemoveEvent(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}
