@@ -22,6 +22,19 @@ public class AsyncOperationHandle<T> : Il2CppSystem.ValueType
 
     private static IntPtr NativeMethodInfoPtr_get_Result_Public_get_TObject_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr, false, "get_Result", "TObject");
 
+    private static IntPtr NativeMethodInfoPtr_get_Task_Public_get_Task_1_TObject_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr, false, "get_Task", "System.Threading.Tasks.Task<TObject>");
+
+    /// <summary>The operation as a task of its result, read on the unboxed handle.</summary>
+    public unsafe Il2CppSystem.Threading.Tasks.Task<T> Task
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Task_Public_get_Task_1_TObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Threading.Tasks.Task<T>(result);
+        }
+    }
+
     /// <summary>The operation's status, read on the unboxed handle; it comes back boxed.</summary>
     public unsafe AsyncOperationStatus Status
     {
