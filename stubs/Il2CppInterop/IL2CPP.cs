@@ -162,10 +162,11 @@ public static unsafe class IL2CPP
         }
     }
 
+    /// <summary>The host has no native static constructors to run; the class handle must be one it gave.</summary>
     public static void il2cpp_runtime_class_init(IntPtr klass)
     {
         if (klass == IntPtr.Zero) return;
-        lock (Host.Gate) Host.Class(klass).Initialised = true;
+        lock (Host.Gate) Host.Class(klass);
     }
 
     public static IntPtr il2cpp_object_new(IntPtr klass)

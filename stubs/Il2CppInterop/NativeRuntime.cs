@@ -24,13 +24,9 @@ internal sealed class NativeClass
     public IntPtr TypeHandle;
     public string Assembly, Namespace, Name;
     public NativeClass Declaring;
-    public NativeClass GenericDefinition;
-    public NativeClass[] GenericArguments = Array.Empty<NativeClass>();
-    public NativeClass ElementClass;
     public Type Managed;
     public readonly List<NativeField> Fields = new();
     public int? InstanceSize;
-    public bool Initialised;
     public string FullName => Declaring != null ? Declaring.FullName + "+" + Name : (Namespace.Length > 0 ? Namespace + "." + Name : Name);
 }
 
@@ -54,7 +50,6 @@ internal sealed class NativeMethod
     public int Token;
     public string Name;
     public Il2CppMethodBody Body;
-    public NativeMethod GenericDefinition;
     public readonly Dictionary<IntPtr, IntPtr> Overrides = new();
 }
 
@@ -76,7 +71,6 @@ public static unsafe class Il2CppRuntimeHost
     internal static readonly Dictionary<IntPtr, NativeMethod> Methods = new();
     internal static readonly Dictionary<(IntPtr, int), NativeMethod> MethodsByToken = new();
     internal static readonly Dictionary<(IntPtr, string), NativeMethod> MethodsByName = new();
-    internal static readonly Dictionary<IntPtr, IntPtr> ObjectSizes = new();
     internal static readonly Dictionary<IntPtr, Exception> Exceptions = new();
     internal static readonly Dictionary<string, Delegate> InternalCalls = new();
     internal static readonly Dictionary<IntPtr, IntPtr> ReflectionMethods = new();
@@ -152,10 +146,7 @@ public static unsafe class Il2CppRuntimeHost
     internal static NativeClass GenericInstance(NativeClass definition, NativeClass[] arguments)
     {
         var name = definition.Name + "[" + string.Join(",", arguments.Select(a => a.Handle.ToString())) + "]";
-        var klass = GetOrAddClass(definition.Assembly, definition.Namespace, name, definition.Declaring);
-        klass.GenericDefinition = definition;
-        klass.GenericArguments = arguments;
-        return klass;
+        return GetOrAddClass(definition.Assembly, definition.Namespace, name, definition.Declaring);
     }
 
     /// <summary>The instance of a generic method definition over argument classes: one handle each.</summary>
@@ -167,7 +158,7 @@ public static unsafe class Il2CppRuntimeHost
             if (!GenericMethods.TryGetValue(key, out var method))
             {
                 var open = Method(definition);
-                method = new NativeMethod { Handle = NewHandle(), Owner = open.Owner, Token = open.Token, Name = open.Name, GenericDefinition = open };
+                method = new NativeMethod { Handle = NewHandle(), Owner = open.Owner, Token = open.Token, Name = open.Name };
                 GenericMethods[key] = method;
                 Methods[method.Handle] = method;
             }
@@ -177,9 +168,7 @@ public static unsafe class Il2CppRuntimeHost
 
     internal static NativeClass ArrayClass(NativeClass element)
     {
-        var klass = GetOrAddClass(element.Assembly, element.Namespace, element.Name + "[]", element.Declaring);
-        klass.ElementClass = element;
-        return klass;
+        return GetOrAddClass(element.Assembly, element.Namespace, element.Name + "[]", element.Declaring);
     }
 
     /// <summary>Records the managed wrapper of a class: it tells the sizes of the class's fields and
@@ -286,7 +275,6 @@ public static unsafe class Il2CppRuntimeHost
     {
         var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, ObjectHeaderSize));
         *(IntPtr*)obj = klass;
-        lock (Gate) ObjectSizes[obj] = size;
         return obj;
     }
 
