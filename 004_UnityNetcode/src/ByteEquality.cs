@@ -1,8 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Unity.Netcode
 {
@@ -25,8 +22,8 @@ namespace Unity.Netcode
         public static unsafe bool Equals<T>(T a, T b)
         {
             IntPtr* args = stackalloc IntPtr[2];
-            args[0] = Slot(ref a);
-            args[1] = Slot(ref b);
+            args[0] = NativeGenericCall.Slot(ref a);
+            args[1] = NativeGenericCall.Slot(ref b);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric<T>.Pointer, IntPtr.Zero, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -37,21 +34,7 @@ namespace Unity.Netcode
         /// </summary>
         private sealed class MethodInfoStoreGeneric<T>
         {
-            internal static readonly IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(
-                    new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Equals_Public_Static_Boolean_T_T_0, NativeClassPtr))
-                    .MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
-                    {
-                        Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
-                    }))));
-        }
-
-        /// <summary>
-        /// A T argument's slot: the object pointer of a wrapper, else the address of the value's data.
-        /// </summary>
-        private static unsafe IntPtr Slot<T>(ref T value)
-        {
-            return value is Il2CppObjectBase wrapper ? IL2CPP.Il2CppObjectBaseToPtr(wrapper) : (IntPtr)Unsafe.AsPointer(ref value);
+            internal static readonly IntPtr Pointer = NativeGenericCall.Close<T>(NativeMethodInfoPtr_Equals_Public_Static_Boolean_T_T_0, NativeClassPtr);
         }
     }
 }
