@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Threading;
 using MibeVik.Popup;
+using MibeVik.Util.PlayerPrefs.Factory;
 using UnityEngine.InputSystem;
 
 /// <summary>

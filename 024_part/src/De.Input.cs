@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class InputActions : Il2CppSystem.Object
+public partial class InputActions : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Managed view of the native InputActions.PlayerActions struct. Each member forwards to a

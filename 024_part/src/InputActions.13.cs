@@ -8,38 +8,6 @@ public partial class InputActions : Il2CppSystem.Object
 {
 	public sealed partial class UiActions : Il2CppSystem.ValueType
 	{
-		/// <summary>
-		/// Native handles for the field and methods this wrapper calls; every member below depends
-		/// on them being filled before first use.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_m_Wrapper;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_UseItem_Public_get_InputAction_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_ShowDialog_Public_get_InputAction_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_ShowNote_Public_get_InputAction_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_TooltipMoveToCrafting_Public_get_InputAction_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Get_Public_InputActionMap_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Enable_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Disable_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_UiActions_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_AddCallbacks_Public_Void_IUiActions_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IUiActions_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IUiActions_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_SetCallbacks_Public_Void_IUiActions_0;
-
 		public unsafe InputAction UseItem
 		{
 			[CallerCount(1)]
