@@ -11,7 +11,7 @@ namespace Unity.Netcode
     /// constructor, and the members that NetworkObject's ownership and authority rules read: the
     /// session's mode and the local client, each a native getter looked up by name).
     /// </summary>
-    public class NetworkManager : MonoBehaviour
+    public partial class NetworkManager : MonoBehaviour
     {
         /// <summary>
         /// The client id that stands for the server. NetworkObject.OwnerClientId's comment says an
@@ -76,6 +76,22 @@ namespace Unity.Netcode
             {
                 IntPtr result = InvokeGetter(NativeMethodInfoPtr_get_LocalClient_Public_get_NetworkClient_0);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<NetworkClient>(result);
+            }
+        }
+
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsClient_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Netcode.Runtime.dll", "Unity.Netcode", "NetworkManager"), false, "get_IsClient", "System.Boolean");
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_SpawnManager_Public_get_NetworkSpawnManager_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Netcode.Runtime.dll", "Unity.Netcode", "NetworkManager"), false, "get_SpawnManager", "Unity.Netcode.NetworkSpawnManager");
+
+        public unsafe bool IsClient => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_IsClient_Public_get_Boolean_0));
+
+        public NetworkSpawnManager SpawnManager
+        {
+            get
+            {
+                IntPtr result = InvokeGetter(NativeMethodInfoPtr_get_SpawnManager_Public_get_NetworkSpawnManager_0);
+                return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<NetworkSpawnManager>(result);
             }
         }
     }

@@ -235,6 +235,13 @@ public sealed partial class ParticleSystem : Component
 				// two can differ only by how the curve scales it.
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
+			set
+			{
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSizeMultiplier_Public_set_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
 		}
 
 		public unsafe MinMaxCurve startSizeX
@@ -288,6 +295,13 @@ public sealed partial class ParticleSystem : Component
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSizeXMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+			set
+			{
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSizeXMultiplier_Public_set_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 

@@ -31,6 +31,13 @@ public sealed partial class ParticleSystem : Component
                 // read as a plain float.
                 return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr4);
             }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSizeYMultiplier_Public_set_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
         }
 
         public ParticleSystem.MinMaxCurve startSizeZ
@@ -105,6 +112,13 @@ public sealed partial class ParticleSystem : Component
                 var intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr3, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr4);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSizeZMultiplier_Public_set_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -388,6 +402,7 @@ public sealed partial class ParticleSystem : Component
         private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_rateOverTime_Public_set_Void_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_rateOverTime_Public_get_MinMaxCurve_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_rateOverTimeBlittable_Private_set_Void_MinMaxCurveBlittable_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_rateOverTimeMultiplier_Public_get_Single_0;
         /// <summary>

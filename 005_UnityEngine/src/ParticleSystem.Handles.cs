@@ -197,6 +197,10 @@ public sealed partial class ParticleSystem : Component
         static EmissionModule()
         {
             Il2CppClassPointerStore<EmissionModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "EmissionModule");
+            NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EmissionModule>.NativeClassPtr, false, "get_enabled", "System.Boolean");
+            NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EmissionModule>.NativeClassPtr, false, "set_enabled", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_get_rateOverTime_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EmissionModule>.NativeClassPtr, false, "get_rateOverTime", "UnityEngine.ParticleSystem+MinMaxCurve");
+            NativeMethodInfoPtr_set_rateOverTime_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EmissionModule>.NativeClassPtr, false, "set_rateOverTime", "System.Void", "UnityEngine.ParticleSystem+MinMaxCurve");
         }
 
         public EmissionModule(IntPtr pointer) : base(pointer)
@@ -206,13 +210,36 @@ public sealed partial class ParticleSystem : Component
 
     public sealed class ShapeModule : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_scale_Public_get_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_scale_Public_set_Void_Vector3_0;
+
         static ShapeModule()
         {
             Il2CppClassPointerStore<ShapeModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "ShapeModule");
+            NativeMethodInfoPtr_get_scale_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShapeModule>.NativeClassPtr, false, "get_scale", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_set_scale_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShapeModule>.NativeClassPtr, false, "set_scale", "System.Void", "UnityEngine.Vector3");
         }
 
         public ShapeModule(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>The emitter shape's scale; the module is a value type, so the call takes its unboxed data.</summary>
+        public unsafe Vector3 scale
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_scale_Public_get_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_scale_Public_set_Void_Vector3_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
         }
     }
 
@@ -458,13 +485,124 @@ public sealed partial class ParticleSystem : Component
 
     public sealed class MinMaxCurve : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_mode_Public_get_ParticleSystemCurveMode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_constant_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_constant_Public_set_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_constantMin_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_constantMin_Public_set_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_constantMax_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_constantMax_Public_set_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_curveMultiplier_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_curveMultiplier_Public_set_Void_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_0;
+
         static MinMaxCurve()
         {
             Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "MinMaxCurve");
+            NativeMethodInfoPtr_get_mode_Public_get_ParticleSystemCurveMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "get_mode", "UnityEngine.ParticleSystemCurveMode");
+            NativeMethodInfoPtr_get_constant_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "get_constant", "System.Single");
+            NativeMethodInfoPtr_set_constant_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "set_constant", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_constantMin_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "get_constantMin", "System.Single");
+            NativeMethodInfoPtr_set_constantMin_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "set_constantMin", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_constantMax_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "get_constantMax", "System.Single");
+            NativeMethodInfoPtr_set_constantMax_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "set_constantMax", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_curveMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "get_curveMultiplier", "System.Single");
+            NativeMethodInfoPtr_set_curveMultiplier_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, "set_curveMultiplier", "System.Void", "System.Single");
+            NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr, false, ".ctor", "System.Void", "System.Single");
         }
 
         public MinMaxCurve(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public unsafe ParticleSystemCurveMode mode
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mode_Public_get_ParticleSystemCurveMode_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(ParticleSystemCurveMode*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe float constant
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_constant_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_constant_Public_set_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+        }
+
+        public unsafe float constantMin
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_constantMin_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_constantMin_Public_set_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+        }
+
+        public unsafe float constantMax
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_constantMax_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_constantMax_Public_set_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+        }
+
+        public unsafe float curveMultiplier
+        {
+            get
+            {
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_curveMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(float*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_curveMultiplier_Public_set_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+        }
+
+        /// <summary>The engine's conversion of a number to a constant curve: a new boxed curve, then its
+        /// native .ctor(float) on the box's payload.</summary>
+        public static unsafe implicit operator MinMaxCurve(float constant)
+        {
+            MinMaxCurve curve = new MinMaxCurve(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr));
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&constant);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(curve)), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return curve;
         }
     }
 

@@ -79,7 +79,7 @@ public partial class AnalyticsController : MonoBase
     /// </summary>
     private const float ERROR_COOLDOWN_SEC = 10f;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         _eventSystem = GameEventSystem.Instance;
@@ -227,7 +227,7 @@ public partial class AnalyticsController : MonoBase
 
     private void SendTutorialStep(string tutorialEvent)
     {
-        _client.TrackEvent(new EventTutorial
+        _client.Send(new EventTutorial
         {
             action_details = $"step_{tutorialEvent}"
         });

@@ -1,36 +1,15 @@
 using Cysharp.Threading.Tasks;
-using de.norvizo.MagicRpc;
 using DarkTonic.MasterAudio;
 using DG.Tweening;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
-using HighScoreSystem;
-using Torvoto.BScheduler.Data.Proto;
-using Torvoto.Crab;
-using Torvoto.Crab.Bundling;
-using Torvoto.Crab.Protocol;
-using Torvoto.Logging;
-using Torvoto.SimulationInfo;
-using Torvoto.Util;
-using Torvoto.Zippy.Proto;
 using Newtonsoft.Json;
-using PathologicalGames;
-using PumpkinLib;
-using PumpkinLib.Logging;
-using PumpkinLib.Pooling;
-using PumpkinLib.RandomUtility;
-using PumpkinLib.Serialization;
-using PumpkinRune.Proto;
-using ServiceCross;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using VContainer;
 using VContainer.Unity;
-using Torvoto.Client.Kit.Rpc.Serialization.Protobuf;
 using MibeVik;
-using UniRx.InternalUtil;
-using Trackable = Torvoto.Crab.Trackable;
 
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using DarkTonic.MasterAudio;
 using MibeVik;
 using UnityEngine;
-using GodTamIngame;
 
 [Serializable]
 public class UserinflowProperties : GameAnalyticsEvent.EventProperties

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik.AssetManagement;
 using MibeVik.Log;
 using UnityEngine;
+using De.InGame;
 
 /// <summary>
 /// Managed handle over the native AreaDecorationObject. Its fields are read and written directly in

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
+using De.InGame;
 
 public partial class ArtifactDealManager : MonoBase
 {

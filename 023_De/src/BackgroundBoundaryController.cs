@@ -6,6 +6,7 @@ using GameCommon.Enum;
 using UnityEngine;
 using Logger = MibeVik.Logger;
 using Random = UnityEngine.Random;
+using De.InGame;
 
 /// <summary>
 /// Builds a frame of four boxes around the map, each kept clear of the map edge by _boxBgYoffset,
@@ -34,7 +35,7 @@ public class BackgroundBoundaryController : MonoBase
 
     public static float _boundaryParticleRatioByScale = 2.5f;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
     }

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine;
+using De.InGame;
 
 public class BackgroundBoxAreaEffectManager : MonoBehaviour
 {

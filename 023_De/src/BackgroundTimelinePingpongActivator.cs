@@ -15,7 +15,7 @@ public class BackgroundTimelinePingpongActivator : BackgroundTriggerActivator
 
     bool _graphReady = false;
 
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
 

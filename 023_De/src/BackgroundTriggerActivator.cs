@@ -14,6 +14,7 @@ using UnityEngine;
 /// </summary>
 public class BackgroundTriggerActivator : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_defaultFunc_Void;
 	[CallerCount(18859)]
 	[CachedScanResults(RefRangeStart = 5941, RefRangeEnd = 24800, XrefRangeStart = 5941, XrefRangeEnd = 24800, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void Start()
@@ -137,5 +138,12 @@ public class BackgroundTriggerActivator : MonoBehaviour
 		BackgroundTriggerActivator.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BackgroundTriggerActivator>.NativeClassPtr, 100663374);
 		BackgroundTriggerActivator.NativeMethodInfoPtr_UpdateSomething_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BackgroundTriggerActivator>.NativeClassPtr, 100663375);
 		BackgroundTriggerActivator.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BackgroundTriggerActivator>.NativeClassPtr, 100663376);
+		NativeMethodInfoPtr_defaultFunc_Void = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BackgroundTriggerActivator>.NativeClassPtr, false, "defaultFunc", "System.Void");
+	}
+
+	public unsafe void defaultFunc()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_defaultFunc_Void, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

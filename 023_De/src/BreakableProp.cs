@@ -12,6 +12,7 @@ using GameCommon.Data;
 using GameCommon.Table;
 using GameCommon.Enum;
 using MibeVik.Log;
+using De.InGame;
 
 /// <summary>
 /// Managed wrapper over a native BreakableProp object. Each field property reads or writes memory

@@ -10,7 +10,7 @@ using UnityEngine;
 /// resolves to the native object through a handle looked up once in the static constructor. Each
 /// read or write goes straight to native memory, so no state is kept on the managed side.
 /// </summary>
-public class CameraPostProcessingController : MonoBehaviour
+public partial class CameraPostProcessingController : MonoBehaviour
 {
 	/// <summary>
 	/// Wrapper for the native iterator that DamageHpPostProcessing_CO returns. The attribute keeps

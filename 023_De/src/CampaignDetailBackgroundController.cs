@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using De.InGame;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 #pragma warning disable CS0109

@@ -1,3 +1,4 @@
+using De.InGame;
 /// <summary>
 /// Managed wrapper over the native CampaignListBackgroundController. Every member reads, writes or
 /// calls into the native object, so nothing is stored on the managed side.

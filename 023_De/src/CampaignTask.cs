@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 /// Wrapper over a native game object; each instance holds only a pointer, and all state lives in
 /// the native object.
 /// </summary>
-public class CampaignTask : Il2CppSystem.Object
+public partial class CampaignTask : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Shared across all tasks: the value lives in the native class's static storage, not in this

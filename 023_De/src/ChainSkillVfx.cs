@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.AssetManagement;
 using UnityEngine;
+using De.InGame;
 
 /// <summary>
 /// Wrapper for a pooled chain skill effect. It stretches a chain and a player-side chain to a

@@ -1,6 +1,9 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using De.InGame;
+using De.InGame.DataCls_Message;
+using De.InGame.Proto;
 
 public partial class CharacterController : UnitController
 {
@@ -355,7 +358,7 @@ public partial class CharacterController : UnitController
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 622356, XrefRangeEnd = 622514, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void RegisterHostHandlers()
+    protected unsafe override void RegisterHostHandlers()
     {
         // The first non-null conversion runs before any native call, so a collected or null
         // managed wrapper throws on the managed side. Without it the pointer would reach

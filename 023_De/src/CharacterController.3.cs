@@ -1,17 +1,11 @@
 using System.Linq;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
-using De.UI;
 using Spine.Unity;
-using De.Map;
-using De.Effect;
-using De.Base;
-using HedgeVFX.EditTimeline;
 using DG.Tweening;
 using GameCommon.Data;
-using De.Combat;
-using Net.Api;
 using Il2Cpp;
+using De.InGame;
 
 public partial class CharacterController
 {
@@ -21,10 +15,10 @@ public partial class CharacterController
     /// result back through responser with the matching RPC. The result is written whether it
     /// reports success or failure, so every request gets an answer.
     /// </summary>
-    public void HandleStashSourceToBag(Net.Api.ReqAnyToBagSlot message) => TrySuccess_ReqAnyToBagSlot(message).ContinueWith(result => responser.WriteResponse(result, RequestRpc_ReqAnyToBagSlot));
-    public void OnBagSlotToAny(Net.Api.ReqBagSlotToAny message) => TrySuccess_OnBagSlotToAny(message).ContinueWith(result => responser.WriteResponse(result, RequestRpc_OnBagSlotToAny));
+    public void HandleStashSourceToBag(ReqAnyToBagSlot message) => TrySuccess_ReqAnyToBagSlot(message).ContinueWith(result => responser.WriteResponse(result, RequestRpc_ReqAnyToBagSlot));
+    public void OnBagSlotToAny(ReqBagSlotToAny message) => TrySuccess_OnBagSlotToAny(message).ContinueWith(result => responser.WriteResponse(result, RequestRpc_OnBagSlotToAny));
 
-    public bool TryPushToTarget(Net.Api.ReqBagSlotToAny message, GameCommon.Data.Goods pulledGoods)
+    public bool TryPushToTarget(ReqBagSlotToAny message, GameCommon.Data.Goods pulledGoods)
     {
         var pushed = GetTargetSlots(message)?.Push(pulledGoods.Basic);
         return pushed != null;
@@ -96,7 +90,7 @@ public partial class CharacterController
     }
 
 
-    public bool TryEquipFromBag(Net.Api.ReqBagSlotToAny message, GameCommon.Data.Goods pulledGoods)
+    public bool TryEquipFromBag(ReqBagSlotToAny message, GameCommon.Data.Goods pulledGoods)
     {
         // 1) 우선 그냥 Push 시도
         var result = GetTargetSlots(message)?.Push(pulledGoods.Basic);

@@ -1,28 +1,11 @@
-using Core.Domain.Character.Interface;
-using Core.Game.Enum;
-using Core.Game.Event;
-using Core.Game.Event.Interface;
-using Core.Game.Integration.Type;
 using Cysharp.Threading.Tasks;
-using De.Base.Extention;
-using De.Base.Observer;
-using De.Character.DeStatus.Scripts;
-using Domain.Character.Constant;
-using EventCommand.Event;
-using EventCommand.NameType;
-using EventCommand.Scripts;
-using Game.Domain.Character.Interface;
-using Game.Event.Interface;
-using GameMessage;
-using Global.Etc;
-using Global.Interface;
 using MibeVik;
-using NetworkScript.Spine;
 using Spine.Unity;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UI;
+using De.InGame;
 
 public partial class CharacterController : UnitController
 {

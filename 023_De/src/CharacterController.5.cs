@@ -3,6 +3,7 @@ using GameCommon.Table;
 using Il2CppInterop.Common.Attributes;
 using System;
 using UniRx;
+using De.InGame;
 
 public partial class CharacterController : UnitController
 {

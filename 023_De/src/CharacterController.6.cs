@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using System;
 using UnityEngine;
+using De.InGame;
 
 public partial class CharacterController : UnitController
 {

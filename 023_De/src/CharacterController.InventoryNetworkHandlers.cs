@@ -1,5 +1,4 @@
 using System;
-using De.Base;
 using UnityEngine;
 
 public partial class CharacterController

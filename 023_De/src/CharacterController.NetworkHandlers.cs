@@ -1,4 +1,3 @@
-using De.Base;
 using UnityEngine;
 
 public partial class CharacterController

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using De.Base;
+using De.InGame;
 
 public partial class CharacterController
 {

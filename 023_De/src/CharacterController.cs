@@ -1,8 +1,4 @@
 using System;
-using De.Base;
-using De.Base.Utils;
-using De.ItemConfig;
-using De.Table;
 using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -17,5 +17,5 @@ public class CinematicMotionSickClip : PlayableAsset
     /// ClipCaps.None turns off blending, looping, extrapolation, speed and clip-in editing for this
     /// clip in Timeline.
     /// </summary>
-    public override ClipCaps clipCaps => ClipCaps.None;
+    public ClipCaps clipCaps => ClipCaps.None;
 }

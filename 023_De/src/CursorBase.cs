@@ -24,4 +24,11 @@ public abstract class CursorBase : MonoBase
     protected abstract Vector2 GetCursorPosition();
 
     protected abstract bool IsCursorVisible();
+
+    /// <summary>
+    /// Wraps an existing native object; the pointer constructor the wrapper subclasses chain to.
+    /// </summary>
+    protected CursorBase(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

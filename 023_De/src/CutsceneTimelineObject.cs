@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class CutsceneTimelineObject : MonoBase
+public partial class CutsceneTimelineObject : MonoBase
 {
     private static readonly IntPtr NativeFieldInfoPtr__playableDirector;
     

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using De.InGame;
 
 /// <summary>
 /// Managed proxy for a native component: each member forwards to the native object, so no state

@@ -155,6 +155,9 @@ public enum EOutlineObjectType : int {
     None = 0,
     Mesh = 1,
     Image = 2,
+    // Named by OutlineObject (plain C#); appended after the native values.
+    OutlineOnly = 3,
+    OutlineAndBody = 4,
 }
 
 /// <summary>
@@ -170,6 +173,8 @@ public enum EPetState : byte {
     BackOff = 5,
     Teleport = 6,
     None = 7,
+    Tracking = 8,
+    Ready = 9,
 }
 
 /// <summary>

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Log;
 using Unity.Netcode;
 using UnityEngine;
+using De.InGame;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object; every member forwards to the native class through

@@ -14,6 +14,10 @@ public class EnemyVisualEffectView : UnitVisualEffectView
 
     private AnimationCurve _lightEffectCurve;
 
+    private Material[] _materials;
+
+    private static readonly string BATTLEMATERILA_INSIDE;
+
     protected override void Initialize()
     {
         base.Initialize();
@@ -49,12 +53,12 @@ public class EnemyVisualEffectView : UnitVisualEffectView
 
     }
 
-    protected override void OnStatusEffectTagAdded(UnitStateRevision.EStatusEffectTag tag)
+    protected override void OnStatusEffectTagAdded(GameCommon.Enum.EStatusEffectTag tag)
     {
         base.OnStatusEffectTagAdded(tag);
     }
 
-    protected override void OnStatusEffectTagRemoved(UnitStateRevision.EStatusEffectTag tag)
+    protected override void OnStatusEffectTagRemoved(GameCommon.Enum.EStatusEffectTag tag)
     {
         base.OnStatusEffectTagRemoved(tag);
 

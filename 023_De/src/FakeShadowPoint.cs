@@ -6,6 +6,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UniRx;
 using UnityEngine;
+using De.InGame;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object: every member reads memory or invokes methods inside

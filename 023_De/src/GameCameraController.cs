@@ -3,14 +3,15 @@ using System.Linq;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using GameCommon.Enum;
-using GameConfigData;
 using MibeVik;
 using MibeVik.Log;
 using UniRx;
 using UnityEngine;
 using VContainer;
+using De.InGame;
+using De.InGame.Fsm;
 
-public class GameCameraController : MonoBase
+public partial class GameCameraController : MonoBase
 {
     GameManager _gameManager;
     GameChannel _gameChannel;
@@ -35,7 +36,7 @@ public class GameCameraController : MonoBase
 
     ulong ClientId => _objectManager.Player.ClientId;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
     }
@@ -197,7 +198,7 @@ public class GameCameraController : MonoBase
 
         // This can be null when no entry matches the state. It is only dereferenced inside the
         // one-shot tweens below.
-        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(a => a.StressState == stressState);
+        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(a => a.State == stressState);
 
         if (!IsValidOneShotEffect())
         {
@@ -285,7 +286,7 @@ public class GameCameraController : MonoBase
         timer.Join(DOVirtual.DelayedCall(_stressCameraEffectSettings.LoopDelayTime, StartLoopSequence));
 
         // 스트레스 상태 체크
-        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(a => a.StressState == stressState);
+        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(a => a.State == stressState);
         // FirstOrDefault returns null when no entry matches _prevStressState, and this line then
         // throws.
         _cameraManager.MainCamera.SetPostProcessingState(stressStateEffect.PostProcessingValue);

@@ -7,6 +7,8 @@ using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.Events;
 using Random = UnityEngine.Random;
+using GameCommon.Enum;
+using GameCommon.Table;
 
 public partial class GameCampaignManager : MonoBase
 {
@@ -15,7 +17,7 @@ public partial class GameCampaignManager : MonoBase
     private GameHost _gameHost;
     private GameEventSystem _eventSystem;
     private GameContext _gameContext;
-    private ILogger _logger;
+    private MibeVik.Log.SeriLogger _logger;
     private GamePlayerManager _playerManager;
 
     public int CampaignId { get; } = 0;
@@ -60,7 +62,7 @@ public partial class GameCampaignManager : MonoBase
     
     public long CurrentDialogReplayId { get;  private set; } = 0;
     
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
 
@@ -168,23 +170,23 @@ public partial class GameCampaignManager : MonoBase
         RxCampaignAgreeingClientIds.Value = data.resUserIds;
         // Any nonzero wire value maps to RaceEventOverflow; every other anomaly type collapses to
         // None on clients.
-        var anomalyType = data.anomalyType != 0 ? EAnomalyType.RaceEventOverflow : EAnomalyType.None;
-        _votingCampaignId.Value = data.campaignId;
-        _votingDifficulty.Value = (EDifficulty)data.difficulty;
+        var anomalyType = data.AnomalyType != 0 ? EAnomalyType.RaceEventOverflow : EAnomalyType.None;
+        _votingCampaignId.Value = data.CampaignId;
+        _votingDifficulty.Value = (EDifficulty)data.Difficulty;
         _votingAnomalyType.Value = anomalyType;
-        OnCampaignVoteStarted.OnNext((data.campaignId, (EDifficulty)data.difficulty, anomalyType));
-        _gameManager.UIManager.RegisterConfirmCampaignUI((EDifficulty)data.difficulty, anomalyType);
+        OnCampaignVoteStarted.OnNext((data.CampaignId, (EDifficulty)data.Difficulty, anomalyType));
+        _gameManager.UIManager.RegisterConfirmCampaignUI((EDifficulty)data.Difficulty, anomalyType);
     }
 
     private void OnStartCampaign(NtfStartCampaign data)
     {
-        var anomalyType = data.anomalyType != 0 ? EAnomalyType.RaceEventOverflow : EAnomalyType.None;
+        var anomalyType = data.AnomalyType != 0 ? EAnomalyType.RaceEventOverflow : EAnomalyType.None;
         
         // 혹시 데이터가 이상할 경우 처리
-        if (_votingCampaignId.Value != data.campaignId)
+        if (_votingCampaignId.Value != data.CampaignId)
         {
-            _votingCampaignId.Value = data.campaignId;
-            _votingDifficulty.Value = (EDifficulty)data.difficulty;
+            _votingCampaignId.Value = data.CampaignId;
+            _votingDifficulty.Value = (EDifficulty)data.Difficulty;
             _votingAnomalyType.Value = anomalyType;
         }
         
@@ -201,15 +203,15 @@ public partial class GameCampaignManager : MonoBase
     {
         OnCampaignClosed.OnNext(Unit.Default);
         OnCampaignCompleted.OnNext(Unit.Default);
-        MessageBroker.Default.Publish(MessageBroker.Default.GetSendMessage(new LogCampaignCloseFactory((ECampaignCloseReason)data.closeReason)));
+        MessageBroker.Default.Publish(MessageBroker.Default.GetSendMessage(new LogCampaignCloseFactory((ECampaignCloseReason)data.Reason)));
     }
     
     private void OnUpdateCampaignState(NtfUpdateCampaignState data)
     {
-        _clientStates[data.senderClientId] = (ECampaignState)data.state;
+        _clientStates[data.ClientId] = (ECampaignState)data.State;
         OnCampaignUpdated.OnNext();
 
-        if (_rxState.Value != ECampaignState.End && (ECampaignState)data.state == ECampaignState.End)
+        if (_rxState.Value != ECampaignState.End && (ECampaignState)data.State == ECampaignState.End)
             CheckOtherPlayerCampaignCompleted();
     }
 

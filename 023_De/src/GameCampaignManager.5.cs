@@ -1,8 +1,4 @@
 using System;
-using De.Data;
-using De.Data.Network;
-using De.Procedure;
-using De.UI;
 using GameCommon;
 using GameCommon.Enum;
 using GameCommon.Table;
@@ -16,78 +12,6 @@ using UniRx;
 
 public partial class GameCampaignManager : MonoBase
 {
-	/// <summary>
-	/// IDs of the clients that have agreed to give up the current campaign, held in a
-	/// ReactiveCollection so subscribers are notified when an entry is added or removed.
-	/// </summary>
-	public unsafe ReactiveCollection<ulong> RxCampaignGiveUpAgreeingClientIds
-	{
-		get
-		{
-			// Reads the managed field by adding the IL2CPP field offset to this object's native
-			// pointer; the offset comes from the runtime, so it follows the native class layout
-			// rather than any managed declaration order.
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RxCampaignGiveUpAgreeingClientIds);
-			IntPtr valuePtr = *(IntPtr*)fieldAddress;
-			// A zero pointer in the native field maps to null, so callers must handle an unset
-			// collection; a non-zero pointer is wrapped through Il2CppObjectPool instead of
-			// creating a fresh wrapper on every read.
-			return (valuePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReactiveCollection<ulong>>(valuePtr);
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// Reference fields must be written through il2cpp_gc_wbarrier_set_field so the native
-			// garbage collector records the new reference; a raw pointer store here could let the
-			// collector miss it. A null value is stored as a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RxCampaignGiveUpAgreeingClientIds), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	/// <summary>
-	/// Native int array of normal campaign IDs currently open to play. Being a struct array, its
-	/// elements live inline in native memory; replacing the array needs the setter below, while
-	/// element writes go straight to the shared native array.
-	/// </summary>
-	public unsafe Il2CppStructArray<int> _playableNormalCampaignIds
-	{
-		get
-		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playableNormalCampaignIds);
-			IntPtr valuePtr = *(IntPtr*)fieldAddress;
-			// Null when the native field is unset, so readers must check before indexing.
-			return (valuePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(valuePtr);
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// Uses the write barrier for the same reason as the other reference-typed fields in
-			// this class.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playableNormalCampaignIds), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
-	/// <summary>
-	/// Maps a campaign ID to its anomaly type. This is an Il2CppSystem dictionary, not a
-	/// System.Collections.Generic one, so it is shared with native code and changes made through it
-	/// are seen by the runtime.
-	/// </summary>
-	public unsafe Dictionary<int, GameCommon.Enum.EAnomalyType> _campaignAnomalyTypes
-	{
-		get
-		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__campaignAnomalyTypes);
-			IntPtr valuePtr = *(IntPtr*)fieldAddress;
-			// Returns null rather than an empty dictionary when the native field has not been set.
-			return (valuePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Dictionary<int, GameCommon.Enum.EAnomalyType>>(valuePtr);
-		}
-		set
-		{
-			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__campaignAnomalyTypes), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
 	/// <summary>
 	/// Backing field of an auto-property holding the ID of the dialogue being replayed. A long is a
 	/// value type, so it is read and written directly at the field address without a write barrier

@@ -10,7 +10,7 @@ using UniRx;
 using Unity.Netcode;
 using Il2CppSystem.Collections.Generic;
 
-public partial class GameChannel : Il2CppSystem.Object
+public partial class GameChannel : NativeBase
 {
     /// <summary>
     /// Packet key used when the host sends to clients; both ends must use the same value for the

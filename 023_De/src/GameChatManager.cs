@@ -12,8 +12,9 @@ using UnityEngine;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
+using De.InGame;
 
-public class GameChatManager : MonoBase
+public partial class GameChatManager : MonoBase
 {
 	private static readonly nint NativeFieldInfoPtr__gameManager;
 

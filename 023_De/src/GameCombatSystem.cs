@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
+using De.InGame;
 
 public class GameCombatSystem : MonoBase
 {

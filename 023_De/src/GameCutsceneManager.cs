@@ -5,16 +5,16 @@ using GameCommon.Define;
 using MibeVik;
 using UnityEngine;
 using System.Collections.Generic;
+using System.Linq;
 using Cysharp.Threading.Tasks.Triggers;
 using MibeVik.AssetManagement;
 using System;
-using MibeVik.Manager;
-using MibeVik.SceneChange;
 using MibeVik.Popup;
 using UnityEngine.Rendering.Universal;
+using De.InGame;
 using static GameCommon.Define.CutsceneDefine;
 
-public class GameCutsceneManager : MonoBase
+public partial class GameCutsceneManager : MonoBase
 {
     public static GameCutsceneManager Instance { get; private set; }
 
@@ -39,7 +39,7 @@ public class GameCutsceneManager : MonoBase
     Dictionary<int, Subject<Unit>> _pendingLuaSignals = null;
     HashSet<int> _firedLuaSignals = null;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         _gameChannel = GameChannel.Instance;
@@ -171,7 +171,7 @@ public class GameCutsceneManager : MonoBase
 
     void OnPlayCutscene(ResPlayCutscene message)
     {
-        var path = message.CutscenePath;
+        var path = message.CutscenePrefab;
         var pos = message.Position;
         // Loads by path directly, so a path absent from the preload list is still loaded on
         // demand.
@@ -311,8 +311,8 @@ public class GameCutsceneManager : MonoBase
         if (_currentCutscene != null)
         {
             _currentCutscene.FireDelegate(DefaultBindingFlags.Finish);
-            _currentCutscene.TimelineDirector.Stop();
-            _currentCutscene.TimelineDirector.playableAsset = null;
+            _currentCutscene._playableDirector.Stop();
+            _currentCutscene._playableDirector.playableAsset = null;
         }
         _currentCutscene = null;
 

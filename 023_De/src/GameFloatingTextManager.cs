@@ -1,12 +1,5 @@
 using DarkTonic.MasterAudio;
-using De.Enum;
-using De.Object.Player;
 using MibeVik.AssetManagement;
-using MibeVik.Editor.NemoAttributes;
-using MibeVik.Editor.NemoEnum;
-using MibeVik.Patterns.ObjectPool;
-using MibeVik.Utils;
-using MibeVik.Utils.Editor;
 using UnityEngine;
 using UnityEngine.UI;
 

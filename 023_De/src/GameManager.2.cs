@@ -12,6 +12,7 @@ using UnityEngine.PlayerLoop;
 using UnityEngine.SceneManagement;
 using UnityEngine.U2D;
 using Random = UnityEngine.Random;
+using De.InGame;
 
 public partial class GameManager : MonoBase {
     public bool IsInLounge { get; private set; } = false;

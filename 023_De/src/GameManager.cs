@@ -1,34 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
-using LCAudio;
-using LCGame;
-using LCNet;
-using LCFx;
-using LCUI;
 using UniRx;
 using GameCommon;
 using GameCommon.Enum;
-using GameCommon.I18N;
 using UnityEngine;
 using Unity.Netcode;
-using GameScripts.Data;
 using Unity.Netcode.Transports.UTP;
-using scene_stage_source;
-using XNode;
 using UnityEngine.UI;
 using UnityEngine.Serialization;
-using scene_stage.ui;
-using scene_stage.gamestageentity;
-using GameScripts.Character;
 using Cysharp.Threading.Tasks;
-using Unity.Netcode.Samples;
-using LCGame.Character;
-using LCGame.Character.Action;
-using LCGame.Character.Config;
-using scene_stage.camera;
-using scene_stage.map;
-using scene_stage.screenshot;
-using sound;
 
 public partial class GameManager : MonoBase
 {

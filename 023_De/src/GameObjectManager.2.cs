@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using De.Base;
 using UniRx;
 using UnityEngine;
 using Unity.Netcode;
 using UnityEngine.Events;
+using De.InGame;
 
 public partial class GameObjectManager : MonoBase
 {

@@ -7,22 +7,13 @@ using UnityEngine;
 /// </summary>
 public partial class GameObjectManager : MonoBase
 {
-    /// <summary>
-    /// Despawn notifications for markers go out through this subject; there is no matching spawn
-    /// subject here, so subscribers only learn of removals.
-    /// </summary>
-    public Subject<PingObject> OnPingObjectDespawned { get; set; } = new();
     public Dictionary<int, GameObject> _pointerArrows = new();
     /// <summary>
     /// Keyed by a ulong id; the same key space appears in the pet and dropped-goods dictionaries,
     /// so lookups take the id, not the object.
     /// </summary>
     public Dictionary<ulong, SpecialField> _specialFields = new();
-    public Subject<SpecialField> OnSpecialFieldSpawned { get; set; } = new();
-    public Subject<SpecialField> OnSpecialFieldDespawned { get; set; } = new();
     public Dictionary<ulong, PetController> _petControllers = new();
-    public Subject<PetController> OnPetSpawned { get; set; } = new();
-    public Subject<PetController> OnPetDespawned { get; set; } = new();
     /// <summary>
     /// Starts at zero, so layer index zero is used until something assigns another value.
     /// </summary>

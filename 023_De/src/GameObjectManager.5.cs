@@ -5,6 +5,7 @@ using MibeVik;
 using System;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
+using De.InGame;
 
 public partial class GameObjectManager : MonoBase
 {

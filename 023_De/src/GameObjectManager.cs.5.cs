@@ -3,6 +3,7 @@ using GameCommon.Table;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using De.InGame;
 
 public partial class GameObjectManager : MonoBase
 {

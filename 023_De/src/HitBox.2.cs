@@ -1,26 +1,8 @@
-using _Project.CodeBase;
-using _Project.CodeBase.Character;
-using _Project.CodeBase.Control;
-using _Project.CodeBase.HelperCode;
-using _Project.CodeBase.Scene.Game;
-using _Project.CodeBase.Scene.Game.InGameScene;
-using _Project.CodeBase.Scene.Game.Terrain;
-using _Project.CodeBase.Sound;
-using _Project.CodeBase.StatSystem;
-using _Project.CodeBase.UI;
-using _Project.UI_Manager.InGame;
-using CharacterInfo;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using DG.Tweening.Core;
-using DG.Tweening.Plugins.Options;
-using GameCommon.BuffSystem.InGame;
 using GameCommon.Data;
 using GameCommon.Enum;
-using LCShared;
-using Nemo;
-using Nemo.Render;
-using Nemo.UI;
 using Spine.Unity;
 using Steamworks;
 using System;
@@ -31,8 +13,9 @@ using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.Scripting;
-using static GameCommon.Data.ReliableEventArg;
 using Random = UnityEngine.Random;
+using De.InGame;
+using DG.Tweening.Plugins.Options;
 
 public partial class HitBox : NetworkBase
 {

@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using DG.Tweening;
 using GameCommon.Data;
-using GameCommon.Utils;
-using MibeVik.Messaging;
-using MibeVik.Foundation;
-using MibeVik.ObjectPool;
-using MibeVik.Spawn;
 using Unity.Netcode;
 using UnityEngine;
-using UnityEngine.Tilemaps;
 
 public partial class HitBox : NetworkBase
 {

@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik.AssetManagement;
 using MibeVik.Log;
 using UnityEngine;
+using MibeVik;
 
 public partial class HitBox : NetworkBase
 {

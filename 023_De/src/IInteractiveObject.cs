@@ -14,7 +14,7 @@ using UnityEngine;
 /// Managed wrapper over the native IInteractiveObject. Each member forwards to the native virtual
 /// method with the same name and raises native exceptions as managed ones.
 /// </summary>
-public class IInteractiveObject : Il2CppObjectBase
+public interface IInteractiveObject
 {
 	static IInteractiveObject()
 	{
@@ -45,12 +45,12 @@ public class IInteractiveObject : Il2CppObjectBase
 		{
 			// Fails fast when this wrapper's native pointer is null, before any native call is
 			// attempted.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
 			// Dispatch goes through il2cpp_object_get_virtual_method, so a native subclass's
 			// override runs rather than the declared slot. Calling the token's method directly
 			// would skip overrides.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_NetworkBase_Public_Abstract_Virtual_New_get_NetworkBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_NetworkBase_Public_Abstract_Virtual_New_get_NetworkBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			// A native exception comes back in the out pointer. It must be rethrown here, before
 			// the result is read, because the result is not valid when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -76,9 +76,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Value-type results come back boxed. Unboxing and dereferencing copies the struct out
 			// of the native box.
@@ -91,9 +91,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_HoldingTime_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_HoldingTime_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Same boxed-result pattern as Position, read as a 4-byte float.
 			return *(float*)(IL2CPP.il2cpp_object_unbox(intPtr));
@@ -105,9 +105,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_OutlineType_Public_Abstract_Virtual_New_get_EOutlineType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_OutlineType_Public_Abstract_Virtual_New_get_EOutlineType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The enum is read with the size of EOutlineType, which must match the native enum's
 			// underlying type.
@@ -120,9 +120,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_HoldingSfx_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_HoldingSfx_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native string becomes a managed string. A null native string yields null.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -134,9 +134,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_InteractionSfx_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_InteractionSfx_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -148,9 +148,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 614915, XrefRangeEnd = 614918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_NetworkObjectId_Public_Virtual_New_get_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_NetworkObjectId_Public_Virtual_New_get_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Read as 8 bytes from the box, so the native return must be a 64-bit unsigned id.
 			return *(ulong*)(IL2CPP.il2cpp_object_unbox(intPtr));
@@ -163,9 +163,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 614918, XrefRangeEnd = 614925, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_OutlineColor_Public_Virtual_New_get_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_OutlineColor_Public_Virtual_New_get_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Color is read as a whole struct copy, so the managed Color layout must match the
 			// native one.
@@ -179,9 +179,9 @@ public class IInteractiveObject : Il2CppObjectBase
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 614925, XrefRangeEnd = 614932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_get_Stroke_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_get_Stroke_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(float*)(IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -190,7 +190,7 @@ public class IInteractiveObject : Il2CppObjectBase
 	[CallerCount(0)]
 	public unsafe virtual bool CanInteract(UnitModel sourceModel)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr zero;
 		// The native call takes an array of pointers, one per parameter. A reference-type argument
 		// goes in as its object pointer.
@@ -198,17 +198,34 @@ public class IInteractiveObject : Il2CppObjectBase
 		*args = IL2CPP.Il2CppObjectBaseToPtr(sourceModel);
 		// args must stay on the stack until the call returns, and stackalloc guarantees this
 		// within the method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInteractiveObject.NativeMethodInfoPtr_CanInteract_Public_Abstract_Virtual_New_Boolean_UnitModel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_CanInteract_Public_Abstract_Virtual_New_Boolean_UnitModel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The bool result is boxed like the other value types and is unboxed the same way.
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
 	}
 
-	/// <summary>
-	/// Wraps an existing native object. No native instance is created here.
-	/// </summary>
-	public IInteractiveObject(IntPtr pointer) : base(pointer)
+	public unsafe virtual void OnStartHolding(ulong interactorid)
 	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&interactorid);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_OnStartHolding_Public_Abstract_Virtual_New_Void_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out IntPtr zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+	}
+
+	public unsafe virtual void OnStartInteraction(ulong interactorid)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&interactorid);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_OnStartInteraction_Public_Abstract_Virtual_New_Void_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out IntPtr zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+	}
+
+	public unsafe virtual void OnEndInteraction(ulong interactorid)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&interactorid);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IInteractiveObject.NativeMethodInfoPtr_OnEndInteraction_Public_Abstract_Virtual_New_Void_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out IntPtr zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
 	/// <summary>
@@ -240,4 +257,26 @@ public class IInteractiveObject : Il2CppObjectBase
 	private static readonly IntPtr NativeMethodInfoPtr_OnStartInteraction_Public_Abstract_Virtual_New_Void_UInt64_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnEndInteraction_Public_Abstract_Virtual_New_Void_UInt64_0;
+
+
+    // The members CharacterInteractState reads (h1): native getters looked up by name, dispatched on the object's class.
+    private static readonly IntPtr NativeMethodInfoPtr_get_InteractionType_Public_Virtual_get_EInteractionType_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "IInteractiveObject"), false, "get_InteractionType", "GameCommon.Enum.EInteractionType");
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_NavigationPos_Public_Virtual_get_Vector3_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "IInteractiveObject"), false, "get_NavigationPos", "UnityEngine.Vector3");
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Forward_Public_Virtual_get_Vector3_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "IInteractiveObject"), false, "get_Forward", "UnityEngine.Vector3");
+
+    private unsafe IntPtr InvokeGetter(IntPtr method)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    public unsafe GameCommon.Enum.EInteractionType InteractionType => *(GameCommon.Enum.EInteractionType*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_InteractionType_Public_Virtual_get_EInteractionType_0));
+
+    public unsafe Vector3 NavigationPos => *(Vector3*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_NavigationPos_Public_Virtual_get_Vector3_0));
+
+    public unsafe Vector3 Forward => *(Vector3*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_Forward_Public_Virtual_get_Vector3_0));
 }

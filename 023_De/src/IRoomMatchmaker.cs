@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using Object = System.Object;
+using De.InGame;
 
 /// <summary>
 /// Managed proxy for an abstract native matchmaker type. It keeps no state of its own beyond the

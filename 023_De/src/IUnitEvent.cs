@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// Wrapper for the native event interface; the concrete event classes expose their own trigger
 /// value getter.
 /// </summary>
-public class IUnitEvent : Il2CppObjectBase
+public partial class IUnitEvent : Il2CppObjectBase
 {
 	public virtual unsafe float GetTriggerValue
 	{

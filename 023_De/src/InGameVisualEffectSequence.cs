@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// object's memory, so the wrapper holds no state of its own.
 /// </summary>
 [Serializable]
-public class InGameVisualEffectSequence : Il2CppSystem.Object
+public partial class InGameVisualEffectSequence : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_ActiveRatio;
 

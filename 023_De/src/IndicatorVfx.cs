@@ -1,22 +1,14 @@
 using System;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using GameBase.Audio;
-using GameBase.Audio.Enum;
-using GameBase.Log;
-using GameBase.Utility;
 using GameCommon.Enum;
-using GameCommon.Event;
-using GameCommon.StatPack;
-using InGame.Vfx;
 using UniRx;
 using UnityEngine.Assertions;
 using Unity.Netcode;
 using UnityEngine;
-using Logger = GameBase.Log.Logger;
 using Random = UnityEngine.Random;
 
-public class IndicatorVfx : NetworkBase
+public partial class IndicatorVfx : NetworkBase
 {
     private GameObjectManager _objectManager;
     private MibeVik.Log.SeriLogger _logger;

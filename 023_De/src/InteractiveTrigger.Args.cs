@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Log;
-using NetCommon;
-using NetCommon.ExtModule;
 using Unity.Netcode;
 using UnityEngine;
 using Object = UnityEngine.Object;

@@ -1,6 +1,5 @@
 using System;
 using GameCommon.Enum;
-using GameCommon.Struct.DataJson;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -8,8 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using MibeVik.Log;
-using NetCommon;
-using NetCommon.ExtModule;
 using Unity.Netcode;
 using UnityEngine;
 using Object = UnityEngine.Object;

@@ -4,11 +4,11 @@ using Cysharp.Threading.Tasks;
 using GameCommon.Enum;
 using GameCommon.Table;
 using MibeVik.Log;
-using NSmart;
 using UniRx;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.AI;
+using MibeVik;
 
 /// <summary>
 /// 미믹 오브젝트
@@ -91,7 +91,7 @@ public partial class MimicObject : NetworkBase, IInteractiveObject
 
     ulong IInteractiveObject.NetworkObjectId => NetworkObjectId;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
 
@@ -252,7 +252,7 @@ public partial class MimicObject : NetworkBase, IInteractiveObject
             {
                 InitHitBox(model, parent, hitBoxId);
 
-                var unitModel = this as UnitModel;
+                var unitModel = (object)this as UnitModel;
 
                 // Trap boxes raise a gimmick hit. Other boxes raise a mace hit only when
                 // TriggerOnEnter is set, and that hit is indexed by the box's place in

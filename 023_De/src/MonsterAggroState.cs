@@ -4,37 +4,21 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using DG.Tweening;
-using De.Base;
-using De.Base.Manager;
-using De.Input;
-using De.InGame.Attribute;
-using De.InGame.Combat;
-using De.InGame.Common;
-using De.InGame.Data;
 using De.InGame.Fsm;
-using De.InGame.Map;
-using De.InGame.Monster;
-using De.InGame.Stage;
 using De.InGame.Unit;
-using De.InGame.Unit.Components.Presenter;
 using GameCommon;
 using GameCommon.Enum;
 using SyneTix;
-using MasterAudio;
-using MoreMountains.Tools;
 using MibeVik;
 using WeldaLio;
-using UGameTools;
 using UniRx;
-using UniTaskPubSub;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
-using UnityEngineInternal;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 
-public class MonsterAggroState : MonsterStateBase
+public partial class MonsterAggroState : MonsterStateBase
 {
     public override EActionState ActionState => EActionState.AGGRO;
     private float _stateStartTime = -1f;

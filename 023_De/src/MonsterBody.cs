@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using static MonsterModel;
-using static UnityEngine.Rendering.DebugUI;
-using static UnityEngine.Rendering.GPUSort;
 
-public class MonsterBody : MonoBase, IInteractiveObject
+public partial class MonsterBody : MonoBase, IInteractiveObject
 {
     public NetworkBase NetworkBase => _NetworkBase;
     public Vector3 Position => transform.position;

@@ -11,7 +11,7 @@ public partial class MonsterController : UnitController
     /// Spawn settings are stored in native memory, and each property reads or writes the runtime's
     /// field directly at its reported offset, with no copy held on the managed side.
     /// </summary>
-    public class Args : Il2CppSystem.Object
+    public partial class Args : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr_MonsterId;
         private static readonly nint NativeFieldInfoPtr_MonsterSpawnId;

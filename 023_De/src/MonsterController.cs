@@ -1,18 +1,9 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using Com.LuisPedroFonseca.ProCamera2D;
-using CreateRoom.UnitControl;
 using Cysharp.Threading.Tasks;
-using De.Base.Guid;
-using De.InGame.Enum;
 using De.InGame.Fsm;
-using De.InGame.Fsm.Monsters;
-using De.InGame.Modifier;
 using De.InGame.Unit;
-using De.PlayerHuman.Unity.CoopBattle.Fsm.Monsters;
-using EPOOutline;
-using GameCommon.Effect;
 using GameCommon.Enum;
 using GameCommon.Table;
 using WeldaLio;
@@ -20,8 +11,6 @@ using Unity.Netcode;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.Rendering.Universal;
-using UnityEngine.VFX;
-using UnityEngine.VFX.Utility;
 using UniRx;
 using UnityEngine.Assertions;
 using UnityEngine.UI;
@@ -41,7 +30,7 @@ public partial class MonsterController : UnitController
     /// 기본적으로 UnitStateMachine을 반환하며,
     /// 파생 클래스에서 특성에 맞는 특별한 상태 머신을 반환할 수 있습니다.
     /// </summary>
-    public override UnitStateMachine StateMachine => UnitStateMachine;
+    protected override UnitStateMachine StateMachine => UnitStateMachine;
 
     public TMonster MonsterData
     {

@@ -1,13 +1,12 @@
 using De.InGame.Fsm;
 using GameCommon.Enum;
 using UnityEngine;
-using GameCommon.Define;
 
 /// <summary>
 /// Curious reaction state: plays a cue and animation, then always hands off to Attack once
 /// _isComplete is set.
 /// </summary>
-public class MonsterCuriousState : MonsterStateBase
+public partial class MonsterCuriousState : MonsterStateBase
 {
     private float _stateEndTime;
     private bool _isComplete;

@@ -15,6 +15,8 @@ public class NtfVoteGiveUpCampaign : BaseMessage
     // Properties
     public ulong ClientId { get; set; }
     public bool IsAgreed { get; set; }
+    /// <summary>The ids of the clients that have agreed to give up so far.</summary>
+    public System.Collections.Generic.List<ulong> resUserIds { get; set; }
 }
 
 public class NtfItemUsed : BaseMessage

@@ -1,6 +1,6 @@
 using GameCommon.Enum;
 
-public class NoticeDamageEvent : Event
+public class NoticeDamageEvent : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Always zero for this event, whatever damage was dealt; the amount is in Damage.

@@ -1,4 +1,4 @@
-public class NoticeDieEvent : Event
+public class NoticeDieEvent : Il2CppSystem.Object
 {
 	public float GetTriggerValue => 0f;
 

@@ -11,6 +11,9 @@ using Spine.Unity;
 using Unity.Netcode;
 using UnityEngine;
 using UniRx;
+using De.InGame;
+using Il2CppInterop.InGame;
+using MibeVik;
 
 public class NpcObject : NetworkBase
 {

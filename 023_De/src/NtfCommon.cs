@@ -1,4 +1,3 @@
-using De.Base.Message;
 /// <summary>
 /// Sent to every player so all show the same animation on a shared character.
 /// </summary>

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using MibeVik;
 
 /// <summary>
 /// Managed wrapper over the native NtfUpdateArea notice; AreaFlags is a reference-type BitFlags

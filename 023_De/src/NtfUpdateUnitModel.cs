@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using De.InGame;
 
 /// <summary>
 /// Managed proxy for the native NtfUpdateUnitModel message. Each instance wraps a pointer to a

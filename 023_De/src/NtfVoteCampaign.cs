@@ -21,5 +21,10 @@ public class NtfVoteCampaign : BaseMessage
     /// </summary>
     public bool IsVoteStart { get; set; }
 
+    /// <summary>
+    /// The ids of the clients that have agreed so far (the campaign manager takes the list as it stands).
+    /// </summary>
+    public System.Collections.Generic.List<ulong> resUserIds { get; set; }
+
     public NtfVoteCampaign() : base() { }
 }

@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// </summary>
 [RequireComponent(typeof(Image))]
 [ExecuteAlways]
-public class OutlineObject : MonoBehaviour
+public partial class OutlineObject : MonoBehaviour
 {
     public enum EOutlineShaderVariant
     {

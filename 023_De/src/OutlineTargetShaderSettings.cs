@@ -8,6 +8,9 @@ using Random = System.Random;
 
 public class OutlineTargetShaderSettings : UnityEngine.ScriptableObject
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_StencilMaterial_Public_get_Material_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_OverlayMaterial_Public_get_Material_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr__outlineTargetShaders;
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_OutlineTargetShaders_Public_get_List_1_Shader_0;
@@ -30,6 +33,8 @@ public class OutlineTargetShaderSettings : UnityEngine.ScriptableObject
 		NativeMethodInfoPtr_get_OutlineTargetShaders_Public_get_List_1_Shader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutlineTargetShaderSettings>.NativeClassPtr, 100664088);
 		NativeMethodInfoPtr_IsEnableTargetShader_Public_Boolean_Shader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutlineTargetShaderSettings>.NativeClassPtr, 100664089);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OutlineTargetShaderSettings>.NativeClassPtr, 100664090);
+		NativeMethodInfoPtr_get_StencilMaterial_Public_get_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OutlineTargetShaderSettings>.NativeClassPtr, false, "get_StencilMaterial", "UnityEngine.Material");
+		NativeMethodInfoPtr_get_OverlayMaterial_Public_get_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OutlineTargetShaderSettings>.NativeClassPtr, false, "get_OverlayMaterial", "UnityEngine.Material");
 	}
 
 	public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Shader> OutlineTargetShaders
@@ -173,6 +178,26 @@ public class OutlineTargetShaderSettings : UnityEngine.ScriptableObject
 				// shader.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shader)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
+		}
+	}
+
+	public unsafe UnityEngine.Material StencilMaterial
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StencilMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Material>(result);
+		}
+	}
+
+	public unsafe UnityEngine.Material OverlayMaterial
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverlayMaterial_Public_get_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Material>(result);
 		}
 	}
 }

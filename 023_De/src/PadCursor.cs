@@ -9,7 +9,7 @@ public class PadCursor : CursorBase
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 565784, XrefRangeEnd = 565786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Vector2 GetCursorPosition()
+	protected unsafe override Vector2 GetCursorPosition()
 	{
 		IntPtr exc;
 		// Resolving through the object's own virtual table makes any override in a game subclass
@@ -25,7 +25,7 @@ public class PadCursor : CursorBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 565786, XrefRangeEnd = 565787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override bool IsCursorVisible()
+	protected unsafe override bool IsCursorVisible()
 	{
 		IntPtr exc;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, PadCursor.NativeMethodInfoPtr_IsCursorVisible_Protected_Virtual_Boolean_0), this.Pointer, null, out exc);

@@ -30,7 +30,10 @@ public partial class ParticleSetupTool : MonoBehaviour
     public enum DurationMode
     {
         StretchAllFrames,
-        HoldAtEnd
+        HoldAtEnd,
+        None,
+        MinDuration,
+        MaxDuration
     }
 
     [Serializable]

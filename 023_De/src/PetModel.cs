@@ -4,6 +4,8 @@ using MibeVik.Log;
 using UniRx;
 using Unity.Netcode;
 using UnityEngine;
+using De.InGame;
+using Il2CppInterop.Runtime;
 
 public class PetModel : NetworkBase
 {
@@ -80,4 +82,104 @@ public class PetModel : NetworkBase
         };
     }
     #endregion
+
+    // Members the plain C# views call on the native PetModel (De.InGame.dll), reached by name; field
+    // initializers run in order, so the class handle comes first.
+    private static readonly IntPtr NativeClassPtr_PetModel = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "PetModel");
+    private static readonly IntPtr NativeFieldInfoPtr__petInfo = IL2CPP.GetIl2CppField(NativeClassPtr_PetModel, "_petInfo");
+    private static readonly IntPtr NativeMethodInfoPtr_get_Speed_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "get_Speed", "System.Single");
+    private static readonly IntPtr NativeMethodInfoPtr_get_State_Public_get_ReactiveProperty_1_EPetState_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "get_State", "UniRx.ReactiveProperty<EPetState>");
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsPlaying_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "get_IsPlaying", "System.Boolean");
+    private static readonly IntPtr NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "get_TargetPosition", "UnityEngine.Vector3");
+    private static readonly IntPtr NativeMethodInfoPtr_set_Velocity_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "set_Velocity", "System.Void", "UnityEngine.Vector3");
+    private static readonly IntPtr NativeMethodInfoPtr_get_Direction_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "get_Direction", "UnityEngine.Vector3");
+    private static readonly IntPtr NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "get_Position", "UnityEngine.Vector3");
+    private static readonly IntPtr NativeMethodInfoPtr_StopImmediate_Public_Void_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_PetModel, false, "StopImmediate", "System.Void");
+
+    public unsafe float Speed
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Speed_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    public unsafe ReactiveProperty<EPetState> State
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_ReactiveProperty_1_EPetState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ReactiveProperty<EPetState>>(result);
+        }
+    }
+
+    public unsafe bool IsPlaying
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPlaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    public unsafe Vector3 TargetPosition
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetPosition_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    public unsafe Vector3 Velocity
+    {
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Velocity_Public_set_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
+    public unsafe Vector3 Direction
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Direction_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    public unsafe Vector3 Position
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    public unsafe void StopImmediate()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopImmediate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>The native _petInfo field: the object it holds, or null while none is set.</summary>
+    public unsafe Il2CppSystem.Object _petInfo
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__petInfo));
+            return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
+        }
+    }
 }

@@ -1,8 +1,4 @@
 using System;
-using De.Base.GameVariable;
-using De.Base.View;
-using De.Base.View.Pet;
-using De.Input.Pet;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using UniRx;

@@ -1,19 +1,14 @@
 using System;
 using System.Linq;
 using De.Base;
-using De.Base.Contents;
-using De.Base.Contents.Indicator;
-using De.Core.Contents.Unit;
-using De.Input;
-using De.Network;
 using Spine.Unity;
 using UniRx;
 using UnityEngine;
 using UnityEngine.AI;
-using UnityEngine.InputSystem.XR;
 using MibeVik.Log;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Random = UnityEngine.Random;
+using GameCommon.Enum;
 
 public class PetView : MonoBase
 {
@@ -40,7 +35,7 @@ public class PetView : MonoBase
     /// <summary>
     /// False when no GameManager is assigned, so a view without one acts as a client.
     /// </summary>
-    private bool IsHost => _gameManager != null && _gameManager.isServer;
+    private bool IsHost => _gameManager != null && _gameManager.IsHost;
 
     private Vector3 Forward
     {
@@ -69,7 +64,7 @@ public class PetView : MonoBase
         _agent.stoppingDistance = 0.05f;
         _agent.speed = _petModel.Speed;
 
-        Bind(_gameManager._Stage.CurrentStageState, OnStageStateChanged);
+        Bind(_gameManager.RxStageState, OnStageStateChanged);
         Bind(_petModel.State, OnStateChanged);
     }
 
@@ -103,7 +98,7 @@ public class PetView : MonoBase
     {
         if (!_petModel.IsPlaying) return;
         // Only the host drives the agent's speed. Clients follow the position the model carries.
-        if (_gameManager.isServer)
+        if (_gameManager.IsHost)
         {
             _agent.speed = _petModel.Speed;
         }

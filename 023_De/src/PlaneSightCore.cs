@@ -7,13 +7,13 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using LCAddressable;
 using Unity.Collections;
 using Unity.Jobs;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Rendering;
 using System;
+using De.InGame;
 /// <summary>
 /// Managed view of a native PlaneSightCore object. Every property and method below reads or calls
 /// into the native instance through pointers resolved once in the static constructor, so the
@@ -21,6 +21,10 @@ using System;
 /// </summary>
 public class PlaneSightCore : MonoBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterUnit_Public_Void_PlaneSightUnit_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UnRegisterUnit_Public_Void_PlaneSightUnit_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetIsThisDetected_Public_Boolean_PlaneSightUnit_GameObject_Boolean_0;
+
 	[Serializable]
 	[ObfuscatedName("PlaneSightCore+<>c")]
 	public sealed class __c : Il2CppSystem.Object
@@ -1870,7 +1874,7 @@ public class PlaneSightCore : MonoBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** array = (void**)(&intPtr);
-		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(planeSightDetector);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)planeSightDetector);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterDetector_Public_Boolean_IPlaneSightDetector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool result shows whether the native side accepted the detector.
@@ -1884,7 +1888,7 @@ public class PlaneSightCore : MonoBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** array = (void**)(&intPtr);
-		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(planeSightDetector);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)planeSightDetector);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterDetector_Public_Boolean_IPlaneSightDetector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool result shows whether the native side removed the detector.
@@ -2047,6 +2051,9 @@ public class PlaneSightCore : MonoBase
 		// entries in this list.
 		NativeMethodInfoPtr__Start_b__74_1_Private_Void_EStageState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneSightCore>.NativeClassPtr, 100664265);
 		NativeMethodInfoPtr__Start_b__74_3_Private_Void_EStageState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlaneSightCore>.NativeClassPtr, 100664266);
+		NativeMethodInfoPtr_RegisterUnit_Public_Void_PlaneSightUnit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaneSightCore>.NativeClassPtr, false, "RegisterUnit", "System.Void", "PlaneSightUnit");
+		NativeMethodInfoPtr_UnRegisterUnit_Public_Void_PlaneSightUnit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaneSightCore>.NativeClassPtr, false, "UnRegisterUnit", "System.Void", "PlaneSightUnit");
+		NativeMethodInfoPtr_GetIsThisDetected_Public_Boolean_PlaneSightUnit_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlaneSightCore>.NativeClassPtr, false, "GetIsThisDetected", "System.Boolean", "PlaneSightUnit", "UnityEngine.GameObject", "System.Boolean");
 	}
 
 	/// <summary>
@@ -2056,5 +2063,32 @@ public class PlaneSightCore : MonoBase
 	public PlaneSightCore(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe void RegisterUnit(PlaneSightUnit planeSightUnit)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(planeSightUnit);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterUnit_Public_Void_PlaneSightUnit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void UnRegisterUnit(PlaneSightUnit planeSightUnit)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(planeSightUnit);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterUnit_Public_Void_PlaneSightUnit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe bool GetIsThisDetected(PlaneSightUnit planeSightUnit, GameObject target, bool ignoreHiding)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(planeSightUnit);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		args[2] = (IntPtr)(&ignoreHiding);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIsThisDetected_Public_Boolean_PlaneSightUnit_GameObject_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

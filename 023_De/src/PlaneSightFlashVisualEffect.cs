@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using De.InGame;
 
 /// <summary>
 /// Managed wrapper over a native MonoBehaviour. All state lives in native memory and every property

@@ -4,7 +4,6 @@ using UnityEngine.Rendering;
 using DG.Tweening;
 using UniRx;
 using De.Base;
-using LCA.Core;
 
 public partial class PlaneSightRectangleArea : MonoBehaviour, IPlaneSightDetector
 {
@@ -20,7 +19,7 @@ public partial class PlaneSightRectangleArea : MonoBehaviour, IPlaneSightDetecto
     {
         // Subscribes each enable; the handler may run later once the sight system exists, so
         // PSCore stays unset until then.
-        _instantiatedSubscription = PlaneSightCore.OnFOWInstantiated(this, OnPlaneSightInstantiated);
+        _instantiatedSubscription = PlaneSightCore.OnInstantiated.Cast<Il2CppSystem.IObservable<PlaneSightCore>>().Subscribe(OnPlaneSightInstantiated);
     }
 
     public void OnPlaneSightInstantiated(PlaneSightCore fow)
@@ -40,9 +39,9 @@ public partial class PlaneSightRectangleArea : MonoBehaviour, IPlaneSightDetecto
         _instantiatedSubscription = null;
     }
 
-    void IPlaneSightDetector.RegisterToManagerAsDetector() => PSCore._manager.AddDetector(this);
+    void IPlaneSightDetector.RegisterToManagerAsDetector() => PSCore.RegisterDetector(this);
 
-    void IPlaneSightDetector.UnRegisterFromManagerAsDetector() => PSCore._manager.RemoveDetector(this);
+    void IPlaneSightDetector.UnRegisterFromManagerAsDetector() => PSCore.UnRegisterDetector(this);
 
     public Transform GetTransform() => transform;
 }

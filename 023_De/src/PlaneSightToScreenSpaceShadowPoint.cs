@@ -1,5 +1,4 @@
 using UnityEngine;
-using De.Input;
 
 public class PlaneSightToScreenSpaceShadowPoint : MonoBehaviour
 {

@@ -6,7 +6,7 @@ using Random = UnityEngine.Random;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
 
-public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
+public partial class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
 {
     [SerializeField] UnitModel _unitModel;
 
@@ -62,7 +62,7 @@ public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
 
     IDisposable _instantiatedSubscription;
 
-    PlaneSightCore PSCore => PlaneSightCore._instance;
+    PlaneSightCore PSCore => PlaneSightCore.Instance;
 
     private void OnPlaneSightInstantiated(PlaneSightCore fow)
     {
@@ -82,7 +82,7 @@ public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
     private void OnEnable()
     {
         // Registration with the core waits for its instantiation event, not for enable.
-        _instantiatedSubscription = Manager.GlobalEvents.PlaneSightInstantiated.Subscribe(OnPlaneSightInstantiated);
+        _instantiatedSubscription = PlaneSightCore.OnInstantiated.Cast<Il2CppSystem.IObservable<PlaneSightCore>>().Subscribe(OnPlaneSightInstantiated);
     }
 
     private void OnDisable()
@@ -108,19 +108,19 @@ public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
 
         UpdateSharingSight();
 
-        (this as IPlaneSightDetector).Register();
+        (this as IPlaneSightDetector).RegisterToManagerAsDetector();
     }
 
     private void RegisterToManager()
     {
-        if (PlaneSightCore._instance == null)
+        if (PlaneSightCore.Instance == null)
             return;
         PSCore.RegisterUnit(this);
     }
 
     private void UnRegisterFromManager()
     {
-        if (PlaneSightCore._instance == null)
+        if (PlaneSightCore.Instance == null)
             return;
         PSCore.UnRegisterUnit(this);
     }
@@ -175,7 +175,7 @@ public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
     void UpdateBlindedIntensity()
     {
         _prevBlindness = _currentBlindness;
-        _currentBlindness = _sightInfo.isBlinded ? -1f : 0f;
+        _currentBlindness = _sightInfo._isBlinded ? -1f : 0f;
 
         // Here the old value is 0 or -1. Becoming blinded zeroes alpha, and leaving blindness
         // negates it before the lerp back toward 1.
@@ -187,7 +187,7 @@ public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
     void UpdateSharingSight()
     {
         _prevSharingSight = _currentSharingSight;
-        _currentSharingSight = _sightInfo.isShared ? 1f : 0f;
+        _currentSharingSight = _sightInfo._isShared ? 1f : 0f;
 
         // Here the old value is 0 or 1. Becoming shared zeroes alpha, and the target is 0 when
         // shared and -1 when not.
@@ -212,7 +212,7 @@ public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
 
     public void SetOnOffToggle(ref bool toggle)
     {
-        _sightInfo.isOnOff = toggle;
+        _sightInfo._toggleOnOff = toggle;
         _sightInfo.selfToggle = toggle;
     }
 
@@ -221,22 +221,22 @@ public class PlaneSightUnit : MonoBehaviour, IPlaneSightDetector
     /// </summary>
     public void SetOnOffToggleRaw(ref bool toggle)
     {
-        _sightInfo.isOnOff = toggle;
+        _sightInfo._toggleOnOff = toggle;
     }
 
     public void SetIsBlinded(ref bool isBlinded)
     {
-        _sightInfo.isBlinded = isBlinded;
+        _sightInfo._isBlinded = isBlinded;
     }
 
     public void SetIsMine(ref bool isMine)
     {
-        _sightInfo.isMine = isMine;
+        _sightInfo._isMine = isMine;
     }
 
     public void SetIsShared(ref bool isShared)
     {
-        _sightInfo.isShared = isShared;
+        _sightInfo._isShared = isShared;
     }
 
     public void SetLightFuel(ref int hp)

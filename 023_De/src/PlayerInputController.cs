@@ -3,6 +3,7 @@ using MibeVik.Log;
 using UniRx;
 using Unity.Netcode;
 using UnityEngine;
+using MibeVik;
 
 public partial class PlayerInputController : MonoBase
 {

@@ -6,6 +6,7 @@ using MibeVik.Log;
 using UniRx;
 using UnityEngine;
 using CancellationTokenSource = Il2CppSystem.Threading.CancellationTokenSource;
+using MibeVik.Util.PlayerPrefs.Factory;
 
 public partial class PlayerManager : MonoBase
 {
@@ -47,7 +48,6 @@ public partial class PlayerManager : MonoBase
     public Subject<int> OnEquipmentCollected { get; set; } = null;
     public Subject<int> OnItemCollected { get; set; } = null;
     public Subject<int> OnItemFirstUsed { get; set; } = null;
-    public Subject<int> OnMonsterRecordUpdated { get; set; } = null;
     /// <summary>
     /// Built from a native object pointer; the managed wrapper keeps no state of its own here.
     /// </summary>

@@ -15,11 +15,6 @@ public partial class PlayerManager : MonoBase
     public CompositeDisposable _playerDisposable { get; set; }
 
     /// <summary>
-    /// プレイヤがロードされた時に流すストリーム，
-    /// </summary>
-    public Subject<Unit> OnPlayerInitialized { get; } = new Subject<Unit>();
-
-    /// <summary>
     /// 出勤開始時刻。初期化前は null。
     /// </summary>
     public DateTime? _sessionStart { get; set; } = null;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 /// Request asking the server to place a point marker at a 3D position, carried in a native runtime
 /// object that this wrapper forwards reads and writes to.
 /// </summary>
-public class ReqAddPointMarker : BaseMessage
+public partial class ReqAddPointMarker : BaseMessage
 {
 	private static readonly global::System.IntPtr NativeFieldInfoPtr__Position_k__BackingField;
 

@@ -6,7 +6,7 @@ using Il2CppInterop.Common.Attributes;
 using GameCommon.Enum;
 using Il2CppInterop.Runtime.Runtime;
 
-public class ReqBagSlotToAny : BaseMessage
+public partial class ReqBagSlotToAny : BaseMessage
 {
     /// <summary>
     /// Calls the native getter on the wrapped object rather than reading the field directly. Unlike

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// Request to drop part of an inventory slot; the proxy only carries the slot index and amount, and
 /// any check on them happens elsewhere.
 /// </summary>
-public class ReqDropInventorySlot : BaseMessage
+public partial class ReqDropInventorySlot : BaseMessage
 {
 	private static readonly nint NativeFieldInfoPtr__InventorySlotIndex_k__BackingField;
 

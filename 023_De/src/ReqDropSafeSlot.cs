@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Request to drop Count items from the protected slot SafeSlotIndex; fields live in the native
 /// object, reached through the runtime.
 /// </summary>
-public class ReqDropSafeSlot : BaseMessage
+public partial class ReqDropSafeSlot : BaseMessage
 {
 	/// <summary>
 	/// Zero until the static constructor has looked up the field.

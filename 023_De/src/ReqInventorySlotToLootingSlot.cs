@@ -12,7 +12,7 @@ using UnityEngine;
 /// Wraps a native message object in the IL2CPP runtime. Every property reads or writes that native
 /// object, so this managed instance holds no copy of the data.
 /// </summary>
-public class ReqInventorySlotToLootingSlot : BaseMessage
+public partial class ReqInventorySlotToLootingSlot : BaseMessage
 {
 	private static readonly IntPtr NativeFieldInfoPtr__InventorySlotIndex_k__BackingField;
 

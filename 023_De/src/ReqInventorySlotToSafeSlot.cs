@@ -1,7 +1,7 @@
 /// <summary>
 /// Client request to move one inventory slot's item into a safe slot.
 /// </summary>
-public class ReqInventorySlotToSafeSlot : BaseMessage
+public partial class ReqInventorySlotToSafeSlot : BaseMessage
 {
     public int InventorySlotIndex { get; set; }
 

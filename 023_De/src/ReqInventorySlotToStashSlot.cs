@@ -12,7 +12,7 @@ using UnityEngine;
 /// Same layout as the looting-slot request, but it has no network object id. The target is a slot
 /// index in the player's stash.
 /// </summary>
-public class ReqInventorySlotToStashSlot : BaseMessage
+public partial class ReqInventorySlotToStashSlot : BaseMessage
 {
 	private static readonly IntPtr NativeFieldInfoPtr__InventorySlotIndex_k__BackingField;
 

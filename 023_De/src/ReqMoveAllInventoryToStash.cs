@@ -1,12 +1,11 @@
 using System;
-using GameCommon.GG;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class ReqMoveAllInventoryToStash : BaseMessage
+public partial class ReqMoveAllInventoryToStash : BaseMessage
 {
 	private static readonly nint NativeFieldInfoPtr__InventorySlotIndices_k__BackingField;
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using De.Logger;
 
 /// <summary>
 /// Request to cleanse one curse, named by ParadoxId, alongside the message sequence.

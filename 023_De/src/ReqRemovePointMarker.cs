@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 /// <summary>
 /// Request asking the server to remove the point marker at MarkerIndex.
 /// </summary>
-public class ReqRemovePointMarker : BaseMessage
+public partial class ReqRemovePointMarker : BaseMessage
 {
 	private static readonly global::System.IntPtr NativeFieldInfoPtr__MarkerIndex_k__BackingField;
 

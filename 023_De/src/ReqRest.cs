@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using De.Logger;
 
 /// <summary>
 /// Request to rest at a stop; carries only the message sequence inherited from BaseMessage.

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 /// Managed proxy over the native request that moves an item from a safe slot to an inventory slot;
 /// it follows the same pointer and lifetime rules as the swap request.
 /// </summary>
-public class ReqSafeSlotToInventorySlot : BaseMessage
+public partial class ReqSafeSlotToInventorySlot : BaseMessage
 {
     private static readonly nint NativeFieldInfoPtr__SafeSlotIndex_k__BackingField;
     

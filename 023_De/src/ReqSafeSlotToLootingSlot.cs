@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// of the lootable container whose network object id is LootingNetworkObjectId. Each member
 /// forwards to the native object rather than holding state here.
 /// </summary>
-public class ReqSafeSlotToLootingSlot : BaseMessage
+public partial class ReqSafeSlotToLootingSlot : BaseMessage
 {
 	/// <summary>
 	/// The field handles below are resolved once in the static constructor and stay zero until it

@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Wrapper for the native request that moves Count items from a protected slot into a storage slot.
 /// Unlike the looting request, no container id is carried.
 /// </summary>
-public class ReqSafeSlotToStashSlot : BaseMessage
+public partial class ReqSafeSlotToStashSlot : BaseMessage
 {
 	/// <summary>
 	/// The field handles below are filled by the static constructor and are zero until then.

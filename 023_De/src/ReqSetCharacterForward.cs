@@ -13,7 +13,7 @@ using GameCommon.Data;
 /// <summary>
 /// Same shape as the position message, holding a Forward vector reference.
 /// </summary>
-public class ReqSetCharacterForward : BaseMessage
+public partial class ReqSetCharacterForward : BaseMessage
 {
 	static ReqSetCharacterForward()
 	{

@@ -13,7 +13,7 @@ using GameCommon.Data;
 /// <summary>
 /// Same pattern as the corruption message, with a LightFuel int in place of Corruption.
 /// </summary>
-public class ReqSetCharacterLightFuel : BaseMessage
+public partial class ReqSetCharacterLightFuel : BaseMessage
 {
 	static ReqSetCharacterLightFuel()
 	{

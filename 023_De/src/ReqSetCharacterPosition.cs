@@ -14,7 +14,7 @@ using GameCommon.Data;
 /// Message carrying a ProtoVector3 reference rather than a value type, so null is possible at every
 /// access.
 /// </summary>
-public class ReqSetCharacterPosition : BaseMessage
+public partial class ReqSetCharacterPosition : BaseMessage
 {
 	static ReqSetCharacterPosition()
 	{

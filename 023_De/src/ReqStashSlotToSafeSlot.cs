@@ -1,6 +1,5 @@
 using System;
 using GameCommon.Data;
-using GameCommon.GG;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

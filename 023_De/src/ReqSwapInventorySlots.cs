@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 /// Managed proxy over a native IL2CPP object; every property reads or writes the native instance,
 /// so an instance is only usable while its pointer stays valid.
 /// </summary>
-public class ReqSwapInventorySlots : BaseMessage
+public partial class ReqSwapInventorySlots : BaseMessage
 {
     private static readonly nint NativeFieldInfoPtr__SourceSlotIndex_k__BackingField;
     

@@ -1,5 +1,4 @@
 using GameCommon;
-using Utf8Json;
 using UnityEngine;
 using GameCommon.Data;
 using Il2CppSystem.IO;

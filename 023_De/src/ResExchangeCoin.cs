@@ -3,7 +3,7 @@ using GameCommon.Enum;
 /// <summary>
 /// Server reply to a coin exchange; RemainGoods holds the player's goods left after it.
 /// </summary>
-public class ResExchangeCoin : BaseMessage
+public partial class ResExchangeCoin : BaseMessage
 {
 	public override int Sequence { get; set; }
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using De.Logger;
 
 /// <summary>
 /// Reply to ReqRest, reporting success and the gold spent.

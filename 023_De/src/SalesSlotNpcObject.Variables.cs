@@ -1,8 +1,5 @@
 using MibeVik.AssetManagement;
-using De.Input;
 using GameCommon;
-using GameCommon.Input;
-using MibeVik.Pool;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.UI;

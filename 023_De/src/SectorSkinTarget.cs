@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Scripting;
+using De.InGame;
 
 /// <summary>
 /// Managed proxy over a native SectorSkinTarget component. Every accessor reads or writes the

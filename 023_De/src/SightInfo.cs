@@ -366,4 +366,37 @@ public class SightInfo : Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sightTransform)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	// Members PlaneSightUnit (plain C#) calls that the native SightInfo holds and this wrapper did not;
+	// reached by name. Field initializers run in order, so the class handle comes first.
+	private static readonly IntPtr NativeClassPtr_SightInfo = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SightInfo");
+	private static readonly IntPtr NativeFieldInfoPtr_selfToggle = IL2CPP.GetIl2CppField(NativeClassPtr_SightInfo, "selfToggle");
+	private static readonly IntPtr NativeFieldInfoPtr_remainingSharingSight = IL2CPP.GetIl2CppField(NativeClassPtr_SightInfo, "remainingSharingSight");
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsUnitOn_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr_SightInfo, false, "get_IsUnitOn", "System.Boolean");
+
+	public unsafe bool selfToggle
+	{
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selfToggle)) = value;
+		}
+	}
+
+	public unsafe float remainingSharingSight
+	{
+		get
+		{
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remainingSharingSight));
+		}
+	}
+
+	public unsafe bool IsUnitOn
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUnitOn_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
 }

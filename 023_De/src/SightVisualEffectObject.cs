@@ -11,7 +11,6 @@ using UniRx.Operators;
 using System.ComponentModel;
 using UnityEngine.Serialization;
 using UniRx.InternalUtil;
-using Spine.Unity.AttachmentTools;
 using Spine;
 using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;

@@ -1,12 +1,4 @@
-using De.Base.Sys.Res;
-using De.InGame.Character;
-using De.InGame.Data;
 using De.InGame.Fsm;
-using De.InGame.Input;
-using De.InGame.Manager;
-using De.InGame.Skill;
-using De.InGame.StateMachine.Evt;
-using GameCommon.Constant;
 using GameCommon.Enum;
 using SyneTix;
 using UnityEngine;
@@ -28,7 +20,7 @@ public class StationaryUnitIdleState : ExtraUnitStateBase
 	public override void OnUpdate()
 	{
 		// Requests IDLE every update, so the state re-asserts itself each frame.
-		base.stateMachine.Transfer(EActionState.IDLE);
+		base.StateMachine.Transfer(EActionState.IDLE);
 	}
 
 	public override EActionState GetNextStateEvent(IUnitEvent unitEvent)
@@ -42,6 +34,6 @@ public class StationaryUnitIdleState : ExtraUnitStateBase
 
 	public override Vector3 GetForward()
 	{
-		return base.stateMachine.GetForward();
+		return base.StateMachine.GetForward();
 	}
 }

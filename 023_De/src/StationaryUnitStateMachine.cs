@@ -1,5 +1,3 @@
-using De.InGame.Character;
-using De.InGame.Fsm.Character;
 using GameCommon.Enum;
 
 /// <summary>

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 [Serializable]
-public class StressCameraEffectSequence : Il2CppSystem.Object
+public partial class StressCameraEffectSequence : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_State;
 

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class StressCameraEffectSettings : global::UnityEngine.ScriptableObject
+public partial class StressCameraEffectSettings : global::UnityEngine.ScriptableObject
 {
 	private static readonly IntPtr NativeFieldInfoPtr_EscapeDelay;
 

@@ -4,7 +4,7 @@ using System;
 /// Managed wrapper over a native IL2CPP object; every member reads or writes the native instance
 /// through field offsets or method pointers resolved once in the static constructor below.
 /// </summary>
-public class StressVisualEffectObjectScriptable : UnityEngine.ScriptableObject {
+public partial class StressVisualEffectObjectScriptable : UnityEngine.ScriptableObject {
     private static readonly nint NativeFieldInfoPtr_PropertyName;
 
     private static readonly nint NativeFieldInfoPtr_IsGlobalProperty;

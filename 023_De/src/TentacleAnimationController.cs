@@ -2,7 +2,6 @@
 
 using System;
 using De.Base;
-using De.Base.Extension;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using DG.Tweening;

@@ -25,6 +25,16 @@ public class TweenLight : MonoBase
 
 	private Tweener _tweener;
 
+	public TweenLight()
+	{
+	}
+
+	/// <summary>Wraps an existing native light (the wrapper subclasses chain here).</summary>
+	public TweenLight(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	protected void TurnOn()
 	{
 		// Kill the running fade first so two tweens never write intensity at once.

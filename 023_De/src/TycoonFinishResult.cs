@@ -12,7 +12,7 @@ using System.Runtime.CompilerServices;
 /// property reads or writes native memory at the field offset found at type load, so values reflect
 /// and change the live native object.
 /// </summary>
-public class TycoonFinishResult : Il2CppSystem.Object
+public partial class TycoonFinishResult : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_IsSold;
 

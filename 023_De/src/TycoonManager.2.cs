@@ -4,7 +4,6 @@ using System;
 using GameCommon.Data;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using De.Base;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks.CompilerServices;
 using Il2CppInterop.Runtime;

@@ -1,14 +1,9 @@
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using DarkTonic.MasterAudio;
-using De.Data.NetData;
-using De.Data.NetData.Model;
-using De.Manager;
 using Steamworks;
 using System;
 using UnityEngine;
 using GameCommon.Enum;
-using De.Data;
 using UnityEngine.Rendering;
 
 public partial class TycoonManager : MonoBase
@@ -38,7 +33,7 @@ public partial class TycoonManager : MonoBase
 			return false;
 		}
 
-		if (resRegist.result == ResTycoonRegisterArtifact.EReusltType.Success)
+		if (resRegist.IsSuccess)
 		{
 			// 프로세스를 종료한다. 
 			if (_UI_Main.Instance != null)
@@ -91,6 +86,6 @@ public partial class TycoonManager : MonoBase
 		}
 		// needReload is true whether or not the server reports success; only success follows the
 		// server result.
-		return new TycoonFinishResult(success: resFinish.result == ResTycoonFinish.EResultType.Success, needReload: true);
+		return new TycoonFinishResult(success: resFinish.IsSuccess, needReload: true);
 	}
 }

@@ -3,7 +3,6 @@ using Cysharp.Threading.Tasks;
 using System;
 using UnityEngine.SceneManagement;
 using System.Collections.Generic;
-using Common;
 
 public partial class TycoonManager : MonoBase
 {

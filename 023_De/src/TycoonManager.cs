@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Log;
 using UniRx;
+using MibeVik;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 public partial class TycoonManager : MonoBase

@@ -12,7 +12,7 @@ using Tracker;
 /// Active crowd-control record on a unit. Key is always CcType, so changing CcType changes the
 /// lookup key.
 /// </summary>
-public class UnitCc : Il2CppSystem.Object
+public partial class UnitCc : Il2CppSystem.Object
 {
     public virtual ECrowdControlType Key { get => CcType; }
     

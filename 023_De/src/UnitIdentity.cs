@@ -12,7 +12,7 @@ using UnityEngine;
 /// value can be read straight from native memory.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct UnitIdentity
+public partial struct UnitIdentity
 {
     private static readonly IntPtr NativeFieldInfoPtr_UnitType;
 

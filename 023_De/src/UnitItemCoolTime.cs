@@ -12,7 +12,7 @@ using Tracker;
 /// Consumable cooldown record. Key mirrors ConsumableType; Clone is a shallow member copy, so a
 /// clone keeps the same Operation and EndTime.
 /// </summary>
-public class UnitItemCoolTime : Il2CppSystem.Object
+public partial class UnitItemCoolTime : Il2CppSystem.Object
 {
     public virtual EConsumableType Key { get => ConsumableType; }
     public virtual EDataOperation Operation { get; set; }

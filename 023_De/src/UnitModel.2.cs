@@ -1,9 +1,7 @@
 using System;
-using De.Base;
 using GameCommon.Enum;
 using UniRx;
 using UnityEngine;
-using Attribute = GameCommon.Attribute;
 
 public partial class UnitModel : NetworkBase
 {

@@ -1,9 +1,6 @@
 using System;
 using GameCommon.Enum;
-using GameCommon.Script;
-using MibeVik.Attribute;
 using WeldaLio;
-using NemoTable.Table;
 using UniRx;
 using UnityEngine;
 

@@ -31,21 +31,5 @@ public partial class UnitModel : NetworkBase
 
     private bool _isConverging;
 
-    public List<int> ActiveSkillIds { get; protected set; }
-
-    public List<int> PassiveSkillIds { get; protected set; }
-
-    public Subject<int[]> OnActiveSkillsChanged { get; protected set; }
-
-    public Subject<int[]> OnPassiveSkillsChanged { get; protected set; }
-
-    public Dictionary<int, int> SkillLevels { get; protected set; }
-
-    /// <summary>
-    /// Keyed by a (ulong, int) pair, so each pair holds at most one shield and a second one under
-    /// the same pair cannot stack.
-    /// </summary>
-    public Dictionary<(ulong, int), UnitShield> Shields { get; protected set; }
-
     public bool IsShieldDirty;
 }

@@ -1,17 +1,10 @@
 using UnityEngine;
 using Unity.Netcode;
-using GameCommon.Base;
 using GameCommon.Enum;
 using GameCommon.Skill;
 using GameCommon.Table;
 using UniRx;
-using Quant;
-using DG.Tweening.Plugins.Core.PathCore;
-using MasterAudio;
-using GameCommon.Stat;
-using DunGen;
-using NetCode;
-using NetCode.Packet;
+using De.InGame;
 using Unity.Collections;
 
 public partial class UnitModel : NetworkBase 

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using GameCommon;
-using GameCommon.Editor;
 using GameCommon.Enum;
-using GameCommon.Static;
-using GameData;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -16,7 +13,6 @@ using UnityEngine.InputSystem;
 using UnityEngine.Rendering.Universal;
 using Unity.Netcode;
 using UniRx;
-using Debug = MibeVik.Debug;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 

@@ -14,7 +14,7 @@ using UnityEngine;
 /// Managed wrapper over a native UnitStat holding a stat type, a float amount and a combining
 /// operation; every member forwards to native code or native memory.
 /// </summary>
-public class UnitStat : Il2CppSystem.Object
+public partial class UnitStat : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr__Operation_k__BackingField;
 

@@ -5,16 +5,13 @@ using Spine.Unity;
 using MibeVik.AssetManagement;
 using MibeVik.Log;
 using GameCommon;
-using GameCommon.Component;
 using Cysharp.Threading.Tasks;
 using Serilog;
 using UniRx;
 using UnityEngine;
-using GameCommon.Definition;
-using GameCommon.Utility;
-using LcFramework.Utility;
-using MibeVik.Extension;
 using GameCommon.Enum;
+using MibeVik;
+using SyneTix;
 
 public partial class UnitView : MonoBase
 {
@@ -57,8 +54,4 @@ public partial class UnitView : MonoBase
     /// Current status-effect tags, kept in one value of the enum type rather than a collection.
     /// </summary>
     private EStatusEffectTag _statusEffectTags;
-    /// <summary>
-    /// Announces each tag that is newly added.
-    /// </summary>
-    public Subject<EStatusEffectTag> OnStatusEffectTagAdded { get; set; }
 }

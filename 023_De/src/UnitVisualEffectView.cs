@@ -9,6 +9,7 @@ using LCGraphic.Runtime;
 using UnityEngine;
 using VContainer;
 using Game = GameCommon.Game;
+using De.InGame;
 
 /// <summary>
 /// Unit view component that layers hit feedback, burn/chill/parch tinting, death dissolve and
@@ -17,7 +18,7 @@ using Game = GameCommon.Game;
 /// </summary>
 public class UnitVisualEffectView : MonoBase
 {
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         this.Renderer = base.GetComponent<SzallaRixderer>();

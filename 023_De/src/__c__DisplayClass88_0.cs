@@ -3,6 +3,7 @@ using GameCommon.Data;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using De.InGame;
 
 public partial class HitBox
 {

@@ -12,7 +12,7 @@ public partial class InputActions : Il2CppSystem.Object
 	/// Managed view of the native InputActions.PlayerActions struct. Each member forwards to a
 	/// native method or field through a method or field pointer held in the statics below.
 	/// </summary>
-	public sealed class PlayerActions : Il2CppSystem.ValueType
+	public sealed partial class PlayerActions : Il2CppSystem.ValueType
 	{
 		/// <summary>
 		/// Native field handle for m_Wrapper. Its offset is looked up with il2cpp_field_get_offset

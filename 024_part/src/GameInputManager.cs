@@ -10,7 +10,7 @@ using UnityEngine.InputSystem;
 /// Managed wrapper over the native input manager. Every member forwards to native code or to native
 /// fields, so no state is held on the managed side apart from the native pointer.
 /// </summary>
-public class GameInputManager : InputManager
+public partial class GameInputManager : InputManager
 {
     [CallerCount(1)]
     [CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 1573173, RefRangeEnd = 1573174, XrefRangeStart = 1573171, XrefRangeEnd = 1573173)]

@@ -14,6 +14,10 @@ using UnityEngine;
 /// </summary>
 public class SkeletonMaterialOverrider : MonoBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_InitializeMaterial_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetOutlineMaterial_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClearMaterial_Public_Void_0;
+
 	private static readonly IntPtr NativeFieldInfoPtr__skeletonRenderers;
 
 	private static readonly IntPtr NativeFieldInfoPtr__instancedMaterials;
@@ -230,6 +234,9 @@ public class SkeletonMaterialOverrider : MonoBehaviour
 		NativeMethodInfoPtr_GetRendererComponents_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonMaterialOverrider>.NativeClassPtr, 100663351u);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonMaterialOverrider>.NativeClassPtr, 100663352u);
 		NativeMethodInfoPtr__Start_b__7_1_Private_Void_SkeletonRenderer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkeletonMaterialOverrider>.NativeClassPtr, 100663353u);
+		NativeMethodInfoPtr_InitializeMaterial_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonMaterialOverrider>.NativeClassPtr, false, "InitializeMaterial", "System.Void");
+		NativeMethodInfoPtr_SetOutlineMaterial_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonMaterialOverrider>.NativeClassPtr, false, "SetOutlineMaterial", "System.Void");
+		NativeMethodInfoPtr_ClearMaterial_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkeletonMaterialOverrider>.NativeClassPtr, false, "ClearMaterial", "System.Void");
 	}
 
 	/// <summary>
@@ -407,5 +414,23 @@ public class SkeletonMaterialOverrider : MonoBehaviour
 			: base(pointer)
 		{
 		}
+	}
+
+	public unsafe void InitializeMaterial()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeMaterial_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void SetOutlineMaterial()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOutlineMaterial_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void ClearMaterial()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearMaterial_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

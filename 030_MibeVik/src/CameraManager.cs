@@ -8,7 +8,7 @@ using Cinemachine;
 /// Provides camera references, player camera activation/deactivation,
 /// camera shake, blend overriding, and focus-on-position.
 /// </summary>
-public class CameraManager : MonoBase
+public partial class CameraManager : MonoBase
 {
     [SerializeField] private Camera _mainCamera;
     [SerializeField] private Camera _uiCamera;

@@ -13,7 +13,7 @@ using MibeVik;
 /// Managed proxy for the native ToastManager component. Every member forwards to the game runtime
 /// through stored field and method pointers, and it holds no state of its own.
 /// </summary>
-public class ToastManager : MonoBase
+public partial class ToastManager : MonoBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr__canvas;
 

@@ -12,6 +12,7 @@ public class CompositeDisposable : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 	static CompositeDisposable()
 	{
@@ -19,6 +20,7 @@ public class CompositeDisposable : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr, false, ".ctor", "System.Void");
 		NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr, false, "Clear", "System.Void");
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr, false, "Dispose", "System.Void");
 	}
 
 	public CompositeDisposable(IntPtr pointer)
@@ -37,6 +39,13 @@ public class CompositeDisposable : Il2CppSystem.Object
 	public unsafe void Clear()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>Disposes the held disposables; the set takes no more.</summary>
+	public unsafe void Dispose()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

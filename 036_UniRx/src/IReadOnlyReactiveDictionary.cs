@@ -24,4 +24,7 @@ public class IReadOnlyReactiveDictionary<TKey, TValue> : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	/// <summary>A ReactiveDictionary is this interface in the runtime: the same object, seen through it.</summary>
+	public static implicit operator IReadOnlyReactiveDictionary<TKey, TValue>(ReactiveDictionary<TKey, TValue> dictionary) => dictionary == null ? null : new IReadOnlyReactiveDictionary<TKey, TValue>(dictionary.Pointer);
 }

@@ -40,6 +40,9 @@ namespace UniRx
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(result);
         }
 
+        /// <summary>Subscribe, for a wrapper that is a managed observable (a subject, a reactive property): the same native object.</summary>
+        public static Il2CppSystem.IDisposable Subscribe<T>(this IObservable<T> source, Action<T> onNext) => Observable.AsNative(source).Subscribe(onNext);
+
         private static IntPtr MakeGeneric<T>(IntPtr method)
         {
             return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));

@@ -9,6 +9,8 @@ namespace UniRx;
 [StructLayout(LayoutKind.Explicit, Size = 1)]
 public struct Unit
 {
+	public static readonly Unit Default = default;
+
 	static Unit()
 	{
 		Il2CppClassPointerStore<Unit>.NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Unit");

@@ -14,12 +14,19 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public long RefRangeStart;
-        public long RefRangeEnd;
-        public long XrefRangeStart;
-        public long XrefRangeEnd;
-        public long MetadataInitTokenRva;
-        public long MetadataInitFlagRva;
+        public ulong RefRangeStart;
+        public ulong RefRangeEnd;
+        public ulong XrefRangeStart;
+        public ulong XrefRangeEnd;
+        public ulong MetadataInitTokenRva;
+        public ulong MetadataInitFlagRva;
+        public CachedScanResultsAttribute() { }
+        // The positional form that some generated files use.
+        public CachedScanResultsAttribute(ulong refRangeStart, ulong refRangeEnd, ulong xrefRangeStart, ulong xrefRangeEnd, ulong metadataInitTokenRva, ulong metadataInitFlagRva)
+        {
+            RefRangeStart = refRangeStart; RefRangeEnd = refRangeEnd; XrefRangeStart = xrefRangeStart;
+            XrefRangeEnd = xrefRangeEnd; MetadataInitTokenRva = metadataInitTokenRva; MetadataInitFlagRva = metadataInitFlagRva;
+        }
     }
 
     [AttributeUsage(AttributeTargets.All)]

@@ -132,7 +132,9 @@ public static unsafe class IL2CPP
     {
         exc = IntPtr.Zero;
         Il2CppMethodBody body;
-        lock (Host.Gate) body = Host.Method(method).Body;
+        NativeMethod info;
+        lock (Host.Gate) body = (info = Host.Method(method)).Body;
+        Host.Trace?.Invoke($"run {info.Owner?.FullName}.{info.Name ?? "token " + info.Token}");
         if (body == null) return IntPtr.Zero;
         try
         {
@@ -173,6 +175,7 @@ public static unsafe class IL2CPP
     {
         NativeClass info;
         lock (Host.Gate) info = Host.Class(klass);
+        Host.Trace?.Invoke($"new {info.FullName}");
         return Host.Allocate(klass, Host.Layout(info));
     }
 

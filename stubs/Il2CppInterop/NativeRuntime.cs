@@ -79,6 +79,9 @@ public static unsafe class Il2CppRuntimeHost
     /// <summary>Zeroed memory that the result of a method with no body unboxes to.</summary>
     internal static readonly IntPtr EmptyPayload = (IntPtr)NativeMemory.AllocZeroed(4096);
 
+    /// <summary>When set, hears each object the runtime creates and each method it runs, by class and name or token.</summary>
+    public static Action<string> Trace;
+
     /// <summary>Registers the body that runs when the wrappers invoke <paramref name="method"/>.</summary>
     public static void Register(IntPtr method, Il2CppMethodBody body)
     {

@@ -1,5 +1,3 @@
-namespace Axis
-{
 	public unsafe partial class UnitView : MonoBase
 	{
 		public float Radius
@@ -16,7 +14,7 @@ namespace Axis
 				// A native method with no parameters is invoked with a null argument array. Any
 				// exception thrown on the native side comes back through the out pointer instead
 				// of unwinding into managed code.
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_get_Radius_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_get_Radius_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				// This must run before the result is used. When the native call threw, returnValue
 				// is not a valid result, and this rethrows it as a managed exception.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
@@ -33,7 +31,7 @@ namespace Axis
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr returnValue2;
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_get_CurrentSkeletonAnimation_Protected_get_SkeletonAnimation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_get_CurrentSkeletonAnimation_Protected_get_SkeletonAnimation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 				global::System.IntPtr nativePtr = returnValue;
 				// A zero pointer maps to a managed null. Otherwise the object pool returns a
@@ -50,7 +48,7 @@ namespace Axis
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr returnValue2;
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_get_IsHost_Private_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_get_IsHost_Private_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 				// The bool is read straight from the unboxed payload and copied out, the same way
 				// as the float and Vector3 getters.
@@ -65,7 +63,7 @@ namespace Axis
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr returnValue2;
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_get_Forward_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_get_Forward_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 				// Vector3 is copied out by value from the boxed struct. Changing the returned
 				// vector does not change the unit's facing on the native side.
@@ -79,7 +77,7 @@ namespace Axis
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr returnValue2;
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_get_OnStatusEffectTagAdded_Public_get_Subject_1_EStatusEffectTag_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_get_OnStatusEffectTagAdded_Public_get_Subject_1_EStatusEffectTag_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 				global::System.IntPtr nativePtr = returnValue;
 				// Each read fetches the subject from the native side and wraps it through the
@@ -95,7 +93,7 @@ namespace Axis
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr returnValue2;
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_get_OnStatusEffectTagRemoved_Public_get_Subject_1_EStatusEffectTag_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_get_OnStatusEffectTagRemoved_Public_get_Subject_1_EStatusEffectTag_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 				global::System.IntPtr nativePtr = returnValue;
 				// Mirrors OnStatusEffectTagAdded for removals, with the same null rule.
@@ -109,7 +107,7 @@ namespace Axis
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr returnValue2;
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_get_OnModelAnchorActiveChanged_Public_get_Subject_1_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_get_OnModelAnchorActiveChanged_Public_get_Subject_1_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 				global::System.IntPtr nativePtr = returnValue;
 				// Emits the new active state of the model anchor; null is returned if the native
@@ -127,7 +125,7 @@ namespace Axis
 				// The method pointer is resolved against the object's runtime class rather than
 				// invoked directly. This way a native subclass override of IsFlipped is the one
 				// that runs; calling the base MethodInfo would skip it.
-				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Axis.UnitView.NativeMethodInfoPtr_get_IsFlipped_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+				global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UnitView.NativeMethodInfoPtr_get_IsFlipped_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
 			}
@@ -142,7 +140,7 @@ namespace Axis
 			// The virtual lookup makes Init dispatch to the most derived native override. The same
 			// pattern in Start, Update, LateUpdate, FixedUpdate and InitAnimationVisible keeps
 			// those lifecycle calls polymorphic.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Axis.UnitView.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UnitView.NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -153,7 +151,7 @@ namespace Axis
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
 			// A non-virtual native method, invoked directly, so no subclass override is consulted.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_InitAgent_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_InitAgent_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -163,7 +161,7 @@ namespace Axis
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Axis.UnitView.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UnitView.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -175,7 +173,7 @@ namespace Axis
 			global::System.IntPtr returnValue2;
 			// Per-frame work is forwarded to the native override. An exception raised there
 			// surfaces here as a managed exception, every frame it recurs.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Axis.UnitView.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UnitView.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -185,7 +183,7 @@ namespace Axis
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Axis.UnitView.NativeMethodInfoPtr_LateUpdate_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UnitView.NativeMethodInfoPtr_LateUpdate_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -195,7 +193,7 @@ namespace Axis
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Axis.UnitView.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UnitView.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -207,13 +205,13 @@ namespace Axis
 			global::System.IntPtr returnValue2;
 			// Non-virtual, invoked directly. It takes no arguments and returns nothing, so its
 			// effect is visible only on the native side.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_ResetAgentPath_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_ResetAgentPath_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 648050, RefRangeEnd = 648051, XrefRangeStart = 647930, XrefRangeEnd = 648050, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public void OnUpdateBuff(global::Axis.UnitBuff oldBuff, global::Axis.UnitBuff newBuff)
+		public void OnUpdateBuff(global::UnitBuff oldBuff, global::UnitBuff newBuff)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
@@ -223,7 +221,7 @@ namespace Axis
 			global::System.IntPtr* ptr = stackalloc global::System.IntPtr[2];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(oldBuff);
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(newBuff);
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_OnUpdateBuff_Private_Void_UnitBuff_UnitBuff_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_OnUpdateBuff_Private_Void_UnitBuff_UnitBuff_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -234,7 +232,7 @@ namespace Axis
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
 			// Takes no arguments and refreshes the trail visuals from the unit's native state.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_UpdateTrailEffect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_UpdateTrailEffect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -246,7 +244,7 @@ namespace Axis
 			global::System.IntPtr returnValue2;
 			// Refreshes the skeletons from native state; the result is observable only through
 			// CurrentSkeletonAnimation and ForEachActiveSkeleton.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_UpdateMultiSkeleton_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_UpdateMultiSkeleton_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -260,7 +258,7 @@ namespace Axis
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
 			// The callback runs synchronously inside this invoke. An exception it throws is routed
 			// through returnValue2 and rethrown below.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_ForEachActiveSkeleton_Private_Void_Action_1_SkeletonAnimation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_ForEachActiveSkeleton_Private_Void_Action_1_SkeletonAnimation_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -272,7 +270,7 @@ namespace Axis
 			global::System.IntPtr returnValue2;
 			// Refreshes the highlight visuals. ClearHighlightEffect is the separate call that
 			// removes them.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_UpdateHighlightEffect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_UpdateHighlightEffect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -283,7 +281,7 @@ namespace Axis
 			global::System.IntPtr returnValue2;
 			// Returns a float computed natively. It is unboxed like Radius, so a caller receives a
 			// copy.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_CalculateColliderRadiusVfxScale_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_CalculateColliderRadiusVfxScale_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 			return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -295,7 +293,7 @@ namespace Axis
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
 			// Refreshes the crowd-control visuals from native state, with no arguments.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_OnUpdateCcVfx_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_OnUpdateCcVfx_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -307,7 +305,7 @@ namespace Axis
 			global::System.IntPtr returnValue2;
 			// Takes no arguments; calling it again when there is no trail is just another native
 			// invoke.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_ClearTrail_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_ClearTrail_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -317,7 +315,7 @@ namespace Axis
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Axis.UnitView.NativeMethodInfoPtr_ClearHighlightEffect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnitView.NativeMethodInfoPtr_ClearHighlightEffect_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 
@@ -328,8 +326,7 @@ namespace Axis
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr returnValue2;
 			// Dispatched virtually, so a subclass can replace the visibility setup.
-			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Axis.UnitView.NativeMethodInfoPtr_InitAnimationVisible_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
+			global::System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), UnitView.NativeMethodInfoPtr_InitAnimationVisible_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out returnValue2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue2);
 		}
 	}
-}

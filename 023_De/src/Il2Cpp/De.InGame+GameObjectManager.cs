@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Il2Cpp;
+using De.InGame;
 
 public partial class GameObjectManager
 {

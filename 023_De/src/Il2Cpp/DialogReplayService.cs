@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Log;
+using De.InGame;
 
 
 namespace Il2Cpp;

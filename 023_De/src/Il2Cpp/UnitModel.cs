@@ -6,8 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2Cpp
-{
+using Il2Cpp;
     public partial class UnitModel : NetworkBase
     {
         public sealed partial class __c__DisplayClass76_1 : Il2CppSystem.Object
@@ -377,4 +376,3 @@ namespace Il2Cpp
             }
         }
     }
-}

@@ -17,6 +17,7 @@ namespace MibeVik;
 /// </summary>
 public class SoundManager : MonoBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_MakeSfxName_String_String;
 	private static readonly nint NativeFieldInfoPtr__listenerTf;
 
 	private static readonly nint NativeFieldInfoPtr__enable;
@@ -336,6 +337,7 @@ public class SoundManager : MonoBase
 		NativeMethodInfoPtr_StopSfxAll_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SoundManager>.NativeClassPtr, 100663428);
 		NativeMethodInfoPtr_SetFollowingTarget_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SoundManager>.NativeClassPtr, 100663429);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SoundManager>.NativeClassPtr, 100663430);
+		NativeMethodInfoPtr_MakeSfxName_String_String = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SoundManager>.NativeClassPtr, false, "MakeSfxName", "System.String", "System.String");
 	}
 
 	public unsafe Transform _listenerTf
@@ -446,5 +448,14 @@ public class SoundManager : MonoBase
 		{
 			*(bool*)(void*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isReady)) = value;
 		}
+	}
+
+	public unsafe string MakeSfxName(string name)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeSfxName_String_String, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 }

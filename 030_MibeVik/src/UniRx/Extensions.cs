@@ -12,7 +12,7 @@ namespace UniRx
     /// runtime through the method and field handles held in the static pointer fields. Every result
     /// is either a pooled wrapper or a value copied out of native memory.
     /// </summary>
-    public static class Extensions
+    public static partial class Extensions
     {
         /// <summary>
         /// Wrapper for the native holder type whose static slots keep one shared instance and the

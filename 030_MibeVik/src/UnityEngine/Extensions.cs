@@ -35,6 +35,9 @@ namespace UnityEngine
             return component;
         }
 
+        /// <summary>The same, on the component's game object.</summary>
+        public static T GetOrAddComponent<T>(this Component component) where T : Component => component.gameObject.GetOrAddComponent<T>();
+
         public static bool HasComponent<T>(this GameObject go)
         {
             T component = go.GetComponent<T>();

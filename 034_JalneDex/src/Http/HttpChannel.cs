@@ -13,6 +13,10 @@ using JalneDex.TypeAlias;
 
 namespace JalneDex.Http;
 
+// The game's De.InGame assembly also declares a Packet in the global namespace, which a name lookup
+// from here would reach before the using directives; this one is JalneDex's.
+using Packet = JalneDex.Message.Packet;
+
 public class HttpChannel : Il2CppSystem.Object
 {
 	public unsafe string url

@@ -16,4 +16,18 @@ public struct DateTime
 
     [FieldOffset(0)]
     public ulong _dateData;
+
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Now = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTime"), false, "get_Now", "System.DateTime");
+
+    /// <summary>The current local time, as the native getter returns it boxed.</summary>
+    public static unsafe DateTime Now
+    {
+        get
+        {
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Now, System.IntPtr.Zero, null, out System.IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(DateTime*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

@@ -53,6 +53,9 @@ public class Type : Reflection.MemberInfo
     /// <summary>The instance of this generic definition over the type arguments.</summary>
     public virtual Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
     {
+        // An argument whose wrapper names no native class (a plain C# enum or a managed tuple) has no type
+        // here: the definition stays open, as NetworkVariable<T> keeps it for such a T.
+        if (typeArguments.Any(t => t == null)) return this;
         NativeClass definition;
         NativeClass[] arguments;
         lock (Host.Gate)

@@ -8,12 +8,33 @@ namespace TMPro;
 
 public class TMP_Text : UnityEngine.UI.Graphic
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_text_Public_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_text_Public_set_Void_String_0;
     static TMP_Text()
     {
         Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
+        NativeMethodInfoPtr_get_text_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "get_text", "System.String");
+        NativeMethodInfoPtr_set_text_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String");
     }
 
     public TMP_Text(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe string text
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_text_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }

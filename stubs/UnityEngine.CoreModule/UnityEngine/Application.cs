@@ -8,6 +8,8 @@ namespace UnityEngine;
 
 public class Application : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_isPlaying_Public_Static_get_Boolean_0;
+
     private static readonly IntPtr NativeMethodInfoPtr_get_persistentDataPath_Public_Static_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_add_logMessageReceived_Public_Static_Void_LogCallback_0;
     private static readonly IntPtr NativeMethodInfoPtr_remove_logMessageReceived_Public_Static_Void_LogCallback_0;
@@ -18,6 +20,7 @@ public class Application : Il2CppSystem.Object
         NativeMethodInfoPtr_get_persistentDataPath_Public_Static_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Application>.NativeClassPtr, false, "get_persistentDataPath", "System.String");
         NativeMethodInfoPtr_add_logMessageReceived_Public_Static_Void_LogCallback_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Application>.NativeClassPtr, false, "add_logMessageReceived", "System.Void", "UnityEngine.Application+LogCallback");
         NativeMethodInfoPtr_remove_logMessageReceived_Public_Static_Void_LogCallback_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Application>.NativeClassPtr, false, "remove_logMessageReceived", "System.Void", "UnityEngine.Application+LogCallback");
+        NativeMethodInfoPtr_get_isPlaying_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Application>.NativeClassPtr, false, "get_isPlaying", "System.Boolean");
     }
 
     public Application(IntPtr pointer) : base(pointer)
@@ -93,6 +96,16 @@ public class Application : Il2CppSystem.Object
             args[2] = (IntPtr)(&type);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_String_LogType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
+    public static unsafe bool isPlaying
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPlaying_Public_Static_get_Boolean_0, IntPtr.Zero, null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }

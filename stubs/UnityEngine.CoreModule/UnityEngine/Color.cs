@@ -1,5 +1,6 @@
 // Stand-in for the engine's UnityEngine.CoreModule.dll value type UnityEngine.Color: a plain struct
 // laid out as the engine's (r, g, b, a floats).
+using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
@@ -22,5 +23,46 @@ public struct Color
         this.g = g;
         this.b = b;
         this.a = a;
+    }
+
+    public static Color white => new Color(1f, 1f, 1f, 1f);
+
+    /// <summary>The colour of hue <paramref name="H"/>, saturation <paramref name="S"/> and value
+    /// <paramref name="V"/> (each 0..1), fully opaque.</summary>
+    public static Color HSVToRGB(float H, float S, float V)
+    {
+        Color result = white;
+        if (S == 0f)
+        {
+            result.r = V;
+            result.g = V;
+            result.b = V;
+            return result;
+        }
+        if (V == 0f)
+        {
+            result.r = 0f;
+            result.g = 0f;
+            result.b = 0f;
+            return result;
+        }
+        float h = H * 6f;
+        int sector = (int)Math.Floor(h);
+        float f = h - sector;
+        float p = V * (1f - S);
+        float q = V * (1f - S * f);
+        float t = V * (1f - S * (1f - f));
+        switch (sector)
+        {
+            case 0: result.r = V; result.g = t; result.b = p; break;
+            case 1: result.r = q; result.g = V; result.b = p; break;
+            case 2: result.r = p; result.g = V; result.b = t; break;
+            case 3: result.r = p; result.g = q; result.b = V; break;
+            case 4: result.r = t; result.g = p; result.b = V; break;
+            case 5: result.r = V; result.g = p; result.b = q; break;
+            case 6: result.r = V; result.g = t; result.b = p; break;
+            case -1: result.r = V; result.g = p; result.b = q; break;
+        }
+        return result;
     }
 }

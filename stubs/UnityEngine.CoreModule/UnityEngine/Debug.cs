@@ -25,6 +25,18 @@ public class Debug : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_get_isDebugBuild_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Debug"), false, "get_isDebugBuild", "System.Boolean");
+
+    public static unsafe bool isDebugBuild
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isDebugBuild_Public_Static_get_Boolean_0, IntPtr.Zero, null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
     public static unsafe void LogWarning(Il2CppSystem.Object message, Object context)
     {
         IntPtr* args = stackalloc IntPtr[2];

@@ -15,4 +15,9 @@ public class PropertyAttribute : Il2CppSystem.Attribute
     public PropertyAttribute(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The engine's protected constructor, which attribute subclasses chain to: a new native object.</summary>
+    protected PropertyAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PropertyAttribute>.NativeClassPtr))
+    {
+    }
 }

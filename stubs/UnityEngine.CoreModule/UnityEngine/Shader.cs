@@ -7,6 +7,7 @@ namespace UnityEngine;
 
 public class Shader : UnityEngine.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SetKeyword_Public_Static_Void_byref_GlobalKeyword_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr_PropertyToID_Public_Static_Int32_1;
     private static readonly IntPtr NativeMethodInfoPtr_SetGlobalFloat_Public_Static_Void_2;
     private static readonly IntPtr NativeMethodInfoPtr_EnableKeyword_Public_Static_Void_1;
@@ -15,6 +16,7 @@ public class Shader : UnityEngine.Object
     static Shader()
     {
         Il2CppClassPointerStore<Shader>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Shader");
+        NativeMethodInfoPtr_SetKeyword_Public_Static_Void_byref_GlobalKeyword_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shader>.NativeClassPtr, false, "SetKeyword", "System.Void", "UnityEngine.Rendering.GlobalKeyword&", "System.Boolean");
         NativeMethodInfoPtr_PropertyToID_Public_Static_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shader>.NativeClassPtr, false, "PropertyToID", "System.Int32", "System.String");
         NativeMethodInfoPtr_SetGlobalFloat_Public_Static_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shader>.NativeClassPtr, false, "SetGlobalFloat", "System.Void", "System.Int32", "System.Single");
         NativeMethodInfoPtr_EnableKeyword_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shader>.NativeClassPtr, false, "EnableKeyword", "System.Void", "System.String");
@@ -56,6 +58,16 @@ public class Shader : UnityEngine.Object
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(keyword);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableKeyword_Public_Static_Void_1, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>Turns a global shader keyword on or off; the keyword goes in by reference (its unboxed data).</summary>
+    public static unsafe void SetKeyword(UnityEngine.Rendering.GlobalKeyword keyword, bool value)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(keyword));
+        args[1] = (IntPtr)(&value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetKeyword_Public_Static_Void_byref_GlobalKeyword_Boolean_0, IntPtr.Zero, (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

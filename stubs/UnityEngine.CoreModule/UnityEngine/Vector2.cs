@@ -21,6 +21,30 @@ public struct Vector2
         this.y = y;
     }
 
+    public static Vector2 right => new Vector2(1f, 0f);
+
+    public static Vector2 zero => new Vector2(0f, 0f);
+
+    public float sqrMagnitude => x * x + y * y;
+
+    /// <summary>Unity's equality: the two vectors differ by less than 1e-5 in length.</summary>
+    public static bool operator ==(Vector2 lhs, Vector2 rhs)
+    {
+        float dx = lhs.x - rhs.x, dy = lhs.y - rhs.y;
+        return dx * dx + dy * dy < 9.99999944E-11f;
+    }
+
+    public static bool operator !=(Vector2 lhs, Vector2 rhs) => !(lhs == rhs);
+
+    public static Vector2 operator *(Vector2 a, float d) => new Vector2(a.x * d, a.y * d);
+
+    /// <summary>The engine's conversion: x and y of the Vector3, z dropped.</summary>
+    public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
+
+    public override bool Equals(object other) => other is Vector2 v && x.Equals(v.x) && y.Equals(v.y);
+
+    public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2);
+
     public float magnitude => (float)Math.Sqrt(x * x + y * y);
 
     /// <summary>This vector scaled to length 1; a vector too short to scale gives zero.</summary>

@@ -13,4 +13,14 @@ public struct Vector2Int
     {
         Il2CppClassPointerStore<Vector2Int>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Vector2Int");
     }
+
+    public Vector2Int(int x, int y)
+    {
+        m_X = x;
+        m_Y = y;
+    }
+
+    public int x { get => m_X; set => m_X = value; }
+
+    public int y { get => m_Y; set => m_Y = value; }
 }

@@ -27,6 +27,8 @@ public struct Vector3
 
     public static float Magnitude(Vector3 vector) => vector.magnitude;
 
+    public static Vector3 operator -(Vector3 a) => new Vector3(-a.x, -a.y, -a.z);
+
     public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 
     /// <summary>This vector scaled to length 1; a vector too short to scale gives zero.</summary>
@@ -38,4 +40,31 @@ public struct Vector3
             return length > 1E-05f ? new Vector3(x / length, y / length, z / length) : default;
         }
     }
+
+    public static Vector3 zero => new Vector3(0f, 0f, 0f);
+
+    public float sqrMagnitude => x * x + y * y + z * z;
+
+    /// <summary>From a towards b by t, with t held between 0 and 1.</summary>
+    public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
+    {
+        t = t < 0f ? 0f : t > 1f ? 1f : t;
+        return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+    }
+
+    /// <summary>Scales this vector to length 1; a vector too short to scale becomes zero.</summary>
+    public void Normalize()
+    {
+        this = normalized;
+    }
+
+    public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+
+    public static Vector3 operator *(float d, Vector3 a) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+    public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+
+    public static Vector3 one => new Vector3(1f, 1f, 1f);
+
+    public static Vector3 forward => new Vector3(0f, 0f, 1f);
 }

@@ -23,4 +23,6 @@ public struct Vector4
         this.z = z;
         this.w = w;
     }
+
+    public static implicit operator Vector4(Vector2 v) => new Vector4(v.x, v.y, 0f, 0f);
 }

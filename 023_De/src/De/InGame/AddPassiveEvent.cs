@@ -1,5 +1,4 @@
 using System;
-using Asset.Data;
 using GameCommon.Data;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class ArtifactDealManager : MonoBase
 {

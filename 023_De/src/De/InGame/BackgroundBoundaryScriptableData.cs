@@ -14,6 +14,15 @@ namespace De.InGame;
 /// </summary>
 public class BackgroundBoundaryScriptableData : ScriptableObject
 {
+    private static readonly IntPtr NativeFieldInfoPtr__xBoxWidth;
+    private static readonly IntPtr NativeFieldInfoPtr__yBoxHeight;
+    private static readonly IntPtr NativeFieldInfoPtr__boxBgYoffset;
+    private static readonly IntPtr NativeFieldInfoPtr__backgroundOverlaySpriteObject;
+    private static readonly IntPtr NativeFieldInfoPtr__overlayMask;
+    private static readonly IntPtr NativeFieldInfoPtr__boundarySideEffectUpObject;
+    private static readonly IntPtr NativeFieldInfoPtr__boundarySideEffectDownObject;
+    private static readonly IntPtr NativeFieldInfoPtr__boundarySideEffectLeftObject;
+    private static readonly IntPtr NativeFieldInfoPtr__boundarySideEffectRightObject;
     /// <summary>
     /// These handles are written once in the static constructor and only read after that. Their
     /// order here has no effect. Only the name or token each one is assigned matters.
@@ -245,6 +254,15 @@ public class BackgroundBoundaryScriptableData : ScriptableObject
         BackgroundBoundaryScriptableData.NativeMethodInfoPtr_get_ShimmerStrength_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, 100663440);
         BackgroundBoundaryScriptableData.NativeMethodInfoPtr_get_FogDensity_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, 100663441);
         BackgroundBoundaryScriptableData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, 100663442);
+        NativeFieldInfoPtr__xBoxWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_xBoxWidth");
+        NativeFieldInfoPtr__yBoxHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_yBoxHeight");
+        NativeFieldInfoPtr__boxBgYoffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_boxBgYoffset");
+        NativeFieldInfoPtr__backgroundOverlaySpriteObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_backgroundOverlaySpriteObject");
+        NativeFieldInfoPtr__overlayMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_overlayMask");
+        NativeFieldInfoPtr__boundarySideEffectUpObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_boundarySideEffectUpObject");
+        NativeFieldInfoPtr__boundarySideEffectDownObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_boundarySideEffectDownObject");
+        NativeFieldInfoPtr__boundarySideEffectLeftObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_boundarySideEffectLeftObject");
+        NativeFieldInfoPtr__boundarySideEffectRightObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoundaryScriptableData>.NativeClassPtr, "_boundarySideEffectRightObject");
     }
 
     /// <summary>
@@ -434,5 +452,119 @@ public class BackgroundBoundaryScriptableData : ScriptableObject
         // If the native constructor threw, this raises it here, and the half-built object is not
         // handed back to the caller.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe float _xBoxWidth
+    {
+        get
+        {
+            return *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__xBoxWidth));
+        }
+        set
+        {
+            *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__xBoxWidth)) = value;
+        }
+    }
+
+    public unsafe float _yBoxHeight
+    {
+        get
+        {
+            return *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__yBoxHeight));
+        }
+        set
+        {
+            *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__yBoxHeight)) = value;
+        }
+    }
+
+    public unsafe float _boxBgYoffset
+    {
+        get
+        {
+            return *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boxBgYoffset));
+        }
+        set
+        {
+            *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boxBgYoffset)) = value;
+        }
+    }
+
+    public unsafe GameObject _backgroundOverlaySpriteObject
+    {
+        get
+        {
+            IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__backgroundOverlaySpriteObject));
+            return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(pointer);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__backgroundOverlaySpriteObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Texture2D _overlayMask
+    {
+        get
+        {
+            IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overlayMask));
+            return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Texture2D>(pointer);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overlayMask)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe ParticleSystem _boundarySideEffectUpObject
+    {
+        get
+        {
+            IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectUpObject));
+            return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ParticleSystem>(pointer);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectUpObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe ParticleSystem _boundarySideEffectDownObject
+    {
+        get
+        {
+            IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectDownObject));
+            return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ParticleSystem>(pointer);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectDownObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe ParticleSystem _boundarySideEffectLeftObject
+    {
+        get
+        {
+            IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectLeftObject));
+            return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ParticleSystem>(pointer);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectLeftObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe ParticleSystem _boundarySideEffectRightObject
+    {
+        get
+        {
+            IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectRightObject));
+            return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ParticleSystem>(pointer);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundarySideEffectRightObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }

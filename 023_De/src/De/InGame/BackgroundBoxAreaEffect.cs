@@ -11,6 +11,13 @@ namespace De.InGame;
 
 public class BackgroundBoxAreaEffect : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr__backgroundBoundaryScriptableData;
+	private static readonly IntPtr NativeFieldInfoPtr__overlaySpriteObject;
+	private static readonly IntPtr NativeMethodInfoPtr_get_OverlayObject;
+	private static readonly IntPtr NativeMethodInfoPtr_get_OverlaySpriteObject;
+	private static readonly IntPtr NativeMethodInfoPtr_set_OverlaySpriteObject;
+	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Void_BackgroundBoundaryScriptableData;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateOverlayMask_Void_Transform;
 	private static readonly IntPtr NativeFieldInfoPtr__useTransform;
 	private static readonly IntPtr NativeFieldInfoPtr__center;
 	private static readonly IntPtr NativeFieldInfoPtr__extents;
@@ -129,6 +136,13 @@ public class BackgroundBoxAreaEffect : MonoBehaviour
 		NativeMethodInfoPtr__FadeOut_b__49_0_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663471);
 		NativeMethodInfoPtr__FadeOut_b__49_1_Private_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663472);
 		NativeMethodInfoPtr__FadeOut_b__49_2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663473);
+		NativeFieldInfoPtr__backgroundBoundaryScriptableData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoxAreaEffect>.NativeClassPtr, "_backgroundBoundaryScriptableData");
+		NativeFieldInfoPtr__overlaySpriteObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BackgroundBoxAreaEffect>.NativeClassPtr, "_overlaySpriteObject");
+		NativeMethodInfoPtr_get_OverlayObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BackgroundBoxAreaEffect>.NativeClassPtr, false, "get_OverlayObject", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_get_OverlaySpriteObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BackgroundBoxAreaEffect>.NativeClassPtr, false, "get_OverlaySpriteObject", "SzallaRixderer");
+		NativeMethodInfoPtr_set_OverlaySpriteObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BackgroundBoxAreaEffect>.NativeClassPtr, false, "set_OverlaySpriteObject", "System.Void", "SzallaRixderer");
+		NativeMethodInfoPtr_Initialize_Void_BackgroundBoundaryScriptableData = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BackgroundBoxAreaEffect>.NativeClassPtr, false, "Initialize", "System.Void", "BackgroundBoundaryScriptableData");
+		NativeMethodInfoPtr_UpdateOverlayMask_Void_Transform = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BackgroundBoxAreaEffect>.NativeClassPtr, false, "UpdateOverlayMask", "System.Void", "UnityEngine.Transform");
 	}
 
 	private unsafe IntPtr InvokeWithoutArguments(IntPtr methodInfoPtr)
@@ -563,5 +577,74 @@ public class BackgroundBoxAreaEffect : MonoBehaviour
 			// stays reachable for the collector. Assigning null clears the field.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(selfPtr, (IntPtr)((byte*)selfPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__instantiatedSubscription)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe BackgroundBoundaryScriptableData _backgroundBoundaryScriptableData
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__backgroundBoundaryScriptableData));
+			return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BackgroundBoundaryScriptableData>(pointer);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__backgroundBoundaryScriptableData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe SzallaRixderer _overlaySpriteObject
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overlaySpriteObject));
+			return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SzallaRixderer>(pointer);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overlaySpriteObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject OverlayObject
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverlayObject, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(result);
+		}
+	}
+
+	public unsafe SzallaRixderer OverlaySpriteObject
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverlaySpriteObject, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SzallaRixderer>(result);
+		}
+		set
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OverlaySpriteObject, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+	}
+
+	public unsafe void Initialize(BackgroundBoundaryScriptableData data)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Void_BackgroundBoundaryScriptableData, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void UpdateOverlayMask(Transform parent)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(parent);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateOverlayMask_Void_Transform, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -73,7 +73,7 @@ public class BuffEvent : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuffEvent>.NativeClassPtr, 100671515);
 	}
 
-	public unsafe global::De.InGame.ITarget SourceTarget
+	public unsafe global::ITarget SourceTarget
 	{
 		get
 		{
@@ -81,7 +81,7 @@ public class BuffEvent : Il2CppSystem.Object
 			// that offset.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceTarget));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			global::De.InGame.ITarget result;
+			global::ITarget result;
 			// A zero slot means the native field holds no object, so the property returns null
 			// instead of a wrapper.
 			if (intPtr2 == (IntPtr)0)
@@ -91,7 +91,7 @@ public class BuffEvent : Il2CppSystem.Object
 			else
 			{
 				// Returns a managed wrapper for the native object stored in the field.
-				global::De.InGame.ITarget iTarget = Il2CppObjectPool.Get<global::De.InGame.ITarget>(intPtr2);
+				global::ITarget iTarget = Il2CppObjectPool.Get<global::ITarget>(intPtr2);
 				result = iTarget;
 			}
 			return result;

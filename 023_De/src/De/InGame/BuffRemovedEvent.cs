@@ -69,13 +69,13 @@ public class BuffRemovedEvent : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BuffRemovedEvent>.NativeClassPtr, 100671518);
 	}
 
-	public unsafe global::De.InGame.ITarget SourceTarget
+	public unsafe global::ITarget SourceTarget
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceTarget));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			global::De.InGame.ITarget result;
+			global::ITarget result;
 			// A zero reference in the native field maps to null.
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -84,7 +84,7 @@ public class BuffRemovedEvent : Il2CppSystem.Object
 			else
 			{
 				// Gets a managed wrapper for the native object in the field.
-				global::De.InGame.ITarget iTarget = Il2CppObjectPool.Get<global::De.InGame.ITarget>(intPtr2);
+				global::ITarget iTarget = Il2CppObjectPool.Get<global::ITarget>(intPtr2);
 				result = iTarget;
 			}
 			return result;

@@ -6,18 +6,15 @@ using Steamworks;
 using TMPro;
 using Spine.Unity;
 using Spine;
-using Event = Spine.Event;
-using static SoundManager;
+using static MibeVik.SoundManager;
 using Cinemachine;
-using De.Json;
 using UnityEngine.EventSystems;
-using Mi;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 
 namespace De.InGame
 {
-	public class CampaignBackgroundController : MonoBase
+	public partial class CampaignBackgroundController : MonoBase
 	{
 
 		public PlayableDirector Timeline;

@@ -1,26 +1,18 @@
-using De.Base;
 using Cinemachine;
-using De.Input;
 using DG.Tweening;
 using GameCommon;
 using GameCommon.Enum;
-using GameCommon.SkillType;
 using Spine;
 using Spine.Unity;
-using MibeVik.Attribute;
-using MibeVik.UI.System;
-using MibeVik.UI;
 using MibeVik.Log;
 using UnityEngine;
 using UniRx;
-using Event = Spine.Event;
 using Cysharp.Threading.Tasks;
 using De.InGame.Fsm;
 using MibeVik.Popup;
 using UnityEngine.Rendering.Universal;
 
-namespace De.InGame
-{
+using De.InGame;
     public partial class CharacterController : UnitController
     {
         /// <summary>
@@ -68,4 +60,3 @@ namespace De.InGame
         /// </summary>
         public EStressState _currentStressDebuffState;
     }
-}

@@ -1,22 +1,14 @@
 using System;
-using De.Data;
-using De.Data.Event;
-using De.Data.Stat;
-using De.Save.Logic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Linq;
-using NemoBackend;
-using NemoCommon;
-using NemoContent;
-using NemoCore;
 using WeldaLio;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.Timeline;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class CharacterController : UnitController
 {
@@ -29,7 +21,7 @@ public partial class CharacterController : UnitController
 			// "<>c" under CharacterController's native class, so that class pointer must already
 			// be set when this static constructor runs. If this lookup fails, every pointer below
 			// is resolved against a missing class.
-			Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::De.InGame.CharacterController>.NativeClassPtr, "<>c");
+			Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::CharacterController>.NativeClassPtr, "<>c");
 			// The native class is initialized before any field is read. This makes the native
 			// static initializer run, so that static fields such as "<>9" hold their values before
 			// managed code reads them through the pointers cached below.

@@ -1,37 +1,25 @@
-using DataConfigs;
-using De.Base.Service.Vfx.RuntimeDataConfigs;
-using De.InGame.Analytic;
-using De.InGame.Bonus;
-using De.InGame.EnvironmentData;
 using De.InGame.Fsm;
-using De.InGame.Input;
-using De.InGame.Service;
-using De.IngameScene.Lib.StartGameTypes;
-using De.Util;
 using MibeVik;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
-using De.Base.Service.Key.RuntimeDataConfigs;
-using De.InGame.Service.Skill.RuntimeDataConfigs;
-using De.Base.Lib.Extensions;
 
-namespace De.InGame {
+using De.InGame;
     public partial class CharacterController : UnitController {
-        protected override UnitStateMachine StateMachine => base.StateMachine;
+        protected override UnitStateMachine StateMachine => _characterStateMachine;
 
         /// <summary>
         /// The as cast gives null when the view is not a CharacterView, so any use then throws a
         /// NullReferenceException.
         /// </summary>
-        CharacterView CharacterView => view as CharacterView;
+        CharacterView CharacterView => UnitView as CharacterView;
         
         /// <summary>
         /// The as cast gives null when the model is not a CharacterModel, and every wrapped member
         /// below would then throw.
         /// </summary>
-        CharacterModel CharacterModel => model as CharacterModel;
+        CharacterModel CharacterModel => UnitModel as CharacterModel;
         
         #region Wrapped
 
@@ -114,4 +102,3 @@ namespace De.InGame {
         public void SynchronizeGamePlayer() {
         }
     }
-}

@@ -10,7 +10,7 @@ using UnityEngine;
 using UnityEngine.Serialization;
 using GameCommon.Enum;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class CharacterModel : UnitModel
 {

@@ -1,22 +1,15 @@
-using De.OutGame;
 using DG.Tweening;
-using Communication.Gameplay.Collision;
 using GameCommon.Enum;
 using Cinemachine;
-using Communication.HitLag;
-using Communication.Character;
 using UniRx;
 using Unity.Netcode;
 using UnityEngine;
 using GameCommon.Data;
-using GameCommon.DomainValueObjects;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.Serialization;
-using GameCommon.Data.Masters;
 using UnityEngine.AI;
 
-namespace De.InGame
-{
+using De.InGame;
     public partial class CharacterModel : UnitModel
     {
         /// <summary>
@@ -43,4 +36,3 @@ namespace De.InGame
         public int CharacterId;
         public UniRx.ReactiveProperty<string> RxPlayerName = new UniRx.ReactiveProperty<string>();
     }
-}

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class GameObjectManager : MonoBase
 {

@@ -13,7 +13,7 @@ namespace De.InGame;
 /// Managed wrapper over a native DieEvent object. Every property reads or writes the native
 /// object's memory directly, so the wrapper keeps no state of its own.
 /// </summary>
-public class DieEvent : Il2CppSystem.Object
+public partial class DieEvent : IUnitEvent
 {
 	private static readonly IntPtr NativeFieldInfoPtr_SourceModel;
 

@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using De.Base;
-using static De.Base.Utility;
-using De.Base.Enum;
 
 namespace De.InGame
 {

@@ -11,7 +11,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Steamworks;
 using UnityEngine;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class GameChannel : NativeBase
 {

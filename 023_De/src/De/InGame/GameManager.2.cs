@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-namespace De.InGame;
+using De.InGame;
 
 public partial class GameManager : MonoBase
 {

@@ -1,24 +1,18 @@
 using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using De.InGame.Communication;
-using De.InGame.Replays;
-using De.InGame.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
-using NemoGame.Api.Game;
-using NemoGame.Characters;
-using NemoGame.Common;
-using NemoGame.Modes;
 using UniRx;
 using Unity.Netcode;
 using UnityEngine;
 using ObservableExtensions = UniRx.ObservableExtensions;
 
-namespace De.InGame;
+using De.InGame;
+using MibeVik;
 
 public partial class GameManager : MonoBase
 {

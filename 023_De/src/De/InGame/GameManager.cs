@@ -3,13 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Cysharp.Threading.Tasks;
-using De.Analytics;
-using De.Base;
-using De.Game;
-using De.Metadata;
-using De.Stage;
-using De.Util;
-using De.Vfx;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MibeVik;
@@ -17,14 +10,18 @@ using WeldaLio;
 using UniRx;
 using UnityEngine;
 
-namespace De.InGame;
+using De.InGame;
+using Unity.Netcode;
+using MibeVik.Scene;
+using MibeVik.Popup;
+using GameCommon.Enum;
 
 /// <summary>
 /// 인게임의 상황을 총괄하는 매니저입니다.
 /// </summary>
 public partial class GameManager : MonoBase
 {
-    private ILogger _logger;
+    private MibeVik.Log.SeriLogger _logger;
 
     private NetworkManager? _networkManager;
     private NetworkTimer? _networkTimer;
@@ -35,7 +32,7 @@ public partial class GameManager : MonoBase
     private GameContext? _gameContext;
     private PopupManager? _popupManager;
     private ToastManager? _toastManager;
-    private EventSystem? _eventSystem;
+    private GameEventSystem? _eventSystem;
     private SceneManager? _sceneManager;
     private BlockManager? _blockManager;
     private InGameManagerSettings _settings = null!;
@@ -136,7 +133,7 @@ public partial class GameManager : MonoBase
     // 디버그로 생성된 방에 미션을 설정할 mission id key-value
     public Il2CppStructArray<int> MissionIds { get; private set; }
 
-    protected override void Awake()
+    public override void Awake()
     {
         _logger = new Logger(this);
         _networkManager = NetworkManager.Instance;
@@ -158,7 +155,7 @@ public partial class GameManager : MonoBase
         _gameContext = _networkManager!.GetComponentInChildren<GameContext>();
         _popupManager = PopupManager.Instance;
         _toastManager = PopupManager.Instance.ToastManager;
-        _eventSystem = EventSystem.Instance;
+        _eventSystem = GameEventSystem.Instance;
         _sceneManager = SceneManager.Instance;
         _blockManager = BlockManager.Instance;
 

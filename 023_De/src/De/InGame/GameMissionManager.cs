@@ -431,20 +431,20 @@ public class GameMissionManager : MonoBase
 	/// Carries no payload. Subscribers must read Missions or MissionIds to find out which missions
 	/// started.
 	/// </summary>
-	public unsafe Subject<Unit> OnMissionStarted
+	public unsafe Subject<UniRx.Unit> OnMissionStarted
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameMissionManager.NativeFieldInfoPtr_OnMissionStarted);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			Subject<Unit> result;
+			Subject<UniRx.Unit> result;
 			if (intPtr2 == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Subject<Unit>>(intPtr2);
+				result = Il2CppObjectPool.Get<Subject<UniRx.Unit>>(intPtr2);
 			}
 			return result;
 		}

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class GameObjectManager : MonoBase
 {

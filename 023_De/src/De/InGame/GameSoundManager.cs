@@ -4,9 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Cinemachine;
 using DarkTonic.MasterAudio;
-using De.Base;
 using De.InGame;
-using De.Input;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -24,13 +22,12 @@ using Spine.Unity;
 using UniRx;
 using UnityEngine;
 using UnityEngine.AI;
-using UnityEngine.Experimental.Rendering;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
 
 namespace De.InGame;
 
-public class GameSoundManager : MonoBase
+public partial class GameSoundManager : MonoBase
 {
 	[Serializable]
 	[ObfuscatedName("GameSoundManager+<>c")]

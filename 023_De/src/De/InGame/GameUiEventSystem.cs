@@ -1,16 +1,10 @@
-using MonsterLove.StateMachine;
 using System;
 using UnityEngine;
 using UnityEngine.Playables;
-using De.Base;
 using UnityEngine.SceneManagement;
-using De.Resource;
 using MibeVik;
-using LC;
-using LC.UI;
 using UnityEngine.UI;
 using DG.Tweening;
-using De.Input;
 using UniRx;
 using UnityEngine.Rendering.Universal;
 
@@ -42,7 +36,7 @@ public class GameUiEventSystem : MonoBase
     {
         // Waits for PlayerManager's initialised signal in Start rather than Awake, so the manager
         // lookups in Awake have already run.
-        _playerManager.OnInitialized.Subscribe(OnPlayerInitialized);
+        _playerManager.OnPlayerInitialized.Subscribe(OnPlayerInitialized);
     }
 
     public void FlushLevelAndExp()
@@ -50,7 +44,7 @@ public class GameUiEventSystem : MonoBase
 
     }
 
-    private void OnPlayerInitialized(Unit _)
+    private void OnPlayerInitialized(UniRx.Unit _)
     {
 
     }

@@ -1,6 +1,3 @@
-using De.InGame.Enums;
-using De.Input;
-using De.Network.Message;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -11,8 +8,8 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 
-namespace De.InGame
-{
+using De.InGame;
+using DeInGame.Skill.Event;
 	public partial class MonsterController : UnitController
 	{
 		[CallerCount(0)]
@@ -117,7 +114,7 @@ namespace De.InGame
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 628491uL, XrefRangeEnd = 628500uL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void RegisterHostHandlers()
+		protected override unsafe void RegisterHostHandlers()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Resolved virtually like the client handlers, so whichever native override the
@@ -293,4 +290,3 @@ namespace De.InGame
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
-}

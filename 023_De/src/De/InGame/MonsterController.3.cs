@@ -1,13 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
-using De.Input.Entity;
 using GameCommon.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace De.InGame;
+using De.InGame;
+using GameCommon.Skill.TriggerKey;
 
 public partial class MonsterController : UnitController {
   public unsafe MonsterController.Args _args {
@@ -83,7 +83,7 @@ public partial class MonsterController : UnitController {
     // The pointer check comes first so a destroyed or null proxy throws before anything reaches
     // the native runtime.
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-    var untypedPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) unitEvent);
+    var untypedPtr = IL2CPP.Il2CppObjectBaseToPtr((object) unitEvent);
     // The method is resolved through il2cpp_object_get_virtual_method on the live object, so a
     // native subclass override runs instead of this class's body. A null unitEvent is passed
     // through as a zero pointer and is not checked here.
@@ -144,7 +144,7 @@ public partial class MonsterController : UnitController {
   [CallerCount(0)]
   public unsafe void OnTryMonsterCuriousStateEvent(TryMonsterCuriousStateEvent unitEvent) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-    var untypedPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) unitEvent);
+    var untypedPtr = IL2CPP.Il2CppObjectBaseToPtr((object) unitEvent);
     // Called directly, like the other private event handlers: no virtual dispatch, and the native
     // runtime gets a null event as a zero pointer.
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTryMonsterCuriousStateEvent_Private_Void_TryMonsterCuriousStateEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) &untypedPtr, out var ex);

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class MonsterController : UnitController
 {

@@ -2,27 +2,13 @@ using System;
 using MessagePack;
 using UnityEngine;
 using UniRx;
-using De.Core;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using De.InGame.Drawing;
-using De.InGame.Game;
-using De.Input;
-using De.Manager;
-using De.Net;
-using De.Res;
-using De.Util;
-using De.Data;
-using LCManager;
 using Unity.Netcode;
 using UnityEngine.InputSystem;
-using Excel;
-using De.Event;
-using De.Etc;
 using Vector2 = UnityEngine.Vector2;
 
-namespace De.InGame
-{
+using De.InGame;
     #region Player Input
     
     /// <summary>
@@ -59,7 +45,6 @@ namespace De.InGame
         {
             // Start and OnDestroy are private yet call base.Start/base.OnDestroy, so MonoBase
             // setup and teardown still run; removing either call would skip it.
-            base.Start();
             BindEtc();
 
             var handler = PlayerManager.I;
@@ -88,7 +73,6 @@ namespace De.InGame
 		
         private void OnDestroy()
         {
-            base.OnDestroy();
             DisposeEtc();
         }
 		
@@ -164,4 +148,3 @@ namespace De.InGame
         }
     }
     #endregion
-}

@@ -4,9 +4,8 @@ using DarkTonic.MasterAudio;
 using Il2CppInterop.Runtime.Injection;
 using UniRx;
 using UnityEngine;
-using static De.Base.EnumDefine.EnumDefine;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class PlayerInputController : MonoBase
 {

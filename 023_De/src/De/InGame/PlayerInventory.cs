@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Tracker;
 using UniRx;
 
-namespace De.InGame;
+using De.InGame;
 
 /// <summary>
 /// Managed binding over a native PlayerInventory object. It keeps no state of its own. Every
@@ -21,7 +21,7 @@ namespace De.InGame;
 /// constructor, or forwards through il2cpp_runtime_invoke, so any value read reflects the native
 /// object at the moment of the call.
 /// </summary>
-public class PlayerInventory : Inventory
+public partial class PlayerInventory : Inventory
 {
     /// <summary>
     /// Binding for the native async state machine behind OnStageEndedAsync. It is a value type, so
@@ -267,7 +267,7 @@ public class PlayerInventory : Inventory
                 }
             }
             // Setting null stores zero, and the next get then returns null.
-            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ public class PlayerInventory : Inventory
                     return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<GoodsSlot, bool>>(obj);
                 }
             }
-            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__15_0, IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__15_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         }
 
         public static Il2CppSystem.Func<GoodsSlot, Goods> __9__15_1
@@ -299,7 +299,7 @@ public class PlayerInventory : Inventory
                     return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<GoodsSlot, Goods>>(obj);
                 }
             }
-            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__15_1, IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__15_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ public class PlayerInventory : Inventory
                     return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<EStageState, bool>>(obj);
                 }
             }
-            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__26_0, IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__26_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ public class PlayerInventory : Inventory
                     return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Goods, int>>(obj);
                 }
             }
-            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__42_0, IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__42_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ public class PlayerInventory : Inventory
                     return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Collections.Generic.KeyValuePair<int, long>, Goods>>(obj);
                 }
             }
-            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__42_1, IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+            set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__42_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         }
 
         /// <summary>

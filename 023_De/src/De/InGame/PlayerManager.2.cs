@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class PlayerManager : MonoBase
 {

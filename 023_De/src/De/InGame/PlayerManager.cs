@@ -14,7 +14,7 @@ using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Threading;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class PlayerManager : MonoBase
 {

@@ -1,7 +1,3 @@
-using MibeVik.Extension;
-using De.Base;
-using De.Data;
-using De.Core.Util;
 using GameCommon.Enum;
 using UnityEngine;
 using DG.Tweening;

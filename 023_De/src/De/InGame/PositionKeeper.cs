@@ -4,16 +4,10 @@ using Il2CppSystem;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using Bog;
 using Spine;
 using DG.Tweening;
-using LC.Runtime;
 using Spine.Unity;
-using De.DungeonBlitz;
-using De.Base;
-using De.Input;
 using UnityObject = UnityEngine.Object;
-using Toggle = Bog.ToggleProperty;
 
 namespace De.InGame;
 

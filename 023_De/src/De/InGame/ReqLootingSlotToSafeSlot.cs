@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using De.Base;
 
 namespace De.InGame;
 
@@ -21,7 +20,7 @@ namespace De.InGame;
 /// Request to move Count items from slot LootingSlotIndex of the container identified by
 /// LootingNetworkObjectId into protected slot SafeSlotIndex. Each instance wraps one native object.
 /// </summary>
-public class ReqLootingSlotToSafeSlot : BaseMessage
+public partial class ReqLootingSlotToSafeSlot : BaseMessage
 {
 	private static readonly nint NativeFieldInfoPtr__LootingNetworkObjectId_k__BackingField;
 

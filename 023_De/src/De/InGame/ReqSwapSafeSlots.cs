@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using De.Base;
 
 namespace De.InGame;
 
@@ -21,7 +20,7 @@ namespace De.InGame;
 /// Request to swap two protected slots. Each instance wraps one native object, and the static
 /// constructor must resolve the class, fields and methods before any member here is used.
 /// </summary>
-public class ReqSwapSafeSlots : BaseMessage
+public partial class ReqSwapSafeSlots : BaseMessage
 {
 	private static readonly nint NativeFieldInfoPtr__SourceSlotIndex_k__BackingField;
 

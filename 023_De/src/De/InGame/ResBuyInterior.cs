@@ -1,6 +1,4 @@
-using Google.FlatBuffers;
 using MessagePack;
-using NemoProtocol;
 
 namespace De.InGame
 {

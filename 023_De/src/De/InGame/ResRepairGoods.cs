@@ -12,7 +12,7 @@ namespace De.InGame;
 /// Managed wrapper over the native ResRepairGoods message. Properties call into the native getters
 /// and setters, and the _k__BackingField members read and write the native fields in place.
 /// </summary>
-public class ResRepairGoods : De.InGame.BaseMessage
+public class ResRepairGoods : global::BaseMessage
 {
 	private static readonly IntPtr NativeFieldInfoPtr__Sequence_k__BackingField;
 

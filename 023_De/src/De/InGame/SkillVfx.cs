@@ -1,16 +1,11 @@
 using System;
 using System.Runtime.CompilerServices;
 using DarkTonic.MasterAudio;
-using De.InGame.Data;
-using De.InGame.Managers;
 using DG.Tweening;
 using GameCommon;
 using GameCommon.Enum;
-using GameCommon.HitboxModule;
-using GameCommon.State;
 using UniRx;
 using UnityEngine;
-using UnityEngine.Animations;
 using UnityEngine.Playables;
 using Vector3 = UnityEngine.Vector3;
 

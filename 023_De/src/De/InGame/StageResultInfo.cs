@@ -12,7 +12,7 @@ namespace De.InGame {
     /// native field directly, so values are shared with the running game rather than copied into
     /// this wrapper.
     /// </summary>
-    public class StageResultInfo : Il2CppSystem.Object {
+    public partial class StageResultInfo : Il2CppSystem.Object {
         private static readonly nint NativeFieldInfoPtr_PlayerInfos;
 
         private static readonly nint NativeFieldInfoPtr_CampaignId;

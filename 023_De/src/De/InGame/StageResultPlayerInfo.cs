@@ -12,7 +12,7 @@ namespace De.InGame {
     /// Per-player outcome record in the end-of-stage summary. All properties act on the native
     /// object in place, so writes are visible to the game at once.
     /// </summary>
-    public class StageResultPlayerInfo : Il2CppSystem.Object {
+    public partial class StageResultPlayerInfo : Il2CppSystem.Object {
         private static readonly nint NativeFieldInfoPtr_State;
 
         private static readonly nint NativeFieldInfoPtr_ClientId;

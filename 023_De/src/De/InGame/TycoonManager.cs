@@ -11,7 +11,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class TycoonManager : MonoBase
 {

@@ -8,12 +8,28 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Threading;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class UnitController : NetworkBase
 {
 	public sealed partial class __c__DisplayClass71_0 : Il2CppSystem.Object
 	{
+		// The handles the members below read; no copy of the class declares them, so they are found
+		// here by name in the nested native class.
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_triggerTargetController;
+
+		private static readonly IntPtr NativeMethodInfoPtr__CheckBuffConditions_b__0_Internal_Boolean_BuffCondition_0;
+
+		static __c__DisplayClass71_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass71_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitController>.NativeClassPtr, "<>c__DisplayClass71_0");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass71_0>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_triggerTargetController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass71_0>.NativeClassPtr, "triggerTargetController");
+			NativeMethodInfoPtr__CheckBuffConditions_b__0_Internal_Boolean_BuffCondition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass71_0>.NativeClassPtr, false, "<CheckBuffConditions>b__0", "System.Boolean", "GameCommon.Data.BuffCondition");
+		}
+
 		/// <summary>
 		/// Reads the native reference stored at this field's offset. A zero pointer comes back as
 		/// null, and anything else is wrapped through the object pool.
@@ -158,6 +174,26 @@ public partial class UnitController : NetworkBase
 		{
 		}
 	}
+
+	// The open generic methods the stores below close over T. No copy of the class declares their
+	// handles, so each is found by name when a store first needs it (after the class pointer is set).
+	// The two "Method_Private_Void_" methods have no name of their own in the parts; the interop
+	// name stands for it.
+	private static IntPtr NativeMethodInfoPtr_RegisterHostHandler_Protected_Void_Action_1_T_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "RegisterHostHandler", "System.Void", "System.Action<T>");
+
+	private static IntPtr NativeMethodInfoPtr_RegisterClientHandler_Protected_Void_Action_1_T_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "RegisterClientHandler", "System.Void", "System.Action<T>");
+
+	private static IntPtr NativeMethodInfoPtr_HandleUnitEvent_Public_Void_T_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "HandleUnitEvent", "System.Void", "T");
+
+	private static IntPtr NativeMethodInfoPtr__RegisterHostHandler_b__40_0_Private_Boolean_T_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "<RegisterHostHandler>b__40_0", "System.Boolean", "T");
+
+	private static IntPtr NativeMethodInfoPtr_Method_Private_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "Method_Private_Void_0", "System.Void");
+
+	private static IntPtr NativeMethodInfoPtr__UpdateTickDamage_b__49_7_Private_ValueTuple_3_EStatusEffectTag_Int32_Boolean_IGrouping_2_EStatusEffectTag_BuffEffectInfo_1_T_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "<UpdateTickDamage>b__49_7", "System.ValueTuple<GameCommon.Enum.EStatusEffectTag,System.Int32,System.Boolean>", "System.Linq.IGrouping<GameCommon.Enum.EStatusEffectTag,GameCommon.Data.BuffEffectInfo<T>>");
+
+	private static IntPtr NativeMethodInfoPtr__UpdateTickDamage_b__49_13_Private_Int32_BuffEffectInfo_1_T_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "<UpdateTickDamage>b__49_13", "System.Int32", "GameCommon.Data.BuffEffectInfo<T>");
+
+	private static IntPtr NativeMethodInfoPtr_Method_Private_Void_1 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitController>.NativeClassPtr, true, "Method_Private_Void_1", "System.Void");
 
 	/// <summary>
 	/// Each closed type T gets its own static pointer, built once on first access. The native

@@ -1,32 +1,16 @@
 using System;
-using Common.Data;
-using Common.LuaModel;
-using De.Data.InGame;
-using De.Data.User;
-using De.InGame.Skill;
-using De.InGame.Skill.ActionEffector;
-using De.InGame.Skill.EventActionComponents;
-using De.Manager.Audio;
-using GameCommon.Common;
 using GameCommon.Data;
 using Il2Cpp;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using Lua;
-using LuaState;
 using MibeVik;
-using MibeVik.Data.InGame;
 using MibeVik.Log;
-using MibeVik.Phy;
-using MibeVik.Phy.Contexts;
-using MibeVik.Phy.Crash;
-using MibeVik.Phy.Move;
 using UniRx;
 using UnityEngine;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class UnitController : NetworkBase
 {

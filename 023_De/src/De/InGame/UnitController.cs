@@ -7,8 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
-namespace De.InGame
-{
+using De.InGame;
 	public partial class UnitController : NetworkBase
 	{
 		[CallerCount(20)]
@@ -329,4 +328,3 @@ namespace De.InGame
 		{
 		}
 	}
-}

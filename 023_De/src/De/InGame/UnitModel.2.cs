@@ -1,5 +1,4 @@
 using System;
-using De.Base;
 using GameCommon.Data;
 using GameCommon.Enum;
 using Il2CppInterop.Common.Attributes;
@@ -8,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Netcode;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class UnitModel : NetworkBase
 {

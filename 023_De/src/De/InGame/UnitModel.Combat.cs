@@ -2,20 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using De.Effects;
-using De.InGame.AI;
 using DG.Tweening;
 using GameCommon;
 using GameCommon.Data;
-using GameCommon.DataTable;
 using GameCommon.Enum;
-using GameCommon.JsonData;
 using GameCommon.Table;
 using GameCommon.Utils;
 using MibeVik;
 using Sequence = DG.Tweening.Sequence;
 
-namespace De.InGame;
+using De.InGame;
 
 public abstract partial class UnitModel
 {
@@ -33,7 +29,7 @@ public abstract partial class UnitModel
     {
         // Returns a new list each call, so callers may modify it without affecting Skills.
         List<int> list = new List<int>();
-        foreach (UnitModel.Skill skill in this.Skills)
+        foreach (UnitModel.Skill skill in this.SkillList)
         {
             list.Add(skill.Id);
         }
@@ -54,11 +50,11 @@ public abstract partial class UnitModel
     public void UpdateSkillStacks()
     {
         // A null Skills list makes this a no-op, which is safe before skills are assigned.
-        if (this.Skills == null)
+        if (this.SkillList == null)
         {
             return;
         }
-        foreach (UnitModel.Skill skill in this.Skills)
+        foreach (UnitModel.Skill skill in this.SkillList)
         {
             skill.UpdateStacks();
             // Non-stack-required skills with a positive MaxCount are refilled up to MaxCount minus
@@ -74,9 +70,9 @@ public abstract partial class UnitModel
     /// </summary>
     public void StartGlobalSkillCooldown()
     {
-        if (this.Skills != null)
+        if (this.SkillList != null)
         {
-            foreach (UnitModel.Skill skill in this.Skills)
+            foreach (UnitModel.Skill skill in this.SkillList)
             {
                 // Only skills that are not already charging and are below MaxCount start charging,
                 // so a timer that is already running is never restarted.

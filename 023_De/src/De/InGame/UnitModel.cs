@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class UnitModel : NetworkBase
 {

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace De.InGame;
+using De.InGame;
 
 /// <summary>
 /// Managed wrapper over a native UnitShield object. Every member reads or calls into the native

@@ -5,14 +5,14 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace De.InGame;
+using De.InGame;
 
 /// <summary>
 /// Managed view over a native game object; every property either calls the native method through
 /// il2cpp_runtime_invoke or reads the native field at its runtime offset, so no state lives on the
 /// managed side.
 /// </summary>
-public class UnitSkill : Il2CppSystem.Object
+public partial class UnitSkill : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Handles resolved once in the static constructor; the instance members only read them

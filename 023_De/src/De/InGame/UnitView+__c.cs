@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class UnitView : MonoBase
 {

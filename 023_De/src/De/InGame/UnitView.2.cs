@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using GameCommon.Constant;
 using GameCommon.Enum;
-using GameCommon.ExtensionMethod;
-using GameCommon.InterfaceAbstractMethod;
-using GameCommon.Core;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using WeldaLio.Datas.Map;
-using WeldaLio.Extension.ExtensionMethod;
-using PathFinding;
 using Spine;
 using Spine.Unity;
 using UniRx;
@@ -24,7 +17,7 @@ using Random = UnityEngine.Random;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class UnitView : MonoBase
 {

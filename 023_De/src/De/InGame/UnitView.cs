@@ -1,5 +1,3 @@
-using Constant;
-using De.Base;
 using De.InGame;
 using DG.Tweening;
 using Il2CppInterop.Common.Attributes;
@@ -10,13 +8,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Spine.Unity;
 using System;
-using TableData;
 using UniRx;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Rendering.Universal;
 
-namespace De.InGame;
+using De.InGame;
 
 public partial class UnitView : MonoBase
 {

@@ -80,67 +80,6 @@ public sealed class CurveBinding : Il2CppSystem.ValueType
     }
 }
 
-namespace Il2CppMicrosoft.CodeAnalysis
-{
-    /// <summary>
-    /// Marker attribute wrapper. Both constructors leave the native object usable, but only the
-    /// parameterless one runs native construction.
-    /// </summary>
-    public sealed class EmbeddedAttribute : Il2CppSystem.Attribute
-    {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-        static EmbeddedAttribute()
-        {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppMicrosoft.CodeAnalysis.EmbeddedAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.InGame.dll", "Microsoft.CodeAnalysis", "EmbeddedAttribute");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppMicrosoft.CodeAnalysis.EmbeddedAttribute>.NativeClassPtr);
-            // A metadata token taken from this assembly's metadata identifies the constructor.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppMicrosoft.CodeAnalysis.EmbeddedAttribute>.NativeClassPtr, 100663330);
-        }
-
-        [CallerCount(201)]
-        [CachedScanResults(RefRangeStart = 137, RefRangeEnd = 338, XrefRangeStart = 137, XrefRangeEnd = 338, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe EmbeddedAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppMicrosoft.CodeAnalysis.EmbeddedAttribute>.NativeClassPtr))
-        {
-            IntPtr ex;
-            IntPtr* __args = null;
-            // The parameterless native constructor runs on an object that the chained constructor
-            // has already allocated. __args stays null because it takes no arguments.
-            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
-            // Any exception from the native side is rethrown here in managed form, so a failed
-            // constructor never returns silently.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-        }
-
-        public EmbeddedAttribute(System.IntPtr pointer) : base(pointer) {}
-    }
-}
-namespace Il2CppSystem.Runtime.CompilerServices
-{
-    public sealed class IsUnmanagedAttribute : Il2CppSystem.Attribute
-    {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-        static IsUnmanagedAttribute()
-        {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.InGame.dll", "System.Runtime.CompilerServices", "IsUnmanagedAttribute");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute>.NativeClassPtr);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute>.NativeClassPtr, 100663331);
-        }
-
-        [CallerCount(201)]
-        [CachedScanResults(RefRangeStart = 137, RefRangeEnd = 338, XrefRangeStart = 137, XrefRangeEnd = 338, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe IsUnmanagedAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.IsUnmanagedAttribute>.NativeClassPtr))
-        {
-            IntPtr ex;
-            IntPtr* __args = null;
-            // Same pattern as EmbeddedAttribute: allocate, then invoke the native parameterless
-            // constructor and surface any native exception.
-            var ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ex);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-        }
-
-        public IsUnmanagedAttribute(System.IntPtr pointer) : base(pointer) {}
-    }
-}
 
 [Il2CppInterop.Common.Attributes.ObfuscatedName("<>f__AnonymousType4`4")]
 public sealed class __f__AnonymousType4<_EffectTag_j__TPar, _ShieldId_j__TPar, _Amount_j__TPar, _Casters_j__TPar> : Il2CppSystem.Object

@@ -7,7 +7,7 @@ namespace MibeVik.AssetManagement
     /// MibeVik.dll's MibeVik.AssetManagement.AssetManager as the interop layer wraps it (wrapper
     /// style, called members only): the component that the managers hold in a field to load assets.
     /// </summary>
-    public class AssetManager : MonoBase
+    public partial class AssetManager : MonoBase
     {
         static AssetManager()
         {

@@ -47,6 +47,20 @@ namespace MibeVik.Log
         public void Information(string message, params object[] args)
             => Write(LogEventLevel.Information, args is { Length: > 0 } ? string.Format(message, args) : message, null);
 
+        /// <summary>Debug with a message template whose holes ({Name}) take the arguments in order, as
+        /// Serilog binds positional values to named properties.</summary>
+        public void Debug(string messageTemplate, params object[] propertyValues)
+            => Write(LogEventLevel.Debug, FillHoles(messageTemplate, propertyValues), null);
+
+        /// <summary>The template with its holes, in order, replaced by the values' text; holes past the
+        /// last value stay as they are.</summary>
+        private static string FillHoles(string template, object[] values)
+        {
+            if (template == null || values is not { Length: > 0 }) return template;
+            int next = 0;
+            return System.Text.RegularExpressions.Regex.Replace(template, @"\{[^{}]*\}", hole => next < values.Length ? Convert.ToString(values[next++]) : hole.Value);
+        }
+
         /// <summary>An error with the exception's text after the message.</summary>
         public void Error(Exception exception, string message = "", Color? color = null)
             => Write(LogEventLevel.Error, exception == null ? message : $"{message}{Environment.NewLine}{exception}", color);

@@ -13,6 +13,20 @@ public class Model : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<Model>.NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Mvp", "Model");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Model>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Model>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+	/// <summary>
+	/// Allocates a native model and runs its native protected constructor on it (what a plain model
+	/// class that declares no constructor of its own chains to).
+	/// </summary>
+	protected unsafe Model()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Model>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -14,6 +14,20 @@ public class View : MonoBehaviour
 	{
 		Il2CppClassPointerStore<View>.NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Mvp", "View");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<View>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<View>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// Allocates a native view and runs its native constructor on it (what a plain view class that
+	/// declares no constructor of its own chains to).
+	/// </summary>
+	protected unsafe View()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<View>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

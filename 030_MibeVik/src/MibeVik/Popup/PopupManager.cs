@@ -10,7 +10,7 @@ namespace MibeVik.Popup;
 /// members only): the stack of open popups and its events. A managed handler goes to the native
 /// add_/remove_ methods as a native delegate; the same native delegate is handed back on removal.
 /// </summary>
-public class PopupManager : MonoBase
+public partial class PopupManager : MonoBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Popups_Public_get_Stack_1_BasePopupPresenter_0;
 	private static readonly IntPtr NativeMethodInfoPtr_add_EventPush_Public_Void_Action_1_BasePopupPresenter_0;

@@ -9,7 +9,7 @@ using UnityEngine.UI;
 
 namespace MibeVik.Scene
 {
-    public abstract class BaseScenePresenter : Presenter
+    public abstract partial class BaseScenePresenter : Presenter
     {
         protected abstract Selectable SelectedObject { get; }
 

@@ -3,6 +3,10 @@
 // unboxed from native results, so it keeps an int's size; its values are added as callers name them.
 namespace GameCommon.Enum;
 
+[Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "EAnomalyType")]
 public enum EAnomalyType
 {
+    None,
+    RaceEventOverflow,
+    Invalid,
 }

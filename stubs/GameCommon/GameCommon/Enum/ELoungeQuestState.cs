@@ -3,6 +3,7 @@
 // unboxed from native results, so it keeps an int's size; its values are added as callers name them.
 namespace GameCommon.Enum;
 
+[Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "ELoungeQuestState")]
 public enum ELoungeQuestState
 {
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Threading;
 
-public class CancellationTokenRegistration : Il2CppSystem.ValueType
+public class CancellationTokenRegistration : Il2CppSystem.ValueType, System.IDisposable
 {
     static CancellationTokenRegistration()
     {
@@ -14,5 +14,14 @@ public class CancellationTokenRegistration : Il2CppSystem.ValueType
 
     public CancellationTokenRegistration(IntPtr pointer) : base(pointer)
     {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "CancellationTokenRegistration"), false, "Dispose", "System.Void");
+
+    /// <summary>Unregisters the callback (the native Dispose, on the boxed registration's payload).</summary>
+    public unsafe void Dispose()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

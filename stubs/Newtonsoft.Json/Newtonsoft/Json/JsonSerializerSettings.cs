@@ -15,4 +15,10 @@ public class JsonSerializerSettings : Il2CppSystem.Object
     public JsonSerializerSettings(IntPtr pointer) : base(pointer)
     {
     }
+
+    public unsafe JsonSerializerSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonSerializerSettings>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonSerializerSettings>.NativeClassPtr, false, ".ctor", "System.Void"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

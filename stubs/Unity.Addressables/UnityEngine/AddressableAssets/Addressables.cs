@@ -83,4 +83,17 @@ public static class Addressables
         IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+
+    private static readonly IntPtr NativeMethodInfoPtr_LoadAssetAsync_Public_Static_AsyncOperationHandle_1_TObject_Object_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Addressables.dll", "UnityEngine.AddressableAssets", "Addressables"), true, "LoadAssetAsync", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<TObject>", "System.Object");
+
+    /// <summary>Loads the asset at the given key (a native string); the handle comes back boxed.</summary>
+    public static unsafe AsyncOperationHandle<TObject> LoadAssetAsync<TObject>(string key)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<TObject>(NativeMethodInfoPtr_LoadAssetAsync_Public_Static_AsyncOperationHandle_1_TObject_Object_0), IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : new AsyncOperationHandle<TObject>(result);
+    }
 }

@@ -14,4 +14,14 @@ public class UnityEvent : UnityEventBase
     public UnityEvent(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The native AddListener; the managed handler goes over as a native UnityAction.</summary>
+    public unsafe void AddListener(System.Action call)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "AddListener", "System.Void", "UnityEngine.Events.UnityAction");
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<UnityAction>(call));
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

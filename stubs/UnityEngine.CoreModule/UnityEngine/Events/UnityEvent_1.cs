@@ -17,4 +17,14 @@ public class UnityEvent<T> : UnityEventBase
     public UnityEvent(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The native AddListener; the managed handler goes over as a native UnityAction&lt;T&gt;.</summary>
+    public unsafe void AddListener(System.Action<T> call)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr, false, "AddListener", "System.Void", "UnityEngine.Events.UnityAction<T0>");
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<UnityAction<T>>(call));
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

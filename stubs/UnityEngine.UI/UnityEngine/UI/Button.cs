@@ -30,6 +30,18 @@ public class Button : Selectable
     }
 
     /// <summary>Button's click event class, which other behaviours hold as a field.</summary>
+    /// <summary>The click event (the native onClick getter).</summary>
+    public unsafe ButtonClickedEvent onClick
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Button>.NativeClassPtr, false, "get_onClick", "UnityEngine.UI.Button+ButtonClickedEvent");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ButtonClickedEvent>(result);
+        }
+    }
+
     public class ButtonClickedEvent : UnityEngine.Events.UnityEvent
     {
         static ButtonClickedEvent()

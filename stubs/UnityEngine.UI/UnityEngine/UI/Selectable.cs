@@ -24,6 +24,27 @@ public class Selectable : UnityEngine.EventSystems.UIBehaviour
     {
     }
 
+    /// <summary>The selectable's navigation (the native navigation property): a boxed Navigation, written back
+    /// unboxed.</summary>
+    public unsafe Navigation navigation
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "get_navigation", "UnityEngine.UI.Navigation");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return new Navigation(result);
+        }
+        set
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "set_navigation", "System.Void", "UnityEngine.UI.Navigation");
+            void** args = stackalloc void*[1];
+            args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
     public virtual unsafe void OnPointerDown(PointerEventData eventData)
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -3,8 +3,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections.Generic;
 
-namespace ChromaLink.BepInEx.Interop
-{
+
     public partial class GameObjectManager : MonoBase
     {
         public unsafe void InitAreaDecorationObjectSpawns()
@@ -187,4 +186,3 @@ namespace ChromaLink.BepInEx.Interop
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
-}

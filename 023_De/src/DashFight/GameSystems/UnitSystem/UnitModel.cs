@@ -1,15 +1,6 @@
 using System;
-using Base.Datas;
-using Base.Define;
-using Base.SaveData;
-using DashFight.GameSystems.UnitSystem.Calculator;
-using NetSystem;
-using NetSystem.Message;
-using NetSystem.Sync;
 using UnityEngine;
 
-namespace DashFight.GameSystems.UnitSystem
-{
     public partial class UnitModel : NetworkBase
     {
         /// <summary>
@@ -851,4 +842,3 @@ namespace DashFight.GameSystems.UnitSystem
             }
         }
     }
-}

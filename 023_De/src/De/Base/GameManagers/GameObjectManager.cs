@@ -1,13 +1,10 @@
-using De.Base.Mission;
 using MibeVik.AssetManagement;
-using MibeVik.Event.Notifiable;
 using MibeVik.Log;
-using MibeVik.Utility.Extension;
-using MibeVik.Utility.Interface;
 using UniRx;
 using UnityEngine;
 
-namespace De.Base.GameManagers;
+using De.InGame;
+using MibeVik;
 
 public partial class GameObjectManager : MonoBase {
 	/// <summary>

@@ -4,8 +4,9 @@ using GameCommon.Enum;
 using MibeVik;
 using Unity.Netcode;
 using UnityEngine;
+using UnityEngine.InputSystem;
 
-public class CharacterInteractState : UnitStateBase {
+public partial class CharacterInteractState : UnitStateBase {
     public override EActionState ActionState
     {
         get

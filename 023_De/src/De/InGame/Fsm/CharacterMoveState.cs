@@ -1,6 +1,6 @@
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using Nemo;
+using DarkTonic.MasterAudio;
 using GameCommon.Enum;
 using UnityEngine;
 

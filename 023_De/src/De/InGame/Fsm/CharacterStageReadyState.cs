@@ -1,7 +1,3 @@
-using De.Base;
-using De.Base.Fsm;
-using De.Base.Item;
-using De.Input;
 using GameCommon.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

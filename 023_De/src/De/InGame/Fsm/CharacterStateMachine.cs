@@ -1,8 +1,3 @@
-using De.Base.Character;
-using De.Base.Character.Data;
-using De.Base.Fsm;
-using De.Base.Item;
-using De.Input;
 using GameCommon.Enum;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,7 +1,4 @@
-using GameCommon.DetailServer.Unit.FSM;
 using GameCommon.Enum;
-using GameCommon.Unit;
-using GameCommon.Unit.FSM;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 

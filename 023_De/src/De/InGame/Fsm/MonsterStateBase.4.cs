@@ -1,11 +1,5 @@
-using De.Base;
-using De.Base.Fsm;
 using GameCommon;
-using GameCommon.Actions;
 using GameCommon.Data;
-using GameCommon.Extension;
-using GameCommon.Helpers;
-using GameDesign;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

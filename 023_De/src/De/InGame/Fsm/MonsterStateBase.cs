@@ -1,11 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using De.InGame.Controller.BattleController;
-using De.InGame.Data;
-using De.InGame.MgBattle;
-using De.InGame.Model;
-using De.InGame.Util;
-using De.InGame.View;
 using GameCommon.Enum;
 using GameCommon.Table;
 using UnityEngine;

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using LcBaseSystem.Fsm;
 using MibeVik.Log;
 using UnityEngine;
 
@@ -14,7 +13,7 @@ namespace De.InGame.Fsm;
 /// Managed wrapper over the native pet state base type; every member forwards to native fields or
 /// methods resolved once in the static constructor.
 /// </summary>
-public class PetStateBase : NativeBase
+public partial class PetStateBase : NativeBase
 {
     private static readonly nint NativeFieldInfoPtr_GameManager;
 

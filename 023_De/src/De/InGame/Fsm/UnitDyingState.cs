@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace De.InGame.Fsm;
 
-public class UnitDyingState : UnitStateBase
+public partial class UnitDyingState : UnitStateBase
 {
 	// Fields
 	[SerializeField] private GameChatManager _chatManager;

@@ -16,7 +16,6 @@ using IntPtr = System.IntPtr;
 using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
 using Math = System.Math;
 using Exception = System.Exception;
-using Int32 = Il2CppSystem.Int32;
 using ArgumentException = System.ArgumentException;
 using Il2CppStructArray = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>;
 using Il2CppReferenceArray = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>;

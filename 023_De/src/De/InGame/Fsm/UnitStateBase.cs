@@ -16,7 +16,7 @@ namespace De.InGame.Fsm;
 /// wrapper keeps no state of its own, so any value read here reflects the native fields at the
 /// moment of the call.
 /// </summary>
-public class UnitStateBase : NativeBase
+public partial class UnitStateBase : NativeBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr_GameManager;
 

@@ -2,20 +2,14 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using De.Base;
-using De.Base.Fsm;
-using De.Base.UI;
 using De.InGame;
-using De.InGameCommon;
 using DG.Tweening;
 using GameCommon.Enum;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
-using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Time = UnityEngine.Time;
-using Timer = De.Base.Fsm.Timer;
 
 namespace De.InGame.Fsm
 {
@@ -101,7 +95,7 @@ namespace De.InGame.Fsm
         /// </summary>
         public void Clear()
         {
-            _states.Values.ForEach(a =>
+            new List<UnitStateBase>(_states.Values).ForEach(a =>
             {
                 a.Clear();
             });

@@ -1,40 +1,20 @@
 using Cinemachine;
 using Cysharp.Threading.Tasks;
-using De.Base;
-using De.Base.AssetMappers;
-using De.Base.Characters;
-using De.Base.Entities;
-using De.Base.Skills;
-using De.InGame.Doom;
-using De.InGame.Entity;
-using De.InGame.Quest;
-using De.InGame.Skill;
-using De.InGame.Script;
-using De.InGame.Spineboy;
-using De.InGame.UI;
-using De.InGame.World;
 using DG.Tweening;
-using GameBase;
 using GameCommon;
 using GameCommon.Data;
 using GameCommon.Enum;
-using GameCommon.Services;
-using GameCommon.Services.Interfaces;
 using SyneTix;
-using MyNemo;
-using Nemo;
-using Nemo.UI;
-using Nemo.Utility;
-using Services;
 using System;
 using UniRx;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
-using static De.Base.Controllers.CharacterController;
 
-namespace De.InGame.Player;
+using De.InGame;
+using MibeVik;
+using System.Collections.Generic;
 
 public partial class PlayerManager : MonoBase, INetworkGroup
 {
@@ -94,12 +74,8 @@ public partial class PlayerManager : MonoBase, INetworkGroup
 
 
     //홈 재화 개인 변경 사항
-    public Subject<(EGoodsType, int, bool)> OnGoodsMarkChanged => _onGoodsMarkChanged;
 
     //장비 슬롯 변경 사항
-    public Subject<int> OnEquipmentCollected => _onEquipmentCollected;
-    public Subject<int> OnItemCollected => _onItemCollected;
-    public Subject<int> OnItemFirstUsed { get; } = new();
 
     /// <summary>
     ///슬롯 별 OFF / ON 보여지는 개별 재화 정보

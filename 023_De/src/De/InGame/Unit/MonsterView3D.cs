@@ -10,7 +10,7 @@ using GameCommon.Data;
 
 namespace De.InGame.Unit
 {
-    public class MonsterView3D : MonsterView
+    public partial class MonsterView3D : MonsterView
     {
         public Animator _animator;
         public Transform _boneHead = null;
@@ -18,7 +18,7 @@ namespace De.InGame.Unit
         public Transform _boneDeath = null;
 
         private CancellationTokenSource _animCancelToken = null;
-        protected override void InitAnimationVisible()
+        public override void InitAnimationVisible()
         {
         }
 
@@ -26,7 +26,7 @@ namespace De.InGame.Unit
         {
         }
 
-        protected override void LateUpdate()
+        public override void LateUpdate()
         {
         }
 
@@ -43,7 +43,7 @@ namespace De.InGame.Unit
             var clips = _animator.runtimeAnimatorController.animationClips;
             // Clips are matched by exact name; the first match wins when names repeat, and a
             // missing name yields a zero duration.
-            var clip = Array.Find(clips, c => c.name == animationName);
+            var clip = Array.Find<AnimationClip>(clips, c => c.name == animationName);
 
             if (clip == null)
             {
@@ -134,7 +134,7 @@ namespace De.InGame.Unit
             }
 
             var animationClips = animController.animationClips;
-            var clip = Array.Find(animationClips, c => c.name == clipName);
+            var clip = Array.Find<AnimationClip>(animationClips, c => c.name == clipName);
 
             return (clip != null);
         }

@@ -1,24 +1,12 @@
 using System;
-using DE.Common;
-using De.InGame.Action;
-using De.InGame.Effect;
 using De.InGame.Fsm;
-using De.InGame.Trigger;
-using De.InGame.Unit.Arms;
-using De.InGame.Unit.Debuff;
-using De.InGame.Unit.Gimmick;
-using De.InGame.Unit.Logic;
-using De.InGame.Unit.Monologue;
-using De.InGame.Unit.PlaneSight;
 using DG.Tweening;
 using MibeVik;
-using NetWork;
 using UniRx;
 using Unity.Netcode;
 using UnityEngine;
 
-namespace De.InGame.Unit
-{
+using De.InGame.Unit;
     public abstract partial class UnitController : NetworkBase
     {
         /// <summary>
@@ -165,7 +153,7 @@ namespace De.InGame.Unit
         /// <summary>
         /// ユニットの更新処理
         /// </summary>
-        protected override void OnNetworkUpdate()
+        public override void OnNetworkUpdate()
         {
             // Tick damage runs before regen, so the HP clamp in UpdateRegenHp sees the value after
             // this frame's damage.
@@ -217,7 +205,7 @@ namespace De.InGame.Unit
         /// <summary>
         /// 1秒に一度起こる更新処理
         /// </summary>
-        protected virtual void OnUpdateSec()
+        public virtual void OnUpdateSec()
         {
         }
 
@@ -441,4 +429,3 @@ namespace De.InGame.Unit
             Context.Server.RegisterMessageHandler<UpdateAiMessage>(OnUpdateAiMessage);
         }
     }
-}

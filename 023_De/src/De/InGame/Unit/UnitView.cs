@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-namespace De.InGame.Unit;
+using De.InGame.Unit;
 
 public partial class UnitView : MonoBase
 {

@@ -1,6 +1,5 @@
 using GameCommon.Enum;
 using GameScript;
-using ScriptData.Logic;
 using UnityEngine;
 
 namespace GameCommon.Skill.TriggerKey

@@ -7,7 +7,7 @@ using Type = Il2CppSystem.Type;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class IComparer<T> : Il2CppSystem.Object
+public class IComparer<T> : Il2CppSystem.Object, System.Collections.Generic.IComparer<T>
 {
     static IComparer()
     {
@@ -16,5 +16,20 @@ public class IComparer<T> : Il2CppSystem.Object
 
     public IComparer(IntPtr pointer) : base(pointer)
     {
+    }
+
+    private static IntPtr NativeMethodInfoPtr_Compare => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IComparer<T>>.NativeClassPtr, false, "Compare", "System.Int32", "T", "T");
+
+    /// <summary>IComparer`1.Compare, on the object's own implementation, so managed sorting orders by the
+    /// native comparer.</summary>
+    public unsafe int Compare(T x, T y)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = x is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase a ? IL2CPP.Il2CppObjectBaseToPtr(a) : (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref x);
+        args[1] = y is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase b ? IL2CPP.Il2CppObjectBaseToPtr(b) : (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref y);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Compare), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

@@ -56,4 +56,37 @@ public class AsyncOperationHandle<T> : Il2CppSystem.ValueType
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
     }
+
+
+    private static IntPtr NativeMethodInfoPtr_add_Completed_Public_add_Void_Action_1_AsyncOperationHandle_1_TObject_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr, false, "add_Completed", "System.Void", "System.Action<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<TObject>>");
+
+    private static IntPtr NativeMethodInfoPtr_remove_Completed_Public_remove_Void_Action_1_AsyncOperationHandle_1_TObject_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr, false, "remove_Completed", "System.Void", "System.Action<UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<TObject>>");
+
+    private static IntPtr NativeMethodInfoPtr_get_OperationException_Public_get_Exception_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncOperationHandle<T>>.NativeClassPtr, false, "get_OperationException", "System.Exception");
+
+    /// <summary>The completion callback, handed to the native event as a native delegate whose Invoke reaches it.</summary>
+    public event Action<AsyncOperationHandle<T>> Completed
+    {
+        add => InvokeWithDelegate(NativeMethodInfoPtr_add_Completed_Public_add_Void_Action_1_AsyncOperationHandle_1_TObject_0, value);
+        remove => InvokeWithDelegate(NativeMethodInfoPtr_remove_Completed_Public_remove_Void_Action_1_AsyncOperationHandle_1_TObject_0, value);
+    }
+
+    private unsafe void InvokeWithDelegate(IntPtr method, Action<AsyncOperationHandle<T>> handler)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<AsyncOperationHandle<T>>>(handler));
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>The exception the operation failed with, read on the unboxed handle.</summary>
+    public unsafe Il2CppSystem.Exception OperationException
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OperationException_Public_get_Exception_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Exception(result);
+        }
+    }
 }

@@ -1,4 +1,4 @@
-namespace De.InGame.Managers.Player;
+using De.InGame;
 
 public partial class PlayerManager : MonoBase
 
@@ -331,21 +331,7 @@ public partial class PlayerManager : MonoBase
 
     private static readonly nint NativeMethodInfoPtr_get_LostGoods_Public_get_IDictionary_2_Int32_LostGoods_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_OnLostItemChanged_Public_get_ISubject_1_Unit_0;
-
-    private static readonly nint NativeMethodInfoPtr_RegisterLostGoods_Public_Void_IList_1_Goods_0;
-
-    private static readonly nint NativeMethodInfoPtr_DecreaseExpireAndCleanup_Private_Static_Void_PlayerContext_0;
-
-    private static readonly nint NativeMethodInfoPtr_AppendLostGoods_Private_Static_Void_PlayerContext_IList_1_Goods_0;
-
     private static readonly nint NativeMethodInfoPtr_AppendLostGoodsEntry_Private_Static_Void_PlayerContext_Int32_Goods_0;
-
-    private static readonly nint NativeMethodInfoPtr_BuildWeightedCandidates_Private_Static_IEnumerable_1_ValueTuple_3_Int32_Single_Single_PlayerContext_0;
-
-    private static readonly nint NativeMethodInfoPtr_AddSelectInfo_Private_Static_Void_PlayerContext_List_1_ValueTuple_3_Int32_Single_Single_0;
-
-    private static readonly nint NativeMethodInfoPtr_RebuildSelectInfos_Public_Void_0;
 
     /// <summary>
     /// TryRemoveLostGoods takes its Goods by reference. The caller supplies a slot for the out
@@ -353,19 +339,7 @@ public partial class PlayerManager : MonoBase
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_TryRemoveLostGoods_Public_Boolean_Int32_byref_Goods_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_LoungeQuests_Public_get_IDictionary_2_Int32_LoungeQuest_0;
-
-    private static readonly nint NativeMethodInfoPtr_GetLoungeQuestCount_Public_Int32_0;
-
-    private static readonly nint NativeMethodInfoPtr_GetLoungeQuestIds_Public_IList_1_Int32_0;
-
-    private static readonly nint NativeMethodInfoPtr_GetLoungeQuests_Public_IList_1_LoungeQuest_0;
-
     private static readonly nint NativeMethodInfoPtr_GetLoungeConditionProgress_Public_Int64_EventCondition_Int64_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_OnMonsterRecordUpdated_Public_get_Subject_1_Int32_0;
-
-    private static readonly nint NativeMethodInfoPtr_HandleMonsterRecordFlag_Private_Void_IBaseEvent_0;
 
     private static readonly nint NativeMethodInfoPtr_IsUnknownMonster_Public_Boolean_Int32_0;
 
@@ -377,33 +351,13 @@ public partial class PlayerManager : MonoBase
 
     private static readonly nint NativeMethodInfoPtr_AddMonsterRecordFlags_Private_Void_Int32_EMonsterRecordFlags_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_Difficulty_Public_get_ERoomDifficulty_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_LastPlayedRoomDifficulty_Public_get_ERoomDifficulty_0;
-
     private static readonly nint NativeMethodInfoPtr_SetDifficulty_Public_Void_ERoomDifficulty_0;
 
     private static readonly nint NativeMethodInfoPtr_SetLastPlayedRoomDifficulty_Public_Void_ERoomDifficulty_0;
 
-    private static readonly nint NativeMethodInfoPtr_get_OnPlayerInitialized_Public_get_Subject_1_Unit_0;
-
-    private static readonly nint NativeMethodInfoPtr_CommitPlayTime_Private_Void_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_PlayerFileName_Private_get_String_0;
-
-    private static readonly nint NativeMethodInfoPtr_get_BackupPlayerFileName_Private_get_String_0;
-
     private static readonly nint NativeMethodInfoPtr_MakePlayerFileName_Private_String_Int32_0;
 
     private static readonly nint NativeMethodInfoPtr_CreatePlayer_Public_Void_String_ERoomDifficulty_0;
-
-    private static readonly nint NativeMethodInfoPtr_LoadPlayerAsync_Public_UniTask_1_ELoadResult_CancellationToken_0;
-
-    private static readonly nint NativeMethodInfoPtr_InitPlayerContext_Private_Void_PlayerContext_0;
-
-    private static readonly nint NativeMethodInfoPtr_ApplyStageDead_Private_Void_0;
-
-    private static readonly nint NativeMethodInfoPtr_SavePlayer_Private_Void_0;
 
     private static readonly nint NativeMethodInfoPtr_SavePlayerAsync_Private_UniTask_CancellationToken_0;
 

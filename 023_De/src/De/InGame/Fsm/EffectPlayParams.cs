@@ -1,0 +1,31 @@
+// Stand-in for EffectPlayParams of the game's De.InGame.dll assembly (no part holds it; placed in the namespace of its only caller, De.InGame.Fsm.UnitDyingState): only the members the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using GameCommon.Data;
+using GameCommon.Enum;
+using UnityEngine;
+
+namespace De.InGame.Fsm;
+
+public class EffectPlayParams : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeFieldInfoPtr_VolumeParams;
+
+	static EffectPlayParams()
+	{
+		Il2CppClassPointerStore<EffectPlayParams>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame.Fsm", "EffectPlayParams");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EffectPlayParams>.NativeClassPtr);
+		NativeFieldInfoPtr_VolumeParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectPlayParams>.NativeClassPtr, "VolumeParams");
+	}
+
+	public EffectPlayParams(IntPtr pointer) : base(pointer) { }
+
+	public EffectPlayParams() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectPlayParams>.NativeClassPtr)) { }
+
+	public unsafe VolumeEffectParam VolumeParams
+	{
+		get { IntPtr value = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VolumeParams)); return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<VolumeEffectParam>(value); }
+		set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VolumeParams), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+	}
+}

@@ -1,0 +1,29 @@
+// Stand-in for PlayerJobSkill of the game's De.InGame.dll assembly (no part holds it; placed in the namespace of its only caller, De.InGame.Fsm.UnitDyingState): only the members the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using GameCommon.Data;
+using GameCommon.Enum;
+using UnityEngine;
+
+namespace De.InGame.Fsm;
+
+public class PlayerJobSkill : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeFieldInfoPtr_Data;
+
+	static PlayerJobSkill()
+	{
+		Il2CppClassPointerStore<PlayerJobSkill>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame.Fsm", "PlayerJobSkill");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerJobSkill>.NativeClassPtr);
+		NativeFieldInfoPtr_Data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerJobSkill>.NativeClassPtr, "Data");
+	}
+
+	public PlayerJobSkill(IntPtr pointer) : base(pointer) { }
+
+	public unsafe PlayerJobSkillData Data
+	{
+		get { IntPtr value = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data)); return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlayerJobSkillData>(value); }
+		set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+	}
+}

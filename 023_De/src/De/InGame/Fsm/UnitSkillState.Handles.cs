@@ -1,0 +1,112 @@
+// Handles of UnitSkillState that its files use and no copy declares: looked up by name on the native class
+// (De.InGame.dll, "De.InGame.Fsm"), since no token is known for them.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace De.InGame.Fsm;
+
+public partial class UnitSkillState
+{
+	private static readonly IntPtr NativeFieldInfoPtr__actionCancellationTokenSource;
+	private static readonly IntPtr NativeFieldInfoPtr__actionDisposable;
+	private static readonly IntPtr NativeFieldInfoPtr__actionLinkedBuffList;
+	private static readonly IntPtr NativeFieldInfoPtr__actionLinkedVfxList;
+	private static readonly IntPtr NativeFieldInfoPtr__aimPos;
+	private static readonly IntPtr NativeFieldInfoPtr__animationQueue;
+	private static readonly IntPtr NativeFieldInfoPtr__animationTimeScale;
+	private static readonly IntPtr NativeFieldInfoPtr__cachedInput;
+	private static readonly IntPtr NativeFieldInfoPtr__currentAction;
+	private static readonly IntPtr NativeFieldInfoPtr__currentActionNode;
+	private static readonly IntPtr NativeFieldInfoPtr__currentAnimationData;
+	private static readonly IntPtr NativeFieldInfoPtr__currentTriggeredEvent;
+	private static readonly IntPtr NativeFieldInfoPtr__deltaAimPos;
+	private static readonly IntPtr NativeFieldInfoPtr__groundSfxTimer;
+	private static readonly IntPtr NativeFieldInfoPtr__ignoreMoveCollision;
+	private static readonly IntPtr NativeFieldInfoPtr__isCompleted;
+	private static readonly IntPtr NativeFieldInfoPtr__isFirstAimUpdate;
+	private static readonly IntPtr NativeFieldInfoPtr__isGroundSfxActive;
+	private static readonly IntPtr NativeFieldInfoPtr__isMoveStart;
+	private static readonly IntPtr NativeFieldInfoPtr__isRemovingActionLinkedBuffs;
+	private static readonly IntPtr NativeFieldInfoPtr__logicTimeScale;
+	private static readonly IntPtr NativeFieldInfoPtr__moveDir;
+	private static readonly IntPtr NativeFieldInfoPtr__moveSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr__moveSpeedCurve;
+	private static readonly IntPtr NativeFieldInfoPtr__moveType;
+	private static readonly IntPtr NativeFieldInfoPtr__nextNodeNeedInput;
+	private static readonly IntPtr NativeFieldInfoPtr__normalizedDir;
+	private static readonly IntPtr NativeFieldInfoPtr__pendingCancelSkillId;
+	private static readonly IntPtr NativeFieldInfoPtr__remainMoveTime;
+	private static readonly IntPtr NativeFieldInfoPtr__reservedActionEvents;
+	private static readonly IntPtr NativeFieldInfoPtr__skillActionElapsedTime;
+	private static readonly IntPtr NativeFieldInfoPtr__skillId;
+	private static readonly IntPtr NativeFieldInfoPtr__skillLinkedVfxList;
+	private static readonly IntPtr NativeFieldInfoPtr__triggerTargets;
+	private static readonly IntPtr NativeFieldInfoPtr__useCachedInput;
+	private static readonly IntPtr NativeMethodInfoPtr_CalculateMoveToAimPos_Private_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CalculateMoveToTarget_Private_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckBuffCondition_Private_Boolean_List_1_BuffCondition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckMovable_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_ExecuteActionEventOnTarget_Private_Void_ActionEvent_ITarget_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExecuteActionEvent_Private_Void_ActionEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ExecuteSkillAction_Private_Void_SkillActionNode_IUnitEvent_List_1_ITarget_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCalculatedMoveSpeed_Private_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCancelableTime_Private_CancelableTime_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetForward_Public_Virtual_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetNextStateEvent_Public_Virtual_EActionState_IUnitEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InitGroundSfxOnMove_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_InitMoveAction_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_InitSkillAction_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_IsNextNodeNeedInput_Private_Boolean_SkillActionNode_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsWaitingInputSkillRemoved_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_String_SkillAnimationData_PDM_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_IUnitEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnExit_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSkillActionTimeEnded_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_OnStartMove_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdateMoveAndAim_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlayAnimation_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProceedNextSkillAction_Protected_Boolean_IUnitEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveActionLinkedBuffs_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveActionLinkedVfx_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveSkillLinkedVfx_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_SendSkillIndicatorOff_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_SendSkillIndicator_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_StopMoveAction_Private_Void_Boolean_ITarget_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TriggerActiveSkill_Protected_Virtual_Boolean_IUnitEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAimPosition_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateGroundSfxOnMove_Private_Void_2;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateMoveByInputAnimation_Private_Void_Vector3_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitMoveAction_b__53_0_Private_Void_Pair_1_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitSkillAction_b__70_0_Private_Boolean_ReqInputSkill_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitSkillAction_b__70_1_Private_Boolean_ReqInputSkill_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitSkillAction_b__70_2_Private_Void_ReqInputSkill_0;
+	private static readonly IntPtr NativeMethodInfoPtr__InitSkillAction_b__70_3_Private_Void_ActionEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnSkillActionTimeEnded_b__71_1_Private_Boolean_SkillActionNode_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnSkillActionTimeEnded_b__71_2_Private_Boolean_SkillActionNode_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnUpdateMoveAndAim_b__55_0_Private_Boolean_CancelableTime_0;
+	private static readonly IntPtr NativeMethodInfoPtr__OnUpdate_b__31_0_Private_Boolean_ActionEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr__PlayAnimation_b__43_0_Private_AnimationSpeed_AnimationSpeed_0;
+	private static readonly IntPtr NativeMethodInfoPtr__PlayAnimation_b__43_1_Private_Void_Int64_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RemoveActionLinkedVfx_b__76_0_Private_Void_Int64_0;
+	private static readonly IntPtr NativeMethodInfoPtr__RemoveSkillLinkedVfx_b__77_0_Private_Void_Int64_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UnitStateMachine_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ActionState_Public_Virtual_get_EActionState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsAimEnable_Public_Virtual_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Skill_Private_get_TSkill_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_TriggerTarget_Private_get_ITarget_0;
+
+	public partial class __c__DisplayClass39_0
+	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		static __c__DisplayClass39_0()
+		{
+			Il2CppClassPointerStore<UnitSkillState.__c__DisplayClass39_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitSkillState>.NativeClassPtr, "<>c__DisplayClass39_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitSkillState.__c__DisplayClass39_0>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnitSkillState.__c__DisplayClass39_0>.NativeClassPtr, "<>4__this");
+		}
+	}
+}

@@ -1,0 +1,17 @@
+// Stand-in for SafeExit of the game's De.InGame assembly (no part holds it; the assembly and the empty native namespace are inferred from the classes that use it, which are bound the same way): only the members the parts call.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace De.InGame;
+
+public class SafeExit : UnityEngine.MonoBehaviour
+{
+    static SafeExit()
+    {
+        Il2CppClassPointerStore<SafeExit>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SafeExit");
+    }
+
+    public SafeExit(IntPtr pointer) : base(pointer)
+    {
+    }
+}

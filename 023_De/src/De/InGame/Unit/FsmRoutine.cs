@@ -1,0 +1,22 @@
+// Stand-in for FsmRoutine of the game's De.InGame.dll assembly (no part holds it; placed in De.InGame.Unit, a namespace its caller MonsterController.cs imports): only the members the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using GameCommon.Enum;
+using UnityEngine;
+
+namespace De.InGame.Unit;
+
+public class FsmRoutine : Il2CppSystem.Object
+{
+
+	static FsmRoutine()
+	{
+		Il2CppClassPointerStore<FsmRoutine>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame.Unit", "FsmRoutine");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FsmRoutine>.NativeClassPtr);
+	}
+
+	public FsmRoutine(IntPtr pointer) : base(pointer) { }
+
+	public FsmRoutine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FsmRoutine>.NativeClassPtr)) { }
+}

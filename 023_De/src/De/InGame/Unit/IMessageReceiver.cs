@@ -1,0 +1,20 @@
+// Stand-in for IMessageReceiver of the game's De.InGame.dll assembly (no part holds it; placed in De.InGame.Unit, the namespace of its only caller, De/InGame/Unit/UnitController.cs, which names it only through a member): only the members the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace De.InGame.Unit;
+
+public class IMessageReceiver : Il2CppSystem.Object
+{
+
+	static IMessageReceiver()
+	{
+		Il2CppClassPointerStore<IMessageReceiver>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame.Unit", "IMessageReceiver");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IMessageReceiver>.NativeClassPtr);
+	}
+
+	public IMessageReceiver(IntPtr pointer) : base(pointer) { }
+}

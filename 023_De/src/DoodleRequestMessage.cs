@@ -1,0 +1,16 @@
+// Stand-in for DoodleRequestMessage of the game's De.InGame.dll assembly (no part holds it; global namespace like the other network messages, assembly inferred from its caller UnitController): only what the parts name.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+public class DoodleRequestMessage : BaseMessage
+{
+
+	static DoodleRequestMessage()
+	{
+		Il2CppClassPointerStore<DoodleRequestMessage>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "DoodleRequestMessage");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DoodleRequestMessage>.NativeClassPtr);
+	}
+
+	public DoodleRequestMessage(IntPtr pointer) : base(pointer) { }
+}

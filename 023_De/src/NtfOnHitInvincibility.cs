@@ -1,0 +1,16 @@
+// Stand-in for NtfOnHitInvincibility of the game's De.InGame.dll assembly (no part holds it; global namespace like the other Ntf/Req messages, assembly inferred from its callers): only what the parts name.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+public class NtfOnHitInvincibility : BaseMessage
+{
+
+	static NtfOnHitInvincibility()
+	{
+		Il2CppClassPointerStore<NtfOnHitInvincibility>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "NtfOnHitInvincibility");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NtfOnHitInvincibility>.NativeClassPtr);
+	}
+
+	public NtfOnHitInvincibility(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the game's enum ReliabilityType, of an assembly that no part holds (global namespace, assembly inferred from its callers): only the members the parts name.
+public enum ReliabilityType
+{
+    Reliable,
+}

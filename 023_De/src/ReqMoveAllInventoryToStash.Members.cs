@@ -1,0 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// The members of ReqMoveAllInventoryToStash that CharacterController's handlers call and its wrapper does not hold (wrapper
+/// style; the handles are looked up by name in field initialisers, which run before the class's static
+/// constructor).
+/// </summary>
+public partial class ReqMoveAllInventoryToStash
+{
+    private static readonly IntPtr NativeFieldInfoPtr_Point = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "ReqMoveAllInventoryToStash"), "Point");
+
+    public unsafe Vector3 Point
+    {
+        get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Point));
+        set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Point)) = value;
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for RequestSkillChargeMessage of the game's De.InGame.dll assembly (no part holds it; global namespace like the other network messages, assembly inferred from its caller UnitController): only what the parts name.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+public class RequestSkillChargeMessage : BaseMessage
+{
+
+	static RequestSkillChargeMessage()
+	{
+		Il2CppClassPointerStore<RequestSkillChargeMessage>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "RequestSkillChargeMessage");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RequestSkillChargeMessage>.NativeClassPtr);
+	}
+
+	public RequestSkillChargeMessage(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Cysharp.Threading.Tasks
+{
+    /// <summary>
+    /// UniTask.Delay as the interop layer wraps it (called members only): a task that completes after
+    /// the given milliseconds; the task comes back boxed and is seen through its wrapper.
+    /// </summary>
+    public sealed partial class UniTask
+    {
+        // Field initializers run before the static constructor sets the class pointer, so the class
+        // is looked up here by name (the same handle).
+        private static readonly IntPtr NativeMethodInfoPtr_Delay_Public_Static_UniTask_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTask"), false, "Delay", "Cysharp.Threading.Tasks.UniTask", "System.Int32");
+
+        public static unsafe UniTask Delay(int millisecondsDelay)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&millisecondsDelay);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delay_Public_Static_UniTask_Int32_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UniTask>(result);
+        }
+    }
+}

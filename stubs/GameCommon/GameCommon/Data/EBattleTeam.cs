@@ -1,0 +1,10 @@
+// Stand-in for GameCommon.Data.EBattleTeam of the game's GameCommon.dll assembly (no part holds it; assembly name inferred from its namespace): only the members the parts call.
+namespace GameCommon.Data;
+
+[Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Data", "EBattleTeam")]
+public enum EBattleTeam
+{
+    Team_0_LEFT,
+    Team_1_RIGHT,
+    Observer,
+}

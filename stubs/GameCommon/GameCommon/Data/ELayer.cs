@@ -1,0 +1,9 @@
+// Stand-in for GameCommon.Data.ELayer of the game's GameCommon.dll assembly (no part holds it; assembly name inferred from its namespace): only the members the parts call.
+namespace GameCommon.Data;
+
+[Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Data", "ELayer")]
+public enum ELayer
+{
+    Attack,
+    Enemy,
+}

@@ -1,0 +1,14 @@
+// Stand-in for GameCommon.Enum.EFacility of the game's GameCommon.dll assembly (no part holds it; assembly name inferred from its namespace): only the members the parts call.
+namespace GameCommon.Enum;
+
+[Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "EFacility")]
+public enum EFacility
+{
+    Strength,
+    Fortitude,
+    Vitality,
+    Skill,
+    Empower,
+    Engrave,
+    Halidom,
+}

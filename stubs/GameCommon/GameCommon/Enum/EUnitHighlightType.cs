@@ -1,0 +1,8 @@
+// Stand-in for the game's enum GameCommon.Enum.EUnitHighlightType, of an assembly that no part holds (its assembly
+// is not named by any caller; the folder takes the namespace's root): only the members the parts name.
+namespace GameCommon.Enum;
+
+[Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "EUnitHighlightType")]
+public enum EUnitHighlightType
+{
+}

@@ -1,0 +1,15 @@
+// Stand-in for GameCommon.Enum.MonatribDataType of the game's GameCommon.dll assembly (no part holds it; assembly name inferred from its namespace): only the members the parts call.
+namespace GameCommon.Enum;
+
+[Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "MonatribDataType")]
+public enum MonatribDataType
+{
+    Dp,
+    Hp,
+    GuardTime,
+    Pattern,
+    MeleeAttack,
+    ShootAction,
+    NormalAttack,
+    Stop,
+}
