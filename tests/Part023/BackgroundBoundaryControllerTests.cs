@@ -42,7 +42,7 @@ public unsafe class BackgroundBoundaryControllerTests
         var map = Native.New<GameMapManager>();
         _positions[map.transform.Pointer] = new Vector3(0f, 0f, 5f);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameMapManager>.NativeClassPtr, false, "get_ExtendedMapBounds", "UnityEngine.Rect"), (instance, args) => Il2CppRuntimeHost.Box(mapBounds));
-        var gameManager = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"));
+        var gameManager = Native.New<GameManager>().Pointer;
         Il2CppRuntimeHost.Register(GameManagerMethod("get_IngameManager", "GameManager"), (instance, args) => gameManager);
         Il2CppRuntimeHost.Register(GameManagerMethod("get_GameMapManager", "GameMapManager"), (instance, args) => map.Pointer);
         Il2CppRuntimeHost.Register(GameManagerMethod("add_OnStageLoadCompleted", "System.Void", "System.Action"), (instance, args) => { _stageLoadHandler = ((IntPtr*)args)[0]; return IntPtr.Zero; });
