@@ -2,11 +2,11 @@ using System;
 using UnityEngine;
 using MoonSharp.Interpreter;
 using MibeVik.Popup;
-using Jalnorix.Lua;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+namespace De.Lua;
 public partial class LuaApi :NativeBase
 {
 

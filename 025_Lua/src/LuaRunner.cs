@@ -4,14 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
 using De.Lua;
-using De.Lua.Api;
-using De.Manager;
-using De.Splash;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MoonSharp.Interpreter;
-using MibeVik.Debugging;
 using MibeVik.Log;
-using MibeVik.FileSystem;
 using UnityEngine;
 using GameCommon.Enum;
 
@@ -20,7 +15,7 @@ public class LuaRunner : MonoBase {
 
     Dictionary<string, Script> _luaScripts=new Dictionary<string, Script>();
     public DynValue _dynLuaApi;
-    protected  override void Awake(){
+    public  override void Awake(){
         base.Awake();
     }
     /// <summary>
@@ -124,6 +119,9 @@ public class LuaRunner : MonoBase {
         _logger.Debug("{ClassName} {MethodName} {_scripts.Length}",nameof(LuaRunner),nameof(LoadEncryptLuaScript), _luaScripts.Count);
 
     }
+
+    // The decoder of the hidden scripts is not part of this code: it refuses.
+    string DesCrypt(string path) => throw new NotSupportedException("Encrypted Lua scripts are not decoded here.");
 
     public virtual void RunLua(string luaKey,string functionName,Il2CppReferenceArray<Il2CppSystem.Object> args=null){
 

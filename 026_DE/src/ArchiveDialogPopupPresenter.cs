@@ -6,6 +6,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Il2Cpp;
 
 public class ArchiveDialogPopupPresenter : GamePopupPresenter
 {
@@ -244,7 +245,7 @@ public class ArchiveDialogPopupPresenter : GamePopupPresenter
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 690184, XrefRangeEnd = 690191, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe UniTask OnOpenAsync()
+    protected override unsafe UniTask OnOpenAsync()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var tmpEx = default(IntPtr);
@@ -258,7 +259,7 @@ public class ArchiveDialogPopupPresenter : GamePopupPresenter
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 690191, XrefRangeEnd = 690212, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var tmpEx = default(IntPtr);

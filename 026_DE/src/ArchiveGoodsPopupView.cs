@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over the native popup view. The PascalCase properties call the native getter

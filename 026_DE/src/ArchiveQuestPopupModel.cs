@@ -7,7 +7,7 @@ using MibeVik;
 /// Managed proxy over a native IL2CPP object; all state lives in native memory and is reached
 /// through pointers resolved once in the static constructor.
 /// </summary>
-public class ArchiveQuestPopupModel : Mvp.Model {
+public class ArchiveQuestPopupModel : MibeVik.Mvp.Model {
     private static readonly nint NativeFieldInfoPtr_FilterType;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     static ArchiveQuestPopupModel() {

@@ -1,6 +1,7 @@
 using System;
 using GameCommon.Enum;
 using Il2CppInterop.Runtime;
+using De.Scenes;
 
 /// <summary>
 /// Slot model whose only state is the Category field, read and written in place on the native

@@ -2,6 +2,7 @@ using GameCommon.Enum;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using De.Scenes;
 
 /// <summary>
 /// Presenter that links an ArchiveSlotModel to an ArchiveSlotView, keeping both as native reference

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 using System;
+using De.InGame;
 
 public partial class ArtifactDealPopupPresenter : GamePopupPresenter
 {

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.CompilerServices;
 
-public class ArtifactDealPopupPresenter : GamePopupPresenter
+public partial class ArtifactDealPopupPresenter : GamePopupPresenter
 {
     /// <summary>
     /// Native async state machine behind the presenter's slot-click handler. It holds the clicked

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Threading;
 using UnityEngine;
+using De.InGame;
 
 public partial class ArtifactDealPopupPresenter : GamePopupPresenter
 {

@@ -1,6 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Dungeon.Ingame.Contents.ArtifactDeal;
 
 public partial class ArtifactDealPopupPresenter : GamePopupPresenter {
     public sealed partial class _WaitUntilSelfRemovedAsync_d__130 : Il2CppSystem.ValueType {

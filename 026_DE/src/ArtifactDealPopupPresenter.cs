@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.InputSystem;
 using MibeVik.Popup;
 using Cysharp.Threading.Tasks;
+using MibeVik;
 
 public partial class ArtifactDealPopupPresenter : GamePopupPresenter {
   /// <summary>

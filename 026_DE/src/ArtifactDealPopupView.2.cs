@@ -1,12 +1,13 @@
 using MibeVik.Mvp;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Holds only references to the popup's scene objects. It has no behaviour of its own, so any logic
 /// for these parts lives outside this class.
 /// </summary>
-public class ArtifactDealPopupView : View
+public partial class ArtifactDealPopupView : View
 {
     /// <summary>
     /// The field-targeted SerializeField lets Unity serialize each property's backing field, so the

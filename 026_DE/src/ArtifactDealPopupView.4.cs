@@ -7,6 +7,7 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
+using De.Scenes;
 
 public partial class ArtifactDealPopupView : MibeVik.Mvp.View
 {

@@ -14,31 +14,8 @@ using UnityEngine;
 /// directly; read-only members call native getters, which may return null when the object is
 /// absent.
 /// </summary>
-public unsafe class ArtifactDealPopupView : MibeVik.Mvp.View
+public unsafe partial class ArtifactDealPopupView : MibeVik.Mvp.View
 {
-    private static readonly System.IntPtr NativeFieldInfoPtr_background;
-    private static readonly System.IntPtr NativeFieldInfoPtr_content;
-    private static readonly System.IntPtr NativeFieldInfoPtr_body;
-    private static readonly System.IntPtr NativeFieldInfoPtr_deal;
-    private static readonly System.IntPtr NativeFieldInfoPtr_cardPlayZone;
-    private static readonly System.IntPtr NativeFieldInfoPtr_cardPlayZone_Animation;
-    private static readonly System.IntPtr NativeFieldInfoPtr_cardPlayZone_Animation_Cards;
-    private static readonly System.IntPtr NativeFieldInfoPtr_cardPlayZone_Reroll;
-    private static readonly System.IntPtr NativeFieldInfoPtr_cardPlayZone_Reroll_Button;
-    private static readonly System.IntPtr NativeFieldInfoPtr_cardPlayZone_Reroll_Button_Normal;
-    private static readonly System.IntPtr NativeFieldInfoPtr_cardPlayZone_Reroll_Button_Icon;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestFail_Public_get_GameObject_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestFail_Normal_Public_get_CanvasGroup_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestFail_Normal_TextDesc_Public_get_TextMeshProUGUI_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestFail_Normal_TextFail_Public_get_TextMeshProUGUI_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestSuccess_Public_get_GameObject_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestSuccess_Normal_Public_get_CanvasGroup_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestSuccess_Normal_ParticleImage_Star_Public_get_GameObject_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestSuccess_Normal_TextDesc_Public_get_TextMeshProUGUI_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_DealSuggestSuccess_Normal_TextSuccess_Public_get_TextMeshProUGUI_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_Top_Public_get_GameObject_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_Top_CurrencyLayout_Public_get_CanvasGroup_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     public Button background
     {
         get

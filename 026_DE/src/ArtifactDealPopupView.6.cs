@@ -1,3 +1,4 @@
+using De.Scenes;
 public partial class @ArtifactDealPopupView : @MibeVik.Mvp.@View
 {
     /// <summary>
@@ -126,7 +127,7 @@ public partial class @ArtifactDealPopupView : @MibeVik.Mvp.@View
     /// This is the slot presenter that shows the traded artifact. It comes back wrapped as
     /// InventoryGoodsSlotPresenter through the pool, so callers should check for null before use.
     /// </summary>
-    public unsafe global::InventoryGoodsSlotPresenter dealingArtifact_GoodsSlot
+    public unsafe InventoryGoodsSlotPresenter dealingArtifact_GoodsSlot
     {
         get
         {

@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
+using De.Scenes;
 
 public partial class ArtifactDealPopupView : MibeVik.Mvp.View
 {

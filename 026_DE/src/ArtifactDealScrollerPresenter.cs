@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Base.Build;
-using Base.Logger;
 using Cysharp.Threading.Tasks;
-using De.Event;
 using EnhancedUI.EnhancedScroller;
 using GameCommon;
 using GameCommon.Data;
 using GameCommon.Enum;
-using GameCommon.UI;
 using UnityEngine;
 using UniRx;
 using Il2CppInterop.Runtime;
@@ -16,6 +12,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using De.Scenes;
 
 public class ArtifactDealScrollerPresenter : VerticalScrollerPresenter<ArtifactDealSlotModel>
 {

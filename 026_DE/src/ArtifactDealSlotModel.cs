@@ -1,4 +1,5 @@
 using System;
+using De.Scenes;
 
 /// <summary>
 /// Each property reads and writes the live native object, so changes are visible to the game at

@@ -1,6 +1,7 @@
 using MibeVik.Mvp;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Holds the popup's scene-assigned parts and exposes each read-only, so the presenter can use them

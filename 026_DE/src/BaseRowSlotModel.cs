@@ -1,4 +1,5 @@
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// 여러 슬롯을 가지고 있는 '열(Row)' 오브젝트의 모델입니다. <br/>

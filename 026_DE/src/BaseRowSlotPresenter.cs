@@ -1,5 +1,6 @@
 using MibeVik.Mvp;
 using UnityEngine;
+using De.Scenes;
 
 public abstract class BaseRowSlotPresenter<TModel, TSlotModel> : Presenter
     where TModel : BaseRowSlotModel<TSlotModel>

@@ -5,13 +5,14 @@ using UnityEngine.UI;
 using MibeVik.Mvp;
 using UniRx;
 using UnityEngine.InputSystem;
+namespace De.Scenes;
 
 /// <summary>
 /// Abstract base for scroller screens over slots of type TSlot; subclasses supply counts, cell
 /// sizes, cell views and the select and deselect responses, while this class holds the shared
 /// scroll view and navigation state.
 /// </summary>
-public abstract class BaseScrollerPresenter<TSlot> : Presenter where TSlot : BaseSlotModel<TSlot> {
+public abstract partial class BaseScrollerPresenter<TSlot> : Presenter where TSlot : BaseSlotModel<TSlot> {
     // Fields
     public SeriLogger Logger;
     public GameInputManager InputManager;
@@ -28,29 +29,29 @@ public abstract class BaseScrollerPresenter<TSlot> : Presenter where TSlot : Bas
     public UniRx.CompositeDisposable InputDisposable;
     public EnhancedUI.EnhancedScroller.EnhancedScroller Scroller {
         get; private set; }
-    public abstract BaseScrollerModel<TSlot> ScrollerModel {
+    public virtual partial BaseScrollerModel<TSlot> ScrollerModel {
         get; }
 
     // Methods
 
-    protected abstract int GetColumnCount();
+    public virtual partial int GetColumnCount();
 
-    protected abstract int GetItemCount();
+    public virtual partial int GetItemCount();
 
     /// <summary>
     /// Signature matches the EnhancedScroller delegate callback, so the scroller asks this for its
     /// row count.
     /// </summary>
-    public abstract int GetNumberOfCells(EnhancedUI.EnhancedScroller.EnhancedScroller scroller);
+    public virtual partial int GetNumberOfCells(EnhancedUI.EnhancedScroller.EnhancedScroller scroller);
 
-    public abstract float GetCellViewSize(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex);
+    public virtual partial float GetCellViewSize(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex);
 
     /// <summary>
     /// dataIndex is the position in the data, cellIndex the position of the reused cell view.
     /// </summary>
-    public abstract EnhancedScrollerCellView GetCellView(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex);
+    public virtual partial EnhancedScrollerCellView GetCellView(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex);
 
-    protected abstract void OnSelect(int index);
+    protected virtual partial void OnSelect(int index);
 
-    protected abstract void OnDeselect(int index);
+    protected virtual partial void OnDeselect(int index);
 }

@@ -1,6 +1,6 @@
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
-using InputActions;
+using static InputActions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -112,7 +112,7 @@ public class BgmPopupPresenter : GamePopupPresenter
 
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 696241L, XrefRangeEnd = 696248L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override unsafe UniTask OnOpenAsync()
+	protected override unsafe UniTask OnOpenAsync()
 	{
 		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOpenAsync_Protected_Virtual_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -123,7 +123,7 @@ public class BgmPopupPresenter : GamePopupPresenter
 
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 696248L, XrefRangeEnd = 696272L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInputEnabled_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -131,7 +131,7 @@ public class BgmPopupPresenter : GamePopupPresenter
 
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 696272L, XrefRangeEnd = 696277L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override unsafe void OnInputDisabled()
+	protected override unsafe void OnInputDisabled()
 	{
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInputDisabled_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

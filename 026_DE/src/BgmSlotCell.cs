@@ -1,4 +1,4 @@
-using De.UI;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Empty subclass of BaseCell, giving the music-list entry its own cell type.

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 public class BgmSlotScrollerModel : BaseScrollerModel<BgmSlotModel>
 {

@@ -4,15 +4,12 @@ using UnityEngine.UI;
 using De;
 using MibeVik;
 using De.Base;
-using De.Manager;
 using UnityEngine.Events;
-using Febucci.UI;
 using UniRx;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
-using Febucci.UI.Core;
 using Spine.Unity;
-using UnityEngine.LowLevel;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Data handed to the tooltip panel when it is set up; it carries only the identifier of the status

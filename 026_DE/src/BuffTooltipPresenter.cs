@@ -4,16 +4,14 @@ using UnityEngine.UI;
 using De;
 using MibeVik;
 using De.Base;
-using De.Manager;
 using UnityEngine.Events;
-using Febucci.UI;
 using UniRx;
 using Spine;
-using Animation = UnityEngine.Animation;
+using DE.Scenes.MVP_Base;
 
 public class BuffTooltipPresenter : BasePanelPresenter
 {
-    protected override BasePanelModel PanelModel => this._model;
+    public override BasePanelModel PanelModel => this._model;
     /// <summary>
     /// Reads through _model, so it throws until OnInject has supplied a model.
     /// </summary>

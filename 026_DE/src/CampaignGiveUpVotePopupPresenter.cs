@@ -1,7 +1,7 @@
 using System;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
-using InputActions;
+using static InputActions;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -264,7 +264,7 @@ public class CampaignGiveUpVotePopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 696612, XrefRangeEnd = 696619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe UniTask OnOpenAsync()
+	protected override unsafe UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;
@@ -278,7 +278,7 @@ public class CampaignGiveUpVotePopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 696619, XrefRangeEnd = 696634, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Update()
+	protected override unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;
@@ -336,7 +336,7 @@ public class CampaignGiveUpVotePopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 696663, XrefRangeEnd = 696684, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;
@@ -393,7 +393,7 @@ public class CampaignGiveUpVotePopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 696746, XrefRangeEnd = 696790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Close(Il2CppSystem.Object result = null)
+	public override unsafe void Close(object result = null)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;

@@ -1,4 +1,4 @@
-public class CampaignScrollerModel : global::BaseScrollerModel<global::CampaignSlotModel>
+public class CampaignScrollerModel : global::De.Scenes.BaseScrollerModel<global::CampaignSlotModel>
 {
 	private static readonly global::System.IntPtr NativeFieldInfoPtr_Category;
 

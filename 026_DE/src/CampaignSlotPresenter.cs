@@ -1,16 +1,10 @@
 using Cysharp.Threading.Tasks;
 using UnityEngine;
-using MibeVik.UI;
 using MibeVik;
-using De.Menu;
-using De.Pop;
-using De.Input;
 using UnityEngine.UI;
 using MibeVik.AssetManagement;
 using DarkTonic.MasterAudio;
-using MibeVik.AssetManagement.EasyLoader;
-using static CampaignLevelIndexData;
-using Nonnull;
+using De.Scenes;
 
 public class CampaignSlotPresenter : BaseSlotPresenter<CampaignSlotModel>
 {
@@ -26,7 +20,7 @@ public class CampaignSlotPresenter : BaseSlotPresenter<CampaignSlotModel>
     public AssetManager _assetManager;
 
     public override CampaignSlotModel SlotModel => base.SlotModel;
-    protected override Button Button => base.Button;
+    public override Button Button => base.Button;
 
     /// <summary>
     /// Empty, so handing over a model stores nothing yet.

@@ -204,7 +204,7 @@ public class CampaignVotePopupPresenter : global::GamePopupPresenter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 697562, XrefRangeEnd = 697569, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
+	protected override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -220,7 +220,7 @@ public class CampaignVotePopupPresenter : global::GamePopupPresenter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 697569, XrefRangeEnd = 697584, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Update()
+	protected override unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -283,7 +283,7 @@ public class CampaignVotePopupPresenter : global::GamePopupPresenter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 697674, XrefRangeEnd = 697695, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -347,7 +347,7 @@ public class CampaignVotePopupPresenter : global::GamePopupPresenter
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 697773, XrefRangeEnd = 697817, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Close(Object result = null)
+	public override unsafe void Close(object result = null)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -1,10 +1,7 @@
 #region
 
 using Febucci.UI;
-using Febucci.UI.Core;
-using MibeVik.Mon;
 using MibeVik.Mvp;
-using MibeVik.Pattern.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
+using De.Scenes;
 
 public partial class CharacterInfoPanelView : MibeVik.Mvp.View
 {

@@ -3,19 +3,14 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Spine.Unity;
+using De.Scenes;
 
 /// <summary>
 /// Each stat has a GameObject holding its row and a TextMeshProUGUI for its value, so a row can be
 /// hidden apart from its text.
 /// </summary>
-public class CharacterInfoPanelView : View
+public partial class CharacterInfoPanelView : View
 {
-    /// <summary>
-    /// Read-only accessors return the same instances as the public fields toggle and spine, so
-    /// assigning a field also changes what these return.
-    /// </summary>
-    public Toggle Toggle => toggle;
-    public SkeletonGraphic Spine => spine;
     public TextMeshProUGUI stressDamageResistance_Value;
     public Toggle toggle;
     public GameObject waterResistance;

@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine.InputSystem;
+using DE.Scenes.MVP_Base;
+using De.Scenes;
 
 /// <summary>
 /// A managed view over a native presenter object. All state lives in the native object, and every

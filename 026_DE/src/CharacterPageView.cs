@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Each lower-case property reads or writes one serialized native field directly, with no native

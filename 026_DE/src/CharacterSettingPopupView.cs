@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using UniRx;
 using MibeVik.Mvp;
 using Febucci.UI;
-using Febucci.UI.Core;
 using Spine.Unity;
 
 /// <summary>

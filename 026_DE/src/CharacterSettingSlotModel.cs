@@ -1,4 +1,4 @@
-using BGBase;
+using De.Scenes;
 
 public class CharacterSettingSlotModel : BaseSlotModel<CharacterSettingSlotModel>
 {

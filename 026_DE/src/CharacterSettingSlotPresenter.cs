@@ -1,5 +1,5 @@
-using BGBase;
 using MibeVik.AssetManagement;
+using De.Scenes;
 
 
 public class CharacterSettingSlotPresenter : BaseSlotPresenter<CharacterSettingSlotModel>
@@ -13,7 +13,7 @@ public class CharacterSettingSlotPresenter : BaseSlotPresenter<CharacterSettingS
     /// <summary>
     /// Narrows the base slot model to this slot's model type through a cast.
     /// </summary>
-    protected override CharacterSettingSlotModel SlotModel => (CharacterSettingSlotModel)base.SlotModel;
+    public override CharacterSettingSlotModel SlotModel => (CharacterSettingSlotModel)base.SlotModel;
     
 
     /// <summary>

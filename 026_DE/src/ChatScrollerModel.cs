@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using De.Scenes;
 
 /// <summary>
 /// Managed proxy for the native ChatScrollerModel; every member reads or writes the native object's

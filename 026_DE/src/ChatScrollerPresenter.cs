@@ -7,6 +7,7 @@ using Il2CppSystem.Collections.Generic;
 using MibeVik.Log;
 using TMPro;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 ///     处理聊天界面中的滚动视图逻辑。

@@ -1,5 +1,6 @@
 using UnityEngine;
 using MibeVik.Mvp;
+using De.Scenes;
 
 public class ChatSlotModel : BaseSlotModel<ChatSlotModel>
 {

@@ -6,6 +6,7 @@ using UnityEngine.UI;
 using UnityEngine;
 using MibeVik;
 using UnityEngine.SceneManagement;
+using De.Scenes;
 
 public class ChatSlotPresenter : BaseSlotPresenter<ChatSlotModel>
 {
@@ -13,11 +14,11 @@ public class ChatSlotPresenter : BaseSlotPresenter<ChatSlotModel>
     private ChatSlotView _view;
     private GameManager _gameManager;
 
-    protected override ChatSlotModel SlotModel { get => _model; }
+    public override ChatSlotModel SlotModel { get => _model; }
     /// <summary>
     /// Returns null because a chat slot has no button of its own.
     /// </summary>
-    protected override UnityEngine.UI.Button Button { get => null; }
+    public override UnityEngine.UI.Button Button { get => null; }
     /// <summary>
     /// Stores the injected model so that SlotModel exposes it.
     /// </summary>

@@ -3,12 +3,11 @@ using GameCommon.Enum;
 using MibeVik;
 using MibeVik.Mvp;
 using UnityEngine;
-using UnityEngine.Pool;
 
 /// <summary>
 /// Popup model holding only the coin exchange direction.
 /// </summary>
-public class CoinExchangePopupModel : Model
+public partial class CoinExchangePopupModel : Model
 {
     /// <summary>
     /// Which way the exchange converts between the two currencies.

@@ -7,6 +7,8 @@ using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.UI;
 using Enum = System.Enum;
+using De.Scenes;
+using MibeVik;
 
 /// <summary>
 /// Presenter for the coin exchange popup. It holds the chosen direction and quantity, drives the

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using De.Mg;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -1,7 +1,4 @@
-using De.Manager;
-using De.UI;
 using MibeVik;
-using MibeVik.UI;
 using TMPro;
 using UniRx;
 using UnityEngine;

@@ -6,6 +6,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
+using De.Scenes;
 
 public class CraftingConfirmPopupView : View
 {

@@ -1,3 +1,4 @@
+using De.Scenes;
 public class CraftingGoodsSlotModel : BaseSlotModel<CraftingGoodsSlotModel>
 {
     /// <summary>

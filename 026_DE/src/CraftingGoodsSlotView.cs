@@ -11,6 +11,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over a native view object; every member reads or calls into the native instance

@@ -12,6 +12,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Runtime = Il2CppInterop.Runtime.Runtime;
 
 public class CraftingMaterialPanelView : View
 {

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper around the native TycoonArtifactSettingPopupView object. Each capitalized

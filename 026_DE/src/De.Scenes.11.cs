@@ -14,6 +14,8 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using De.Scenes;
+using ObtaLia.Runtime.Il2CppScenes;
 
 /// <summary>
 /// Presents one artifact-deal card. Each member reads or writes the native object's fields or

@@ -1,4 +1,5 @@
 using System;
+using De.Scenes;
 
 public class InGameSkillSlotModel : BaseSlotModel<InGameSkillSlotModel>
 {
@@ -146,7 +147,7 @@ public class InGameSkillSlotModel : BaseSlotModel<InGameSkillSlotModel>
   public unsafe UnitModel _UnitModel_k__BackingField { get
   {
     IntPtr intPtr1 = (IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InGameSkillSlotModel.NativeFieldInfoPtr__UnitModel_k__BackingField);
+    IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InGameSkillSlotModel.NativeFieldInfoPtr__UnitModel_k__BackingField);
     // Field address = object address + field offset. For example, an object at 0x1000 with offset
     // 0x18 gives 0x1018.
     IntPtr* ptr = (IntPtr*)(void*)IntPtr.Add(intPtr1, (int)(void*)intPtr2);
@@ -168,7 +169,7 @@ public class InGameSkillSlotModel : BaseSlotModel<InGameSkillSlotModel>
   public unsafe int _SlotIndex_k__BackingField { get
   {
     IntPtr intPtr1 = (IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InGameSkillSlotModel.NativeFieldInfoPtr__SlotIndex_k__BackingField);
+    IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InGameSkillSlotModel.NativeFieldInfoPtr__SlotIndex_k__BackingField);
     IntPtr* ptr = (IntPtr*)(void*)IntPtr.Add(intPtr1, (int)(void*)intPtr2);
     // Reads four bytes at the field address as an Int32, without calling the native getter.
     return *(System.Int32*)ptr;
@@ -185,7 +186,7 @@ public class InGameSkillSlotModel : BaseSlotModel<InGameSkillSlotModel>
   public unsafe int _SkillId_k__BackingField { get
   {
     IntPtr intPtr1 = (IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InGameSkillSlotModel.NativeFieldInfoPtr__SkillId_k__BackingField);
+    IntPtr intPtr2 = (IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InGameSkillSlotModel.NativeFieldInfoPtr__SkillId_k__BackingField);
     IntPtr* ptr = (IntPtr*)(void*)IntPtr.Add(intPtr1, (int)(void*)intPtr2);
     return *(System.Int32*)ptr;
   } 

@@ -1,5 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 public class InGameSkillSlotPresenter : BaseSlotPresenter<InGameSkillSlotModel> {
   private static readonly System.IntPtr NativeFieldInfoPtr__view;

@@ -6,6 +6,7 @@ using Il2CppSystem.Collections.Generic;
 using MibeVik.AssetManagement;
 using UniRx;
 using UnityEngine;
+using De.Scenes;
 
 public class InGameBossStatusCardPresenter : MibeVik.Mvp.Presenter
 {

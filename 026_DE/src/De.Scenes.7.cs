@@ -7,6 +7,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UniRx;
+using De.Scenes;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object: every property reads or writes the native instance's

@@ -12,6 +12,8 @@ using Il2CppSystem.Runtime.CompilerServices;
 using MibeVik.Popup;
 using UniRx;
 using CallbackContext = UnityEngine.InputSystem.InputAction.CallbackContext;
+using De.Scenes;
+using MibeVik;
 
 /// <summary>
 /// Managed wrapper over the native CraftingPopupPresenter. It holds no state of its own: every
@@ -381,7 +383,7 @@ public class CraftingPopupPresenter : GamePopupPresenter
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 700078, XrefRangeEnd = 700085, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override UniTask OnOpenAsync()
+    protected unsafe override UniTask OnOpenAsync()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -412,7 +414,7 @@ public class CraftingPopupPresenter : GamePopupPresenter
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 700108, XrefRangeEnd = 700160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnInputEnabled()
+    protected unsafe override void OnInputEnabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -425,7 +427,7 @@ public class CraftingPopupPresenter : GamePopupPresenter
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 700160, XrefRangeEnd = 700167, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnInputDisabled()
+    protected unsafe override void OnInputDisabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;

@@ -75,7 +75,7 @@ public partial class DialogPopupPresenter : GamePopupPresenter
 	// methods
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 700958, XrefRangeEnd = 700965, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
+	protected override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
 	{
 		var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
@@ -87,7 +87,7 @@ public partial class DialogPopupPresenter : GamePopupPresenter
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 700965, XrefRangeEnd = 701067, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;

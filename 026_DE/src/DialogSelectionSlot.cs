@@ -7,6 +7,7 @@ using MibeVik.Util;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 public class DialogSelectionSlotModel : BaseSlotModel<DialogSelectionSlotModel>
 {
@@ -23,12 +24,12 @@ public class DialogSelectionSlotPresenter : BaseSlotPresenter<DialogSelectionSlo
     private DialogSelectionSlotModel _model;
     private SeriLogger _logger;
 
-    protected override DialogSelectionSlotModel SlotModel => _model;
+    public override DialogSelectionSlotModel SlotModel => _model;
     /// <summary>
     /// The view is read on each access; a null _view before serialization or after destruction
     /// throws here.
     /// </summary>
-    protected override Button Button => _view._button;
+    public override Button Button => _view.button;
 
     /// <summary>
     /// Until this runs, SlotModel returns null.

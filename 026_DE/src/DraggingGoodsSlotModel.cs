@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 public class DraggingGoodsSlotModel : BaseSlotModel<DraggingGoodsSlotModel>
 {

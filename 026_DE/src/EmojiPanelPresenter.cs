@@ -174,7 +174,7 @@ public class EmojiPanelPresenter : Presenter
 		// not keep a reference to it.
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = (void**)(&intPtr);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr intPtr2;
 		IL2CPP.il2cpp_runtime_invoke(EmojiPanelPresenter.NativeMethodInfoPtr_OnPointerDown_Private_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -190,7 +190,7 @@ public class EmojiPanelPresenter : Presenter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = (void**)(&intPtr);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr intPtr2;
 		IL2CPP.il2cpp_runtime_invoke(EmojiPanelPresenter.NativeMethodInfoPtr_OnPointerUp_Private_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -206,7 +206,7 @@ public class EmojiPanelPresenter : Presenter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = (void**)(&intPtr);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr intPtr2;
 		IL2CPP.il2cpp_runtime_invoke(EmojiPanelPresenter.NativeMethodInfoPtr_OnDrag_Private_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -236,7 +236,7 @@ public class EmojiPanelPresenter : Presenter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = (void**)(&intPtr);
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		IntPtr intPtr2;
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EmojiPanelPresenter.NativeMethodInfoPtr_GetSelectedIndex_Private_Int32_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using GameCommon.Enum;
 using UniRx;
+using De.Scenes;
 
 /// <summary>
 /// Managed view over a native employee card object: every property reads or writes the native

@@ -1,5 +1,6 @@
 using GameCommon.Enum;
 using UniRx;
+using De.Scenes;
 
 /// <summary>
 /// 社員一覧のスクロールで使用するクラス

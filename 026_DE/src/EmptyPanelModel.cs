@@ -1,9 +1,7 @@
-using Base;
 using MibeVik;
-using Scenes;
-using UI;
 using UniRx;
 using UnityEngine;
+using DE.Scenes.MVP_Base;
 
 public class EmptyPanelModel : BasePanelModel
 {

@@ -1,7 +1,7 @@
-using Base;
 using MibeVik.Mvp;
 using UniRx;
 using UnityEngine;
+using DE.Scenes.MVP_Base;
 
 public class EmptyPanelPresenter : BasePanelPresenter
 {
@@ -9,10 +9,10 @@ public class EmptyPanelPresenter : BasePanelPresenter
     public EmptyPanelView _view;
     public CompositeDisposable _disposable = new();
 
-    protected override BasePanelModel PanelModel => this._model;
+    public override BasePanelModel PanelModel => this._model;
 
 
-    protected override void OnDestroy() {
+    public override void OnDestroy() {
         base.OnDestroy();
     }
 

@@ -1,7 +1,6 @@
 using MibeVik;
 using MibeVik.Mvp;
 using TMPro;
-using UI;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;

@@ -6,11 +6,11 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using MasterData;
 using UniRx;
 using UnityEngine;
 using UnityEngine.Events;
 using Action = System.Action;
+using DE.Scenes.MVP_Base;
 
 public class EquipmentInfoPanelModel : BasePanelModel
 {

@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using IntPtr = System.IntPtr;
+using De.Scenes;
 
 /// <summary>
 /// Managed view of the native equipment inventory panel. Every member reads or writes the native

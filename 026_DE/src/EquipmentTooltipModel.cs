@@ -2,24 +2,12 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UniRx;
-using ELVIVEX.Foundation;
-using ELVIVEX.NetworkExtension;
-using ELVIVEX.CommonTables;
 using DG.Tweening;
 using Cysharp.Threading.Tasks;
-using ELVIVEX.Utility;
-using ELVIVEX.Functional.Extension;
-using ELVIVEX.Network;
-using ELVIVEX.Network.ServerData;
 using GameCommon.Data;
 using GameCommon;
-using ELVIVEX.GameCommon;
-using ELVIVEX.Translate.Manager;
-using ELVIVEX.Extension;
-using static Febucci.TextAnimatorForUnity.TextAnimator;
 using Cysharp.Threading.Tasks.Triggers;
-using ELVIVEX.Scene.UI.Defines;
-using Febucci.UI.Core;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Settings for an equipment tooltip panel, passed through the BasePanelModel base type.

@@ -1,3 +1,4 @@
+using De.InGame;
 public class ExtraUnitHudPresenter : BaseUnitHudPresenter
 {
 	private static readonly nint NativeFieldInfoPtr__extraUnitModel;
@@ -89,7 +90,7 @@ public class ExtraUnitHudPresenter : BaseUnitHudPresenter
 		ExtraUnitHudPresenter.NativeMethodInfoPtr__Start_b__14_6_Private_Void_NtfUnitBubbleText_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExtraUnitHudPresenter>.NativeClassPtr, 100672921);
 	}
 
-	public override unsafe global::UnityEngine.GameObject Bubble
+	protected override unsafe global::UnityEngine.GameObject Bubble
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		get
@@ -117,7 +118,7 @@ public class ExtraUnitHudPresenter : BaseUnitHudPresenter
 		}
 	}
 
-	public override unsafe global::Febucci.UI.TypewriterByCharacter BubbleTextWriter
+	protected override unsafe global::Febucci.UI.TypewriterByCharacter BubbleTextWriter
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 736240, XrefRangeEnd = 736244, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -135,7 +136,7 @@ public class ExtraUnitHudPresenter : BaseUnitHudPresenter
 		}
 	}
 
-	public override unsafe global::TMPro.TextMeshProUGUI Monologue
+	protected override unsafe global::TMPro.TextMeshProUGUI Monologue
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		get
@@ -168,7 +169,7 @@ public class ExtraUnitHudPresenter : BaseUnitHudPresenter
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe void OnDestroy()
+	protected override unsafe void OnDestroy()
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exceptionPtr;

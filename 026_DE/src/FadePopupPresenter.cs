@@ -1,4 +1,4 @@
-public class FadePopupPresenter : GamePopupPresenter
+public partial class FadePopupPresenter : GamePopupPresenter
 {
     /// <summary>
     /// Typed references to this popup's own view and model.

@@ -1,9 +1,8 @@
 using GameCommon.Data;
-using GameCommon.MasterData;
-using GameCommon.Utility;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Adds nothing beyond BaseCell; it serves as the list cell type for goods slots.

@@ -4,16 +4,13 @@ using UnityEngine.UI;
 using Il2CppInterop.Runtime.Injection;
 using GameCommon.Data;
 using Cysharp.Threading.Tasks;
-using GameCommon.Utility;
 using DG.Tweening;
 using De.InGame;
 using UniRx;
 using TMPro;
 using GameCommon.Enum;
-using GameCommon.Manager;
 using DG.Tweening.Core;
-using GameCommon.Interface;
-using GameCommon.UI;
+using De.Scenes;
 
 public class GoodsSlotModel : BaseSlotModel<GoodsSlotModel>
 {

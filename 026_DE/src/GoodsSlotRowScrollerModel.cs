@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using GameCommon.Data;
+using De.Scenes;
 
 public class GoodsSlotRowScrollerModel : BaseScrollerModel<GoodsSlotModel>
 {

@@ -1,4 +1,3 @@
-using De.Framework.UI;
 using UnityEngine;
 
 public class GoodsSlotRowView : MibeVik.Mvp.View

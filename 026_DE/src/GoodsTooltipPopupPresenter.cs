@@ -268,7 +268,7 @@ public class GoodsTooltipPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 703571, XrefRangeEnd = 703578, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe UniTask OnOpenAsync()
+	protected override unsafe UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -283,7 +283,7 @@ public class GoodsTooltipPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 703578, XrefRangeEnd = 703623, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

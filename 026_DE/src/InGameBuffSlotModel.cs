@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using De.InGame;
+using De.Scenes;
 
 public class InGameBuffSlotModel : BaseSlotModel<InGameBuffSlotModel>
 {

@@ -7,6 +7,7 @@ using MibeVik.AssetManagement;
 using MibeVik.Log;
 using MibeVik.Mvp;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object; every member reads or calls into native memory

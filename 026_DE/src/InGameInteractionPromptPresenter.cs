@@ -16,6 +16,7 @@ using MibeVik.Log;
 using MibeVik.Popup;
 using MibeVik.Mvp;
 using GameCommon.Enum;
+using MibeVik;
 
 /// <summary>
 /// Managed wrapper over a native presenter object. Every member forwards to the native runtime

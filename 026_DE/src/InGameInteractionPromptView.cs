@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using MibeVik.Extensions;
 using MibeVik.Mvp;
 using System;
 using TMPro;

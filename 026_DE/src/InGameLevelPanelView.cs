@@ -1,9 +1,6 @@
 #region
 
 using Cysharp.Threading.Tasks;
-using Nemo.Localization;
-using Nemo.Sound;
-using Nemo.UI;
 using MibeVik.Mvp;
 using UnityEngine.UI;
 

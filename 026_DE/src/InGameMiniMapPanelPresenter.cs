@@ -2,6 +2,7 @@ using MibeVik.AssetManagement;
 using MibeVik.Log;
 using MibeVik.Mvp;
 using UnityEngine;
+using MibeVik;
 
 public class InGameMiniMapPanelPresenter : Presenter
 {

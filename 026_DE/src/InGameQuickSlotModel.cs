@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over a native IL2CPP object; the slot's state lives in native memory and is read

@@ -1,13 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
-using MibeVik.Dialog;
 using MibeVik.Scene;
 using UnityEngine;
 using UnityEngine.Events;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using UniRx;
+using De.InGame;
 
 public partial class InGameScene : BaseScenePresenter
 {

@@ -8,10 +8,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using InGame.Hud.Settings.Data;
 using MibeVik.Scene;
 using UnityEngine;
 using UnityEngine.UI;
+using De.InGame;
+using MibeVik;
 
 public unsafe partial class InGameScene : BaseScenePresenter
 {

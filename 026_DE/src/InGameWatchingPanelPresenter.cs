@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Log;
 using MibeVik.Mvp;
 using GameCommon.Enum;
-using InputActions;
+using static InputActions;
 using UnityEngine.InputSystem;
 public class InGameWatchingPanelPresenter : Presenter
 {

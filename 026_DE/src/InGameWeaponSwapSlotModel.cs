@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
+using De.Scenes;
 
 /// <summary>
 /// Wrapper over the native slot model. Its IsActiveWeapon property reads and writes the native

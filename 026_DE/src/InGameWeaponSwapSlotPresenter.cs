@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik.AssetManagement;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over the native presenter. Every member forwards to the native field or method

@@ -10,6 +10,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using MibeVik.Popup;
 
 /// <summary>
 /// Managed face of the native input field controller. Every method forwards to native code and

@@ -79,7 +79,7 @@ public class InputNamePopupPresenter : GamePopupPresenter
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 704001, XrefRangeEnd = 704008, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe override UniTask OnOpenAsync()
+	protected unsafe override UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Resolved virtually for the same reason as IsInputActionPopup, so a subclass's override
@@ -105,7 +105,7 @@ public class InputNamePopupPresenter : GamePopupPresenter
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 704015, XrefRangeEnd = 704036, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public unsafe override void OnInputEnabled()
+	protected unsafe override void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputNamePopupPresenter.NativeMethodInfoPtr_OnInputEnabled_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);

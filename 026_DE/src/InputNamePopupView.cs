@@ -1,6 +1,5 @@
 using Cysharp.Threading.Tasks;
 using Febucci.UI;
-using Nemo.UI;
 using MibeVik;
 using Spine.Unity;
 using UnityEngine;

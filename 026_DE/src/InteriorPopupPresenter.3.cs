@@ -1,4 +1,6 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using De.InGame;
+using MibeVik;
 
 
 public partial class InteriorPopupPresenter : GamePopupPresenter

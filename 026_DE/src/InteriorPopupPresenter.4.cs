@@ -3,8 +3,6 @@ using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using De.Base;
 using De.InGame;
-using De.Scenes.InGame;
-using De.Stores;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -13,15 +11,6 @@ using UnityEngine;
 
 public partial class InteriorPopupPresenter : GamePopupPresenter
 {
-	/// <summary>
-	/// Member order sets the underlying values, with Area at 0 and Interior at 1. These must line
-	/// up with the native enum.
-	/// </summary>
-	public enum EFocusPanel
-	{
-		Area,
-		Interior
-	}
 
 	/// <summary>
 	/// State machine for the async SendBuyInteriorRequest call. It carries the interiorShopId

@@ -199,7 +199,7 @@ public partial class InteriorPopupPresenter : GamePopupPresenter {
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 704576, XrefRangeEnd = 704583, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
+    protected override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
         nint ptr;
@@ -213,7 +213,7 @@ public partial class InteriorPopupPresenter : GamePopupPresenter {
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 704591, XrefRangeEnd = 704613, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
         nint ptr;
@@ -226,7 +226,7 @@ public partial class InteriorPopupPresenter : GamePopupPresenter {
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 704613, XrefRangeEnd = 704620, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnInputDisabled()
+    protected override unsafe void OnInputDisabled()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((Il2CppSystem.Object)this));
         nint ptr;

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 public class InteriorSlotModel : BaseSlotModel<InteriorSlotModel>
 {

@@ -1,11 +1,5 @@
-using Base;
-using Base.Structure;
-using Command;
-using Controller;
-using De.Data.Structure;
-using De.Data.Structure.Types;
 using De.InGame;
-using De.Popup;
+using De.Scenes;
 
 /// <summary>
 /// Backing model for the interior slot scroller, one entry per slot.

@@ -1,12 +1,11 @@
 using System;
-using DataBank;
-using De.Event;
 using De.Input;
 using EnhancedUI.EnhancedScroller;
 using Il2CppSystem.Linq;
 using UniRx;
 using UnityEngine;
 using Object = UnityEngine.Object;
+using De.Scenes;
 
 /// <summary>
 /// Vertical scroller presenter whose cells are bound to InteriorSlotModel entries.

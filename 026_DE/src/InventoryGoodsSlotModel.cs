@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine;
+using De.Scenes;
 
 #nullable disable
 
@@ -15,7 +16,7 @@ using UnityEngine;
 /// instance through the pointer passed to the constructor, so the wrapper holds no state of its
 /// own.
 /// </summary>
-public unsafe class InventoryGoodsSlotModel : BaseSlotModel<InventoryGoodsSlotModel>
+public unsafe partial class InventoryGoodsSlotModel : BaseSlotModel<InventoryGoodsSlotModel>
 {
     /// <summary>
     /// The pointer must refer to a live native object of this class. Members resolve it again on

@@ -3,11 +3,9 @@ using System.Linq;
 using UnityEngine;
 using MibeVik.Extension;
 using MibeVik.Mvp;
-using De.Scenes.Loader;
 using TMPro;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MibeVik.Pools;
 using UnityEngine.UI;
 
 #nullable enable annotations

@@ -1,29 +1,15 @@
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
-using De.Base.Utility;
 using De.Input;
 using De.InGame;
-using De.InGame.Inventory.Common;
-using De.Language;
 using DG.Tweening;
-using EnhancedScroller;
 using GameCommon.Enum;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Inventory;
-using LPser.UI;
-using LPser.UI.Framework.Core;
-using LPser.UI.Framework.Nems;
+using static Inventory;
 using MibeVik;
-using MibeVik.Pool;
-using MibeVik.Sound;
-using MibeVik.Sound.ClipData;
-using MibeVik.UI;
-using MibeVik.UI.Panels;
-using OnePlace;
-using OnePlace.Adv.Inventory;
 using Unity.Netcode;
 using UniRx;
 using UnityEngine;
+using DE.Scenes.MVP_Base;
 
 
 public partial class InventoryManagementPagePresenter : BasePanelPresenter

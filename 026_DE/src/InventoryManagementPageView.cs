@@ -1,6 +1,7 @@
 using Il2CppInterop.Runtime;
 using MibeVik.Mvp;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// This is the managed view of the native inventory management page. Each member has two accessors:

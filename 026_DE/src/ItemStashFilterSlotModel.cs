@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over a native stash filter slot. Every property reads or writes the native

@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Presenter that links a filter slot's model to its view and button. Its overrides forward to the

@@ -1,4 +1,5 @@
 using GameCommon.Data;
+using DE.Scenes.MVP_Base;
 
 public class ItemTooltipModel : BasePanelModel
 {

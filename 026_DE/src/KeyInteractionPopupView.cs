@@ -1,6 +1,5 @@
 #nullable enable
 using MibeVik.Mvp;
-using MibeVik.Utils;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using De.Scenes;
 
 /// <summary>
 /// Proxy for the native row data of the key-binding list; InputActionId is its only exposed field.

@@ -4,6 +4,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 public class KeySettingSlotRowScrollerModel : BaseScrollerModel<KeySettingSlotModel>
 {

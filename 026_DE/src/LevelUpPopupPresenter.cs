@@ -7,7 +7,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.InputSystem;
-using InputActions;
+using static InputActions;
 using UnityEngine;
 
 public class LevelUpPopupPresenter : GamePopupPresenter
@@ -161,7 +161,7 @@ public class LevelUpPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 705386, XrefRangeEnd = 705393, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe UniTask OnOpenAsync()
+    protected override unsafe UniTask OnOpenAsync()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj;
@@ -173,7 +173,7 @@ public class LevelUpPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 705393, XrefRangeEnd = 705414, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint obj;

@@ -8,6 +8,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
 using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;
+using De.Scenes;
 
 /// <summary>
 /// Managed proxy over a native LostItemScrollerModel object; all state lives in the native

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Managed view of the native slot data: the lost item, its price, the artifact flag and the list

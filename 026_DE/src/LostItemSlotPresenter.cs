@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Connects a LostItemSlotModel to its LostItemSlotView and button; every member calls into the

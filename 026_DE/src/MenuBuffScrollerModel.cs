@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using UniRx;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over the native MenuBuffScrollerModel; both properties read and write native

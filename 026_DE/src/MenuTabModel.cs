@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over a native MenuTabModel. It carries the page category the tab opens.

@@ -1,6 +1,7 @@
 using MibeVik.AssetManagement;
 using MibeVik.Popup;
 using UnityEngine.UI;
+using De.Scenes;
 
 public class MonsterSlotPresenter : BaseSlotPresenter<MonsterSlotModel> {
     public override MonsterSlotModel SlotModel => _model;
@@ -8,7 +9,7 @@ public class MonsterSlotPresenter : BaseSlotPresenter<MonsterSlotModel> {
     /// <summary>
     /// Dereferences _view on each access, so reading Button before the view is assigned throws.
     /// </summary>
-    public override Button Button => _view.Button;
+    public override Button Button => _view.Slot;
 
     public MonsterSlotModel _model;
     public MonsterSlotView _view;

@@ -1,11 +1,10 @@
 using System;
-using De.View.Game;
-using Game.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using De.Scenes;
 
 public class MonsterSlotRowScrollerModel : BaseScrollerModel<MonsterSlotModel>
 {

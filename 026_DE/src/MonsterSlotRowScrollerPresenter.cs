@@ -5,6 +5,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 public class MonsterSlotRowScrollerPresenter : GridScrollerPresenter<MonsterSlotModel, MonsterSlotRowModel>
 {

@@ -4,8 +4,9 @@ using UnityEngine;
 using Cysharp.Threading.Tasks;
 using MibeVik.AssetManagement;
 using UniRx;
+using GameCommon.Enum;
 
-public class MonsterWeakPointGaugePresenter : Presenter
+public partial class MonsterWeakPointGaugePresenter : Presenter
 {
 	/// <summary>
 	/// Reads through _model on each access, so it follows any reassignment of MonsterModel and

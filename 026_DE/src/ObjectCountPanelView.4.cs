@@ -13,7 +13,7 @@ using UnityEngine;
 /// Managed proxy over a native IL2CPP object. Every member reads or writes the native instance, so
 /// a wrapper built on a zero or freed pointer fails on first access rather than at construction.
 /// </summary>
-public class ObjectCountPanelView : View
+public partial class ObjectCountPanelView : View
 {
     /// <summary>
     /// Field handles are resolved once per type and shared by all instances. Each accessor asks

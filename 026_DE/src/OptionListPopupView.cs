@@ -7,14 +7,7 @@ using UnityEngine.EventSystems;
 
 using Febucci.UI;
 using MibeVik;
-using MibeVik.Logging;
-using MibeVik.Mvc;
-using De.Base.Client;
-using De.InGame.Common;
-using De.InGame.Common.Configuration;
-using De.InGame.Title;
 using De.Input;
-using De.InGame.Ingame.Quest;
 using Spine.Unity;
 
 /// <summary>

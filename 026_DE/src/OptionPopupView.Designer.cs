@@ -1,5 +1,4 @@
 using MibeVik.Mvp;
-using MibeVik.Mvp.Rx;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;

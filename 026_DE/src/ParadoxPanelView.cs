@@ -7,7 +7,7 @@ using UnityEngine;
 /// View that holds serialized references to the paradox panel's parts. It exposes them read-only,
 /// so other code reads these parts but never reassigns them.
 /// </summary>
-public class ParadoxPanelView : View
+public partial class ParadoxPanelView : View
 {
     /// <summary>
     /// Object meant to show when no paradox items are collected.

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over a native slot model; both fields are value types stored inline in the

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over a native presenter object; every member forwards to the native instance, so

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using GameCommon.Data;
+using De.Scenes;
 
 /// <summary>
 /// Slot data for the screen: position, offered item id and price, all stored in the native object.

@@ -1,7 +1,8 @@
+using DE.Scenes.MVP_Base;
 /// <summary>
 /// ParadoxText를 보여주기 위한 툴팁 프리젠터
 /// </summary>
-public class ParadoxTooltipPresenter : BasePanelPresenter
+public partial class ParadoxTooltipPresenter : BasePanelPresenter
 {
 	private ParadoxTooltipModel? _model;
 	private ParadoxTooltipView? _view;

@@ -2,7 +2,7 @@ using MibeVik.Mvp;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class PingPanelView : View
+public partial class PingPanelView : View
 {
     public Image background;
     public Image frame;

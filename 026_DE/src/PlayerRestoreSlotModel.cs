@@ -2,12 +2,13 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using De.Scenes;
 
 /// <summary>
 /// Slot data for restoring: holds the save time as ticks, read and written straight into the native
 /// object's memory.
 /// </summary>
-public class PlayerRestoreSlotModel : BaseSlotModel<PlayerRestoreSlotModel>
+public partial class PlayerRestoreSlotModel : BaseSlotModel<PlayerRestoreSlotModel>
 {
     private static readonly nint SaveTimeTicksFieldPtr;
 

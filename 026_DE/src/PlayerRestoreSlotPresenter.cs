@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using De.Scenes;
 
 /// <summary>
 /// Receives a restore-slot model through OnInject and hands it to its view; all calls go through

@@ -1,9 +1,11 @@
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using VContainer;
 using VContainer.Unity;
 using EnhancedUI.EnhancedScroller;
 using UniRx;
+using De.Scenes;
+using MibeVik.Util.PlayerPrefs.Factory;
 
 
 /// <summary>

@@ -2,6 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using De.Scenes;
 
 /// <summary>
 /// Slot data for saving: carries the slot number instead of a save time.

@@ -1,10 +1,10 @@
 using System;
 using Cysharp.Threading.Tasks;
 using De.InGame;
-using De.InGame.Managers;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 public class PlayerSlotModel : BaseSlotModel<PlayerSlotModel>
 {

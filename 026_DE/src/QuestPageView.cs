@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over the native quest page view. The capitalised properties call the native

@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using Il2CppSystem;
 using Il2CppSystem.Runtime.InteropServices;
+using De.Scenes;
 
 public class QuestScrollerModel : BaseScrollerModel<QuestSlotModel>
 {

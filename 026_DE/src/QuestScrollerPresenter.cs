@@ -3,6 +3,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
+using De.InGame;
 
 /// <summary>
 /// Managed wrapper over the native QuestScrollerPresenter class. Each member forwards to the native

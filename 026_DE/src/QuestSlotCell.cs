@@ -7,10 +7,10 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
-using EnhancedScrollerDemos.SuperSimpleDemo;
 using System.Runtime.CompilerServices;
 using De.Base;
 using GameCommon.Enum;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy for the native QuestSlotCell; each instance wraps a native object pointer and

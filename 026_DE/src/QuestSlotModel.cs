@@ -5,11 +5,11 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using EnhancedScrollerDemos.SuperSimpleDemo;
 using De.Base;
 using GameCommon.Enum;
 using System.Runtime.CompilerServices;
 using GameCommon.Data;
+using De.Scenes;
 
 /// <summary>
 /// Proxy whose fields live in native memory; every read and write goes through a field offset

@@ -4,12 +4,12 @@ using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using EnhancedScrollerDemos.SuperSimpleDemo;
 using De.Base;
 using GameCommon.Enum;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Proxy for the native presenter; properties and methods forward to native code and return pooled

@@ -1,4 +1,5 @@
 using UniRx;
+using DE.Scenes.MVP_Base;
 
 
 /// <summary>

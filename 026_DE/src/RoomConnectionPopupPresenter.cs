@@ -4,7 +4,7 @@ using Cysharp.Threading.Tasks.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using InputActions;
+using static InputActions;
 using MibeVik;
 using MibeVik.Popup;
 using UnityEngine;
@@ -123,7 +123,7 @@ public class RoomConnectionPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 710206, XrefRangeEnd = 710213, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe UniTask OnOpenAsync()
+	protected override unsafe UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Virtual dispatch: a native override of OnOpenAsync runs instead of this class's body.
@@ -146,7 +146,7 @@ public class RoomConnectionPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 710220, XrefRangeEnd = 710241, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Resolved virtually, like OnOpenAsync, so native overrides take part.

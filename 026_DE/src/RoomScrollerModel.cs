@@ -2,6 +2,8 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
+using De.InGame;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object; every member reads or calls through the native class

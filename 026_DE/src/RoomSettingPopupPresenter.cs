@@ -14,6 +14,7 @@ using UnityEngine ;
 using UnityEngine . InputSystem ;
 using UnityEngine . UI ;
 using UniRx ;
+using MibeVik;
 
 /// <summary>
 /// Managed wrapper over the native room setting popup; every member forwards to the native method
@@ -98,7 +99,7 @@ public class RoomSettingPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711172, XrefRangeEnd = 711179, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe UniTask OnOpenAsync()
+    protected override unsafe UniTask OnOpenAsync()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = default(IntPtr*);
@@ -123,7 +124,7 @@ public class RoomSettingPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 711208, XrefRangeEnd = 711255, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = default(IntPtr*);

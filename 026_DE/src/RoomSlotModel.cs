@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
 using UnityEngine;
+using De.Scenes;
+using De.InGame;
 
  /// <summary>
  /// Model for one room list entry, holding the matchmaking lobby it shows.

@@ -1,4 +1,5 @@
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Model for one sales slot; Id selects the matching SalesSlot from the tycoon manager.

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using De.Scenes;
 
 /// <summary>
 /// Managed proxy for a native presenter object. Every member forwards to the native runtime, and
@@ -56,7 +57,7 @@ public class SalesSlotScrollerPresenter : VerticalScrollerPresenter<SalesSlotMod
       NativeMethodInfoPtr__OnInject_b__8_4_Private_Boolean_SalesSlotModel_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671534);
     }
 
-    public override unsafe MibeVik.BaseScrollerModel<SalesSlotModel> ScrollerModel {
+    public override unsafe De.Scenes.BaseScrollerModel<SalesSlotModel> ScrollerModel {
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         get
         {
@@ -72,7 +73,7 @@ public class SalesSlotScrollerPresenter : VerticalScrollerPresenter<SalesSlotMod
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero native result maps to null. Any other value goes through the object pool, so
             // repeated reads of the same native object give the same wrapper.
-            return result == System.IntPtr.Zero ? (MibeVik.BaseScrollerModel<SalesSlotModel>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MibeVik.BaseScrollerModel<SalesSlotModel>>(result);
+            return result == System.IntPtr.Zero ? (De.Scenes.BaseScrollerModel<SalesSlotModel>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<De.Scenes.BaseScrollerModel<SalesSlotModel>>(result);
         }
     }
     

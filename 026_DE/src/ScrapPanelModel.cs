@@ -2,8 +2,7 @@ using UniRx;
 using UnityEngine;
 using GameCommon.Data;
 using GameCommon.Table;
-using PlayerManagement.Datas;
-using PlayerManagement.Managers;
+using DE.Scenes.MVP_Base;
 
 
 /// <summary>

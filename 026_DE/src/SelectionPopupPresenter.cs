@@ -112,7 +112,7 @@ public class SelectionPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 712250, XrefRangeEnd = 712257, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe UniTask OnOpenAsync()
+    protected override unsafe UniTask OnOpenAsync()
     {
         IntPtr ex;
         // The open logic runs natively, with virtual dispatch. The returned UniTask wraps the
@@ -124,7 +124,7 @@ public class SelectionPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 712257, XrefRangeEnd = 712281, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         IntPtr ex;
         // Enabling input is done natively and dispatched virtually. The callback method below is
@@ -135,7 +135,7 @@ public class SelectionPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 712281, XrefRangeEnd = 712286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnInputDisabled()
+    protected override unsafe void OnInputDisabled()
     {
         IntPtr ex;
         // Disabling input is dispatched virtually like enabling. Calls to the two should stay

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Presenter that ties a SelectionSlotView and a SelectionSlotModel to a button. _view and _model

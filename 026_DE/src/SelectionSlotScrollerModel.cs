@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
+using De.Scenes;
 
 public class SelectionSlotScrollerModel : BaseScrollerModel<SelectionSlotModel> {
 	private static readonly nint NativeFieldInfoPtr_SelectionDatas;

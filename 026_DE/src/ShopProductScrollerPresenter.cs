@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem.Collections.Generic;
+using De.Scenes;
 
 /// <summary>
 /// Managed view of a native presenter that fills a vertical scroller with shop product slots. Every

@@ -5,6 +5,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
+using De.Scenes;
 
 /// <summary>
 /// Model holding an id and a reactive button state, both stored in native fields.

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using EnhancedScrollerDemos.CellBasics;
+using De.Scenes;
 
 /// <summary>
 /// Data for one list entry: skill id, trial slot and equipped slot. The values live in native

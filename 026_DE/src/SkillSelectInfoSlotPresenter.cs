@@ -7,9 +7,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using EnhancedScrollerDemos.CellBasics;
 using MibeVik.AssetManagement;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Binds a SkillSelectInfoSlotModel to its view and refreshes it. Every call is forwarded to the

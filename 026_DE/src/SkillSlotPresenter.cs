@@ -1,16 +1,10 @@
 using Cysharp.Threading.Tasks;
-using De.Base.Character;
-using De.Base.Character.CharacterDesignBase;
-using De.Extensions.Models;
-using De.Scenes.Views;
-using NemoAsset.Script;
 using MibeVik.AssetManagement;
-using MibeVik.Network;
-using TigerForge;
 using UnityEngine;
 using UniRx;
 using UnityEngine.UI;
 using DG.Tweening;
+using De.Scenes;
 
 public class SkillSlotModel : BaseSlotModel<SkillSlotModel>
 {
@@ -38,9 +32,9 @@ public class SkillSlotPresenter : BaseSlotPresenter<SkillSlotModel>
     /// The base presenter reads the slot's data through this override, so it yields null until
     /// _model is assigned.
     /// </summary>
-    protected override SkillSlotModel SlotModel => _model;
+    public override SkillSlotModel SlotModel => _model;
 
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
     }

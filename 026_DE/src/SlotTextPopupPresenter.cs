@@ -9,11 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik;
-using Brabelix.BannerPopup;
-using Brabelix.Common;
-using Brabelix.Ui;
 using Cysharp.Threading.Tasks;
-using Brabelix.Game.Input;
 using UnityEngine.InputSystem;
 using Il2CppSystem.Collections.Generic;
 
@@ -128,7 +124,7 @@ public class SlotTextPopupPresenter : GamePopupPresenter
     }
     
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714358, XrefRangeEnd = 714365, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override UniTask OnOpenAsync()
+    protected unsafe override UniTask OnOpenAsync()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -149,7 +145,7 @@ public class SlotTextPopupPresenter : GamePopupPresenter
     }
     
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714380, XrefRangeEnd = 714401, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;

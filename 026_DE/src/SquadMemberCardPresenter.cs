@@ -7,6 +7,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.AssetManagement;
 using UniRx;
+using DE.Scenes.MVP_Base;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over the native SquadMemberCardPresenter. Every member forwards to the native

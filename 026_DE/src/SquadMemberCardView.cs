@@ -8,6 +8,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 public class SquadMemberCardView : View
 {

@@ -1,5 +1,4 @@
 using System;
-using AOT;
 using De.Base;
 using De.InGame;
 using De.Input;
@@ -13,6 +12,8 @@ using Il2CppSystem.Threading.Tasks;
 using MibeVik;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using DE.Scenes.MVP_Base;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over the runtime class SquadPagePresenter in De.Scenes.dll. Each member forwards

@@ -1,17 +1,11 @@
 using Cysharp.Threading.Tasks;
-using De.ApiClasses;
 using DG.Tweening;
 using MessagePack;
 using MibeVik;
 using MibeVik.Mvp;
-using NemoSound;
-using Packets;
-using Unit.Chara;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.UI.Extensions;
 using UniRx;
-using Data;
 
 public class StageResultPlayerExpSlotModel : Model
 {

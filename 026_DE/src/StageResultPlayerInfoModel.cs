@@ -8,6 +8,7 @@ using MibeVik;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy for the native StageResultPlayerInfoModel in De.Scenes.dll, holding one

@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MibeVik.Mvp;
-using MibeVik.SafeType;
 using Spine;
 using Spine.Unity;
 using TMPro;

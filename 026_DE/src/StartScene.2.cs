@@ -1,9 +1,4 @@
-using Talvobex.Commons;
-using Talvobex.IO;
-using Talvobex.UI;
 using Cysharp.Threading.Tasks;
-using DarkExodus.EnemyContents;
-using DarkExodus.InGame;
 using MibeVik.Scene;
 using Unity.Netcode;
 using UnityEngine;

@@ -1,23 +1,11 @@
 using System.Runtime.CompilerServices;
 using MibeVik.Log;
-using MibeVik.Ioc;
-using MibeVik.Net.Http;
-using MibeVik.VFs;
-using MibeVik.Helper;
 using MibeVik.Extension;
-using MibeVik.DataStructure;
-using MibeVik.Asset;
 using MibeVik.Scene;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
-using TNetwork;
-using DetankSimulation;
-using DetankSimulation.Config;
-using De.Client.Input;
-using De.Network;
-using R2;
-using Subevents;
+using MibeVik.Util.PlayerPrefs.Factory;
 
 
 #region StartScene

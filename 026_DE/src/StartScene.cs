@@ -224,7 +224,7 @@ public partial class StartScene : BaseScenePresenter
 	/// This reports which menu element is selected. Its value comes from the native override, which
 	/// may return null when nothing is selected.
 	/// </summary>
-	public override unsafe Selectable SelectedObject
+	protected override unsafe Selectable SelectedObject
 	{
 		[CallerCount(0)]
 		get
@@ -249,7 +249,7 @@ public partial class StartScene : BaseScenePresenter
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 722731, XrefRangeEnd = 722756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Start()
+	protected override unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
@@ -282,7 +282,7 @@ public partial class StartScene : BaseScenePresenter
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 722771, XrefRangeEnd = 722773, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
@@ -296,7 +296,7 @@ public partial class StartScene : BaseScenePresenter
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 722773, XrefRangeEnd = 722775, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputDisabled()
+	protected override unsafe void OnInputDisabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);

@@ -12,10 +12,11 @@ using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
 using GameCommon.Enum;
+using DE.Scenes.MVP_Base;
 
 public class StashFilterPanelPresenter : BasePanelPresenter
 {
-	public override unsafe global::BasePanelModel PanelModel {
+	public override unsafe BasePanelModel PanelModel {
 		[CallerCount(0)]
 		get {
 			// The method is resolved through the object's virtual table, so an override in a
@@ -25,7 +26,7 @@ public class StashFilterPanelPresenter : BasePanelPresenter
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A non-zero result is mapped through the object pool, so repeated calls for the same
 			// native object can return the same wrapper; zero maps to null.
-			return (num != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BasePanelModel>(num) : null;
+			return (num != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BasePanelModel>(num) : null;
 		}
 	}
 

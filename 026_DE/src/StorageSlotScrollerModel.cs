@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
+using De.Scenes;
 
 public class StorageSlotScrollerModel : BaseScrollerModel<StorageSlotModel> {
 	[CallerCount(1)]

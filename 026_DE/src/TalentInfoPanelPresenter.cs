@@ -2,11 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using De;
-using GameCommon.Contents;
-using GameCommon.Contents.Base;
 using GameCommon.Data;
-using GameCommon.Data.Models;
-using GameCommon.Signal;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -18,6 +14,8 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using MibeVik.Popup;
 using UniRx;
+using DE.Scenes.MVP_Base;
+using MibeVik;
 
 public class TalentInfoPanelPresenter : BasePanelPresenter
 {

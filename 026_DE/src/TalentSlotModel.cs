@@ -1,3 +1,4 @@
+using De.Scenes;
 /// <summary>
 /// Managed proxy for the native TalentSlotModel; the talent id lives in native memory, not in this
 /// wrapper.

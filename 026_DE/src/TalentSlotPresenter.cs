@@ -1,9 +1,8 @@
 using System;
-using De.BaseSystem;
-using MibeVik.Data;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using De.Scenes;
 
 public class TalentSlotPresenter : BaseSlotPresenter<TalentSlotModel>
 {

@@ -9,9 +9,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Object = UnityEngine.Object;
 using UnityEngine.UI;
-using Il2CppSystem.Globalization;
 using Febucci.UI;
-using Febucci.UI.Core;
+using DE.Scenes.MVP_Base;
 
 
 /// <summary>

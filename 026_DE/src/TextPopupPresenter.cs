@@ -161,7 +161,7 @@ public class TextPopupPresenter : GamePopupPresenter
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 715819, XrefRangeEnd = 715826, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
+    protected override unsafe Cysharp.Threading.Tasks.UniTask OnOpenAsync()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;
@@ -187,7 +187,7 @@ public class TextPopupPresenter : GamePopupPresenter
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 715847, XrefRangeEnd = 715868, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exception;

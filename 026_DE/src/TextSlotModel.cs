@@ -1,7 +1,7 @@
 using System;
-using MibeVik.DataStructures;
 using MibeVik.Mvp;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Slot data passes its own type to the base, so base members work in terms of TextSlotModel; Index

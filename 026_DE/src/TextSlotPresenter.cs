@@ -1,8 +1,8 @@
 using Cysharp.Threading.Tasks;
-using MibeVik.DataStructures;
 using MibeVik.Mvp;
 using UniRx;
 using UnityEngine;
+using De.Scenes;
 
 public class TextSlotPresenter : BaseSlotPresenter<TextSlotModel>
 {
@@ -16,7 +16,7 @@ public class TextSlotPresenter : BaseSlotPresenter<TextSlotModel>
     /// The base reads the slot's data through this property; it returns _model exactly as stored,
     /// with no copy or fallback.
     /// </summary>
-    protected override TextSlotModel SlotModel
+    public override TextSlotModel SlotModel
     {
         get
         {

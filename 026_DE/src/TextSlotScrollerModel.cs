@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
+using De.Scenes;
 
 public class TextSlotScrollerModel : BaseScrollerModel<TextSlotModel>
 {

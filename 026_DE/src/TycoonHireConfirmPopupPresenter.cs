@@ -174,7 +174,7 @@ public class TycoonHireConfirmPopupPresenter : GamePopupPresenter
 	}
 
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 716514, XrefRangeEnd = 716521, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override UniTask OnOpenAsync()
+	protected unsafe override UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* parameters = null;
@@ -187,7 +187,7 @@ public class TycoonHireConfirmPopupPresenter : GamePopupPresenter
 	}
 
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 716521, XrefRangeEnd = 716568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void OnInputEnabled()
+	protected unsafe override void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* parameters = null;

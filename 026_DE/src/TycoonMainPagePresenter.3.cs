@@ -6,6 +6,10 @@ using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine.UI;
 using static Il2CppInterop.Runtime.IL2CPP;
+using DE.Scenes.MVP_Base;
+using MibeVik;
+using De.InGame;
+using De.Scenes;
 
 public partial class TycoonMainPagePresenter : BasePanelPresenter
 {

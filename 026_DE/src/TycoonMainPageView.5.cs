@@ -1,6 +1,5 @@
 using System;
 using Febucci.UI;
-using Febucci.UI.Core;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

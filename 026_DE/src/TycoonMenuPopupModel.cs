@@ -1,7 +1,5 @@
 using GameCommon.Enum;
-using MessagePipe;
 using MibeVik.Mvp;
-using MibeVik.Pools;
 using System;
 using UniRx;
 using UnityEngine;

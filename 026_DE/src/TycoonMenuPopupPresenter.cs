@@ -2,25 +2,21 @@ using System;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using De;
-using De.Definition;
 using De.Input;
 using De.InGame;
 using GameCommon;
 using GameCommon.Enum;
-using GameCommon.Input;
-using GameCommon.Nemo;
-using GameCommon.Nemo.Drawer;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using MibeVik.Extensions;
-using MibeVik.NemoRx.Operators;
 using UniRx;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using DE.Scenes.MVP_Base;
+using MibeVik;
 
 public class TycoonMenuPopupPresenter : GamePopupPresenter
 {
@@ -289,7 +285,7 @@ public class TycoonMenuPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 716615, XrefRangeEnd = 716622, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe UniTask OnOpenAsync()
+	protected override unsafe UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
@@ -305,7 +301,7 @@ public class TycoonMenuPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 716622, XrefRangeEnd = 716656, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
@@ -318,7 +314,7 @@ public class TycoonMenuPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 716656, XrefRangeEnd = 716660, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe void OnInputDisabled()
+	protected override unsafe void OnInputDisabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);

@@ -1,9 +1,9 @@
 using Cysharp.Threading.Tasks;
 using GameCommon.Enum;
-using MibeVik.DataStructures;
 using MibeVik.Mvp;
 using UniRx;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Stands for one management menu tab; Tab holds which ETycoonMenuTab value it is.

@@ -1,11 +1,8 @@
 using Cysharp.Threading.Tasks;
-using De.Scenes.Factories;
-using De.Scenes.Serializations.Saves;
-using MibeVik.Service.Sound;
 using Cysharp.Threading.Tasks;
-using De.Base.Input;
 using UniRx;
 using De.Scenes;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Panel presenter whose PanelModel is backed by _model, so the base class only sees a model once
@@ -17,9 +14,9 @@ public class SamplePanelPresenter : BasePanelPresenter
 
     private SamplePanelView _view;
     private CompositeDisposable _disposable = new CompositeDisposable();
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
     }

@@ -3,6 +3,7 @@ using EnhancedUI.EnhancedScroller;
 using UniRx;
 
 using UnityEngine;
+using De.Scenes;
 
 public class SampleSlotScrollerPresenter : VerticalScrollerPresenter<SampleSlotModel>
 {
@@ -17,17 +18,17 @@ public class SampleSlotScrollerPresenter : VerticalScrollerPresenter<SampleSlotM
     public CompositeDisposable _disposable = new CompositeDisposable();
 
     // BaseScrollerPresenter<SampleSlotModel>通知
-    protected override BaseScrollerModel<SampleSlotModel> ScrollerModel { get; }
+    public override BaseScrollerModel<SampleSlotModel> ScrollerModel { get; }
 
     // スクローラーの1行に表示するguest数
-    protected override int GetColumnCount()
+    public override int GetColumnCount()
     {
         // One column means every slot model gets its own row.
         return 1;
     }
 
     // スロットスクローラー破棄時
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         // Clear disposes every held subscription but leaves the container usable, unlike Dispose.
         _disposable.Clear();
@@ -41,7 +42,7 @@ public class SampleSlotScrollerPresenter : VerticalScrollerPresenter<SampleSlotM
     }
 
     // セル位置計算用のデータ一覧を作成
-    protected override Il2CppSystem.Collections.Generic.List<SampleSlotModel> BuildSlotModels()
+    public override Il2CppSystem.Collections.Generic.List<SampleSlotModel> BuildSlotModels()
     {
         // 各データのモデル
         return _model.Col;

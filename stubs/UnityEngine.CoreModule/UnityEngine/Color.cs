@@ -25,6 +25,11 @@ public struct Color
         this.a = a;
     }
 
+    /// <summary>An opaque colour (alpha 1), as the engine's three-argument constructor.</summary>
+    public Color(float r, float g, float b) : this(r, g, b, 1f)
+    {
+    }
+
     public static Color white => new Color(1f, 1f, 1f, 1f);
 
     /// <summary>The colour of hue <paramref name="H"/>, saturation <paramref name="S"/> and value

@@ -1,7 +1,6 @@
 using System;
 using De;
 using De.InGame;
-using De.InGame.Test;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -11,10 +11,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2Cpp;
 using MibeVik.Log;
 using MibeVik.Popup;
-using MibeVik.UniRx;
-using MibeVik.Common;
+using De.InGame;
 
-using static De.Lua.Util.LuaConverter;
 
 namespace De.Lua;
 

@@ -14,14 +14,14 @@ using String = System.String;
 
 namespace De.Lua;
 
-using De.System;
 using De.InGame;
+using MibeVik;
+using Il2Cpp;
 using De.Scenes;
-using De.MovieVision;
 
 #nullable enable
 
-public partial class LuaApi : Base.NativeBase
+public partial class LuaApi : NativeBase
 {
     public unsafe GameLoungeQuestManager _loungeQuestManager
     {
@@ -363,7 +363,7 @@ public partial class LuaApi : Base.NativeBase
           {
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
             // Write-barrier store, needed for the same reason as in the outer properties.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(LuaApi.__c__DisplayClass116_0.NativeFieldInfoPtr_taskWrapper)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(LuaApi.__c__DisplayClass116_0.NativeFieldInfoPtr_taskWrapper)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object) value));
           }
         }
 

@@ -1,20 +1,6 @@
-using De.Campaigns;
-using De.Input;
-using De.Input.Data;
-using De.Inventories;
-using De.Items;
-using De.Managers;
-using De.Membership;
-using De.Missions;
-using De.Npcs;
-using De.Players;
-using De.Popups;
-using De.Scenes.InGame;
-using De.Speakers;
 using MoonSharp.Interpreter;
 using MibeVik;
 using System;
-using De.Campaigns.Transitions;
 
 namespace De.Lua {
     public partial class LuaApi : NativeBase {

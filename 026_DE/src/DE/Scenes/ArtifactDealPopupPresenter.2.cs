@@ -7,7 +7,7 @@ using MibeVik.AssetManagement;
 using UniRx;
 using UnityEngine;
 
-namespace De.Scenes;
+using De.Scenes;
 
 public partial class ArtifactDealPopupPresenter : GamePopupPresenter
 {

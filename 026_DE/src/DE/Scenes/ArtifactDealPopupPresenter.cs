@@ -1,9 +1,5 @@
 using System;
 using Cysharp.Threading.Tasks;
-using De.Autonomous.Camping.Inventory;
-using De.Data;
-using De.Game.MiniGame.ArtifactDeal;
-using De.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -11,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace De.Scenes;
+using De.Scenes;
 
 public partial class ArtifactDealPopupPresenter : GamePopupPresenter
 {

@@ -1,7 +1,5 @@
 using System;
 
-namespace De.Scenes
-{
     public partial class ArtifactDealPopupView : MibeVik.Mvp.View
     {
         /// <summary>
@@ -243,4 +241,3 @@ namespace De.Scenes
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
-}

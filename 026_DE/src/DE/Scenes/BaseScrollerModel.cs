@@ -1,4 +1,3 @@
-using De.Inputs;
 using De.Scenes;
 using EnhancedUI.EnhancedScroller;
 using MibeVik.Mvp;
@@ -36,8 +35,21 @@ public class BaseScrollerModel<TSlot> : Model where TSlot : BaseSlotModel<TSlot>
 
     public Subject<TSlot> OnSlotRightClick { get; set; }
 
+    /// <summary>The slot models the scroller shows (SampleSlotScrollerPresenter builds its cells from it).</summary>
+    public Il2CppSystem.Collections.Generic.List<TSlot> Col { get; set; }
+
     /// <summary>
     /// Records which side navigation came in from; ENavDir values are not defined in this file.
     /// </summary>
     public ENavDir EntryDirection { get; set; }
+
+    /// <summary>A new scroller model (the plain C# scroller models chain here).</summary>
+    public BaseScrollerModel()
+    {
+    }
+
+    /// <summary>Wraps an existing native scroller model (the wrapper classes of scroller models chain here).</summary>
+    protected BaseScrollerModel(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

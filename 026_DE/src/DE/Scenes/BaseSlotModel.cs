@@ -3,7 +3,6 @@ using MibeVik.Mvp;
 using UniRx;
 using UnityEngine.UI;
 using UnityEngine;
-using Debug = MibeVik.Debug;
 using UnityEngine.Events;
 
 namespace De.Scenes
@@ -12,7 +11,7 @@ namespace De.Scenes
     /// T is the concrete slot type itself, so the (T)this casts in the Trigger methods hand
     /// subscribers the derived model without a cast of their own.
     /// </summary>
-    public class BaseSlotModel<T> : Model where T : BaseSlotModel<T>
+    public partial class BaseSlotModel<T> : Model where T : BaseSlotModel<T>
     {
         public Selectable? Selectable { get; private set; }
 
@@ -84,6 +83,11 @@ namespace De.Scenes
         protected BaseSlotModel()
         {
 
+        }
+
+        /// <summary>Wraps an existing native slot model (the wrapper classes of slot models chain here).</summary>
+        protected BaseSlotModel(System.IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

@@ -1,8 +1,6 @@
 using MibeVik;
 using MibeVik.Mvp;
-using De.Input;
 using De.InGame;
-using De.Menu;
 using UVec2 = UnityEngine.Vector2;
 using UniRx;
 using UnityEngine;
@@ -10,10 +8,10 @@ using UnityEngine.EventSystems;
 using System;
 using InputIcons;
 using UnityEngine.UI;
+using UniRx.Triggers;
 
 
 
-using Logger = De.Base.Logger;
 
 
 namespace De.Scenes
@@ -84,6 +82,11 @@ namespace De.Scenes
 		{
 		}
 		public BaseSlotPresenter()
+		{
+		}
+
+		/// <summary>Wraps an existing native slot presenter (the wrapper classes of slot presenters chain here).</summary>
+		protected BaseSlotPresenter(System.IntPtr pointer) : base(pointer)
 		{
 		}
 	}

@@ -2,8 +2,6 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 
-namespace De.Scenes
-{
     public partial class CharacterInfoPanelView : View
     {
         /// <summary>
@@ -58,4 +56,3 @@ namespace De.Scenes
 
         public TextMeshProUGUI fireResistance_Value;
     }
-}

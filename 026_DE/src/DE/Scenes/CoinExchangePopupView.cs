@@ -14,7 +14,7 @@ namespace De.Scenes;
 /// native getters. The camelCase properties read and write the backing native fields directly. Both
 /// can return null when the part is not assigned.
 /// </summary>
-public class CoinExchangePopupView : MibeVik.Mvp.View
+public partial class CoinExchangePopupView : MibeVik.Mvp.View
 {
 	/// <summary>
 	/// Returns the root object of the popup content. It is null when the native getter returns

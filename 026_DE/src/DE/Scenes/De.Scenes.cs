@@ -69,7 +69,7 @@ public class CampaignStartPopupPresenter : GamePopupPresenter
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 697234, XrefRangeEnd = 697241, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override UniTask OnOpenAsync()
+		protected unsafe override UniTask OnOpenAsync()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;

@@ -1,15 +1,11 @@
-using Il2CppDarkTonic.MasterAudio;
 using UniRx;
 using UnityEngine;
 using System;
 using Cysharp.Threading.Tasks.CompilerServices;
-using Febucci.UI.Core;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.CompilerServices;
 using Il2CppSystem.Runtime.CompilerServices;
 
-namespace De.Scenes
-{
     public partial class DialogPopupPresenter : GamePopupPresenter
     {
         /// <summary>
@@ -44,4 +40,3 @@ namespace De.Scenes
             }
         }
     }
-}

@@ -8,7 +8,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 
-namespace De.Scenes;
 
 public partial class EmployeeCardView : View
 {

@@ -5,8 +5,6 @@ using TMPro;
 
 using MibeVik;
 
-namespace De.Scenes
-{
     public partial class EmployeeCardView : MibeVik.Mvp.View
     {
         /// <summary>
@@ -43,4 +41,3 @@ namespace De.Scenes
         public UnityEngine.UI.Slider employeeInfo_PanicSlider { get; set; } = default;
         public UnityEngine.GameObject employeeInfo_PanicSlider_Contents { get; set; } = default;
     }
-}

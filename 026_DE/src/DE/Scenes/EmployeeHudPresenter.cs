@@ -178,7 +178,7 @@ public class EmployeeHudPresenter : BaseUnitHudPresenter
 		}
 	}
 
-	public override unsafe GameObject Bubble
+	protected override unsafe GameObject Bubble
 	{
 		[CallerCount(0)]
 		get
@@ -204,7 +204,7 @@ public class EmployeeHudPresenter : BaseUnitHudPresenter
 		}
 	}
 
-	public override unsafe TypewriterByCharacter BubbleTextWriter
+	protected override unsafe TypewriterByCharacter BubbleTextWriter
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 735868, XrefRangeEnd = 735872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -223,7 +223,7 @@ public class EmployeeHudPresenter : BaseUnitHudPresenter
 		}
 	}
 
-	public override unsafe TextMeshProUGUI Monologue
+	protected override unsafe TextMeshProUGUI Monologue
 	{
 		[CallerCount(0)]
 		get
@@ -273,7 +273,7 @@ public class EmployeeHudPresenter : BaseUnitHudPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 735930, XrefRangeEnd = 735951, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnDestroy()
+	protected override unsafe void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

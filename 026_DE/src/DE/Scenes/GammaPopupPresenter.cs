@@ -7,8 +7,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using De.InGame;
-using De.Input;
-using InputActions;
+using static InputActions;
 using UnityEngine.InputSystem;
 using De.Base;
 
@@ -113,7 +112,7 @@ public class GammaPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 703240, XrefRangeEnd = 703247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe UniTask OnOpenAsync()
+	protected override unsafe UniTask OnOpenAsync()
 	{
 		// Dispatched virtually, so a native override of OnOpenAsync runs instead of this class's
 		// body.
@@ -129,7 +128,7 @@ public class GammaPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 703248, XrefRangeEnd = 703269, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		// Virtual dispatch to the native input hook, so a subclass override takes effect.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GammaPopupPresenter.NativeMethodInfoPtr_OnInputEnabled_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
@@ -151,12 +150,12 @@ public class GammaPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 703284, XrefRangeEnd = 703287, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Close(Il2CppSystem.Object result = null)
+	public override unsafe void Close(object result = null)
 	{
 		// One argument slot holds the result object; a null result passes a zero pointer, which
 		// closes with no result.
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(result as Il2CppSystem.Object);
 		// Virtual dispatch so a native override of Close is honored.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GammaPopupPresenter.NativeMethodInfoPtr_Close_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

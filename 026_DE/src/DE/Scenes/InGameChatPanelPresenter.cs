@@ -1,5 +1,4 @@
 using DG.Tweening;
-using De.Core.View.Panel;
 using De.InGame;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
@@ -8,7 +7,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using InputActions;
+using static InputActions;
 using MibeVik.Log;
 using System;
 using TMPro;
@@ -19,6 +18,7 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
+using DE.Scenes.MVP_Base;
 
 namespace De.Scenes;
 

@@ -1,14 +1,9 @@
 using Cysharp.Threading.Tasks;
-using De.Card;
-using De.Globalization;
-using De.Input;
-using De.Panel;
-using De.Utility;
-using De.Utility.Extensions;
 using MibeVik.Log;
 using MibeVik.Mvp;
 using UniRx;
 using UnityEngine;
+using De.InGame;
 
 namespace De.Scenes {
     /// <summary>

@@ -12,9 +12,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;
-using De.App;
 using De.InGame;
-using InputActions;
+using static InputActions;
 using UnityEngine;
 using UnityEngine.InputSystem;
 namespace De.Scenes;
@@ -124,7 +123,7 @@ public class LostItemListPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 705792, XrefRangeEnd = 705799, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override UniTask OnOpenAsync()
+	protected unsafe override UniTask OnOpenAsync()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr3;
@@ -137,7 +136,7 @@ public class LostItemListPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 705799, XrefRangeEnd = 705823, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputEnabled()
+	protected override unsafe void OnInputEnabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr3;
@@ -147,7 +146,7 @@ public class LostItemListPopupPresenter : GamePopupPresenter
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 705823, XrefRangeEnd = 705828, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputDisabled()
+	protected override unsafe void OnInputDisabled()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr3;

@@ -7,11 +7,11 @@ using UniRx;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using DG.Tweening;
-using PDM;
-using InputActions;
-using SplitInput;
+using static InputActions;
 using De.Input;
 using De.InGame;
+using DE.Scenes.MVP_Base;
+using MibeVik;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -424,7 +424,7 @@ public class MenuPopupPresenter : GamePopupPresenter
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707106, XrefRangeEnd = 707113, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe UniTask OnOpenAsync()
+    protected override unsafe UniTask OnOpenAsync()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint intPtr;
@@ -439,7 +439,7 @@ public class MenuPopupPresenter : GamePopupPresenter
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707113, XrefRangeEnd = 707163, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnInputEnabled()
+    protected override unsafe void OnInputEnabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint intPtr;
@@ -453,7 +453,7 @@ public class MenuPopupPresenter : GamePopupPresenter
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707163, XrefRangeEnd = 707167, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void OnInputDisabled()
+    protected override unsafe void OnInputDisabled()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint intPtr;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
 using System;
 
-namespace De.Scenes;
 
 public partial class ObjectCountPanelView : MibeVik.Mvp.View
 {

@@ -3,8 +3,6 @@ using TMPro;
 using UniRx;
 using UnityEngine;
 
-namespace De.Scenes
-{
 	public partial class ObjectCountPanelView : View
 	{
 		/// <summary>
@@ -130,4 +128,3 @@ _interactivePhoneBooth?.transform.Find("Panel FG/Mask/Value")?.GetComponent<Text
 			_interactivePortal = _interactive?.transform.Find("$InteractiveDoorController:Portal")?.gameObject;
 		}
 	}
-}

@@ -5,9 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using De.Base;
-using De.Base.Models;
-using De.Base.Services;
-using De.Base.Services.TableContainers;
 using De.Input;
 
 namespace De.Scenes;
@@ -99,7 +96,7 @@ public class OptionPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707705, XrefRangeEnd = 707712, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override UniTask OnOpenAsync()
+    protected unsafe override UniTask OnOpenAsync()
     {
         // Starting the open sequence runs entirely in the native runtime; the returned UniTask
         // wraps the native task so callers can await completion from managed code.
@@ -111,7 +108,7 @@ public class OptionPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707712, XrefRangeEnd = 707717, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnInputEnabled()
+    protected unsafe override void OnInputEnabled()
     {
         // Forwarded as a virtual call so the native override decides what enabling input does for
         // this popup.
@@ -122,7 +119,7 @@ public class OptionPopupPresenter : GamePopupPresenter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 707717, XrefRangeEnd = 707722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void OnInputDisabled()
+    protected unsafe override void OnInputDisabled()
     {
         // Mirrors the enable path; the two calls are independent native dispatches and keep no
         // managed state between them.

@@ -1,11 +1,8 @@
 using Cysharp.Threading.Tasks;
-using De.Battle;
-using De.Data;
 using De.Input;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using GameCommon.Enum;
-using GameCommon.Log;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;

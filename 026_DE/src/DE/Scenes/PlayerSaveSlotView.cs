@@ -1,6 +1,4 @@
 using EnhancedUI.EnhancedScroller;
-using MibeVik.Event;
-using MibeVik.GameData;
 using MibeVik.Mvp;
 using TMPro;
 using UniRx;

@@ -73,7 +73,7 @@ public class SalesSlotScrollerModel : BaseScrollerModel<SalesSlotModel>
 			// The write goes through the GC write barrier so the native collector sees the new
 			// reference; a plain pointer store could leave it untracked. A null value stores a
 			// zero reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(@object: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotModels)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (ulong)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotModels)));
 		}
 	}
 

@@ -7,11 +7,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace De.Scenes
-{
-    public unsafe class ScrapPanelPresenter : global::De.Scenes.BasePanelPresenter
+    public unsafe class ScrapPanelPresenter : global::DE.Scenes.MVP_Base.BasePanelPresenter
     {
-        public override global::De.Scenes.BasePanelModel PanelModel
+        public override global::DE.Scenes.MVP_Base.BasePanelModel PanelModel
         {
             [CallerCount(0)]
             get
@@ -25,7 +23,7 @@ namespace De.Scenes
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero native pointer maps to null rather than to a wrapper around zero;
                 // otherwise the pool hands back a managed wrapper for the native object.
-                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::De.Scenes.BasePanelModel>(result);
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DE.Scenes.MVP_Base.BasePanelModel>(result);
             }
         }
 
@@ -120,7 +118,7 @@ namespace De.Scenes
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 685097, XrefRangeEnd = 685258, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnInject(global::De.Scenes.ScrapPanelModel model)
+        public void OnInject(global::ScrapPanelModel model)
         {
             // One slot is enough because the native method takes a single reference argument,
             // which is passed as its object pointer.
@@ -161,7 +159,7 @@ namespace De.Scenes
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 685399, XrefRangeEnd = 685408, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnScrapSlotEnter(global::De.Scenes.InventoryGoodsSlotModel slotModel)
+        public void OnScrapSlotEnter(global::InventoryGoodsSlotModel slotModel)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(slotModel);
@@ -172,7 +170,7 @@ namespace De.Scenes
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 685408, XrefRangeEnd = 685414, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnScrapSlotExit(global::De.Scenes.InventoryGoodsSlotModel slotModel)
+        public void OnScrapSlotExit(global::InventoryGoodsSlotModel slotModel)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(slotModel);
@@ -183,7 +181,7 @@ namespace De.Scenes
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 685414, XrefRangeEnd = 685425, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnScrapSlotClick(global::De.Scenes.InventoryGoodsSlotModel slotModel)
+        public void OnScrapSlotClick(global::InventoryGoodsSlotModel slotModel)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(slotModel);
@@ -194,7 +192,7 @@ namespace De.Scenes
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 685425, XrefRangeEnd = 685431, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnResultSlotEnter(global::De.Scenes.GoodsSlotModel slotModel)
+        public void OnResultSlotEnter(global::GoodsSlotModel slotModel)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(slotModel);
@@ -205,7 +203,7 @@ namespace De.Scenes
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public void OnResultSlotExit(global::De.Scenes.GoodsSlotModel slotModel)
+        public void OnResultSlotExit(global::GoodsSlotModel slotModel)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             System.IntPtr intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(slotModel);
@@ -263,14 +261,14 @@ namespace De.Scenes
         {
         }
 
-        public unsafe global::De.Scenes.ScrapPanelModel _model
+        public unsafe global::ScrapPanelModel _model
         {
             get
             {
                 // The field is read at the byte offset the runtime reports for it, added to the
                 // native object address, so the layout is never hard-coded here.
                 IntPtr value = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ScrapPanelPresenter.NativeFieldInfoPtr__model));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::De.Scenes.ScrapPanelModel>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::ScrapPanelModel>(value);
             }
             set
             {
@@ -282,12 +280,12 @@ namespace De.Scenes
             }
         }
 
-        public unsafe global::De.Scenes.ScrapPanelView _view
+        public unsafe global::ScrapPanelView _view
         {
             get
             {
                 IntPtr value = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ScrapPanelPresenter.NativeFieldInfoPtr__view));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::De.Scenes.ScrapPanelView>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::ScrapPanelView>(value);
             }
             set
             {
@@ -299,12 +297,12 @@ namespace De.Scenes
         /// <summary>
         /// The slot model for the item chosen for scrapping; null when the native field is empty.
         /// </summary>
-        public unsafe global::De.Scenes.InventoryGoodsSlotModel _scrapSlotModel
+        public unsafe global::InventoryGoodsSlotModel _scrapSlotModel
         {
             get
             {
                 IntPtr value = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ScrapPanelPresenter.NativeFieldInfoPtr__scrapSlotModel));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::De.Scenes.InventoryGoodsSlotModel>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::InventoryGoodsSlotModel>(value);
             }
             set
             {
@@ -317,12 +315,12 @@ namespace De.Scenes
         /// Holds the result slot models as a native reference array; the getter returns a new view
         /// onto the native array, so elements are read and written in native memory.
         /// </summary>
-        public unsafe Il2CppReferenceArray<global::De.Scenes.GoodsSlotModel> _resultSlotModels
+        public unsafe Il2CppReferenceArray<global::GoodsSlotModel> _resultSlotModels
         {
             get
             {
                 IntPtr value = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ScrapPanelPresenter.NativeFieldInfoPtr__resultSlotModels));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::De.Scenes.GoodsSlotModel>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::GoodsSlotModel>>(value);
             }
             set
             {
@@ -484,4 +482,3 @@ namespace De.Scenes
             }
         }
     }
-}

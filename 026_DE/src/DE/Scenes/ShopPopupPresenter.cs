@@ -17,8 +17,6 @@ using UnityEngine.InputSystem.UI;
 using UnityEngine.UI;
 using Object = Il2CppSystem.Object;
 
-namespace De.Scenes
-{
 	public partial class ShopPopupPresenter : GamePopupPresenter
 	{
 		/// <summary>
@@ -413,4 +411,3 @@ namespace De.Scenes
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
-}

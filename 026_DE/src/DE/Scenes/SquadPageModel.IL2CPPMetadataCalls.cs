@@ -1,5 +1,5 @@
-using De.Base.Models;
 using Il2CppInterop.Runtime;
+using DE.Scenes.MVP_Base;
 
 namespace De.Scenes
 {

@@ -9,7 +9,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace De.Scenes;
+using De.Scenes;
 
 /// <summary>
 /// Managed wrapper over the native stash panel view. The lower-case properties read and write the

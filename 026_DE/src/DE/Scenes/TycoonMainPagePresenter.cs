@@ -8,7 +8,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace De.Scenes;
+using De.Scenes;
+using DE.Scenes.MVP_Base;
 
 public partial class TycoonMainPagePresenter : BasePanelPresenter
 {

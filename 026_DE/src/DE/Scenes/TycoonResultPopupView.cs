@@ -9,7 +9,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-namespace De.Scenes;
+using De.Scenes;
 
 public partial class TycoonResultPopupView : View
 {

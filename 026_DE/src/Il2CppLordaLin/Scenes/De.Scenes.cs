@@ -1,13 +1,9 @@
 using System;
-using Il2CppLordaLin.DenMetaNPC.Core;
-using Il2CppLordaLin.DenMetaNPC.InGame;
-using Il2CppLordaLin.DenMetaNPC.Services;
 using MibeVik.AssetManagement;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppLordaLin.Scenes;
-namespace Il2CppLordaLin.Scenes;
+using DE.Scenes.MVP_Base;
 /// <summary>
 /// Managed wrapper over the native presenter; all state lives in the native object and is reached
 /// through the resolved field and method pointers.

@@ -30,7 +30,7 @@ namespace MibeVik.Popup
         /// <param name="additionalMessage"></param>
         [Il2CppInterop.Common.Attributes.CallerCount(9)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 737236, RefRangeEnd = 737245, XrefRangeStart = 737226, XrefRangeEnd = 737236, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static void ShowTextPopup(this global::PopupManager popupManager, string message, string additionalMessage = null)
+        public unsafe static void ShowTextPopup(this PopupManager popupManager, string message, string additionalMessage = null)
         {
             System.IntPtr ptr;
             // Arguments go in the native method's parameter order: the manager instance first,
@@ -53,7 +53,7 @@ namespace MibeVik.Popup
         /// <param name="additionalMessage"></param>
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 737254, RefRangeEnd = 737255, XrefRangeStart = 737245, XrefRangeEnd = 737254, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static Cysharp.Threading.Tasks.UniTask ShowTextPopupAsync(this global::PopupManager popupManager, string message, string additionalMessage = null)
+        public unsafe static Cysharp.Threading.Tasks.UniTask ShowTextPopupAsync(this PopupManager popupManager, string message, string additionalMessage = null)
         {
             System.IntPtr ptr;
             var __args = stackalloc System.IntPtr[3] {(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(popupManager), (System.IntPtr) Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message), (System.IntPtr) Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(additionalMessage)};
@@ -72,7 +72,7 @@ namespace MibeVik.Popup
         /// <param name="additionalMessage"></param>
         [Il2CppInterop.Common.Attributes.CallerCount(19)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 737325, RefRangeEnd = 737344, XrefRangeStart = 737313, XrefRangeEnd = 737325, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static Cysharp.Threading.Tasks.UniTask<bool> ShowConfirmationTextPopupAsync(this global::PopupManager popupManager, string message, string additionalMessage = null)
+        public unsafe static Cysharp.Threading.Tasks.UniTask<bool> ShowConfirmationTextPopupAsync(this PopupManager popupManager, string message, string additionalMessage = null)
         {
             System.IntPtr ptr;
             // A null additionalMessage is forwarded as a null native string rather than an empty

@@ -1,17 +1,8 @@
-using Common;
 using Cysharp.Threading.Tasks;
-using Functions;
 using GameCommon.Enum;
-using Nemo.Utility;
-using Scene.InGame;
 using UnityEngine;
 using UniRx;
-using Cysharp.Threading.Tasks.Linq;
-using static Common.Definition;
-using EnhancedScrollerDemos.SmoothScrolling;
 
-namespace Scene.HUD
-{
     public partial class CharacterHudPresenter : BaseUnitHudPresenter
     {
         /// <summary>
@@ -31,4 +22,3 @@ namespace Scene.HUD
 
         public GameManager _gameManager { get; set; }
     }
-}

@@ -61,6 +61,19 @@ public class Graphic : UnityEngine.EventSystems.UIBehaviour
         }
     }
 
+    /// <summary>The graphic's tint; the Color struct is passed by address to the native setter.</summary>
+    public unsafe Color color
+    {
+        set
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Graphic>.NativeClassPtr, false, "set_color", "System.Void", "UnityEngine.Color");
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
     public unsafe Canvas canvas
     {
         get

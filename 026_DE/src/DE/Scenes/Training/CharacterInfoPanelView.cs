@@ -7,8 +7,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace De.Scenes.Training
-{
     public partial class CharacterInfoPanelView : View
     {
         /// <summary>
@@ -385,4 +383,3 @@ namespace De.Scenes.Training
             }
         }
     }
-}

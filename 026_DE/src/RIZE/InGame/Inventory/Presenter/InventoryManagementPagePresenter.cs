@@ -1,32 +1,11 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Il2CppGameData;
-using Il2CppGlobalEnum;
-using Il2CppInGame.Input;
-using Il2CppPayload;
-using Il2CppRIZE.InGame;
-using Il2CppRIZE.Input;
-using Il2CppRIZE.UI;
-using Il2CppRIZE.UI.EnhancedScroller;
-using Il2CppRIZE.UI.InputIcons;
-using Il2CppRIZE.UI.PopupSystem;
-using Il2CppRIZE.UI.Styles;
-using Il2CppRIZE.Networking;
-using Il2CppRIZE.Utilities;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppTMPro;
-using Il2CppUnityEngine;
-using Il2CppUnityEngine.EventSystems;
-using Il2CppUnityEngine.InputSystem;
-using Il2CppUnityEngine.InputSystem.UI;
-using Il2CppUnityEngine.Networking;
-using Il2CppUnityEngine.UI;
-using Il2CppRIZE.InGame.Inventory;
+using DE.Scenes.MVP_Base;
 
-namespace RIZE.InGame.Inventory.Presenter;
 
 public partial class InventoryManagementPagePresenter : BasePanelPresenter
 {

@@ -1,8 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using RPG;
-using RPG.Scenes.Archive.ViewModels;
-using RPG.UI;
+using DE.Scenes.MVP_Base;
 
 namespace RPG.Scenes.Archive.Models
 

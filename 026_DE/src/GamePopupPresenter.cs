@@ -1,0 +1,45 @@
+// Stand-in for GamePopupPresenter of the game's De.Scenes assembly (no part holds it; assembly name inferred from its users, the De.Scenes popups): only the members the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using MibeVik.Popup;
+
+/// <summary>
+/// The game's popup base: every De.Scenes popup presenter derives from it; it adds nothing to
+/// BasePopupPresenter that its callers use beyond its native class and its constructors.
+/// </summary>
+public abstract class GamePopupPresenter : BasePopupPresenter
+{
+    static GamePopupPresenter()
+    {
+        Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GamePopupPresenter");
+    }
+
+    /// <summary>A new popup presenter (the plain C# popups chain here).</summary>
+    protected GamePopupPresenter()
+    {
+    }
+
+    /// <summary>Wraps an existing native popup component (the generated popup wrappers chain here).</summary>
+    protected GamePopupPresenter(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    /// <summary>The base class's own native Update (no virtual lookup), which is what an override's base
+    /// call means; the vote popups override it.</summary>
+    protected virtual unsafe void Update()
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, "Update", "System.Void");
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>The base class's own native OnDestroy, 'public' as the popups that override it write it
+    /// (TycoonMenuPopupPresenter, MenuPopupPresenter).</summary>
+    public virtual unsafe void OnDestroy()
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, "OnDestroy", "System.Void");
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+}
