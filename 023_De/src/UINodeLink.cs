@@ -6,7 +6,7 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class UINodeLink : MaskableGraphic
+public partial class UINodeLink : MaskableGraphic
 {
     private static readonly nint NativeFieldInfoPtr__isActivated;
     private static readonly nint NativeFieldInfoPtr_activeColor;

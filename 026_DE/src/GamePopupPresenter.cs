@@ -25,6 +25,28 @@ public abstract class GamePopupPresenter : BasePopupPresenter
     {
     }
 
+    // Looked up with the class (a static initialiser runs before the static constructor, so the class is found by name here).
+    private static readonly IntPtr NativeFieldInfoPtr__hideInputObject = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GamePopupPresenter"), "_hideInputObject");
+
+    /// <summary>The native field _hideInputObject (looked up by name); TalentPopupPresenter sets it.</summary>
+    protected unsafe UnityEngine.GameObject _hideInputObject
+    {
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hideInputObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>The native ClosePopup (looked up by name); it runs to its end here, so the task handed back is complete.</summary>
+    protected unsafe Cysharp.Threading.Tasks.UniTask ClosePopup()
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, "ClosePopup", "Cysharp.Threading.Tasks.UniTask");
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return default;
+    }
+
     /// <summary>The base class's own native Update (no virtual lookup), which is what an override's base
     /// call means; the vote popups override it.</summary>
     protected virtual unsafe void Update()

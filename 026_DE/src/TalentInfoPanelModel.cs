@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using DE.Scenes.MVP_Base;
 
-public class TalentInfoPanelModel : BasePanelModel
+public partial class TalentInfoPanelModel : BasePanelModel
 {
 	private static readonly IntPtr NativeFieldInfoPtr_TalentId;
 

@@ -9,7 +9,7 @@ using UnityEngine;
 /// Managed proxy over a TalentInfoPanelView object in the IL2CPP runtime; every member reads or
 /// calls through the native pointer held by the base class.
 /// </summary>
-public class TalentInfoPanelView : View
+public partial class TalentInfoPanelView : View
 {
 	/// <summary>
 	/// Field and method handles are resolved once in the static constructor and are only valid for

@@ -12,7 +12,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using Il2CppInterop.Common.Attributes;
 using Cysharp.Threading.Tasks;
-public class TalentPopupModel : Model
+public partial class TalentPopupModel : Model
 {
 	[CallerCount(111)]
 	[CachedScanResults(RefRangeStart = 34740, RefRangeEnd = 34851, XrefRangeStart = 34740, XrefRangeEnd = 34851, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -8,7 +8,6 @@ using UnityEngine.Events;
 using TMPro;
 using Cysharp.Threading.Tasks;
 using GameCommon.Table;
-using InputActions;
 using UnityEngine.InputSystem;
 using GameCommon;
 using Febucci.UI;
@@ -274,14 +273,14 @@ public class TalentPopupPresenter : GamePopupPresenter
             if (nodeLink.talentTable1 != TalentId.None)
             {
                 ttalent1 = _playerManager.TalentController.GetTalentData(nodeLink.talentTable1);
-                if(ttalent1 == null) Logger.LogError("Talent is not found. : " + (int)nodeLink.talentTable1);
+                if(ttalent1 == null) Logger.Error("Talent is not found. : " + (int)nodeLink.talentTable1);
             }
 
             TTalent ttalent2 = null;
             if (nodeLink.talentTable2 != TalentId.None)
             {
                 ttalent2 = _playerManager.TalentController.GetTalentData(nodeLink.talentTable2);
-                if(ttalent2 == null) Logger.LogError("Talent is not found. : " + (int)nodeLink.talentTable2);
+                if(ttalent2 == null) Logger.Error("Talent is not found. : " + (int)nodeLink.talentTable2);
             }
 
             _nodeLinks[(ttalent1.Id, ttalent2.Id)] = nodeLink;

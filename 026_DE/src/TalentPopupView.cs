@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// View for the talent popup; holds its interface references and exposes each one read-only through
 /// a property.
 /// </summary>
-public class TalentPopupView : View
+public partial class TalentPopupView : View
 {
 	// Properties
 

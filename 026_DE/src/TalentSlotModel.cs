@@ -3,7 +3,7 @@ using De.Scenes;
 /// Managed proxy for the native TalentSlotModel; the talent id lives in native memory, not in this
 /// wrapper.
 /// </summary>
-public class TalentSlotModel : BaseSlotModel<TalentSlotModel>
+public partial class TalentSlotModel : BaseSlotModel<TalentSlotModel>
 {
 	private static readonly nint NativeFieldInfoPtr_TalentId;
 	

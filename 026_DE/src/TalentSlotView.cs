@@ -13,7 +13,7 @@ using UnityEngine;
 /// Managed proxy over a native TalentSlotView object; every member reads or calls into the native
 /// instance, so a wrapper is only usable while that native object is alive.
 /// </summary>
-public class TalentSlotView : View
+public partial class TalentSlotView : View
 {
 	static TalentSlotView()
 	{

@@ -24,6 +24,9 @@ public struct Mathf
 
     public static float Abs(float f) => Math.Abs(f);
 
+    /// <summary>The largest integer not above f.</summary>
+    public static int FloorToInt(float f) => (int)Math.Floor(f);
+
     public static float Sin(float f) => (float)Math.Sin(f);
 
     public static float Cos(float f) => (float)Math.Cos(f);

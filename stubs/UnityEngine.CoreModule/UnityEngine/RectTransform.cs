@@ -15,4 +15,28 @@ public class RectTransform : Transform
     public RectTransform(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The native get_sizeDelta (looked up by name); the Vector2 comes back boxed.</summary>
+    public unsafe Vector2 sizeDelta
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, "get_sizeDelta", "UnityEngine.Vector2");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>The native get_rect (looked up by name); the Rect comes back boxed.</summary>
+    public unsafe Rect rect
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, "get_rect", "UnityEngine.Rect");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Rect*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

@@ -81,6 +81,26 @@ public class Transform : UnityEngine.Component
         }
     }
 
+    /// <summary>The position relative to the parent (native get_/set_localPosition, looked up by name).</summary>
+    public unsafe Vector3 localPosition
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_localPosition", "UnityEngine.Vector3");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+        }
+        set
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "set_localPosition", "System.Void", "UnityEngine.Vector3");
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+
     /// <summary>The world rotation; the Quaternion comes back boxed and is copied out of the box.</summary>
     public unsafe Quaternion rotation
     {

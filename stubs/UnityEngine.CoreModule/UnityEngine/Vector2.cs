@@ -41,6 +41,9 @@ public struct Vector2
     /// <summary>The engine's conversion: x and y of the Vector3, z dropped.</summary>
     public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
 
+    /// <summary>The engine's conversion: x and y kept, z zero.</summary>
+    public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
+
     public override bool Equals(object other) => other is Vector2 v && x.Equals(v.x) && y.Equals(v.y);
 
     public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2);

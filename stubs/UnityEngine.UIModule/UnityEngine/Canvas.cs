@@ -15,4 +15,12 @@ public class Canvas : Behaviour
     public Canvas(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The native static ForceUpdateCanvases (looked up by name).</summary>
+    public static unsafe void ForceUpdateCanvases()
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Canvas>.NativeClassPtr, false, "ForceUpdateCanvases", "System.Void");
+        IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

@@ -15,4 +15,17 @@ public class ScrollRect : UnityEngine.EventSystems.UIBehaviour
     public ScrollRect(IntPtr pointer) : base(pointer)
     {
     }
+
+    public RectTransform content => GetRect("get_content");
+
+    public RectTransform viewport => GetRect("get_viewport");
+
+    /// <summary>Calls a native RectTransform getter (looked up by name); a zero result reads as null.</summary>
+    private unsafe RectTransform GetRect(string getter)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScrollRect>.NativeClassPtr, false, getter, "UnityEngine.RectTransform");
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : new RectTransform(result);
+    }
 }

@@ -1,0 +1,33 @@
+// Stand-in for the enum StatType of the game (no part holds it; global namespace, assembly not named by any caller): the members the parts name, in the order they name them.
+[Il2CppInterop.Common.Attributes.OriginalName("Assembly-CSharp.dll", "", "StatType")]
+public enum StatType
+{
+    MaxHp,
+    Damage,
+    CriticalRate,
+    MagicPower,
+    MoveSpeed,
+    AttackSpeed,
+    SearchSpeed,
+    HpRecovery,
+    HpAbsorb,
+    DmgTanken,
+    WeaponDurability,
+    MagicDurability,
+    AttackDurability,
+    Hp_Regen,
+    MagicUnlock,
+    CriticalRateUp,
+    LifeCount,
+    HpBarrier,
+    BarrierHpRecovery,
+    EnemyTargetRateDown,
+    MatAbsNum,
+    HealEffectUp,
+    RecoverAdd,
+    ConsumableRechargeTime,
+    SkillRechargeTime,
+    CraftTime,
+    ScanCooldown,
+    ScanRange,
+}
