@@ -132,7 +132,7 @@ public class LuaRunner : MonoBase {
        
         // A null args becomes an empty array. Arguments are converted to DynValue once, before the
         // coroutine starts.
-        StartCoroutine(RunLuaCoroutine(coroutine, (args ?? new Il2CppReferenceArray<Il2CppSystem.Object>(0)).Select(arg => GlobalFunc.FixedWrapToDynValue(arg)).ToArray(),luaKey,functionName).WrapToIl2Cpp());
+        StartCoroutine(RunLuaCoroutine(coroutine, (args ?? new Il2CppReferenceArray<Il2CppSystem.Object>(0L)).Select(arg => GlobalFunc.FixedWrapToDynValue(arg)).ToArray(),luaKey,functionName).WrapToIl2Cpp());
         
    
     }
@@ -146,7 +146,7 @@ public class LuaRunner : MonoBase {
         
         // Each pass resumes the Lua coroutine once and passes the same args every time. On later
         // resumes Lua receives these values as the results of its coroutine.yield call.
-        while (coroutine.Coroutine.State == CoroutineState.Suspended){
+        while (coroutine.Coroutine.State == CoroutineState.NotStarted || coroutine.Coroutine.State == CoroutineState.Suspended){
             _logger.Debug("{ClassName} {MethodName} localName {setGlobalName} ",nameof(LuaRunner),nameof(RunLuaCoroutine),_luaScripts[luaKey].Globals.Get(functionName).String);
             DynValue result = coroutine.Coroutine.Resume(args);
             _logger.Debug("{ClassName} {MethodName} ",nameof(LuaRunner),nameof(RunLuaCoroutine));

@@ -63,19 +63,20 @@ public unsafe class LuaRunnerTests
     }
 
     [Fact]
-    public void TheMapsScriptsRunInOrderWithTheApiAndRunLuaHandsTheEngineOneCoroutine()
+    public void TheMapsScriptsRunInOrderAndRunLuaRunsTheFunctionAsAnEngineCoroutine()
     {
         var runner = new LuaRunner { _logger = new SeriLogger() };
 
         runner.LoadLuaScript();
         Assert.Equal(new[] { "global loaded", "spawn loaded", "trigger loaded" }, logs);
 
-        runner.RunLua("map_trigger", "OnEnter", new Il2CppReferenceArray<Il2CppSystem.Object>(new Il2CppSystem.Object[0]));
+        runner.RunLua("map_trigger", "OnEnter");
         var coroutine = Assert.Single(coroutines);
-        // As written, the coroutine resumes the Lua function only while MoonSharp reports it Suspended, and a
-        // new one is NotStarted: the engine's first step ends it and OnEnter does not run.
+        // The engine's first step starts OnEnter, which runs to its yield; the next step resumes it to its end.
+        Assert.True(MoveNext(coroutine));
+        Assert.Equal("entered", logs[^1]);
         Assert.False(MoveNext(coroutine));
-        Assert.Equal(3, logs.Count);
+        Assert.Equal(4, logs.Count);
     }
 
     private static bool MoveNext(IntPtr enumerator)
