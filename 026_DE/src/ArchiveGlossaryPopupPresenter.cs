@@ -14,9 +14,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using GameCommon;
 using GameCommon.Table;
 
-using Master;
 
-using InputActions;
+using static InputActions;
 
 /// <summary>
 /// 도감-용어 팝업 프리젠터

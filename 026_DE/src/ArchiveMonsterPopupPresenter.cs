@@ -8,6 +8,7 @@ using DG.Tweening;
 using MibeVik;
 using De.InGame;
 using UnityEngine.InputSystem;
+using De.Scenes;
 
 public class ArchiveMonsterPopupPresenter : GamePopupPresenter
 {

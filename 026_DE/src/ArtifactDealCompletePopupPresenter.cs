@@ -1,7 +1,5 @@
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using GameDefine;
-using MPUI;
 using MibeVik.AssetManagement;
 using Spine.Unity;
 using System;
@@ -10,6 +8,7 @@ using System.Threading;
 using UniRx;
 using UnityEngine.InputSystem;
 using static InputActions;
+using MibeVik;
 
 public class ArtifactDealCompletePopupPresenter : GamePopupPresenter
 {

@@ -10,6 +10,7 @@ using TMPro;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 public class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealSlotModel>
 {
@@ -19,9 +20,9 @@ public class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealSlotModel
 
 	public ArtifactDealManager _artifactDealManager;
 
-	protected override ArtifactDealSlotModel SlotModel => _model;
+	public override ArtifactDealSlotModel SlotModel => _model;
 
-	protected override Button Button => _view.Button;
+	public override Button Button => _view.Button;
 
 	public int PrefixId => _model.PrefixId;
 

@@ -1,22 +1,15 @@
 using System;
 using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
-using CustomLog;
-using CustomLog.Scripts;
-using DarkEvolution;
-using DarkEvolution.Scripts;
-using DarkEvolution.Scripts.Graphics;
 using Febucci.UI;
-using Febucci.UI.Effects;
 using GameCommon.Data;
-using GameScenes._02.Main._00.Scripts.MainHome.UIs.Gamble.Models;
-using GameScenes._02.Main._00.Scripts.MainTown.ArtifactShop.Data;
-using GameScenes._02.Main._00.Scripts.MainTown.ArtifactShop.Popup;
 using MibeVik.Popup;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
+using MibeVik;
+using De.InGame;
 
 public class ArtifactShopPopupPresenter : GamePopupPresenter
 {

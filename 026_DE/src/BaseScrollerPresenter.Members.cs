@@ -91,6 +91,14 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
         Invoke("OnDeselect", "System.Void", args, "System.Int32");
     }
 
+    /// <summary>The base class's own native OnInject (CampaignScrollerPresenter's OnInject calls it first).</summary>
+    public void OnInject(BaseScrollerModel<TSlot> model)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(model);
+        Invoke("OnInject", "System.Void", args, "BaseScrollerModel<TSlot>");
+    }
+
     /// <summary>Runs the base class's own native method of that name on this scroller.</summary>
     private unsafe IntPtr Invoke(string name, string returnType, IntPtr* args, params string[] argTypes)
     {

@@ -1,13 +1,11 @@
 using De.Input;
-using De.Menu;
-using De.Net;
 using MibeVik;
 using UnityEngine;
-using Profile = De.Net.Profile;
+using De.Scenes;
 
 public class BgmSlotPresenter : BaseSlotPresenter<BgmSlotModel>
 {
-    protected override BgmSlotModel SlotModel => (BgmSlotModel)_model;
+    public override BgmSlotModel SlotModel => (BgmSlotModel)_model;
 
     BgmSlotModel _model;
     BgmSlotView _view;

@@ -1,17 +1,13 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Febucci.UI.Core;
-using InGame.Data;
-using MasterAudio;
-using MibeVik.Scenes;
 using MibeVik.Utility;
-using MibeVik.VContainerUtility;
 using UniRx;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Popup for a completed campaign. Close and submit inputs and the view's animation-end signal all

@@ -11,7 +11,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class CampaignCompletePopupView : View
+public partial class CampaignCompletePopupView : View
 {
 	private static readonly IntPtr NativeFieldInfoPtr_baseBgDimmer;
 

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 /// Presenter for the campaign list panel: the list's input group and close-button target are
 /// registered only while the scroller is visible.
 /// </summary>
-public class CampaignListPanelPresenter : Presenter
+public partial class CampaignListPanelPresenter : Presenter
 {
     public CampaignListPanelView _view;
     public CampaignListPanelModel _model;

@@ -1,11 +1,7 @@
 using Cysharp.Threading.Tasks;
 using De.Base;
-using De.GameCommon;
 using De.Scenes;
-using De.Scenes.UI;
 using GameCommon;
-using GameCommon.Actions;
-using GameCommon.Chart;
 using GameCommon.Enum;
 using GameCommon.Table;
 using MibeVik.Popup;

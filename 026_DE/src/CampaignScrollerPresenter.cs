@@ -1,14 +1,10 @@
 using MessagePack;
-using MibeVik.Extentions;
 using UniRx;
 using UniRx.Triggers;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using MibeVik.Popup;
-using Popups.Scene;
 using De.InGame;
-using Scenes;
-using Scenes.Online.Main.Popup;
 using EnhancedUI;
 using EnhancedUI.EnhancedScroller;
 using De.Base;
@@ -16,9 +12,10 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.UIElements;
 using UnityEngine.UI;
+using De.Scenes;
 
 
-public class CampaignScrollerPresenter: VerticalScrollerPresenter<CampaignSlotModel>
+public partial class CampaignScrollerPresenter: VerticalScrollerPresenter<CampaignSlotModel>
 {
 	public EnhancedScrollerCellView _cellViewPrefab;
 	public float _cellSize;
@@ -75,7 +72,7 @@ public class CampaignScrollerPresenter: VerticalScrollerPresenter<CampaignSlotMo
 		}
 	}
 	
-	public override List<CampaignSlotModel> BuildSlotModels()
+	public override Il2CppSystem.Collections.Generic.List<CampaignSlotModel> BuildSlotModels()
 	{
 		var campaignSlotModels = ScrollerModel.collectionView.Select((c, i) => new CampaignSlotModel(c as CampaignModel, i, ScrollderView)).ToList();
 		foreach(var m in campaignSlotModels)

@@ -9,7 +9,7 @@ using De.Scenes;
 /// <summary>
 /// Wrapper over a native slot model whose only own data is the campaign number.
 /// </summary>
-public class CampaignSlotModel : BaseSlotModel<CampaignSlotModel>
+public partial class CampaignSlotModel : BaseSlotModel<CampaignSlotModel>
 {
 	private static readonly nint NativeFieldInfoPtr_CampaignId;
 

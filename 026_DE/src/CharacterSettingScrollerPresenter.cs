@@ -4,6 +4,7 @@ using System.Linq;
 using EnhancedUI.EnhancedScroller;
 using UnityEngine;
 using UniRx;
+using De.Scenes;
 
 public class CharacterSettingScrollerPresenter : HorizontalScrollerPresenter<CharacterSettingSlotModel>
 {

@@ -10,7 +10,7 @@ using UnityEngine;
 /// properties run the game's own getters. The lowercase ones read and write the backing fields
 /// directly, with no game code involved.
 /// </summary>
-public class CampaignListPanelView : MibeVik.Mvp.View
+public partial class CampaignListPanelView : MibeVik.Mvp.View
 {
     private static readonly IntPtr NativeFieldInfoPtr_campaingListBackground;
     private static readonly IntPtr NativeFieldInfoPtr_contents;

@@ -1,16 +1,10 @@
 using System;
 using System.Threading;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
-using De.Base.Tool;
-using De.GameCommon.Table;
-using De.InGame.Contents.Artifact;
-using De.InGame.Contents.Spine.SkeletonGraphicExtension;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MibeVik.AssetManagement;
-using MibeVik.Tasks;
 using UniRx;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -137,7 +131,7 @@ namespace De.Scenes
             _skeletonCts?.Cancel();
         }
         
-        public override void Close(Il2CppSystem.Object result = null)
+        public override void Close(object result = null)
         {
             // Cancel before the base close so a pending skeleton load is dropped first.
             CancelSkeletonLoad();

@@ -29,6 +29,18 @@ public class List<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumerab
     {
     }
 
+    /// <summary>A managed list where a native one is taken (a plain C# override that builds its list with LINQ):
+    /// a new native list with the same items, added in order.</summary>
+    public static implicit operator List<T>(System.Collections.Generic.List<T> list)
+    {
+        if (list == null)
+            return null;
+        var result = new List<T>();
+        foreach (var item in list)
+            result.Add(item);
+        return result;
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     /// <summary>A new empty native list.</summary>

@@ -1,0 +1,58 @@
+// The members of GameInputManager that the De.Scenes presenters call and that no copy of the class lists (native methods
+// looked up by name).
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine.UI;
+
+public partial class GameInputManager
+{
+    // Looked up with the class (a static initialiser runs before the static constructor), before any object is laid out.
+    private static readonly IntPtr NativeFieldInfoPtr_actions = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), "actions");
+
+    /// <summary>Turns on the input group of that name (CampaignListPanelPresenter: "CampaignList").</summary>
+    public unsafe void ActivateGroup(string groupName)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        InvokeGameInputManagerMember("ActivateGroup", "System.Void", args, "System.String");
+    }
+
+    public unsafe void DeactivateGroup(string groupName)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        InvokeGameInputManagerMember("DeactivateGroup", "System.Void", args, "System.String");
+    }
+
+    public unsafe void AddTargetImage(Button target)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+        InvokeGameInputManagerMember("AddTargetImage", "System.Void", args, "UnityEngine.UI.Button");
+    }
+
+    public unsafe void RemoveTargetImage(Button target)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+        InvokeGameInputManagerMember("RemoveTargetImage", "System.Void", args, "UnityEngine.UI.Button");
+    }
+
+    /// <summary>The native field actions: the input action set the popups read their maps from.</summary>
+    public unsafe InputActions actions
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actions));
+            return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InputActions>(value);
+        }
+    }
+
+    private unsafe IntPtr InvokeGameInputManagerMember(string name, string returnType, IntPtr* args, params string[] argTypes)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, name, returnType, argTypes);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+}

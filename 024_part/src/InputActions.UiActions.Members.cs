@@ -1,0 +1,14 @@
+// The UI actions the De.Scenes popups read and the map wrapper does not list (native getters looked up by name, called on
+// the unboxed map struct, as the listed ones are).
+using Il2CppInterop.Runtime;
+using UnityEngine.InputSystem;
+
+public partial class InputActions
+{
+	public sealed partial class UiActions
+	{
+		public InputAction UiPopupClose => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiPopupClose");
+
+		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
+	}
+}

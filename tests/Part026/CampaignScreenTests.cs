@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Game.Tests.Support;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests.Part026;
+
+/// <summary>The campaign screens, run as the engine runs them, the host answering the native calls: the list panel
+/// releases its input group and close-button target when destroyed; the complete popup closes through its view with
+/// its own model when its animation ends; the scroller keeps the cell extent along its scroll axis.</summary>
+public unsafe class CampaignScreenTests
+{
+    private readonly List<string> calls = new();
+
+    private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
+
+    private static void SetField<T>(Il2CppSystem.Object obj, string name, IntPtr value) =>
+        *(IntPtr*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name))) = value;
+
+    private static void Set(object presenter, string field, object value) =>
+        presenter.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(presenter, value);
+
+    private static void Run(object presenter, string method, params object[] args) =>
+        presenter.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(presenter, args);
+
+    [Fact]
+    public void ListPanelDestroyedReleasesItsInputGroupAndCloseButton()
+    {
+        var input = Native.New<GameInputManager>();
+        var view = Native.New<CampaignListPanelView>();
+        var closeButton = Native.New<Button>();
+        SetField<CampaignListPanelView>(view, "_closeButton", closeButton.Pointer);
+        Il2CppRuntimeHost.Register(Method<GameInputManager>("DeactivateGroup", "System.Void", "System.String"),
+            (instance, args) => { calls.Add("deactivate " + IL2CPP.Il2CppStringToManaged((IntPtr)args[0])); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<GameInputManager>("RemoveTargetImage", "System.Void", "UnityEngine.UI.Button"),
+            (instance, args) => { calls.Add("remove " + ((IntPtr)args[0] == closeButton.Pointer)); return IntPtr.Zero; });
+        var presenter = Native.New<CampaignListPanelPresenter>();
+        presenter._inputManager = input;
+        presenter._view = view;
+
+        Run(presenter, "OnDestroy");
+
+        Assert.Equal(new[] { "deactivate CampaignList", "remove True" }, calls);
+    }
+
+    [Fact]
+    public void CompletePopupAnimationEndClosesThroughItsViewWithItsModel()
+    {
+        var view = Native.New<CampaignCompletePopupView>();
+        var model = Native.New<De.Scenes.CampaignCompletePopupModel>();
+        IntPtr closed = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Method<CampaignCompletePopupView>("ClosePopup", "System.Void", "CampaignCompletePopupModel"),
+            (instance, args) => { closed = instance == view.Pointer ? (IntPtr)args[0] : IntPtr.Zero; return IntPtr.Zero; });
+        var presenter = new CampaignCompletePopupPresenter();
+        Set(presenter, "_view", view);
+        Set(presenter, "_model", model);
+
+        Run(presenter, "OnAnimationEnd");
+
+        Assert.Equal(model.Pointer, closed);
+    }
+
+    [Theory]
+    [InlineData(1, 120f)]
+    [InlineData(0, 48f)]
+    public void ScrollerKeepsTheCellExtentAlongItsScrollAxis(int orientation, float cellSize)
+    {
+        var presenter = Native.New<CampaignScrollerPresenter>();
+        Il2CppRuntimeHost.Register(Method<CampaignScrollerPresenter>("get_Orientation", "ScrollderView+Orientation"),
+            (instance, args) => Il2CppRuntimeHost.Box(orientation));
+        *(Vector2*)(presenter.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CampaignScrollerPresenter>.NativeClassPtr, "cellSize"))) = new Vector2(120f, 48f);
+
+        presenter.OnInject(Native.New<CampaignScrollerModel>());
+
+        Assert.Equal(cellSize, presenter._cellSize);
+    }
+}
