@@ -1,8 +1,9 @@
 using System;
 using GameCommon.Enum;
 using UniRx;
+using DE.Scenes.MVP_Base;
 
-public class ItemTooltipPresenter : BasePanelPresenter
+public partial class ItemTooltipPresenter : BasePanelPresenter
 {
     /// <summary>
     /// Hex colour used when an item reaches its maximum count.
@@ -18,10 +19,10 @@ public class ItemTooltipPresenter : BasePanelPresenter
 
     private CompositeDisposable _disposable = new CompositeDisposable();
 
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
     private GamePlayer Player => _gameManager.Owner;
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
 

@@ -5,7 +5,7 @@ using De.Scenes;
 /// <summary>
 /// Proxy for the native row data of the key-binding list; InputActionId is its only exposed field.
 /// </summary>
-public class KeySettingSlotModel : BaseSlotModel<KeySettingSlotModel>
+public partial class KeySettingSlotModel : BaseSlotModel<KeySettingSlotModel>
 {
     private static readonly nint NativeFieldInfoPtr_InputActionId;
 

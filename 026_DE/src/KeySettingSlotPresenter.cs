@@ -1,10 +1,10 @@
 using System;
 using Cysharp.Threading.Tasks;
-using Framework.EvnoTra.Unity;
 using GameCommon.Table;
 using UniRx;
+using De.Scenes;
 
-public class KeySettingSlotPresenter : BaseSlotPresenter<KeySettingSlotModel>
+public partial class KeySettingSlotPresenter : BaseSlotPresenter<KeySettingSlotModel>
 {
     public override KeySettingSlotModel SlotModel => _model;
 

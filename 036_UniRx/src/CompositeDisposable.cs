@@ -7,7 +7,7 @@ namespace UniRx;
 /// UniRx's CompositeDisposable as the interop layer wraps it. The members are the ones the callers
 /// use: construction and Clear.
 /// </summary>
-public class CompositeDisposable : Il2CppSystem.Object
+public partial class CompositeDisposable : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

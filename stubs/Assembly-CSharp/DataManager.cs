@@ -4,7 +4,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class DataManager : Il2CppSystem.Object
+public partial class DataManager : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_DataManager_0;
 

@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class GamePlaySettingService : Il2CppSystem.Object
+public partial class GamePlaySettingService : Il2CppSystem.Object
 {
     static GamePlaySettingService()
     {

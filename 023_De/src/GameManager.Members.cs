@@ -1,0 +1,12 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>The members of GameManager that the De.Scenes presenters call and no copy holds (wrapper style, looked up
+/// by name).</summary>
+public partial class GameManager
+{
+    private static readonly IntPtr NativeMethodInfoPtr_get_Owner = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_Owner", "GamePlayer");
+
+    /// <summary>The local player of the session.</summary>
+    public GamePlayer Owner => NativeMember.Wrap<GamePlayer>(NativeMember.Call(NativeMethodInfoPtr_get_Owner, this));
+}

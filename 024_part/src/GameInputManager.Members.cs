@@ -1,0 +1,24 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>
+/// The members of GameInputManager that the parts call and no copy holds (wrapper style, looked up by name).
+/// </summary>
+public partial class GameInputManager
+{
+    private static readonly IntPtr NativeMethodInfoPtr_GetPromptText = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "GetPromptText", "System.ValueTuple<System.String,System.String>", "GameCommon.Table.TInputAction");
+
+    /// <summary>The key prompt and the text of an input action; the native method hands them back as a boxed pair of
+    /// strings (a null result reads as two nulls).</summary>
+    public unsafe (string prompt, string text) GetPromptText(GameCommon.Table.TInputAction data)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPromptText, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        if (result == IntPtr.Zero)
+            return default;
+        IntPtr* pair = (IntPtr*)IL2CPP.il2cpp_object_unbox(result);
+        return (IL2CPP.Il2CppStringToManaged(pair[0]), IL2CPP.Il2CppStringToManaged(pair[1]));
+    }
+}
