@@ -13,7 +13,7 @@ namespace Game.Tests.Part039;
 public unsafe class SampleSlotScrollerPresenterTests
 {
     private static object Call(SampleSlotScrollerPresenter presenter, string name, params object[] args) =>
-        typeof(SampleSlotScrollerPresenter).GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(presenter, args);
+        typeof(SampleSlotScrollerPresenter).GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, args);
 
     [Fact]
     public void OneColumnOfTheInjectedModelsSlotsAndDestroyClearsTheSubscriptions()
