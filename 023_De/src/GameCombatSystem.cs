@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using De.InGame;
 
-public class GameCombatSystem : MonoBase
+public partial class GameCombatSystem : MonoBase
 {
 	private static readonly nint NativeFieldInfoPtr__aggroRange;
 

@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class MonsterModel : UnitModel
+public partial class MonsterModel : UnitModel
 {
     static MonsterModel()
     {

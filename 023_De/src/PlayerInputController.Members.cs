@@ -50,4 +50,13 @@ public partial class PlayerInputController
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReInitItems_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    /// <summary>The native CreateSubscribeInputEvent (looked up by name), which InGameStatusPanelPresenter calls.</summary>
+    public unsafe void CreateSubscribeInputEvent(PlayerInputController inputController, Nemo.Input.EventButtonMapInfo mapInfo)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(inputController);
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(mapInfo);
+        NativeMembers.Invoke(this, Il2CppClassPointerStore<PlayerInputController>.NativeClassPtr, "CreateSubscribeInputEvent", "System.Void", args, "PlayerInputController", "Nemo.Input.EventButtonMapInfo");
+    }
 }

@@ -1,5 +1,6 @@
 using MibeVik;
 using MibeVik.Mvp;
+using De.Scenes;
 using System.Linq;
 using UniRx;
 using VContainer;

@@ -16,7 +16,7 @@ using UnityEngine;
 /// native instance through the pointer held by the base class, so the wrapper holds no state of its
 /// own.
 /// </summary>
-public class InGameBossStatusPanelView : MibeVik.Mvp.View
+public partial class InGameBossStatusPanelView : MibeVik.Mvp.View
 {
     public unsafe BuffTooltipPresenter BuffTooltip
     {

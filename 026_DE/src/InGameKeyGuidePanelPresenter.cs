@@ -1,4 +1,4 @@
-using InputActions;
+using static InputActions;
 using MibeVik.Mvp;
 using UnityEngine;
 using UnityEngine.InputSystem;

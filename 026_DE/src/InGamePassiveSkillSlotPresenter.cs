@@ -14,7 +14,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 {
 	private static readonly Color _redColor = new Color(140f / 255, 30f / 255, 30f / 255);
 
-	protected override void OnInject(InGameSkillSlotModel model)
+	public override void OnInject(InGameSkillSlotModel model)
 	{
 		// The combined value is ignored; Set100001 runs on every cooldown or episode change,
 		// whether or not the skill is ready in battle.
@@ -32,7 +32,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 		}));
 	}
 
-	protected override void FixedUpdate()
+	public override void FixedUpdate()
 	{
 		// Skill005 is advanced here after each physics step, and only while a model is bound.
 		if (base.BindModel != null && base.BindModel.Skill005 != null)

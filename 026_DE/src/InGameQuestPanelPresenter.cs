@@ -6,10 +6,7 @@ using JetBrains.Annotations;
 using MibeVik.AssetManagement;
 using MibeVik.Log;
 using MibeVik.Mvp;
-using MibeVik.Navigation;
-using MibeVik.UI;
-using MibeVik.UI.Alert;
-using NemoWrapperCore;
+using De.InGame;
 using UniRx;
 using UnityEngine;
 

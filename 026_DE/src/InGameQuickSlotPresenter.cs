@@ -1,13 +1,12 @@
 using System;
 using DG.Tweening;
 using GameCommon.Enum;
-using MibeVik.BaseInterface;
 using MibeVik.Extension;
 using MibeVik.Log;
-using MibeVik.Manager;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 using Random = UnityEngine.Random;
 
 public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
@@ -60,12 +59,12 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
     /// <summary>
     /// 모델
     /// </summary>
-    protected override InGameQuickSlotModel SlotModel => _model;
+    public override InGameQuickSlotModel SlotModel => _model;
     
     /// <summary>
     /// 버튼
     /// </summary>
-    protected override Button Button => _view.Button;
+    public override Button Button => _view.Button;
 
     /// <summary>
     /// 소모품 타입
@@ -75,7 +74,7 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
     /// <summary>
     /// 파괴 시 쿨타임 트위너를 정리하는 메서드
     /// </summary>
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
         // The tween is killed so its OnComplete does not touch the view after destruction.

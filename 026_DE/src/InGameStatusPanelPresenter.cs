@@ -1,23 +1,19 @@
 using UnityEngine;
 using UniRx;
-using DataToUI;
 
 using Nemo;
 using MibeVik.AssetManagement;
 using Nemo.Input;
 using DG.Tweening;
 using UnityEngine.UI;
-using UnityEngine.Video;
 using UnityEngine.EventSystems;
-using De.InGame.CharacterSystem;
 using De.Input;
 
 
 using System.Collections.Generic;
 using TMPro;
-using MibeVik.DynamicSpriteFont;
-using DG.Tweening.Core.Easing;
 using MibeVik.Log;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Presents the in-game status panel. The status-panel input map is switched in from Start, and
@@ -25,7 +21,7 @@ using MibeVik.Log;
 /// </summary>
 public class InGameStatusPanelPresenter : BasePanelPresenter
 {
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
 
     protected InGameStatusPanelView _view;
     protected InGameStatusPanelModel _model;
@@ -41,7 +37,7 @@ public class InGameStatusPanelPresenter : BasePanelPresenter
     
     private CharacterModel CharacterModel { get; }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
     }

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using MibeVik.Extension.Mono;
 using MibeVik.Log;
 using MibeVik.Mvp;
 using UniRx;

@@ -2,17 +2,15 @@ using System;
 using System.Linq;
 using De.Input;
 using GameCommon.Data;
-using GameCommon.Defines;
-using GameCommon.Repositories;
 using GameCommon.Table;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Nemo.ExtraScrollRect;
 using MibeVik.AssetManagement;
-using MibeVik.Extensions;
+using De.Scenes;
+using De.InGame;
 
 public class InteriorSlotPresenter : BaseSlotPresenter<InteriorSlotModel>
 {
-    protected override InteriorSlotModel SlotModel => _model;
+    public override InteriorSlotModel SlotModel => _model;
     private InteriorSlotModel _model;
     private InteriorSlotView _view;
     private PlayerManager _playerManager;

@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 
 namespace UnityEngine;
 
-public class GameObject : UnityEngine.Object
+public partial class GameObject : UnityEngine.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetComponentsInChildren_Public_Il2CppArrayBase_1_T_Boolean_0;
 

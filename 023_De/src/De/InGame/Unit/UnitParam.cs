@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace De.InGame.Unit;
 
-public class UnitParam : Il2CppSystem.Object
+public partial class UnitParam : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_SkillCharge;
 	private static readonly IntPtr NativeFieldInfoPtr_HP;
