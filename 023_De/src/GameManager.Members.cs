@@ -1,8 +1,16 @@
-// GameManager's members that the 026 in-game panels read and no copy of the class holds: native getters looked up by name.
+using System;
 using Il2CppInterop.Runtime;
 
+/// <summary>The members of GameManager that the De.Scenes presenters call and no copy holds (wrapper style, looked up
+/// by name).</summary>
 public partial class GameManager
 {
-	public unsafe PlayerInputController InputController =>
-		NativeMembers.Object<PlayerInputController>(NativeMembers.Invoke(this, Il2CppClassPointerStore<GameManager>.NativeClassPtr, "get_InputController", "PlayerInputController", null));
+    private static readonly IntPtr NativeMethodInfoPtr_get_Owner = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_Owner", "GamePlayer");
+    private static readonly IntPtr NativeMethodInfoPtr_get_InputController = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_InputController", "PlayerInputController");
+
+    /// <summary>The local player of the session.</summary>
+    public GamePlayer Owner => NativeMember.Wrap<GamePlayer>(NativeMember.Call(NativeMethodInfoPtr_get_Owner, this));
+
+    /// <summary>The game's input controller (InGameStatusPanelPresenter subscribes its input map on it).</summary>
+    public PlayerInputController InputController => NativeMember.Wrap<PlayerInputController>(NativeMember.Call(NativeMethodInfoPtr_get_InputController, this));
 }

@@ -51,12 +51,9 @@ public partial class PlayerInputController
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_CreateSubscribeInputEvent = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "PlayerInputController"), false, "CreateSubscribeInputEvent", "System.Void", "PlayerInputController", "Nemo.Input.EventButtonMapInfo");
+
     /// <summary>The native CreateSubscribeInputEvent (looked up by name), which InGameStatusPanelPresenter calls.</summary>
-    public unsafe void CreateSubscribeInputEvent(PlayerInputController inputController, Nemo.Input.EventButtonMapInfo mapInfo)
-    {
-        void** args = stackalloc void*[2];
-        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(inputController);
-        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(mapInfo);
-        NativeMembers.Invoke(this, Il2CppClassPointerStore<PlayerInputController>.NativeClassPtr, "CreateSubscribeInputEvent", "System.Void", args, "PlayerInputController", "Nemo.Input.EventButtonMapInfo");
-    }
+    public void CreateSubscribeInputEvent(PlayerInputController inputController, Nemo.Input.EventButtonMapInfo mapInfo) =>
+        NativeMember.Call(NativeMethodInfoPtr_CreateSubscribeInputEvent, this, IL2CPP.Il2CppObjectBaseToPtr(inputController), IL2CPP.Il2CppObjectBaseToPtr(mapInfo));
 }

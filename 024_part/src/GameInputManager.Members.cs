@@ -1,19 +1,28 @@
-// GameInputManager's members that the 026 presenters read and no copy of the class holds: native getters looked up by name.
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
+/// <summary>
+/// The members of GameInputManager that the parts call and no copy holds (wrapper style, looked up by name).
+/// </summary>
 public partial class GameInputManager
 {
-    private static readonly IntPtr NativeMethodInfoPtr_get_GameInputActions_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "get_GameInputActions", "InputActions");
+    private static readonly IntPtr NativeMethodInfoPtr_GetPromptText = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "GetPromptText", "System.ValueTuple<System.String,System.String>", "GameCommon.Table.TInputAction");
+    private static readonly IntPtr NativeMethodInfoPtr_get_GameInputActions = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "get_GameInputActions", "InputActions");
 
-    public unsafe InputActions GameInputActions
+    /// <summary>The key prompt and the text of an input action; the native method hands them back as a boxed pair of
+    /// strings (a null result reads as two nulls).</summary>
+    public unsafe (string prompt, string text) GetPromptText(GameCommon.Table.TInputAction data)
     {
-        get
-        {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameInputActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputActions>(result);
-        }
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPromptText, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        if (result == IntPtr.Zero)
+            return default;
+        IntPtr* pair = (IntPtr*)IL2CPP.il2cpp_object_unbox(result);
+        return (IL2CPP.Il2CppStringToManaged(pair[0]), IL2CPP.Il2CppStringToManaged(pair[1]));
     }
+
+    /// <summary>The input action asset the manager drives (InGameKeyGuidePanelPresenter reads its in-game map).</summary>
+    public InputActions GameInputActions => NativeMember.Wrap<InputActions>(NativeMember.Call(NativeMethodInfoPtr_get_GameInputActions, this));
 }

@@ -1,5 +1,6 @@
 // InGameBossStatusPanelView's members that InGameBossStatusPanelPresenter calls and the generated view does not list:
 // native methods and fields looked up by name.
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UniRx;
@@ -7,23 +8,22 @@ using UnityEngine;
 
 public partial class InGameBossStatusPanelView
 {
-    private static readonly System.IntPtr NativeFieldInfoPtr_boss = NativeMembers.FieldHandle("De.Scenes.dll", "InGameBossStatusPanelView", "boss");
-    private static readonly System.IntPtr NativeFieldInfoPtr__panelDict = NativeMembers.FieldHandle("De.Scenes.dll", "InGameBossStatusPanelView", "_panelDict");
+    private static readonly IntPtr NativeFieldInfoPtr_boss = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InGameBossStatusPanelView"), "boss");
+    private static readonly IntPtr NativeFieldInfoPtr__panelDict = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InGameBossStatusPanelView"), "_panelDict");
+    private static readonly IntPtr NativeMethodInfoPtr_CreatePanel = BossMethod("CreatePanel");
+    private static readonly IntPtr NativeMethodInfoPtr_RemovePanel = BossMethod("RemovePanel");
+    private static readonly IntPtr NativeMethodInfoPtr_CurrentBossChanged = BossMethod("CurrentBossChanged");
 
-    public ReactiveProperty<MonsterModel> boss => NativeMembers.ReadObject<ReactiveProperty<MonsterModel>>(this, NativeFieldInfoPtr_boss);
+    private static IntPtr BossMethod(string name) =>
+        IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InGameBossStatusPanelView"), false, name, "System.Void", "MonsterModel");
 
-    public Dictionary<int, GameObject> _panelDict => NativeMembers.ReadObject<Dictionary<int, GameObject>>(this, NativeFieldInfoPtr__panelDict);
+    public ReactiveProperty<MonsterModel> boss => NativeMember.Object<ReactiveProperty<MonsterModel>>(this, NativeFieldInfoPtr_boss);
 
-    public void CreatePanel(MonsterModel monster) => CallWithMonster("CreatePanel", monster);
+    public Dictionary<int, GameObject> _panelDict => NativeMember.Object<Dictionary<int, GameObject>>(this, NativeFieldInfoPtr__panelDict);
 
-    public void RemovePanel(MonsterModel monster) => CallWithMonster("RemovePanel", monster);
+    public void CreatePanel(MonsterModel monster) => NativeMember.Call(NativeMethodInfoPtr_CreatePanel, this, IL2CPP.Il2CppObjectBaseToPtr(monster));
 
-    public void CurrentBossChanged(MonsterModel monster) => CallWithMonster("CurrentBossChanged", monster);
+    public void RemovePanel(MonsterModel monster) => NativeMember.Call(NativeMethodInfoPtr_RemovePanel, this, IL2CPP.Il2CppObjectBaseToPtr(monster));
 
-    private unsafe void CallWithMonster(string name, MonsterModel monster)
-    {
-        void** args = stackalloc void*[1];
-        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(monster);
-        NativeMembers.Invoke(this, Il2CppClassPointerStore<InGameBossStatusPanelView>.NativeClassPtr, name, "System.Void", args, "MonsterModel");
-    }
+    public void CurrentBossChanged(MonsterModel monster) => NativeMember.Call(NativeMethodInfoPtr_CurrentBossChanged, this, IL2CPP.Il2CppObjectBaseToPtr(monster));
 }

@@ -9,5 +9,5 @@ public partial class UnitParam
 {
 	private static readonly IntPtr NativeFieldInfoPtr_level = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame.Unit", "UnitParam"), "level");
 
-	public unsafe int level => *(int*)NativeMembers.Field(this, NativeFieldInfoPtr_level);
+	public int level => NativeMember.Value<int>(this, NativeFieldInfoPtr_level);
 }
