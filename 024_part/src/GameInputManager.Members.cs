@@ -8,6 +8,7 @@ using UnityEngine.UI;
 public partial class GameInputManager
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetPromptText = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "GetPromptText", "System.ValueTuple<System.String,System.String>", "GameCommon.Table.TInputAction");
+    private static readonly IntPtr NativeMethodInfoPtr_get_GameInputActions = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "get_GameInputActions", "InputActions");
 
     /// <summary>The key prompt and the text of an input action; the native method hands them back as a boxed pair of
     /// strings (a null result reads as two nulls).</summary>
@@ -22,6 +23,9 @@ public partial class GameInputManager
         IntPtr* pair = (IntPtr*)IL2CPP.il2cpp_object_unbox(result);
         return (IL2CPP.Il2CppStringToManaged(pair[0]), IL2CPP.Il2CppStringToManaged(pair[1]));
     }
+
+    /// <summary>The input action asset the manager drives (InGameKeyGuidePanelPresenter reads its in-game map).</summary>
+    public InputActions GameInputActions => NativeMember.Wrap<InputActions>(NativeMember.Call(NativeMethodInfoPtr_get_GameInputActions, this));
 
     // Looked up with the class (a static initialiser runs before the static constructor), before any object is laid out.
     private static readonly IntPtr NativeFieldInfoPtr_actions = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), "actions");
