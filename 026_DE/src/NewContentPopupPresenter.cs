@@ -1,15 +1,14 @@
 using System;
-using InputActions;
+using static InputActions;
 using UnityEngine.InputSystem;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Assertions;
-using MibeVik.View;
 
 /// <summary>
 /// 新規機能の開放を通知するポップアップPresenterクラス
 /// </summary>
-public class NewContentPopupPresenter : GamePopupPresenter
+public partial class NewContentPopupPresenter : GamePopupPresenter
 {
     /// <summary>
     /// View

@@ -15,7 +15,7 @@ using TMPro;
 /// Wraps a native NewContentPopupView object; every member reads or writes the native instance, so
 /// this wrapper holds no state of its own beyond the pointer.
 /// </summary>
-public class NewContentPopupView : View
+public partial class NewContentPopupView : View
 {
 	private static readonly nint NativeMethodInfoPtr_get_Background_Public_get_Button_0;
 

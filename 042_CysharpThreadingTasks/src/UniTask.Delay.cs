@@ -23,3 +23,21 @@ namespace Cysharp.Threading.Tasks
         }
     }
 }
+
+namespace Cysharp.Threading.Tasks
+{
+    /// <summary>UniTask.Delay over a TimeSpan, the form NewContentPopupPresenter calls (looked up by name).</summary>
+    public sealed partial class UniTask
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Delay_TimeSpan = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTask"), false, "Delay", "Cysharp.Threading.Tasks.UniTask", "System.TimeSpan");
+
+        public static unsafe UniTask Delay(TimeSpan delayTimeSpan)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&delayTimeSpan);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delay_TimeSpan, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UniTask>(result);
+        }
+    }
+}

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.InputSystem;
 
-public class InputAction : Il2CppSystem.Object
+public partial class InputAction : Il2CppSystem.Object
 {
     static InputAction()
     {
@@ -17,7 +17,7 @@ public class InputAction : Il2CppSystem.Object
     }
 
     /// <summary>Stand-in for the nested value type InputAction.CallbackContext (a boxed native value).</summary>
-    public sealed class CallbackContext : Il2CppSystem.ValueType
+    public sealed partial class CallbackContext : Il2CppSystem.ValueType
     {
         static CallbackContext()
         {

@@ -1,0 +1,24 @@
+// Stand-in for members of Unity.InputSystem.dll's InputAction.CallbackContext that the parts call besides those in
+// InputAction.cs (wrapper style, looked up by name, called on the unboxed context).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.InputSystem;
+
+public partial class InputAction
+{
+    public sealed partial class CallbackContext
+    {
+        /// <summary>Whether the action was performed (the context's phase is Performed).</summary>
+        public unsafe bool performed
+        {
+            get
+            {
+                IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CallbackContext>.NativeClassPtr, false, "get_performed", "System.Boolean");
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+    }
+}
