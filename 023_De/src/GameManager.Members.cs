@@ -6,7 +6,11 @@ using Il2CppInterop.Runtime;
 public partial class GameManager
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Owner = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_Owner", "GamePlayer");
+    private static readonly IntPtr NativeMethodInfoPtr_get_InputController = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_InputController", "PlayerInputController");
 
     /// <summary>The local player of the session.</summary>
     public GamePlayer Owner => NativeMember.Wrap<GamePlayer>(NativeMember.Call(NativeMethodInfoPtr_get_Owner, this));
+
+    /// <summary>The game's input controller (InGameStatusPanelPresenter subscribes its input map on it).</summary>
+    public PlayerInputController InputController => NativeMember.Wrap<PlayerInputController>(NativeMember.Call(NativeMethodInfoPtr_get_InputController, this));
 }

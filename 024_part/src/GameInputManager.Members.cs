@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 public partial class GameInputManager
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetPromptText = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "GetPromptText", "System.ValueTuple<System.String,System.String>", "GameCommon.Table.TInputAction");
+    private static readonly IntPtr NativeMethodInfoPtr_get_GameInputActions = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "get_GameInputActions", "InputActions");
 
     /// <summary>The key prompt and the text of an input action; the native method hands them back as a boxed pair of
     /// strings (a null result reads as two nulls).</summary>
@@ -21,4 +22,7 @@ public partial class GameInputManager
         IntPtr* pair = (IntPtr*)IL2CPP.il2cpp_object_unbox(result);
         return (IL2CPP.Il2CppStringToManaged(pair[0]), IL2CPP.Il2CppStringToManaged(pair[1]));
     }
+
+    /// <summary>The input action asset the manager drives (InGameKeyGuidePanelPresenter reads its in-game map).</summary>
+    public InputActions GameInputActions => NativeMember.Wrap<InputActions>(NativeMember.Call(NativeMethodInfoPtr_get_GameInputActions, this));
 }
