@@ -15,9 +15,12 @@ namespace De.Scenes;
 /// </summary>
 public abstract unsafe partial class BaseScrollerPresenter<TSlot>
 {
+    private static readonly IntPtr NativeFieldInfoPtr_speed;
+
     static BaseScrollerPresenter()
     {
         Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "BaseScrollerPresenter`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSlot>.NativeClassPtr)) })).TypeHandle.value);
+        NativeFieldInfoPtr_speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr, "speed");
     }
 
     /// <summary>A new scroller presenter (the plain C# scrollers chain here).</summary>
@@ -89,6 +92,20 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&index);
         Invoke("OnDeselect", "System.Void", args, "System.Int32");
+    }
+
+    /// <summary>The native field speed (looked up by name): the speed TextSlotScrollerPresenter scrolls at.</summary>
+    public float speed => *(float*)NativeMember.Field(this, NativeFieldInfoPtr_speed);
+
+    /// <summary>The native ScrollTo (looked up by name): scrolls to the data index with the tween and speed given.</summary>
+    public void ScrollTo(int dataIndex, float offset, EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType tweenType, float tweenSpeed)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&dataIndex);
+        args[1] = (IntPtr)(&offset);
+        args[2] = (IntPtr)(&tweenType);
+        args[3] = (IntPtr)(&tweenSpeed);
+        Invoke("ScrollTo", "System.Void", args, "System.Int32", "System.Single", "EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType", "System.Single");
     }
 
     /// <summary>Runs the base class's own native method of that name on this scroller.</summary>

@@ -1,4 +1,5 @@
 using UniRx;
+using De.Scenes;
 
 public class SalesSlotPresenter : BaseSlotPresenter<SalesSlotModel>
 {

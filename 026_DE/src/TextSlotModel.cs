@@ -7,7 +7,7 @@ using De.Scenes;
 /// Slot data passes its own type to the base, so base members work in terms of TextSlotModel; Index
 /// and Text are plain fields with no range or null check.
 /// </summary>
-public class TextSlotModel : BaseSlotModel<TextSlotModel>
+public partial class TextSlotModel : BaseSlotModel<TextSlotModel>
 {
     public int Index;
 

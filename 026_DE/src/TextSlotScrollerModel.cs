@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using De.Scenes;
 
-public class TextSlotScrollerModel : BaseScrollerModel<TextSlotModel>
+public partial class TextSlotScrollerModel : BaseScrollerModel<TextSlotModel>
 {
     private static readonly IntPtr NativeFieldInfoPtr_Texts;
 

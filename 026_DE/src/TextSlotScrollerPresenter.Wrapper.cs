@@ -1,11 +1,9 @@
-// Stand-in for TextSlotScrollerPresenter of the game's De.Scenes assembly, in the form its callers use: the
-// scroller that InteriorPopupPresenter holds. TextSlotScrollerPresenter.cs, the class's only copy, is out of the
-// build: it is written against members that no part holds (see .scratch/slices/26-7.leftout.md).
-// Only the members the parts call.
+// What TextSlotScrollerPresenter.cs (the class) lacks as the wrapper of De.Scenes.dll's TextSlotScrollerPresenter: its
+// native class and the pointer constructor through which the engine's component is seen.
 using System;
 using Il2CppInterop.Runtime;
 
-public class TextSlotScrollerPresenter : De.Scenes.VerticalScrollerPresenter<TextSlotModel>
+public partial class TextSlotScrollerPresenter
 {
     static TextSlotScrollerPresenter()
     {

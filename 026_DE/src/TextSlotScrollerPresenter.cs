@@ -4,8 +4,9 @@ using Il2CppSystem.Linq;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
-public class TextSlotScrollerPresenter : VerticalScrollerPresenter<TextSlotModel>
+public partial class TextSlotScrollerPresenter : VerticalScrollerPresenter<TextSlotModel>
 {
     public EnhancedScrollerCellView _cellViewPrefab; 
     public float _cellSize;

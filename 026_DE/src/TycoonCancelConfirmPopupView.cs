@@ -13,7 +13,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.Maps;
 using Il2CppInterop.Common.Host;
 
-public class TycoonCancelConfirmPopupView : global::MibeVik.Mvp.View
+public partial class TycoonCancelConfirmPopupView : global::MibeVik.Mvp.View
 {
     private static readonly nint NativeFieldInfoPtr_background;
 

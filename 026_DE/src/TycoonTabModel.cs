@@ -8,7 +8,7 @@ using De.Scenes;
 /// <summary>
 /// Stands for one management menu tab; Tab holds which ETycoonMenuTab value it is.
 /// </summary>
-public class TycoonTabModel : BaseSlotModel<TycoonTabModel>
+public partial class TycoonTabModel : BaseSlotModel<TycoonTabModel>
 {
     public ETycoonMenuTab Tab;
 }

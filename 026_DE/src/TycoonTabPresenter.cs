@@ -2,18 +2,17 @@ using UnityEngine;
 using UnityEngine.UI;
 using De.InGame;
 using De.Framework.UI;
-using De.UTAP;
-using MagneticScrollUtils;
 using MibeVik;
 using UniRx;
+using De.Scenes;
 
 public class TycoonTabPresenter : BaseSlotPresenter<TycoonTabModel>
 {
     [SerializeField] TycoonTabView _view;
     TycoonTabModel _model;
 
-    protected override TycoonTabModel SlotModel => _model;
-    protected override Button Button => _view._button;
+    public override TycoonTabModel SlotModel => _model;
+    public override Button Button => _view._button;
 
     void OnInject(TycoonTabModel model)
     {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 
-public class TycoonTabView : MibeVik.Mvp.View
+public partial class TycoonTabView : MibeVik.Mvp.View
 {
 	private static readonly IntPtr NativeFieldInfoPtr_button;
 	private static readonly IntPtr NativeFieldInfoPtr_backLine;

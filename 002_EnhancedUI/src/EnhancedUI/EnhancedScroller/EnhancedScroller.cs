@@ -8,7 +8,7 @@ namespace EnhancedUI.EnhancedScroller
     /// Managed proxy for the native EnhancedUI.EnhancedScroller.EnhancedScroller behaviour; the delegates of this
     /// part pass it to the game as a native object pointer.
     /// </summary>
-    public class EnhancedScroller : MonoBehaviour
+    public partial class EnhancedScroller : MonoBehaviour
     {
         static EnhancedScroller()
         {

@@ -13,7 +13,7 @@ namespace De.Scenes;
 /// rather than a base type. Every property is settable with no initializer, so each stays null
 /// until assigned.
 /// </summary>
-public class BaseScrollerModel<TSlot> : Model where TSlot : BaseSlotModel<TSlot>
+public partial class BaseScrollerModel<TSlot> : Model where TSlot : BaseSlotModel<TSlot>
 {
     public ReactiveProperty<bool> RxIsInputEnabled { get; set; }
 

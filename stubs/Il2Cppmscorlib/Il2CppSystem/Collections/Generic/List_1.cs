@@ -7,7 +7,7 @@ using Type = Il2CppSystem.Type;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class List<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumerable<T>
+public partial class List<T> : Il2CppSystem.Object, System.Collections.Generic.IEnumerable<T>
 {
     static List()
     {

@@ -1,0 +1,26 @@
+// The members of EnhancedScroller that TextSlotScrollerPresenter calls and the wrapper does not list: the nested enum
+// TweenType (the library's own, linear is its second value) and GetCellView (the native method, looked up by name).
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace EnhancedUI.EnhancedScroller
+{
+    public partial class EnhancedScroller
+    {
+        public enum TweenType
+        {
+            linear = 1,
+        }
+
+        public unsafe EnhancedScrollerCellView GetCellView(EnhancedScrollerCellView cellPrefab)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(cellPrefab);
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnhancedScroller>.NativeClassPtr, false, "GetCellView", "EnhancedUI.EnhancedScroller.EnhancedScrollerCellView", "EnhancedUI.EnhancedScroller.EnhancedScrollerCellView");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EnhancedScrollerCellView>(result);
+        }
+    }
+}

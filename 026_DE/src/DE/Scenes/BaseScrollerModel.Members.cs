@@ -1,0 +1,19 @@
+// The member of De.Scenes.dll's BaseScrollerModel`1 that the scroller presenters read and the plain copy does not hold:
+// the native field _cellDatas, looked up by name on the generic class closed over TSlot.
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace De.Scenes;
+
+public partial class BaseScrollerModel<TSlot>
+{
+    private static readonly System.IntPtr NativeFieldInfoPtr__cellDatas;
+
+    static BaseScrollerModel()
+    {
+        Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "BaseScrollerModel`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSlot>.NativeClassPtr)) })).TypeHandle.value);
+        NativeFieldInfoPtr__cellDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, "_cellDatas");
+    }
+
+    public Il2CppSystem.Collections.Generic.List<TSlot> _cellDatas => NativeMember.GetObject<Il2CppSystem.Collections.Generic.List<TSlot>>(this, NativeFieldInfoPtr__cellDatas);
+}

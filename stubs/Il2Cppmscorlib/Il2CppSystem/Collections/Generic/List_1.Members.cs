@@ -1,0 +1,22 @@
+// Stand-in for mscorlib's List`1 as the interop layer wraps it (the rest of List_1.cs): the indexer's getter that
+// TextSlotScrollerPresenter reads, the native get_Item looked up by name.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections.Generic;
+
+public partial class List<T>
+{
+    public unsafe T this[int index]
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>>.NativeClassPtr, false, "get_Item", "T", "System.Int32");
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&index);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+    }
+}
