@@ -1,18 +1,29 @@
-// The member of Jalnorix.Input.dll's GameInputManager that TycoonCancelConfirmPopupPresenter reads and the wrapper does
-// not list: AllInputActions (the native getter, looked up by name).
+using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
+/// <summary>
+/// The members of GameInputManager that the parts call and no copy holds (wrapper style, looked up by name).
+/// </summary>
 public partial class GameInputManager
 {
-    public unsafe InputActions AllInputActions
+    private static readonly IntPtr NativeMethodInfoPtr_GetPromptText = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "GetPromptText", "System.ValueTuple<System.String,System.String>", "GameCommon.Table.TInputAction");
+
+    /// <summary>The key prompt and the text of an input action; the native method hands them back as a boxed pair of
+    /// strings (a null result reads as two nulls).</summary>
+    public unsafe (string prompt, string text) GetPromptText(GameCommon.Table.TInputAction data)
     {
-        get
-        {
-            System.IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_AllInputActions", "InputActions");
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<InputActions>(result);
-        }
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPromptText, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        if (result == IntPtr.Zero)
+            return default;
+        IntPtr* pair = (IntPtr*)IL2CPP.il2cpp_object_unbox(result);
+        return (IL2CPP.Il2CppStringToManaged(pair[0]), IL2CPP.Il2CppStringToManaged(pair[1]));
     }
+
+    /// <summary>The action asset of all the maps (the native getter, looked up by name); TycoonCancelConfirmPopupPresenter
+    /// reads its UI maps.</summary>
+    public InputActions AllInputActions =>
+        NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_AllInputActions", "InputActions"), this));
 }

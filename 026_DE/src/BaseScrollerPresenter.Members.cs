@@ -95,7 +95,7 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
     }
 
     /// <summary>The native field speed (looked up by name): the speed TextSlotScrollerPresenter scrolls at.</summary>
-    public float speed => *(float*)NativeMember.Field(this, NativeFieldInfoPtr_speed);
+    public float speed => NativeMember.Value<float>(this, NativeFieldInfoPtr_speed);
 
     /// <summary>The native ScrollTo (looked up by name): scrolls to the data index with the tween and speed given.</summary>
     public void ScrollTo(int dataIndex, float offset, EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType tweenType, float tweenSpeed)

@@ -17,10 +17,6 @@ public class TextSlotCellView : EnhancedScrollerCellView
     {
     }
 
-    public unsafe void SetData(TextSlotModel data)
-    {
-        void** args = stackalloc void*[1];
-        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-        NativeMember.Call(this, Il2CppClassPointerStore<TextSlotCellView>.NativeClassPtr, "SetData", "System.Void", args, "TextSlotModel");
-    }
+    public void SetData(TextSlotModel data) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotCellView>.NativeClassPtr, false, "SetData", "System.Void", "TextSlotModel"), this, IL2CPP.Il2CppObjectBaseToPtr(data));
 }

@@ -8,5 +8,5 @@ public partial class TycoonCancelConfirmPopupView
     // Looked up with the class by name (a static initialiser runs before the static constructor sets the class).
     private static readonly IntPtr NativeFieldInfoPtr__gameInputManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "TycoonCancelConfirmPopupView"), "_gameInputManager");
 
-    public GameInputManager _gameInputManager => NativeMember.GetObject<GameInputManager>(this, NativeFieldInfoPtr__gameInputManager);
+    public GameInputManager _gameInputManager => NativeMember.Object<GameInputManager>(this, NativeFieldInfoPtr__gameInputManager);
 }

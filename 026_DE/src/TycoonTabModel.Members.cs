@@ -20,17 +20,12 @@ public unsafe partial class TycoonTabModel
     {
     }
 
-    public int _tycoonRow => *(int*)NativeMember.Field(this, NativeFieldInfoPtr__tycoonRow);
+    public int _tycoonRow => NativeMember.Value<int>(this, NativeFieldInfoPtr__tycoonRow);
 
-    public int _tycoonColumn => *(int*)NativeMember.Field(this, NativeFieldInfoPtr__tycoonColumn);
+    public int _tycoonColumn => NativeMember.Value<int>(this, NativeFieldInfoPtr__tycoonColumn);
 
-    public void Setup() => NativeMember.Call(this, Il2CppClassPointerStore<TycoonTabModel>.NativeClassPtr, "Setup", "System.Void", null);
+    public void Setup() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TycoonTabModel>.NativeClassPtr, false, "Setup", "System.Void"), this);
 
-    public void SetDesc(int row, int column)
-    {
-        void** args = stackalloc void*[2];
-        args[0] = &row;
-        args[1] = &column;
-        NativeMember.Call(this, Il2CppClassPointerStore<TycoonTabModel>.NativeClassPtr, "SetDesc", "System.Void", args, "System.Int32", "System.Int32");
-    }
+    public void SetDesc(int row, int column) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TycoonTabModel>.NativeClassPtr, false, "SetDesc", "System.Void", "System.Int32", "System.Int32"), this, (IntPtr)(&row), (IntPtr)(&column));
 }

@@ -9,5 +9,5 @@ public partial class TycoonTabView
     // Looked up with the class by name (a static initialiser runs before the static constructor sets the class).
     private static readonly IntPtr NativeFieldInfoPtr__button = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "TycoonTabView"), "_button");
 
-    public Button _button => NativeMember.GetObject<Button>(this, NativeFieldInfoPtr__button);
+    public Button _button => NativeMember.Object<Button>(this, NativeFieldInfoPtr__button);
 }

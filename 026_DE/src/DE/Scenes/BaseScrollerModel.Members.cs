@@ -15,5 +15,5 @@ public partial class BaseScrollerModel<TSlot>
         NativeFieldInfoPtr__cellDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, "_cellDatas");
     }
 
-    public Il2CppSystem.Collections.Generic.List<TSlot> _cellDatas => NativeMember.GetObject<Il2CppSystem.Collections.Generic.List<TSlot>>(this, NativeFieldInfoPtr__cellDatas);
+    public Il2CppSystem.Collections.Generic.List<TSlot> _cellDatas => NativeMember.Object<Il2CppSystem.Collections.Generic.List<TSlot>>(this, NativeFieldInfoPtr__cellDatas);
 }
