@@ -1,0 +1,15 @@
+// The members of De.Scenes.dll's TextSlotScrollerModel that TextSlotScrollerPresenter calls and the wrapper does not
+// list: ScrollToLastItem and Datas (native getters) and SetSelectedIndex (native method), looked up by name.
+using System;
+using Il2CppInterop.Runtime;
+using UniRx;
+
+public unsafe partial class TextSlotScrollerModel
+{
+    public Subject<bool> ScrollToLastItem => NativeMember.Wrap<Subject<bool>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotScrollerModel>.NativeClassPtr, false, "get_ScrollToLastItem", "UniRx.Subject<System.Boolean>"), this));
+
+    public Il2CppSystem.Collections.Generic.List<TextSlotModel> Datas => NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<TextSlotModel>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotScrollerModel>.NativeClassPtr, false, "get_Datas", "System.Collections.Generic.List<TextSlotModel>"), this));
+
+    public void SetSelectedIndex(int selectedIndex) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotScrollerModel>.NativeClassPtr, false, "SetSelectedIndex", "System.Void", "System.Int32"), this, (IntPtr)(&selectedIndex));
+}
