@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using GameCommon.Enum;
 using UnityEngine;
 
-public class GameScene : MonoBehaviour
+public partial class GameScene : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr__SceneType;
 

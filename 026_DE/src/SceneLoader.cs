@@ -2,7 +2,6 @@ using System;
 using Cysharp.Threading.Tasks;
 using MibeVik.AssetManagement;
 using UnityEngine;
-using UnityUtilities;
 
 public class SceneLoader : MonoBase
 {

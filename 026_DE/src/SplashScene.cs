@@ -1,12 +1,11 @@
 using Cysharp.Threading.Tasks;
 using De.Assets;
 using De.Input;
-using De.Log;
+using De.Scenes;
 using De.WebApi.Platform;
 using Febucci.UI;
 using MibeVik.AssetManagement;
 using MibeVik.Data;
-using MibeVik.Generic;
 using MibeVik.Log;
 using MibeVik.Scene;
 using Spine;

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using De.Scenes;
 using Game.Tests.Support;
+using Host;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using VContainer;
@@ -10,11 +13,12 @@ using Xunit;
 namespace Game.Tests.Part012;
 
 /// <summary>The start as the host runs it: the root scope and the start-up behaviour are created
-/// through their own constructors, then configured, started and asked to quit.</summary>
+/// through their own constructors, then configured, started and asked to quit; then the first scene's
+/// behaviour gets the root scope's instances, starts, and runs on the frames to the scene change.</summary>
 public unsafe class StartTests
 {
     [Fact]
-    public void AppStartUpConstructorStartAndQuitRequestReachTheHostWithTheCreatedObject()
+    public void AppStartUpConstructorStartAndQuitRequestReachTheHostWithTheCreatedObjectThenTheFirstSceneChanges()
     {
         var seen = new List<(string, IntPtr)>();
         Il2CppRuntimeHost.Register(Native.Method<AppStartUp>(100663431), (instance, args) => { seen.Add(("ctor", instance)); return IntPtr.Zero; });
@@ -28,6 +32,13 @@ public unsafe class StartTests
         Assert.Equal(new[] { ("ctor", startUp.Pointer), ("Start", startUp.Pointer), ("OnWantsToQuit", startUp.Pointer) }, seen);
         Assert.Equal(Il2CppClassPointerStore<AppStartUp>.NativeClassPtr, Il2CppRuntimeHost.ClassOf(startUp.Pointer));
         Assert.False(quit);
+
+        FirstScene.Answer();
+        var splash = FirstScene.Load(RootScope.Container(), () => new SplashScene());
+        FirstScene.RunUntil(() => FirstScene.SceneAsked != null, 600);
+
+        Assert.Same(RootScope.Resolve(typeof(SplashSceneView)), typeof(SplashScene).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(splash));
+        Assert.Equal(GameScene.IntroScene, FirstScene.SceneAsked);
     }
 
     [Fact]

@@ -8,7 +8,8 @@ namespace Cysharp.Threading.Tasks.CompilerServices
     /// <summary>
     /// The compiler's side of AsyncUniTaskMethodBuilder, for managed <c>async UniTask</c> methods:
     /// the body runs on the caller's thread up to its first pending await and resumes from the
-    /// awaiter's continuation. The task handed out is a native UniTask value.
+    /// awaiter's continuation. The task handed out is the native builder's UniTask value, and the method's end
+    /// reaches the native builder's SetResult.
     /// </summary>
     public sealed partial class AsyncUniTaskMethodBuilder
     {
@@ -21,7 +22,22 @@ namespace Cysharp.Threading.Tasks.CompilerServices
             return new AsyncUniTaskMethodBuilder(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr));
         }
 
-        public UniTask Task => _task ??= new UniTask(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr));
+        private static IntPtr NativeMethodInfoPtr_get_Task_Public_get_UniTask_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, false, "get_Task", "Cysharp.Threading.Tasks.UniTask");
+
+        private static IntPtr NativeMethodInfoPtr_SetResult_Public_Void_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder>.NativeClassPtr, false, "SetResult", "System.Void");
+
+        /// <summary>The native builder's task (what the method's awaiters wait on), read on the unboxed builder; a
+        /// runtime that answers nothing gives a new task value.</summary>
+        public unsafe UniTask Task
+        {
+            get
+            {
+                if (_task != null) return _task;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Task_Public_get_UniTask_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return _task = new UniTask(result != IntPtr.Zero ? result : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr));
+            }
+        }
 
         public void Start<TStateMachine>(ref TStateMachine stateMachine) where TStateMachine : IAsyncStateMachine
         {
@@ -32,8 +48,11 @@ namespace Cysharp.Threading.Tasks.CompilerServices
         {
         }
 
-        public void SetResult()
+        /// <summary>The method's end reaches the native builder, which completes its task.</summary>
+        public unsafe void SetResult()
         {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetResult_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public void SetException(Exception exception)

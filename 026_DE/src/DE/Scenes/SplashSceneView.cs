@@ -15,7 +15,7 @@ namespace De.Scenes;
 /// Managed wrapper over a native object; instances stand for the native one, and every member reads
 /// or calls through the pointer held by the base.
 /// </summary>
-public class SplashSceneView : View
+public partial class SplashSceneView : View
 {
 	private static readonly nint NativeFieldInfoPtr_canvas;
 
