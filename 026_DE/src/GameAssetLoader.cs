@@ -4,7 +4,6 @@
 using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using MibeVik.AssetManagement;
 
 public class GameAssetLoader : Il2CppSystem.Object
@@ -22,12 +21,6 @@ public class GameAssetLoader : Il2CppSystem.Object
 	{
 	}
 
-	public static unsafe UniTask LoadGameAssetsAsync(AssetManager assetManager)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(assetManager);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadGameAssetsAsync_Public_Static_UniTask_AssetManager_0, IntPtr.Zero, (void**)args, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-	}
+	public static UniTask LoadGameAssetsAsync(AssetManager assetManager) =>
+		NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_LoadGameAssetsAsync_Public_Static_UniTask_AssetManager_0, null, IL2CPP.Il2CppObjectBaseToPtr(assetManager)));
 }

@@ -4,7 +4,6 @@
 using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
 
 public class GameLoadingPopupPresenter : Presenter
@@ -25,17 +24,7 @@ public class GameLoadingPopupPresenter : Presenter
 	{
 	}
 
-	public static unsafe UniTask<GameLoadingPopupPresenter> GetInstance()
-	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_UniTask_1_GameLoadingPopupPresenter_0, IntPtr.Zero, null, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask<GameLoadingPopupPresenter>>(result);
-	}
+	public static UniTask<GameLoadingPopupPresenter> GetInstance() => NativeMember.Wrap<UniTask<GameLoadingPopupPresenter>>(NativeMember.Call(NativeMethodInfoPtr_GetInstance_Public_Static_UniTask_1_GameLoadingPopupPresenter_0, null));
 
-	public unsafe UniTask HideAsync()
-	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideAsync_Public_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-	}
+	public UniTask HideAsync() => NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_HideAsync_Public_UniTask_0, this));
 }

@@ -3,7 +3,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Cysharp.Threading.Tasks;
 
@@ -14,22 +13,10 @@ public sealed partial class UniTask
     private static readonly IntPtr NativeMethodInfoPtr_WhenAll_Public_Static_UniTask_Il2CppReferenceArray_1_UniTask_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTask"), false, "WhenAll", "Cysharp.Threading.Tasks.UniTask", "Cysharp.Threading.Tasks.UniTask[]");
 
     /// <summary>A task that completes once the given seconds have passed on the player loop.</summary>
-    public static unsafe UniTask WaitForSeconds(float duration)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&duration);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForSeconds_Public_Static_UniTask_Single_0, IntPtr.Zero, (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-    }
+    public static unsafe UniTask WaitForSeconds(float duration) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_WaitForSeconds_Public_Static_UniTask_Single_0, null, (IntPtr)(&duration)));
 
     /// <summary>A task that completes once every given task has completed.</summary>
-    public static unsafe UniTask WhenAll(params UniTask[] tasks)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(tasks == null ? null : new Il2CppReferenceArray<UniTask>(tasks));
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WhenAll_Public_Static_UniTask_Il2CppReferenceArray_1_UniTask_0, IntPtr.Zero, (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-    }
+    public static UniTask WhenAll(params UniTask[] tasks) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_WhenAll_Public_Static_UniTask_Il2CppReferenceArray_1_UniTask_0, null, IL2CPP.Il2CppObjectBaseToPtr(tasks == null ? null : new Il2CppReferenceArray<UniTask>(tasks))));
 }

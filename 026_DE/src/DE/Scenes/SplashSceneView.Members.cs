@@ -4,7 +4,6 @@
 using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UI;
 
 namespace De.Scenes;
@@ -19,27 +18,11 @@ public partial class SplashSceneView
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetSelectable_Public_Selectable_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "SplashSceneView"), false, "GetSelectable", "UnityEngine.UI.Selectable");
 
-	public unsafe void Initialize()
-	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
+	public void Initialize() => NativeMember.Call(NativeMethodInfoPtr_Initialize_Public_Void_0, this);
 
-	public unsafe UniTask ShowAsync() => Task(NativeMethodInfoPtr_ShowAsync_Public_UniTask_0);
+	public UniTask ShowAsync() => NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_ShowAsync_Public_UniTask_0, this));
 
-	public unsafe UniTask RemoveAsync() => Task(NativeMethodInfoPtr_RemoveAsync_Public_UniTask_0);
+	public UniTask RemoveAsync() => NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_RemoveAsync_Public_UniTask_0, this));
 
-	public unsafe Selectable GetSelectable()
-	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSelectable_Public_Selectable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Selectable>(result);
-	}
-
-	private unsafe UniTask Task(IntPtr method)
-	{
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-	}
+	public Selectable GetSelectable() => NativeMember.Wrap<Selectable>(NativeMember.Call(NativeMethodInfoPtr_GetSelectable_Public_Selectable_0, this));
 }

@@ -5,7 +5,6 @@ using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace MibeVik.AssetManagement;
 
@@ -16,42 +15,17 @@ public partial class AssetManager
     private static readonly IntPtr NativeMethodInfoPtr_AddProcessingTask_Public_UniTask_AssetAsyncProcessingType_Func_1_UniTask_1_T_String_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.AssetManagement", "AssetManager"), true, "AddProcessingTask", "Cysharp.Threading.Tasks.UniTask", "MibeVik.AssetManagement.AssetAsyncProcessingType", "System.Func<Cysharp.Threading.Tasks.UniTask<T>>", "System.String");
     private static readonly IntPtr NativeMethodInfoPtr_GetExponentAssetAsync_Public_UniTask_1_T_String_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.AssetManagement", "AssetManager"), true, "GetExponentAssetAsync", "Cysharp.Threading.Tasks.UniTask<T>", "System.String");
 
-    public static unsafe AssetManager LoadAssetManager()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAssetManager_Public_Static_AssetManager_0, IntPtr.Zero, null, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetManager>(result);
-    }
+    public static AssetManager LoadAssetManager() => NativeMember.Wrap<AssetManager>(NativeMember.Call(NativeMethodInfoPtr_LoadAssetManager_Public_Static_AssetManager_0, null));
 
-    public unsafe UniTask LoadSceneByNameAsync(string sceneName)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.ManagedStringToIl2Cpp(sceneName);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSceneByNameAsync_Public_UniTask_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-    }
+    public UniTask LoadSceneByNameAsync(string sceneName) => NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_LoadSceneByNameAsync_Public_UniTask_String_0, this, IL2CPP.ManagedStringToIl2Cpp(sceneName)));
 
     /// <summary>Runs the load as a processing task of the given type; the message names its failure.</summary>
-    public unsafe UniTask AddProcessingTask<T>(AssetAsyncProcessingType type, Func<UniTask<T>> task, string failureMessage)
-    {
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&type);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<UniTask<T>>>(task));
-        args[2] = IL2CPP.ManagedStringToIl2Cpp(failureMessage);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Closed<T>(NativeMethodInfoPtr_AddProcessingTask_Public_UniTask_AssetAsyncProcessingType_Func_1_UniTask_1_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-    }
+    public unsafe UniTask AddProcessingTask<T>(AssetAsyncProcessingType type, Func<UniTask<T>> task, string failureMessage) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(Closed<T>(NativeMethodInfoPtr_AddProcessingTask_Public_UniTask_AssetAsyncProcessingType_Func_1_UniTask_1_T_String_0), this,
+            (IntPtr)(&type), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<UniTask<T>>>(task)), IL2CPP.ManagedStringToIl2Cpp(failureMessage)));
 
-    public unsafe UniTask<T> GetExponentAssetAsync<T>(string path)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Closed<T>(NativeMethodInfoPtr_GetExponentAssetAsync_Public_UniTask_1_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask<T>>(result);
-    }
+    public UniTask<T> GetExponentAssetAsync<T>(string path) =>
+        NativeMember.Wrap<UniTask<T>>(NativeMember.Call(Closed<T>(NativeMethodInfoPtr_GetExponentAssetAsync_Public_UniTask_1_T_String_0), this, IL2CPP.ManagedStringToIl2Cpp(path)));
 
     /// <summary>The native generic method closed over T.</summary>
     private static IntPtr Closed<T>(IntPtr method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, Il2CppClassPointerStore<AssetManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));

@@ -4,7 +4,6 @@
 using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace MibeVik.Scene
 {
@@ -14,19 +13,8 @@ namespace MibeVik.Scene
 
         private static readonly IntPtr NativeMethodInfoPtr_ChangeScene_Protected_Void_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Scene", "BaseScenePresenter"), false, "ChangeScene", "System.Void", "System.Int32");
 
-        protected unsafe UniTask HandleExtensionPoolingAsync()
-        {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExtensionPoolingAsync_Protected_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniTask>(result);
-        }
+        protected UniTask HandleExtensionPoolingAsync() => NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_HandleExtensionPoolingAsync_Protected_UniTask_0, this));
 
-        protected unsafe void ChangeScene(int scene)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&scene);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeScene_Protected_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
+        protected unsafe void ChangeScene(int scene) => NativeMember.Call(NativeMethodInfoPtr_ChangeScene_Protected_Void_Int32_0, this, (IntPtr)(&scene));
     }
 }

@@ -23,12 +23,6 @@ public class PlatformSettings : Il2CppSystem.Object
 
     public static unsafe PlatformType PlatformType
     {
-        set
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlatformType_Public_Static_set_Void_PlatformType_0, IntPtr.Zero, (void**)args, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
+        set => NativeMember.Call(NativeMethodInfoPtr_set_PlatformType_Public_Static_set_Void_PlatformType_0, null, (IntPtr)(&value));
     }
 }
