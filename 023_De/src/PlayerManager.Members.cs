@@ -135,3 +135,13 @@ public partial class PlayerManager
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }
+
+/// <summary>The members of PlayerManager that the 026 slot presenters call and no copy holds (looked up by name).</summary>
+public partial class PlayerManager
+{
+    private static readonly IntPtr NativeFieldInfoPtr__playerDictionary = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "PlayerManager"), "_playerDictionary");
+
+    public Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata> _playerDictionary => ByName.Object<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>(this, NativeFieldInfoPtr__playerDictionary);
+
+    public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => ByName.Object<PlayerSaveSlotScrollerModel>(ByName.Invoke(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, this, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"));
+}

@@ -7,7 +7,7 @@ using UnityEngine;
 
 /// <summary>The base of the HUDs that follow a unit: each HUD names its speech bubble, the bubble's
 /// typewriter and its monologue text.</summary>
-public abstract class BaseUnitHudPresenter : MibeVik.Mvp.Presenter
+public abstract partial class BaseUnitHudPresenter : MibeVik.Mvp.Presenter
 {
     private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0;
 

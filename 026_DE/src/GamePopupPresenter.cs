@@ -7,7 +7,7 @@ using MibeVik.Popup;
 /// The game's popup base: every De.Scenes popup presenter derives from it; it adds nothing to
 /// BasePopupPresenter that its callers use beyond its native class and its constructors.
 /// </summary>
-public abstract class GamePopupPresenter : BasePopupPresenter
+public abstract partial class GamePopupPresenter : BasePopupPresenter
 {
     static GamePopupPresenter()
     {

@@ -133,7 +133,7 @@ public class ParadoxTooltipPopupView : MibeVik.Mvp.View {
 /// Managed model over the native QuestCompletePopupModel; its only data is the CampaignId int
 /// field.
 /// </summary>
-public class QuestCompletePopupModel : MibeVik.Mvp.Model {
+public partial class QuestCompletePopupModel : MibeVik.Mvp.Model {
     private static readonly nint NativeFieldInfoPtr_CampaignId;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     [Il2CppInterop.Common.Attributes.CallerCount(111)]

@@ -1,5 +1,4 @@
 using Cysharp.Threading.Tasks;
-using Nemo.UI;
 using UniRx;
 using UnityEngine.InputSystem;
 

@@ -9,7 +9,7 @@ using UnityEngine.UI;
 using MibeVik.Mvp;
 using TMPro;
 
-public class PetHudView : View
+public partial class PetHudView : View
 {
 		public unsafe GameObject EmojiRoot
 		{

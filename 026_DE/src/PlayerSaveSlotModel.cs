@@ -7,7 +7,7 @@ using De.Scenes;
 /// <summary>
 /// Slot data for saving: carries the slot number instead of a save time.
 /// </summary>
-public class PlayerSaveSlotModel : BaseSlotModel<PlayerSaveSlotModel>
+public partial class PlayerSaveSlotModel : BaseSlotModel<PlayerSaveSlotModel>
 {
     private static readonly nint PlayerSlotIndexFieldPtr;
 

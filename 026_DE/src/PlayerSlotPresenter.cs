@@ -1,29 +1,22 @@
 using System;
 using Cysharp.Threading.Tasks;
 using DarkTonic.MasterAudio;
-using De.Core;
 using De.InGame;
-using De.InGame.Managers;
-using De.InGame.Network;
-using De.RuntimeParameters;
-using Febucci.UI.Core;
-using Febucci.UI.Effects;
-using mibevik;
-using Services;
 using UniRx;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 using Button = UnityEngine.UI.Button;
 using Object = System.Object;
 
 public partial class PlayerSlotPresenter : BaseSlotPresenter<PlayerSlotModel>
 {
-    protected override Button Button => _view.DeleteButton;
+    public override Button Button => _view.DeleteButton;
 
-    protected override PlayerSlotModel SlotModel => _model;
+    public override PlayerSlotModel SlotModel => _model;
 
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
         _view.DeleteButton.OnClickAsObservable().Subscribe(_ => OnDeleteClick());

@@ -15,7 +15,7 @@ using UnityEngine.UI;
 /// whose pointer this wrapper holds, so the wrapper has no state of its own apart from that
 /// pointer.
 /// </summary>
-public class PlayerSlotView : View
+public partial class PlayerSlotView : View
 {
 	/// <summary>
 	/// The field and method handles are set once by the static constructor and read by the

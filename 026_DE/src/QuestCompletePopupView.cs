@@ -9,7 +9,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
-public class QuestCompletePopupView : MibeVik.Mvp.View
+public partial class QuestCompletePopupView : MibeVik.Mvp.View
 {
     private static readonly IntPtr NativeFieldInfoPtr_contents;
     private static readonly IntPtr NativeFieldInfoPtr_body;

@@ -9,7 +9,7 @@ namespace UniRx
     /// only): Timer, First, Do and DelayFrame. A managed callback goes to the native side as a native
     /// delegate whose Invoke reaches it.
     /// </summary>
-    public static class Observable
+    public static partial class Observable
     {
         private static readonly IntPtr NativeMethodInfoPtr_Timer_Public_Static_IObservable_1_Int64_TimeSpan_0;
         private static readonly IntPtr NativeMethodInfoPtr_First_Public_Static_IObservable_1_T_IObservable_1_T_Func_2_T_Boolean_0;

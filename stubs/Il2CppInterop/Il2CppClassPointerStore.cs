@@ -34,6 +34,10 @@ public static class Il2CppClassPointerStore<T>
         else if (type.GetCustomAttribute<Il2CppInterop.Common.Attributes.OriginalNameAttribute>() is { } original)
             // A wrapper enum has no static constructor: the generator names its native type on it.
             NativeClassPtr = IL2CPP.GetIl2CppClass(original.AssemblyName, original.Namespace, original.Name);
+        else if (type.IsDefined(typeof(CompilerGeneratedAttribute), false))
+            // A compiler-generated class (a query's anonymous type, closing a native generic method) is compiled
+            // into its own assembly natively too: its class is found there by its name.
+            NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
         else if (!type.IsGenericParameter)
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);
     }

@@ -20,7 +20,7 @@ namespace De.Scenes
 	/// Base presenter for a menu slot: Start routes the button's hover, exit, click and right-click
 	/// to the virtual hooks below, which subclasses override.
 	/// </summary>
-	public class BaseSlotPresenter<TModel> : Presenter where TModel : BaseSlotModel<TModel>
+	public partial class BaseSlotPresenter<TModel> : Presenter where TModel : BaseSlotModel<TModel>
 	{
 		[NonSerialized]
 		public GameInputManager InputManager;

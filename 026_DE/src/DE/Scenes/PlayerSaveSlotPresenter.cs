@@ -1,6 +1,4 @@
 using MibeVik.Extension;
-using MibeVik.GameConst;
-using MibeVik.GameData;
 using MibeVik.Mvp;
 using UnityEngine;
 

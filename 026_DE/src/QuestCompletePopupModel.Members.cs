@@ -1,0 +1,8 @@
+// The members of De.Scenes.dll's QuestCompletePopupModel that QuestCompletePopupPresenter calls and no copy holds (looked up by name).
+using Il2CppInterop.Runtime;
+
+public partial class QuestCompletePopupModel
+{
+    /// <summary>The native OnCompleted; the presenter only keeps its result (its type is inferred).</summary>
+    public unsafe bool OnCompleted() => ByName.Value<bool>(ByName.Invoke(Il2CppClassPointerStore<QuestCompletePopupModel>.NativeClassPtr, this, "OnCompleted", "System.Boolean"));
+}
