@@ -50,4 +50,10 @@ public partial class PlayerInputController
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReInitItems_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_CreateSubscribeInputEvent = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "PlayerInputController"), false, "CreateSubscribeInputEvent", "System.Void", "PlayerInputController", "Nemo.Input.EventButtonMapInfo");
+
+    /// <summary>The native CreateSubscribeInputEvent (looked up by name), which InGameStatusPanelPresenter calls.</summary>
+    public void CreateSubscribeInputEvent(PlayerInputController inputController, Nemo.Input.EventButtonMapInfo mapInfo) =>
+        NativeMember.Call(NativeMethodInfoPtr_CreateSubscribeInputEvent, this, IL2CPP.Il2CppObjectBaseToPtr(inputController), IL2CPP.Il2CppObjectBaseToPtr(mapInfo));
 }
