@@ -102,4 +102,16 @@ public partial class CampaignTask
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Fail_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    // The fields HudCampaignQuestSlotPresenter reads (looked up by name).
+    private static readonly IntPtr NativeFieldInfoPtr__taskId = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "CampaignTask"), "_taskId");
+    private static readonly IntPtr NativeFieldInfoPtr__isCollected = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "CampaignTask"), "_isCollected");
+    private static readonly IntPtr NativeFieldInfoPtr__targetInfos = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "CampaignTask"), "_targetInfos");
+
+    public int _taskId => NativeMember.Value<int>(this, NativeFieldInfoPtr__taskId);
+
+    public bool _isCollected => NativeMember.Value<bool>(this, NativeFieldInfoPtr__isCollected);
+
+    /// <summary>The task's targets; the HUD only hands them to GrayoutColor, so they stay a plain object.</summary>
+    public Il2CppSystem.Object _targetInfos => NativeMember.Object<Il2CppSystem.Object>(this, NativeFieldInfoPtr__targetInfos);
 }

@@ -1,6 +1,7 @@
 using MibeVik;
 using MibeVik.Mvp;
 using De.Scenes;
+using De.InGame;
 using System.Linq;
 using UniRx;
 using VContainer;
@@ -40,7 +41,7 @@ public class HudCampaignQuestSlotPresenter : Presenter
 		GameMissionManager.MissionStatus status = this._model._missionInfo.Status;
 		// Sorted by _taskId descending so the loop picks the highest-id task that is available or
 		// achieved; null when none qualifies.
-		CampaignTask[] array = (from x in this._campaignManager.CampaignTasks
+		CampaignTask[] array = (from x in this._campaignManager.CampaignTasks.Values
 		orderby x._taskId descending
 		select x).ToArray<CampaignTask>();
 		CampaignTask campaignTask = null;

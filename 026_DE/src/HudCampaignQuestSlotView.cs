@@ -15,7 +15,7 @@ using MibeVik;
 /// Managed proxy for the native HudCampaignQuestSlotView. Every member forwards to the native
 /// object behind this wrapper's pointer, so nothing here holds state of its own.
 /// </summary>
-public class HudCampaignQuestSlotView : View
+public partial class HudCampaignQuestSlotView : View
 {
 	[CallerCount(27)]
 	[CachedScanResults(RefRangeStart = 341, RefRangeEnd = 368, XrefRangeStart = 341, XrefRangeEnd = 368)]

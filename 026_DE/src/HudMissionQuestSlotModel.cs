@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 /// Managed proxy over a native HudMissionQuestSlotModel; MissionId is read and written directly in
 /// native memory.
 /// </summary>
-public class HudMissionQuestSlotModel : MibeVik.Mvp.Model
+public partial class HudMissionQuestSlotModel : MibeVik.Mvp.Model
 {
     public HudMissionQuestSlotModel(nint pointer) : base(pointer)
     {

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 
 namespace TMPro;
 
-public class TMP_Text : UnityEngine.UI.Graphic
+public partial class TMP_Text : UnityEngine.UI.Graphic
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_text_Public_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_text_Public_set_Void_String_0;

@@ -15,7 +15,7 @@ using UniRx;
 
 namespace De.InGame;
 
-public class GameMissionManager : MonoBase
+public partial class GameMissionManager : MonoBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr__gameManager;
 

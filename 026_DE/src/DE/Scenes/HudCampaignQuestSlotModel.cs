@@ -2,7 +2,7 @@ using MibeVik.Mvp;
 
 namespace De.Scenes;
 
-public class HudCampaignQuestSlotModel : Model
+public partial class HudCampaignQuestSlotModel : Model
 {
     public int CampaignId { get; set; }
     public HudCampaignQuestSlotModel() { }

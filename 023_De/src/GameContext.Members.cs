@@ -1,0 +1,11 @@
+// GameContext's members that the 026 HUD reads and no copy of the class holds: native fields looked up by name.
+using System;
+using Il2CppInterop.Runtime;
+
+public partial class GameContext
+{
+    private static readonly IntPtr NativeFieldInfoPtr__enemyDataManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameContext"), "_enemyDataManager");
+
+    /// <summary>The enemy data the quest HUD colours its targets from; the HUD only hands it on, so it stays a plain object.</summary>
+    public Il2CppSystem.Object _enemyDataManager => NativeMember.Object<Il2CppSystem.Object>(this, NativeFieldInfoPtr__enemyDataManager);
+}

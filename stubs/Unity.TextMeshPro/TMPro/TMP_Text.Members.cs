@@ -1,0 +1,22 @@
+// Stand-in for Unity.TextMeshPro.dll's TMPro.TMP_Text: the members the 026 presenters call that TMP_Text.cs does not hold
+// (native accessors looked up by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace TMPro;
+
+public partial class TMP_Text
+{
+    private static readonly IntPtr NativeMethodInfoPtr_set_fontStyle = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text"), false, "set_fontStyle", "System.Void", "TMPro.FontStyles");
+
+    public unsafe FontStyles fontStyle
+    {
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_fontStyle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
+}

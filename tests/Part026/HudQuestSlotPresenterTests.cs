@@ -1,0 +1,91 @@
+using System;
+using System.Reflection;
+using De.InGame;
+using Game.Tests.Support;
+using Il2CppInterop.Runtime;
+using TMPro;
+using UniRx;
+using Xunit;
+
+namespace Game.Tests.Part026;
+
+/// <summary>The HUD quest slots' rules, run through their own handlers with the views, models and managers made through
+/// the runtime stand-in and the host answering their native calls.</summary>
+public unsafe class HudQuestSlotPresenterTests
+{
+    private static void Answer<T>(string name, string returnType, Il2CppMethodBody body, params string[] argTypes) =>
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes), body);
+
+    private static void Run(object presenter, string method, params object[] arguments) =>
+        presenter.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(presenter, arguments);
+
+    private static T* Field<T, TClass>(TClass obj, string name) where T : unmanaged where TClass : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase =>
+        (T*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TClass>.NativeClassPtr, name)));
+
+    [Theory]
+    [InlineData(5, FontStyles.Bold)]
+    [InlineData(8, FontStyles.Normal)]
+    [InlineData(-1, null)]
+    public void MissionRowIsBoldOnlyWhileItsMissionIsTheClickedOne(int missionId, FontStyles? expected)
+    {
+        var text = Native.New<TextMeshProUGUI>();
+        FontStyles? style = null;
+        Answer<TMP_Text>("set_fontStyle", "System.Void", (instance, args) => { style = *(FontStyles*)args[0]; return IntPtr.Zero; }, "TMPro.FontStyles");
+        var view = new HudMissionQuestSlotView();
+        typeof(HudMissionQuestSlotView).GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, text);
+        var model = Native.New<HudMissionQuestSlotModel>();
+        model.MissionId = missionId;
+        var clicked = Native.New<ReactiveProperty<int>>();
+        Answer<ReactiveProperty<int>>("get_Value", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == clicked.Pointer ? 5 : 0));
+        var manager = Native.New<GameMissionManager>();
+        *(IntPtr*)Field<IntPtr, GameMissionManager>(manager, "OnClickOnDeMissionId") = clicked.Pointer;
+        var presenter = new HudMissionQuestSlotPresenter { _view = view, _model = model, _missionManager = manager };
+
+        Run(presenter, "UpdateUI");
+
+        Assert.Equal(expected, style);
+    }
+
+    private static CampaignTask Task(int id, bool collected)
+    {
+        var task = Native.New<CampaignTask>();
+        *Field<int, CampaignTask>(task, "_taskId") = id;
+        *Field<bool, CampaignTask>(task, "_isCollected") = collected;
+        return task;
+    }
+
+    private static void SetProperty(object presenter, string name, object value) =>
+        presenter.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public).SetValue(presenter, value);
+
+    [Theory]
+    [InlineData(false, HudCampaignQuestSlotView.StatusType.Reward)]
+    [InlineData(true, HudCampaignQuestSlotView.StatusType.Notice)]
+    public void CampaignSlotShowsTheHighestQualifyingTaskWithItsRewardState(bool collected, HudCampaignQuestSlotView.StatusType expected)
+    {
+        var calls = new System.Collections.Generic.List<string>();
+        var available = Task(1, false);
+        var achieved = Task(2, collected);
+        var idle = Task(3, false);
+        var manager = Native.New<GameCampaignManager>();
+        manager.CampaignTasks[1] = available;
+        manager.CampaignTasks[2] = achieved;
+        manager.CampaignTasks[3] = idle;
+        Answer<GameCampaignManager>("IsNowAvailable", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box((IntPtr)args[0] == available.Pointer), "CampaignTask");
+        Answer<GameCampaignManager>("IsNowAchieved", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box((IntPtr)args[0] == achieved.Pointer), "CampaignTask");
+        var targetColor = new UnityEngine.Color(0.25f, 0.5f, 0.75f, 1f);
+        Answer<GrayoutColor>("ColorTexts", "UnityEngine.Color", (instance, args) => Il2CppRuntimeHost.Box(targetColor), "System.String");
+        Answer<HudCampaignQuestSlotView>("SetButtonActive", "System.Void", (instance, args) => { calls.Add("button " + *(bool*)args[0]); return IntPtr.Zero; }, "System.Boolean");
+        Answer<HudCampaignQuestSlotView>("SetColor", "System.Void", (instance, args) => { calls.Add("color " + (*(UnityEngine.Color*)args[0]).Equals(targetColor)); return IntPtr.Zero; }, "UnityEngine.Color");
+        Answer<HudCampaignQuestSlotView>("SetStatus", "System.Void", (instance, args) => { calls.Add("status " + *(HudCampaignQuestSlotView.StatusType*)args[0]); return IntPtr.Zero; }, "HudCampaignQuestSlotView.StatusType");
+        var model = new De.Scenes.HudCampaignQuestSlotModel { _missionInfo = Native.New<MissionInfo>() };
+        var presenter = new HudCampaignQuestSlotPresenter();
+        SetProperty(presenter, "_model", model);
+        SetProperty(presenter, "_view", Native.New<HudCampaignQuestSlotView>());
+        SetProperty(presenter, "_campaignManager", manager);
+        SetProperty(presenter, "_gameContext", Native.New<GameContext>());
+
+        Run(presenter, "UpdateUi");
+
+        Assert.Equal(new[] { "button True", "color True", "status " + expected }, calls);
+    }
+}
