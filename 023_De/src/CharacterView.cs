@@ -1,19 +1,12 @@
 using System;
 using System.Linq;
-using De.InGame.UI;
 using DarkTonic.MasterAudio;
 using GameCommon;
 using GameCommon.Table;
-using GameCommon.Utility;
 using UniRx;
 using UnityEngine;
-using GameNetwork;
-using GameNetwork.Datas;
-using GameNetwork.Scripts;
-using GameNetwork.Table;
 using Color = UnityEngine.Color;
 using Input = GameCommon.Input;
-using Character = GameNetwork.Datas.Character;
 using TCharacter = GameCommon.Table.TCharacter;
 
 public partial class CharacterView : UnitView
@@ -64,7 +57,7 @@ public partial class CharacterView : UnitView
             .AddTo(this);
     }
 
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
 
@@ -77,7 +70,7 @@ public partial class CharacterView : UnitView
         }     
     }
 
-    protected override void FixedUpdate()
+    public override void FixedUpdate()
     {
         base.FixedUpdate();
 

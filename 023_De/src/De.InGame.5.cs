@@ -228,6 +228,7 @@ public enum PlantType : int {
 }
 
 public enum TentacleState : int {
+    None = -1,
     Idle = 0,
     Attack = 1,
     Die = 2,

@@ -75,6 +75,8 @@ public partial class GameManager
         NativeMethodInfoPtr__TryEndStageOnPlayerLeft_b__158_0_Private_Boolean_CharacterModel_0 = IL2CPP.GetIl2CppMethod(klass, false, "<TryEndStageOnPlayerLeft>b__158_0", "System.Boolean", "CharacterModel");
         NativeMethodInfoPtr__BeginWaitStageResultLocalInfos_b__167_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "<BeginWaitStageResultLocalInfos>b__167_0", "System.Void");
         NativeMethodInfoPtr__TriggerSessionStart_b__186_1_Private_Void_ResUnlockTalent_0 = IL2CPP.GetIl2CppMethod(klass, false, "<TriggerSessionStart>b__186_1", "System.Void", "ResUnlockTalent");
+        // The stand-ins' handles (a field among them) are looked up with the class's, before any GameManager is laid out.
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(StandInHandles).TypeHandle);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_get_Instance_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_Instance", "GameManager");

@@ -15,6 +15,8 @@ public partial class GameManager
         internal static readonly IntPtr _curPlayerViewTarget = IL2CPP.GetIl2CppField(Klass, "_curPlayerViewTarget");
         internal static readonly IntPtr add_OnStressChanged = IL2CPP.GetIl2CppMethod(Klass, false, "add_OnStressChanged", "System.Void", "System.Action<GameCommon.Enum.EStressState>");
         internal static readonly IntPtr remove_OnStressChanged = IL2CPP.GetIl2CppMethod(Klass, false, "remove_OnStressChanged", "System.Void", "System.Action<GameCommon.Enum.EStressState>");
+        internal static readonly IntPtr get_IsMapDataLoaded = IL2CPP.GetIl2CppMethod(Klass, false, "get_IsMapDataLoaded", "System.Boolean");
+        internal static readonly IntPtr get_CurrentMapData = IL2CPP.GetIl2CppMethod(Klass, false, "get_CurrentMapData", "MapData");
     }
 
     public static unsafe GameManager SP
@@ -61,5 +63,27 @@ public partial class GameManager
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<EStressState>)handler);
         IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>Whether the current map's data is loaded (SightVisualEffectObject); the bool comes back boxed.</summary>
+    public unsafe bool IsMapDataLoaded
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(StandInHandles.get_IsMapDataLoaded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>The current map's data (SightVisualEffectObject); zero reads as null.</summary>
+    public unsafe MapData CurrentMapData
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(StandInHandles.get_CurrentMapData, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MapData>(result);
+        }
     }
 }

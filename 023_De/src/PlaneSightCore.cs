@@ -19,7 +19,7 @@ using De.InGame;
 /// into the native instance through pointers resolved once in the static constructor, so the
 /// wrapper itself holds no game state of its own.
 /// </summary>
-public class PlaneSightCore : MonoBase
+public partial class PlaneSightCore : MonoBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_RegisterUnit_Public_Void_PlaneSightUnit_0;
 	private static readonly IntPtr NativeMethodInfoPtr_UnRegisterUnit_Public_Void_PlaneSightUnit_0;

@@ -6,7 +6,7 @@ using UnityEngine;
 /// Writing into a ScriptableObject changes the asset itself, so blending into a shared profile
 /// affects every user of it.
 /// </summary>
-public class TentacleSquirmProfile : ScriptableObject
+public partial class TentacleSquirmProfile : ScriptableObject
 {
     // === 游泳触手甩动参数 ===
     

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class TentacleStateBehaviour : StateMachineBehaviour
+public partial class TentacleStateBehaviour : StateMachineBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr__allStates;
     private static readonly IntPtr NativeFieldInfoPtr__stateNames;

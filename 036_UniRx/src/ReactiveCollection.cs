@@ -26,4 +26,23 @@ public class ReactiveCollection<T> : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_ObserveAdd_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveAdd", "System.IObservable<UniRx.CollectionAddEvent<T>>");
+	private static readonly IntPtr NativeMethodInfoPtr_ObserveReplace_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>");
+
+	/// <summary>The items added from now on (SalesSlotNpcObject).</summary>
+	public unsafe Il2CppSystem.IObservable<CollectionAddEvent<T>> ObserveAdd()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObserveAdd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<CollectionAddEvent<T>>>(result);
+	}
+
+	/// <summary>The items replaced from now on (SalesSlotNpcObject).</summary>
+	public unsafe Il2CppSystem.IObservable<CollectionReplaceEvent<T>> ObserveReplace()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObserveReplace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<CollectionReplaceEvent<T>>>(result);
+	}
 }

@@ -36,6 +36,9 @@ public struct Mathf
     /// <summary>Nearest int; a value halfway between two ints goes to the even one, as the engine's does.</summary>
     public static int RoundToInt(float f) => (int)Math.Round(f);
 
+    /// <summary>value held between min and max.</summary>
+    public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
+
     /// <summary>From a towards b by t, with t held between 0 and 1.</summary>
     public static float Lerp(float a, float b, float t) => a + (b - a) * (t < 0f ? 0f : t > 1f ? 1f : t);
 

@@ -1,11 +1,14 @@
 // Stand-in for TNpcFunction of the game's GameCommon.dll assembly (no part holds it; assembly name inferred from its namespace): only the members the parts call.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace GameCommon.Table;
 
 public class TNpcFunction : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetP01AsInt_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TNpcFunction"), false, "GetP01AsInt", "System.Int32");
+
     static TNpcFunction()
     {
         Il2CppClassPointerStore<TNpcFunction>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TNpcFunction");
@@ -13,5 +16,13 @@ public class TNpcFunction : Il2CppSystem.Object
 
     public TNpcFunction(IntPtr pointer) : base(pointer)
     {
+    }
+
+    /// <summary>The row's first parameter as a whole number (SalesSlotNpcObject reads its sales slot index from it).</summary>
+    public unsafe int GetP01AsInt()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetP01AsInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 }
