@@ -23,6 +23,11 @@ public partial class GameInputManager
         return (IL2CPP.Il2CppStringToManaged(pair[0]), IL2CPP.Il2CppStringToManaged(pair[1]));
     }
 
+    /// <summary>The action asset of all the maps (the native getter, looked up by name); TycoonCancelConfirmPopupPresenter
+    /// reads its UI maps.</summary>
+    public InputActions AllInputActions =>
+        NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_AllInputActions", "InputActions"), this));
+
     /// <summary>The input action asset the manager drives (InGameKeyGuidePanelPresenter reads its in-game map).</summary>
     public InputActions GameInputActions => NativeMember.Wrap<InputActions>(NativeMember.Call(NativeMethodInfoPtr_get_GameInputActions, this));
 }
