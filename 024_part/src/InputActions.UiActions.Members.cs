@@ -1,5 +1,5 @@
-// The UI actions the De.Scenes popups read and the map wrappers do not list: UiActions.Decide and Cancel (native
-// getters looked up by name, called on the unboxed map struct, as the listed ones are).
+// The UI actions the De.Scenes popups read and the map wrappers do not list: UiActions.Decide (native getter looked up
+// by name, called on the unboxed map struct, as the listed ones are); Cancel stands in InputActions.Members.cs.
 using Il2CppInterop.Runtime;
 using UnityEngine.InputSystem;
 
@@ -8,7 +8,5 @@ public partial class InputActions
 	public sealed partial class UiActions
 	{
 		public InputAction Decide => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Decide");
-
-		public InputAction Cancel => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Cancel");
 	}
 }
