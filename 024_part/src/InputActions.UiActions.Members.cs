@@ -1,5 +1,5 @@
-// The UI actions the De.Scenes popups read and the map wrappers do not list: UiActions.Decide (native getter looked up
-// by name, called on the unboxed map struct, as the listed ones are); Cancel stands in InputActions.Members.cs.
+// The UI actions the De.Scenes popups read and the map wrappers do not list: UiActions.Decide (Cancel stands in InputActions.Members.cs; native
+// getters looked up by name, called on the unboxed map struct, as the listed ones are).
 using Il2CppInterop.Runtime;
 using UnityEngine.InputSystem;
 
