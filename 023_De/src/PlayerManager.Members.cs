@@ -141,7 +141,7 @@ public partial class PlayerManager
 {
     private static readonly IntPtr NativeFieldInfoPtr__playerDictionary = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "PlayerManager"), "_playerDictionary");
 
-    public Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata> _playerDictionary => ByName.Object<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>(this, NativeFieldInfoPtr__playerDictionary);
+    public Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata> _playerDictionary => NativeMember.Object<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>(this, NativeFieldInfoPtr__playerDictionary);
 
-    public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => ByName.Object<PlayerSaveSlotScrollerModel>(ByName.Invoke(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, this, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"));
+    public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => NativeMember.Wrap<PlayerSaveSlotScrollerModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"), this));
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 public abstract partial class BaseUnitHudPresenter
 {
     /// <summary>The native field _monsterView: the unit view the HUD follows.</summary>
-    protected De.InGame.Unit.MonsterView _monsterView => ByName.Object<De.InGame.Unit.MonsterView>(this, NativeFieldInfoPtr__monsterView);
+    protected De.InGame.Unit.MonsterView _monsterView => NativeMember.Object<De.InGame.Unit.MonsterView>(this, NativeFieldInfoPtr__monsterView);
 
     private static readonly System.IntPtr NativeFieldInfoPtr__monsterView = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "BaseUnitHudPresenter"), "_monsterView");
 }

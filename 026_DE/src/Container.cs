@@ -15,7 +15,7 @@ public class Container : Il2CppSystem.Object
     {
     }
 
-    public static unsafe Container Instance => ByName.Object<Container>(ByName.Invoke(Il2CppClassPointerStore<Container>.NativeClassPtr, null, "get_Instance", "Container"));
+    public static unsafe Container Instance => NativeMember.Wrap<Container>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Container>.NativeClassPtr, false, "get_Instance", "Container"), null));
 
     /// <summary>The native generic Resolve, closed over T.</summary>
     public unsafe T Resolve<T>()
@@ -25,6 +25,6 @@ public class Container : Il2CppSystem.Object
         IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(open, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return ByName.Object<T>(result);
+        return NativeMember.Wrap<T>(result);
     }
 }

@@ -4,5 +4,5 @@ using Il2CppInterop.Runtime;
 public abstract partial class GamePopupPresenter
 {
     /// <summary>The native OnCompleted (QuestCompletePopupPresenter calls it once its model has completed).</summary>
-    protected unsafe void OnCompleted() => ByName.Invoke(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, this, "OnCompleted", "System.Void");
+    protected unsafe void OnCompleted() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, "OnCompleted", "System.Void"), this);
 }

@@ -14,7 +14,7 @@ public class GameSlotModel : Il2CppSystem.Object
     {
     }
 
-    public unsafe int SlotNumber => ByName.Value<int>(ByName.Invoke(Il2CppClassPointerStore<GameSlotModel>.NativeClassPtr, this, "get_SlotNumber", "System.Int32"));
+    public unsafe int SlotNumber => NativeMember.Unbox<int>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameSlotModel>.NativeClassPtr, false, "get_SlotNumber", "System.Int32"), this));
 
-    public unsafe string HeroName => IL2CPP.Il2CppStringToManaged(ByName.Invoke(Il2CppClassPointerStore<GameSlotModel>.NativeClassPtr, this, "get_HeroName", "System.String"));
+    public unsafe string HeroName => IL2CPP.Il2CppStringToManaged(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameSlotModel>.NativeClassPtr, false, "get_HeroName", "System.String"), this));
 }

@@ -17,5 +17,5 @@ public class LobbyScene : Il2CppSystem.Object
 
     private static readonly IntPtr NativeFieldInfoPtr_playerManager;
 
-    public PlayerManager playerManager => ByName.Object<PlayerManager>(this, NativeFieldInfoPtr_playerManager);
+    public PlayerManager playerManager => NativeMember.Object<PlayerManager>(this, NativeFieldInfoPtr_playerManager);
 }

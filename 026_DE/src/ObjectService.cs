@@ -15,9 +15,9 @@ public class ObjectService : Il2CppSystem.Object
     {
     }
 
-    public static unsafe ObjectService I => ByName.Object<ObjectService>(ByName.Invoke(Il2CppClassPointerStore<ObjectService>.NativeClassPtr, null, "get_I", "ObjectService"));
+    public static unsafe ObjectService I => NativeMember.Wrap<ObjectService>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectService>.NativeClassPtr, false, "get_I", "ObjectService"), null));
 
     private static readonly IntPtr NativeFieldInfoPtr_lobbyScene;
 
-    public LobbyScene lobbyScene => ByName.Object<LobbyScene>(this, NativeFieldInfoPtr_lobbyScene);
+    public LobbyScene lobbyScene => NativeMember.Object<LobbyScene>(this, NativeFieldInfoPtr_lobbyScene);
 }

@@ -4,5 +4,5 @@ using Il2CppInterop.Runtime;
 
 public partial class PetHudView
 {
-    public unsafe TypewriterByCharacter BubbleTextWriter => ByName.Object<TypewriterByCharacter>(ByName.Invoke(Il2CppClassPointerStore<PetHudView>.NativeClassPtr, this, "get_BubbleTextWriter", "Febucci.UI.TypewriterByCharacter"));
+    public unsafe TypewriterByCharacter BubbleTextWriter => NativeMember.Wrap<TypewriterByCharacter>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PetHudView>.NativeClassPtr, false, "get_BubbleTextWriter", "Febucci.UI.TypewriterByCharacter"), this));
 }

@@ -19,10 +19,8 @@ public class PlayerGlobalData : Il2CppSystem.Object
     {
         public static unsafe Color GetMasterFontColor(int index)
         {
-            void** args = stackalloc void*[1];
-            args[0] = &index;
             IntPtr klass = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerGlobalData>.NativeClassPtr, "Text");
-            return ByName.Value<Color>(ByName.Invoke(klass, null, "GetMasterFontColor", "UnityEngine.Color", args, "System.Int32"));
+            return NativeMember.Unbox<Color>(NativeMember.Call(IL2CPP.GetIl2CppMethod(klass, false, "GetMasterFontColor", "UnityEngine.Color", "System.Int32"), null, (IntPtr)(&index)));
         }
     }
 }

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 public partial class PlayerSaveSlotModel
 {
-    public unsafe GameSlotModel GameSlotModel => ByName.Object<GameSlotModel>(ByName.Invoke(Il2CppClassPointerStore<PlayerSaveSlotModel>.NativeClassPtr, this, "get_GameSlotModel", "GameSlotModel"));
+    public unsafe GameSlotModel GameSlotModel => NativeMember.Wrap<GameSlotModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSaveSlotModel>.NativeClassPtr, false, "get_GameSlotModel", "GameSlotModel"), this));
 
-    public unsafe int CharacterLevel => ByName.Value<int>(ByName.Invoke(Il2CppClassPointerStore<PlayerSaveSlotModel>.NativeClassPtr, this, "get_CharacterLevel", "System.Int32"));
+    public unsafe int CharacterLevel => NativeMember.Unbox<int>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSaveSlotModel>.NativeClassPtr, false, "get_CharacterLevel", "System.Int32"), this));
 }

@@ -16,5 +16,5 @@ public class PlayerSaveSlotScrollerModel : Il2CppSystem.Object
     }
 
     public unsafe Il2CppSystem.Collections.Generic.IList<PlayerSaveSlotModel> SlotItemModels =>
-        ByName.Object<Il2CppSystem.Collections.Generic.IList<PlayerSaveSlotModel>>(ByName.Invoke(Il2CppClassPointerStore<PlayerSaveSlotScrollerModel>.NativeClassPtr, this, "get_SlotItemModels", "System.Collections.Generic.IList<PlayerSaveSlotModel>"));
+        NativeMember.Wrap<Il2CppSystem.Collections.Generic.IList<PlayerSaveSlotModel>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSaveSlotScrollerModel>.NativeClassPtr, false, "get_SlotItemModels", "System.Collections.Generic.IList<PlayerSaveSlotModel>"), this));
 }

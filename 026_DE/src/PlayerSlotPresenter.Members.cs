@@ -7,10 +7,6 @@ public partial class PlayerSlotPresenter
 
     private unsafe void OnPlayerSlotIndexChanged(int slotIndex) => InvokeWithIndex("OnPlayerSlotIndexChanged", slotIndex);
 
-    private unsafe void InvokeWithIndex(string name, int slotIndex)
-    {
-        void** args = stackalloc void*[1];
-        args[0] = &slotIndex;
-        ByName.Invoke(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "PlayerSlotPresenter"), this, name, "System.Void", args, "System.Int32");
-    }
+    private unsafe void InvokeWithIndex(string name, int slotIndex) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "PlayerSlotPresenter"), false, name, "System.Void", "System.Int32"), this, (System.IntPtr)(&slotIndex));
 }

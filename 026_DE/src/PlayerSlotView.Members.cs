@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 public partial class PlayerSlotView
 {
-    public unsafe Button DeleteButton => ByName.Object<Button>(ByName.Invoke(Il2CppClassPointerStore<PlayerSlotView>.NativeClassPtr, this, "get_DeleteButton", "UnityEngine.UI.Button"));
+    public unsafe Button DeleteButton => NativeMember.Wrap<Button>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSlotView>.NativeClassPtr, false, "get_DeleteButton", "UnityEngine.UI.Button"), this));
 
-    public unsafe TextMeshProUGUI NicknameText => ByName.Object<TextMeshProUGUI>(ByName.Invoke(Il2CppClassPointerStore<PlayerSlotView>.NativeClassPtr, this, "get_NicknameText", "TMPro.TextMeshProUGUI"));
+    public unsafe TextMeshProUGUI NicknameText => NativeMember.Wrap<TextMeshProUGUI>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerSlotView>.NativeClassPtr, false, "get_NicknameText", "TMPro.TextMeshProUGUI"), this));
 }

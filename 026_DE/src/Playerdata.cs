@@ -14,5 +14,5 @@ public class Playerdata : Il2CppSystem.Object
     {
     }
 
-    public unsafe string Nickname => IL2CPP.Il2CppStringToManaged(ByName.Invoke(Il2CppClassPointerStore<Playerdata>.NativeClassPtr, this, "get_Nickname", "System.String"));
+    public unsafe string Nickname => IL2CPP.Il2CppStringToManaged(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Playerdata>.NativeClassPtr, false, "get_Nickname", "System.String"), this));
 }

@@ -4,5 +4,5 @@ using Il2CppInterop.Runtime;
 public partial class QuestCompletePopupModel
 {
     /// <summary>The native OnCompleted; the presenter only keeps its result (its type is inferred).</summary>
-    public unsafe bool OnCompleted() => ByName.Value<bool>(ByName.Invoke(Il2CppClassPointerStore<QuestCompletePopupModel>.NativeClassPtr, this, "OnCompleted", "System.Boolean"));
+    public unsafe bool OnCompleted() => NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestCompletePopupModel>.NativeClassPtr, false, "OnCompleted", "System.Boolean"), this));
 }

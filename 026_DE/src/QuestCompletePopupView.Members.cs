@@ -3,5 +3,5 @@ using Il2CppInterop.Runtime;
 
 public partial class QuestCompletePopupView
 {
-    public unsafe void StartLoadingText() => ByName.Invoke(Il2CppClassPointerStore<QuestCompletePopupView>.NativeClassPtr, this, "StartLoadingText", "System.Void");
+    public unsafe void StartLoadingText() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestCompletePopupView>.NativeClassPtr, false, "StartLoadingText", "System.Void"), this);
 }

@@ -6,11 +6,7 @@ namespace De.Scenes
 	public partial class BaseSlotPresenter<TModel>
 	{
 		/// <summary>The native SetSlotModel: hands the slot its new model.</summary>
-		protected unsafe void SetSlotModel(TModel slotModel)
-		{
-			void** args = stackalloc void*[1];
-			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(slotModel);
-			ByName.Invoke(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), this, "SetSlotModel", "System.Void", args, "TModel");
-		}
+		protected void SetSlotModel(TModel slotModel) =>
+			NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), false, "SetSlotModel", "System.Void", "TModel"), this, IL2CPP.Il2CppObjectBaseToPtr(slotModel));
 	}
 }
