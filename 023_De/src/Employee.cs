@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class Employee : Il2CppSystem.Object
+public partial class Employee : Il2CppSystem.Object
 {
     static Employee()
     {

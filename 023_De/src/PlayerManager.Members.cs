@@ -134,4 +134,9 @@ public partial class PlayerManager
         condition = slot == IntPtr.Zero ? null : Il2CppObjectPool.Get<EventCondition>(slot);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
+
+    /// <summary>The local player (the native getter SelfPlayer, looked up by name); SalesSlotPresenter sends its id with
+    /// the slot requests.</summary>
+    public GamePlayer SelfPlayer =>
+        NativeMember.Wrap<GamePlayer>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SelfPlayer", "GamePlayer"), this));
 }

@@ -4,7 +4,7 @@ using De.Scenes;
 /// <summary>
 /// Model for one sales slot; Id selects the matching SalesSlot from the tycoon manager.
 /// </summary>
-public class SalesSlotModel : BaseSlotModel<SalesSlotModel>
+public partial class SalesSlotModel : BaseSlotModel<SalesSlotModel>
 {
 	public int Id;
 }

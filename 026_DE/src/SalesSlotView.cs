@@ -8,7 +8,7 @@ using UnityEngine.UI;
 /// View for one sales slot. Every field is assigned in the Unity inspector and read by presenting
 /// code through the matching read-only property, so nothing here sets or checks them at runtime.
 /// </summary>
-public class SalesSlotView : View
+public partial class SalesSlotView : View
 {
     /// <summary>
     /// Fields stay public so Unity serializes them for inspector wiring. Renaming one drops its

@@ -1,0 +1,8 @@
+// The member of De.InGame.dll's Employee that SalesSlotPresenter reads and the stand-in does not list: Type (the native
+// getter, looked up by name).
+using Il2CppInterop.Runtime;
+
+public partial class Employee
+{
+    public EmployeeType Type => NativeMember.Unbox<EmployeeType>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Employee>.NativeClassPtr, false, "get_Type", "EmployeeType"), this));
+}
