@@ -140,3 +140,13 @@ public partial class PlayerManager
     public GamePlayer SelfPlayer =>
         NativeMember.Wrap<GamePlayer>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SelfPlayer", "GamePlayer"), this));
 }
+
+/// <summary>The members of PlayerManager that the 026 slot presenters call and no copy holds (looked up by name).</summary>
+public partial class PlayerManager
+{
+    private static readonly IntPtr NativeFieldInfoPtr__playerDictionary = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "PlayerManager"), "_playerDictionary");
+
+    public Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata> _playerDictionary => ByName.Object<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>(this, NativeFieldInfoPtr__playerDictionary);
+
+    public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => ByName.Object<PlayerSaveSlotScrollerModel>(ByName.Invoke(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, this, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"));
+}
