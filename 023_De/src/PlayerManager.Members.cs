@@ -134,6 +134,11 @@ public partial class PlayerManager
         condition = slot == IntPtr.Zero ? null : Il2CppObjectPool.Get<EventCondition>(slot);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
+
+    /// <summary>The local player (the native getter SelfPlayer, looked up by name); SalesSlotPresenter sends its id with
+    /// the slot requests.</summary>
+    public GamePlayer SelfPlayer =>
+        NativeMember.Wrap<GamePlayer>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SelfPlayer", "GamePlayer"), this));
 }
 
 /// <summary>The members of PlayerManager that the 026 slot presenters call and no copy holds (looked up by name).</summary>
