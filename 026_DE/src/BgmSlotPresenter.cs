@@ -3,7 +3,7 @@ using MibeVik;
 using UnityEngine;
 using De.Scenes;
 
-public class BgmSlotPresenter : BaseSlotPresenter<BgmSlotModel>
+public partial class BgmSlotPresenter : BaseSlotPresenter<BgmSlotModel>
 {
     public override BgmSlotModel SlotModel => (BgmSlotModel)_model;
 

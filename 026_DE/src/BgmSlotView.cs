@@ -13,7 +13,7 @@ using UnityEngine.UI;
 /// Managed wrapper over a native BgmSlotView; every member reads or calls into the native object,
 /// so the wrapper holds no state of its own beyond the pointer.
 /// </summary>
-public class BgmSlotView : View
+public partial class BgmSlotView : View
 {
 	/// <summary>
 	/// Field and method handles are resolved once in the static constructor and are meaningless
