@@ -13,4 +13,12 @@ public partial class GameManager
 
     /// <summary>The game's input controller (InGameStatusPanelPresenter subscribes its input map on it).</summary>
     public PlayerInputController InputController => NativeMember.Wrap<PlayerInputController>(NativeMember.Call(NativeMethodInfoPtr_get_InputController, this));
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_LoungeQuestManager = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_LoungeQuestManager", "GameLoungeQuestManager");
+
+    /// <summary>The lounge quest manager of the session.</summary>
+    public GameLoungeQuestManager LoungeQuestManager => NativeMember.Wrap<GameLoungeQuestManager>(NativeMember.Call(NativeMethodInfoPtr_get_LoungeQuestManager, this));
+
+    /// <summary>The lounge quest manager, under the name HudLoungeQuestSlotPresenter reads it by.</summary>
+    public GameLoungeQuestManager LoungeQuest => LoungeQuestManager;
 }

@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class LoungeQuest : Il2CppSystem.Object
+public partial class LoungeQuest : Il2CppSystem.Object
 {
     static LoungeQuest()
     {

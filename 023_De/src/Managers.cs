@@ -4,7 +4,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class Managers : Il2CppSystem.Object
+public partial class Managers : Il2CppSystem.Object
 {
     static Managers()
     {

@@ -10,7 +10,7 @@ using Il2CppSystem.Collections.Generic;
 /// Managed proxy for the native HudLoungeQuestSlotModel. The quest number lives in native memory
 /// and is reached only through the field offset.
 /// </summary>
-public class HudLoungeQuestSlotModel : Model
+public partial class HudLoungeQuestSlotModel : Model
 {
 	[CallerCount(111)]
 	[CachedScanResults(RefRangeStart = 34740, RefRangeEnd = 34851, XrefRangeStart = 34740, XrefRangeEnd = 34851)]

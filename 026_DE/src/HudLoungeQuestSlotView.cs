@@ -9,7 +9,7 @@ using UnityEngine;
 /// Managed proxy over a native HudLoungeQuestSlotView object; every member forwards to the native
 /// instance, so this wrapper holds no state of its own.
 /// </summary>
-public class HudLoungeQuestSlotView : MibeVik.Mvp.View
+public partial class HudLoungeQuestSlotView : MibeVik.Mvp.View
 {
     /// <summary>
     /// Wraps an existing native object by pointer; no native constructor runs here.

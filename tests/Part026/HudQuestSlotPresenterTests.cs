@@ -88,4 +88,47 @@ public unsafe class HudQuestSlotPresenterTests
 
         Assert.Equal(new[] { "button True", "color True", "status " + expected }, calls);
     }
+
+    private static IntPtr GenericMethod(Type owner, string store, Type argument) =>
+        (IntPtr)owner.GetNestedType(store, BindingFlags.NonPublic).MakeGenericType(argument).GetField("Pointer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+
+    [Theory]
+    [InlineData(7, 7, true)]
+    [InlineData(7, 8, false)]
+    [InlineData(null, 8, true)]
+    public void LoungeSlotRedrawsForProgressOfItsOwnQuestOrWhileUnassigned(int? dataId, int param1, bool redraws)
+    {
+        var game = Native.New<GameManager>();
+        var lounge = Native.New<GameLoungeQuestManager>();
+        var subject = Native.New<Subject<Il2CppSystem.ValueTuple<GameCommon.Table.TLoungeQuestTask, int>>>();
+        *(IntPtr*)Field<IntPtr, GameLoungeQuestManager>(lounge, "_loungeQuestProgressSubject") = subject.Pointer;
+        Answer<Managers>("get_Game", "GameManager", (instance, args) => game.Pointer);
+        Answer<GameManager>("get_LoungeQuestManager", "GameLoungeQuestManager", (instance, args) => instance == game.Pointer ? lounge.Pointer : IntPtr.Zero);
+        var model = Native.New<HudLoungeQuestSlotModel>();
+        if (dataId != null)
+        {
+            var quest = Native.New<LoungeQuest>();
+            *Field<int, LoungeQuest>(quest, "dataId") = dataId.Value;
+            *(IntPtr*)Field<IntPtr, HudLoungeQuestSlotModel>(model, "Data") = quest.Pointer;
+        }
+        // The host's UniRx: Where hands back its source and keeps the predicate; Subscribe keeps the handler.
+        IntPtr predicate = IntPtr.Zero, handler = IntPtr.Zero;
+        var element = typeof(Il2CppSystem.ValueTuple<GameCommon.Table.TLoungeQuestTask, int>);
+        Il2CppRuntimeHost.Register(GenericMethod(typeof(Observable), "MethodInfoStoreGeneric_Where`1", element), (instance, args) => { predicate = (IntPtr)args[1]; return (IntPtr)args[0]; });
+        Il2CppRuntimeHost.Register(GenericMethod(typeof(ObservableExtensions), "MethodInfoStoreGeneric_Subscribe_OnNext`1", element), (instance, args) => { handler = (IntPtr)args[1]; return IntPtr.Zero; });
+        bool redrawn = false;
+        Answer<HudLoungeQuestSlotView>("UpdateUI", "System.Void", (instance, args) => { redrawn = (IntPtr)args[0] == model.Pointer; return IntPtr.Zero; }, "HudLoungeQuestSlotModel");
+        var presenter = new De.Scenes.HudLoungeQuestSlotPresenter();
+        typeof(De.Scenes.HudLoungeQuestSlotPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<HudLoungeQuestSlotView>());
+
+        Run(presenter, "OnInject", model);
+        var task = Native.New<GameCommon.Table.TLoungeQuestTask>();
+        *Field<int, GameCommon.Table.TLoungeQuestTask>(task, "Param1") = param1;
+        var progress = Native.New<Il2CppSystem.ValueTuple<GameCommon.Table.TLoungeQuestTask, int>>();
+        *(IntPtr*)Field<IntPtr, Il2CppSystem.ValueTuple<GameCommon.Table.TLoungeQuestTask, int>>(progress, "Item1") = task.Pointer;
+        if (new Il2CppSystem.Func<Il2CppSystem.ValueTuple<GameCommon.Table.TLoungeQuestTask, int>, bool>(predicate).Invoke(progress))
+            new Il2CppSystem.Action<Il2CppSystem.ValueTuple<GameCommon.Table.TLoungeQuestTask, int>>(handler).Invoke(progress);
+
+        Assert.Equal(redraws, redrawn);
+    }
 }

@@ -12,7 +12,13 @@ public class ValueTuple<T1, T2> : Il2CppSystem.ValueType
     static ValueTuple()
     {
         Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueTuple`2"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
+        NativeFieldInfoPtr_Item1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item1");
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_Item1;
+
+    /// <summary>The first element, read from the boxed pair.</summary>
+    public T1 Item1 => IL2CPP.PointerToValueGeneric<T1>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item1), true, false);
 
     public ValueTuple(IntPtr pointer) : base(pointer)
     {

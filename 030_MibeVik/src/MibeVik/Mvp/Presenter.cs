@@ -8,7 +8,7 @@ namespace MibeVik.Mvp;
 /// Managed wrapper for the native MVP presenter base: the component that popup, toast, scene and
 /// panel presenters derive from. Derived presenters extend Awake and call the base first.
 /// </summary>
-public class Presenter : MonoBehaviour
+public partial class Presenter : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
 

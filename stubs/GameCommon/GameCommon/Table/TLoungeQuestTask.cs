@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace GameCommon.Table;
 
-public class TLoungeQuestTask : Il2CppSystem.Object
+public partial class TLoungeQuestTask : Il2CppSystem.Object
 {
     static TLoungeQuestTask()
     {
