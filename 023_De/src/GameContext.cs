@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class GameContext : MonoBehaviour
+public partial class GameContext : MonoBehaviour
 {
     static GameContext()
     {

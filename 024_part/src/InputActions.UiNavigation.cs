@@ -33,5 +33,14 @@ public partial class InputActions
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputAction>(result);
 		}
+
+		/// <summary>The map's OnAction event (get_OnAction, asked of the unboxed map struct as its actions are).</summary>
+		internal static unsafe UnityEngine.Events.UnityEvent<InputAction.CallbackContext> Event(Il2CppObjectBase map, IntPtr klass)
+		{
+			IntPtr method = IL2CPP.GetIl2CppMethod(klass, false, "get_OnAction", "UnityEngine.Events.UnityEvent<UnityEngine.InputSystem.InputAction.CallbackContext>");
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(map)), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent<InputAction.CallbackContext>>(result);
+		}
 	}
 }

@@ -6,7 +6,7 @@ using UnityEngine.InputSystem;
 /// Confirmation popup for consuming an item; IsInputActionPopup is true so UI input actions drive
 /// it, and confirm or cancel closes input before handing off to the view.
 /// </summary>
-public class ConsumeConfirmPopupPresenter : GamePopupPresenter
+public partial class ConsumeConfirmPopupPresenter : GamePopupPresenter
 {
     private ConsumeConfirmPopupView _view;
     private ConsumeConfirmPopupModel _model;
@@ -74,7 +74,7 @@ public class ConsumeConfirmPopupPresenter : GamePopupPresenter
         // Input is turned off before the view acts so a repeated press cannot confirm or cancel
         // twice.
         UnInputEnabled();
-        _view.Cancel();
+        _view.Cancel_Button.onClick.Invoke();
 
     }
 
@@ -85,7 +85,7 @@ public class ConsumeConfirmPopupPresenter : GamePopupPresenter
             return;
 
         UnInputEnabled();
-        _view.Confirm();
+        _view.Confirm_Button.onClick.Invoke();
 
     }
 }

@@ -8,7 +8,7 @@ using View = MibeVik.Mvp.View;
 /// <summary>
 /// 소모 재화 확인 팝업
 /// </summary>
-public class ConsumeConfirmPopupView : View
+public partial class ConsumeConfirmPopupView : View
 {
     /// <summary>
     /// Serialized references assigned in the Unity inspector; nothing in this class sets them, so

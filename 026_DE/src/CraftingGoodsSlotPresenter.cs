@@ -1,9 +1,9 @@
-using GameCommon.Common;
 using GameCommon.Table;
 using System.Linq;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 public partial class CraftingGoodsSlotPresenter : BaseSlotPresenter<CraftingGoodsSlotModel>
 {
@@ -15,9 +15,9 @@ public partial class CraftingGoodsSlotPresenter : BaseSlotPresenter<CraftingGood
 
 	private GameManager _gameManager;
 
-	protected override CraftingGoodsSlotModel SlotModel => _model;
+	public override CraftingGoodsSlotModel SlotModel => _model;
 
-	protected override Button Button => _view.Button;
+	public override Button Button => _view.Button;
 
 	/// <summary>
 	/// Looked up on every access, so each tap reads the current table entry; null when no recipe

@@ -1,17 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
-using DartRush.Common.UI;
-using De.UI;
 using GameCommon.Data;
-using MasterDatabase.Constants;
-using MasterDatabase.Models;
 using MibeVik;
-using TaroUI;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using DE.Scenes.MVP_Base;
+using VContainer;
 
-public class CraftingMaterialPanelPresenter : BasePanelPresenter
+public partial class CraftingMaterialPanelPresenter : BasePanelPresenter
 {
     private const int _numberOfSlotsInRow = 5;
 
@@ -28,7 +25,7 @@ public class CraftingMaterialPanelPresenter : BasePanelPresenter
     /// </summary>
     private CompositeDisposable _disposable = new CompositeDisposable();
 
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
 
     [AllowedOnlyInSubClass]
     [Inject]
@@ -79,7 +76,7 @@ public class CraftingMaterialPanelPresenter : BasePanelPresenter
     }
 
     [AllowedOnlyInSubClass]
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
     }

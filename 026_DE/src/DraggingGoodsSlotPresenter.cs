@@ -1,18 +1,15 @@
 using DG.Tweening;
-using MasterAudio;
 using MibeVik.AssetManagement;
 using MibeVik.Extension;
 using MibeVik.Popup;
-using Scene.Town;
-using Scene.Village;
 using TMPro;
-using UI;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using De.Scenes;
 
 
-public class DraggingGoodsSlotPresenter : BaseSlotPresenter<DraggingGoodsSlotModel>
+public partial class DraggingGoodsSlotPresenter : BaseSlotPresenter<DraggingGoodsSlotModel>
 {
     private DraggingGoodsSlotModel _model;
     public override DraggingGoodsSlotModel SlotModel

@@ -1,18 +1,11 @@
 using De.InGame;
 using Cysharp.Threading.Tasks;
-using De.UI;
 using MibeVik;
-using De.Scene.Data;
-using De.DB;
-using De.Sound;
 using System;
 using UniRx;
 
-using Cysharp.Threading.Tasks.Linq;
-using De.StreamingAssets;
 using De.Input;
-using InputActions;
-using Mkey;
+using static InputActions;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 
@@ -20,7 +13,7 @@ using UnityEngine.InputSystem;
 /// <summary>
 /// Confirmation popup for swapping a staff member; it takes mouse, keyboard and gamepad input.
 /// </summary>
-public class EmployeeChangeConfirmPopupPresenter : GamePopupPresenter
+public partial class EmployeeChangeConfirmPopupPresenter : GamePopupPresenter
 {
     private GameInputManager GameInputManager { get => MyApp.MyGameInput; }
 

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-public class EmployeeChangeConfirmPopupView : MibeVik.Mvp.View
+public partial class EmployeeChangeConfirmPopupView : MibeVik.Mvp.View
 {
 
 		private static readonly nint NativeFieldInfoPtr_contents;

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using InputIcons;
 using MibeVik;
 using MibeVik.AssetManagement;
-using MibeVik.Common.Utility;
 using MibeVik.Popup;
 using Spine;
 using Spine.Unity;
@@ -116,7 +115,7 @@ public class EmployeeFirePopupPresenter : GamePopupPresenter
 #endif
     }
 
-    public override void Close(Il2CppSystem.Object result = null)
+    public override void Close(object result = null)
     {
         CancelSkeletonLoad();
 #if UNITY_IOS

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EnhancedUI.EnhancedScroller;
-using Nemo.UI;
 using UniRx;
 using UnityEngine;
+using De.Scenes;
 
-public class EmployeeScrollerPresenter : VerticalScrollerPresenter<EmployeeCardModel>
+public partial class EmployeeScrollerPresenter : VerticalScrollerPresenter<EmployeeCardModel>
 {
-    protected override BaseScrollerModel<EmployeeCardModel> ScrollerModel => _model;
+    public override BaseScrollerModel<EmployeeCardModel> ScrollerModel => _model;
     public EnhancedScrollerCellView _cellViewPrefab;
     public float _cellSize;
 
@@ -19,18 +19,20 @@ public class EmployeeScrollerPresenter : VerticalScrollerPresenter<EmployeeCardM
     public List<EmployeeCardModel> _cardModels = new List<EmployeeCardModel>();
     public CompositeDisposable _disposable = new CompositeDisposable();
 
-    protected override int GetColumnCount() { return 3; }
-    protected override List<EmployeeCardModel> BuildSlotModels()
+    public override int GetColumnCount() { return 3; }
+    public override Il2CppSystem.Collections.Generic.List<EmployeeCardModel> BuildSlotModels()
     {
         // The card list is rebuilt from the current mode on every build. A mode outside the three
         // cases keeps the previous list.
         BuildCardModels();
-        return _cardModels;
+        var slotModels = new Il2CppSystem.Collections.Generic.List<EmployeeCardModel>();
+        _cardModels.ForEach(slotModels.Add);
+        return slotModels;
     }
 
-    protected override int GetItemCount() { return _cardModels.Count; }
+    public override int GetItemCount() { return _cardModels.Count; }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
         _disposable?.Dispose();

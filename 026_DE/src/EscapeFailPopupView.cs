@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 
-public class EscapeFailPopupView : MibeVik.Mvp.View
+public partial class EscapeFailPopupView : MibeVik.Mvp.View
 {
 	static EscapeFailPopupView() {
 		// The class pointer must be resolved and the native class initialised before any field or

@@ -4,6 +4,7 @@ using UniRx;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
+using De.Scenes;
 
 public class GoodsQuantityPopupPresenter : GamePopupPresenter
 {

@@ -4,11 +4,12 @@ using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
 using GameCommon.Enum;
+using De.Scenes;
 
 using Popup = MibeVik.Popup;
 
 #region Sub Classes
-public class GoodsSlotPresenter : BaseSlotPresenter<GoodsSlotModel>
+public partial class GoodsSlotPresenter : BaseSlotPresenter<GoodsSlotModel>
 {
     #region Use Dependency Injection
     private GoodsSlotModel _model;
@@ -16,8 +17,8 @@ public class GoodsSlotPresenter : BaseSlotPresenter<GoodsSlotModel>
     private AssetManager _assetManager;
     private PlayerManager _playerManager;
     private Popup.PopupManager _popupManager;
-    protected override GoodsSlotModel SlotModel => _model;
-    protected override Button Button => _view.Button;
+    public override GoodsSlotModel SlotModel => _model;
+    public override Button Button => _view.Button;
     public void OnInject(GoodsSlotModel model)
     {
         _model = model;
@@ -32,7 +33,7 @@ public class GoodsSlotPresenter : BaseSlotPresenter<GoodsSlotModel>
     }
     #endregion
 
-    protected override void OnClick()
+    public override void OnClick()
     {
         base.OnClick();
         // A tooltip that opened handles the tap, so the select sound only plays when no popup was

@@ -1,10 +1,10 @@
 using Cysharp.Threading.Tasks;
 using De.Input;
-using De.UI;
-using InputActions;
+using static InputActions;
 using UnityEngine.InputSystem;
+using MibeVik;
 
-public class HelpPopupPresenter : GamePopupPresenter
+public partial class HelpPopupPresenter : GamePopupPresenter
 {
 	private HelpPopupView _view;
 	private SoundManager _soundManager;

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Managed view of the native help popup. The capitalised properties call the native getters. The
 /// lowercase properties read and write the backing fields directly, and only they can be set.
 /// </summary>
-public class HelpPopupView : MibeVik.Mvp.View
+public partial class HelpPopupView : MibeVik.Mvp.View
 {
 	private static readonly IntPtr NativeFieldInfoPtr_background;
 	private static readonly IntPtr NativeFieldInfoPtr_content;

@@ -8,7 +8,7 @@ namespace VContainer
     /// Wrapper for VContainer.dll's IObjectResolver interface, the built container. Inject is the
     /// member the parts call; it is dispatched to the implementation on the object's native class.
     /// </summary>
-    public class IObjectResolver : Il2CppObjectBase
+    public partial class IObjectResolver : Il2CppObjectBase
     {
         private static readonly nint NativeMethodInfoPtr_Inject_Public_Abstract_Virtual_New_Void_Object_0;
 

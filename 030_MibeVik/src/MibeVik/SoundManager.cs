@@ -15,7 +15,7 @@ namespace MibeVik;
 /// Managed wrapper over the native SoundManager object. Each member forwards to the native runtime,
 /// so state lives in native memory and the wrapper holds no copy of it.
 /// </summary>
-public class SoundManager : MonoBase
+public partial class SoundManager : MonoBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_MakeSfxName_String_String;
 	private static readonly nint NativeFieldInfoPtr__listenerTf;

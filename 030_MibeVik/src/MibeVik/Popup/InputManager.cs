@@ -8,7 +8,7 @@ namespace MibeVik.Popup;
 /// members only): the component that tracks the player's control device; the game's own input
 /// manager derives from it.
 /// </summary>
-public class InputManager : MonoBase
+public partial class InputManager : MonoBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_IsGamePad_Public_get_Boolean_0;
 

@@ -24,4 +24,12 @@ public class UnityEvent : UnityEventBase
         IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    /// <summary>The native Invoke: runs the listeners (ConsumeConfirmPopupPresenter presses its view's buttons so).</summary>
+    public unsafe void Invoke()
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "Invoke", "System.Void");
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

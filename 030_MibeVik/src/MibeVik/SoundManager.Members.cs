@@ -1,0 +1,13 @@
+// The members of SoundManager that 026's popups call and the wrapper does not list (native methods looked up by name):
+// PlaySe (HelpPopupPresenter).
+namespace MibeVik;
+
+public partial class SoundManager
+{
+    public unsafe void PlaySe(string seName)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(seName);
+        NativeMember.Call<SoundManager>(this, "PlaySe", "System.Void", args, "System.String");
+    }
+}
