@@ -5,7 +5,6 @@
 // looked up by name; assembly inferred).
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using VContainer;
 
 public partial class ConsumeConfirmPopupPresenter
@@ -25,14 +24,6 @@ public partial class ConsumeConfirmPopupPresenter
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_IsFocusInputField = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GameCommon"), false, "get_IsFocusInputField", "System.Boolean");
 
-        public static unsafe bool IsFocusInputField
-        {
-            get
-            {
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFocusInputField, IntPtr.Zero, null, out IntPtr exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
-            }
-        }
+        public static bool IsFocusInputField => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_get_IsFocusInputField, null));
     }
 }
