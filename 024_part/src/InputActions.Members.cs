@@ -1,6 +1,6 @@
 // The actions and maps of InputActions that 026's popups read and the map wrappers do not list (native getters looked
-// up by name; an action is asked of the unboxed map struct, as the listed ones are): UiActions' Cancel, Confirm,
-// Submit, Navigate, ScrollWheel and OnAction, UiKeyboardActions' Esc, Submit and OnAction, UiPadActions' Tl and Tr,
+// up by name; an action is asked of the unboxed map struct, as the listed ones are): UiActions' Cancel (and the
+// ClickOrTouch and DevConsole TycoonCancelConfirmPopupPresenter reads), Confirm, Submit, Navigate, ScrollWheel and OnAction, UiKeyboardActions' Esc, Submit and OnAction, UiPadActions' Tl and Tr,
 // and the UI / UIKeyboard maps under the names GoodsQuantityPopupPresenter and ConsumeConfirmPopupPresenter use.
 using System;
 using Il2CppInterop.Runtime;
@@ -16,6 +16,10 @@ public partial class InputActions
 	public sealed partial class UiActions
 	{
 		public InputAction Cancel => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Cancel");
+
+		public InputAction ClickOrTouch => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_ClickOrTouch");
+
+		public InputAction DevConsole => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_DevConsole");
 
 		public InputAction Confirm => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Confirm");
 

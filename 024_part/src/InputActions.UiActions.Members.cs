@@ -1,0 +1,12 @@
+// The UI actions the De.Scenes popups read and the map wrappers do not list: UiActions.Decide (Cancel stands in InputActions.Members.cs; native
+// getters looked up by name, called on the unboxed map struct, as the listed ones are).
+using Il2CppInterop.Runtime;
+using UnityEngine.InputSystem;
+
+public partial class InputActions
+{
+	public sealed partial class UiActions
+	{
+		public InputAction Decide => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Decide");
+	}
+}
