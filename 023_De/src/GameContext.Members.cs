@@ -1,6 +1,14 @@
-// The members of GameContext that 026's popups call and the stand-in does not list (native getters looked up by
-// name): the static SoundManager (HelpPopupPresenter).
+// GameContext's members that the 026 HUD and popups read and no copy of the class holds: native fields and getters
+// looked up by name (the static SoundManager: HelpPopupPresenter).
+using System;
+using Il2CppInterop.Runtime;
+
 public partial class GameContext
 {
+    private static readonly IntPtr NativeFieldInfoPtr__enemyDataManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameContext"), "_enemyDataManager");
+
+    /// <summary>The enemy data the quest HUD colours its targets from; the HUD only hands it on, so it stays a plain object.</summary>
+    public Il2CppSystem.Object _enemyDataManager => NativeMember.Object<Il2CppSystem.Object>(this, NativeFieldInfoPtr__enemyDataManager);
+
     public static MibeVik.SoundManager SoundManager => NativeMember.Object<GameContext, MibeVik.SoundManager>(null, "get_SoundManager", "MibeVik.SoundManager");
 }
