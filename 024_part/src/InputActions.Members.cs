@@ -1,7 +1,7 @@
 // The actions and maps of InputActions that 026's popups read and the map wrappers do not list (native getters looked
 // up by name; an action is asked of the unboxed map struct, as the listed ones are): UiActions' Cancel (and the
 // ClickOrTouch and DevConsole TycoonCancelConfirmPopupPresenter reads), Confirm, Submit, Navigate, ScrollWheel and OnAction, UiKeyboardActions' Esc, Submit and OnAction, UiPadActions' Tl and Tr,
-// and the UI / UIKeyboard maps under the names GoodsQuantityPopupPresenter and ConsumeConfirmPopupPresenter use.
+// and the UIKeyboard map under the name GoodsQuantityPopupPresenter uses (UI: below).
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.Events;
@@ -9,8 +9,6 @@ using UnityEngine.InputSystem;
 
 public partial class InputActions
 {
-	public UiActions UI => new UiActions(NativeMember.Call<InputActions>(this, "get_UI", "InputActions.UiActions"));
-
 	public UiKeyboardActions UIKeyboard => new UiKeyboardActions(NativeMember.Call<InputActions>(this, "get_UIKeyboard", "InputActions.UiKeyboardActions"));
 
 	public sealed partial class UiActions
@@ -46,5 +44,21 @@ public partial class InputActions
 		public InputAction Tl => UiNavigation.Action(this, Il2CppClassPointerStore<UiPadActions>.NativeClassPtr, "get_Tl");
 
 		public InputAction Tr => UiNavigation.Action(this, Il2CppClassPointerStore<UiPadActions>.NativeClassPtr, "get_Tr");
+	}
+}
+
+// The member of InputActions that CampaignCompletePopupPresenter reads and no copy of the class lists (native getter
+// looked up by name; the map comes back as its struct wrapper, as the listed maps do).
+public partial class InputActions
+{
+	public unsafe UiActions UI
+	{
+		get
+		{
+			System.IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions>.NativeClassPtr, false, "get_UI", "InputActions+UiActions");
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return new UiActions(result);
+		}
 	}
 }
