@@ -100,4 +100,7 @@ public partial class GameInputManager
     {
         Playstation
     }
+
+    /// <summary>The native generic GetManager (looked up by name): the manager of that type.</summary>
+    public T GetManager<T>() => NativeMember.Wrap<T>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, true, "GetManager", "T"), this));
 }

@@ -15,6 +15,7 @@ using GameCommon;
 using GameCommon.Table;
 
 
+using Master;
 using static InputActions;
 
 /// <summary>

@@ -8,7 +8,7 @@ using UnityEngine.UI;
 /// expression-bodied properties only expose them read-only, so screen logic cannot replace a
 /// reference at runtime.
 /// </summary>
-public class ArchiveGlossaryPopupView : MibeVik.Mvp.View
+public partial class ArchiveGlossaryPopupView : MibeVik.Mvp.View
 {
     /// <summary>
     /// Nothing here checks for null, so an unassigned field stays null and surfaces only when a

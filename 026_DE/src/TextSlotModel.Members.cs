@@ -14,3 +14,10 @@ public partial class TextSlotModel
     {
     }
 }
+
+// The member of TextSlotModel that ArchiveGlossaryPopupPresenter reads and no copy lists: the data the slot shows (a
+// glossary row there), the native getter looked up by name.
+public partial class TextSlotModel
+{
+    public Il2CppSystem.Object DataModel => NativeMember.Wrap<Il2CppSystem.Object>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotModel>.NativeClassPtr, false, "get_DataModel", "System.Object"), this));
+}

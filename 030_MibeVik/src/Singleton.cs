@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-public class Singleton<T> : Il2CppSystem.Object where T : class, new()
+public partial class Singleton<T> : Il2CppSystem.Object where T : class, new()
 {
     private static readonly IntPtr NativeFieldInfoPtr_instance;
     private static readonly IntPtr NativeMethodInfoPtr_get_I_Public_Static_get_T_0;

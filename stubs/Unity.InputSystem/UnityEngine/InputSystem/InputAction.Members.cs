@@ -1,5 +1,5 @@
-// Stand-in for members of Unity.InputSystem.dll's InputAction.CallbackContext that the parts call besides those in
-// InputAction.cs (wrapper style, looked up by name, called on the unboxed context).
+// Stand-in for members of Unity.InputSystem.dll's InputAction and InputAction.CallbackContext that the parts call besides
+// those in InputAction.cs (wrapper style, looked up by name, called on the unboxed context).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -20,5 +20,15 @@ public partial class InputAction
                 return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
+    }
+
+    /// <summary>The action's current value as <typeparamref name="TValue"/> (the generic native ReadValue closed over it).</summary>
+    public unsafe TValue ReadValue<TValue>() where TValue : unmanaged
+    {
+        IntPtr open = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputAction>.NativeClassPtr, true, "ReadValue", "TValue");
+        IntPtr method = Il2CppRuntimeHost.GenericMethod(open, new[] { Il2CppClassPointerStore<TValue>.NativeClassPtr });
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? default : *(TValue*)IL2CPP.il2cpp_object_unbox(result);
     }
 }
