@@ -2,9 +2,11 @@ using System;
 using System.Linq;
 using DarkTonic.MasterAudio;
 using GameCommon;
+using GameCommon.Enum;
 using GameCommon.Table;
 using UniRx;
 using UnityEngine;
+using MibeVik.Mvp;
 using Color = UnityEngine.Color;
 using Input = GameCommon.Input;
 using TCharacter = GameCommon.Table.TCharacter;
@@ -165,7 +167,7 @@ public partial class CharacterView : UnitView
         Ray mouseRay = View.MainCamera.ScreenPointToRay(aimPos);
         // The plane sits at the character's own height, so the aim point is where the mouse ray
         // meets the floor the character stands on, not world height zero.
-        Plane zeroHeightPlane = new Plane(Vector3.up, Model.Position.Packed.y);
+        Plane zeroHeightPlane = new Plane(Vector3.up, Model.Position.y);
         // If the ray is parallel to the plane or points away from it, aimPos keeps the raw
         // screen-space mouse position and the distance ordering below compares against that
         // instead.

@@ -5,7 +5,7 @@ using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-public class GameMapManager : MonoBehaviour
+public partial class GameMapManager : MonoBehaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_ExtendedMapBounds;
     private static readonly IntPtr NativeMethodInfoPtr_get_MapBoundCirlce;

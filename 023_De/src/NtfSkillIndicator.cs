@@ -4,7 +4,7 @@ using System;
 /// Managed view of a native notification object. All data lives in native memory, and each access
 /// goes through the runtime, either as a getter call or as a direct field read.
 /// </summary>
-public class NtfSkillIndicator : BaseMessage
+public partial class NtfSkillIndicator : BaseMessage
 {
     /// <summary>
     /// Native field handles. They stay zero until the static constructor assigns them, and the raw

@@ -210,6 +210,20 @@ namespace UniRx
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<Unit>>(result);
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_Pairwise_Public_Static_IObservable_1_Pair_1_T_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "Pairwise", "System.IObservable<UniRx.Pair<T>>", "System.IObservable<T>");
+
+        /// <summary>Each value of the source with the one before it (none for the first).</summary>
+        public static unsafe Il2CppSystem.IObservable<Pair<T>> Pairwise<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_Pairwise_Public_Static_IObservable_1_Pair_1_T_IObservable_1_T_0), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<Pair<T>>>(result);
+        }
+
+        public static Il2CppSystem.IObservable<Pair<T>> Pairwise<T>(this IObservable<T> source) => AsNative(source).Pairwise();
+
         private static IntPtr MakeGeneric<T>(IntPtr method)
         {
             return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));

@@ -19,4 +19,29 @@ public sealed class Pair<T> : Il2CppSystem.ValueType
 		: base(pointer)
 	{
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Previous = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Pair`1"), false, "get_Previous", "T");
+	private static readonly IntPtr NativeMethodInfoPtr_get_Current = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Pair`1"), false, "get_Current", "T");
+
+	/// <summary>The value before (023's CharacterView).</summary>
+	public unsafe T Previous
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Previous, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+		}
+	}
+
+	/// <summary>The value now (023's CharacterView).</summary>
+	public unsafe T Current
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+		}
+	}
 }

@@ -101,4 +101,16 @@ public class Camera : Behaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result;
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_ScreenPointToRay_Public_Ray_Vector3_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Camera"), false, "ScreenPointToRay", "UnityEngine.Ray", "UnityEngine.Vector3");
+
+    /// <summary>The ray from the camera through a screen point (the engine's).</summary>
+    public unsafe Ray ScreenPointToRay(Vector3 pos)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&pos);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenPointToRay_Public_Ray_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(Ray*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

@@ -36,6 +36,8 @@ public struct Mathf
     /// <summary>Nearest int; a value halfway between two ints goes to the even one, as the engine's does.</summary>
     public static int RoundToInt(float f) => (int)Math.Round(f);
 
+    public const float Infinity = float.PositiveInfinity;
+
     /// <summary>value held between min and max.</summary>
     public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
 

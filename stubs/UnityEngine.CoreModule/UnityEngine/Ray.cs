@@ -32,4 +32,7 @@ public struct Ray
         get => m_Direction;
         set => m_Direction = value.normalized;
     }
+
+    /// <summary>The point at distance units along the ray.</summary>
+    public Vector3 GetPoint(float distance) => m_Origin + m_Direction * distance;
 }

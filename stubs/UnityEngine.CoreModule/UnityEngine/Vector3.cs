@@ -67,4 +67,8 @@ public struct Vector3
     public static Vector3 one => new Vector3(1f, 1f, 1f);
 
     public static Vector3 forward => new Vector3(0f, 0f, 1f);
+
+    public static Vector3 up => new Vector3(0f, 1f, 0f);
+
+    public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
 }

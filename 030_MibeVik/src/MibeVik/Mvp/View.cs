@@ -8,7 +8,7 @@ namespace MibeVik.Mvp;
 /// Managed wrapper for the native MVP view base: the component that popup and panel views derive
 /// from.
 /// </summary>
-public class View : MonoBehaviour
+public partial class View : MonoBehaviour
 {
 	static View()
 	{

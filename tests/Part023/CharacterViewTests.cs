@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using Game.Tests.Part030;
+using Game.Tests.Support;
+using Il2CppInterop.Runtime;
+using UniRx;
+using Xunit;
+
+namespace Game.Tests.Part023;
+
+/// <summary>An object a character can interact with (the interface's members are the native ones).</summary>
+public sealed class Interactive : Il2CppSystem.Object, IInteractiveObject
+{
+    static Interactive()
+    {
+        Il2CppClassPointerStore<Interactive>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Tests.dll", "Game.Tests.Part023", "Interactive");
+    }
+
+    public Interactive(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+/// <summary>CharacterView, once Init wires it to its player: when the interactive object under the player's aim
+/// changes, the tutorial highlight leaves the previous object and goes to the new one, but only on the character that
+/// the local player owns; on another player's character nothing is highlighted.</summary>
+public unsafe class CharacterViewTests
+{
+    private static void Answer(IntPtr klass, string name, string returnType, Func<IntPtr, IntPtr[], IntPtr> body, params string[] argTypes) =>
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(klass, false, name, returnType, argTypes),
+            (instance, args) => body(instance, argTypes.Length == 0 ? null : new[] { ((IntPtr*)args)[0] }));
+
+    [Theory]
+    [InlineData(5UL, true)]
+    [InlineData(6UL, false)]
+    public void ChangedAimTargetIsHighlightedOnlyOnTheLocalPlayersCharacter(ulong selfPlayerId, bool highlighted)
+    {
+        var view = Native.New<CharacterView>();
+        var model = Native.New<CharacterModel>();
+        var processor = Native.New<PlayerProcessor>();
+        var player = Native.New<GamePlayer>();
+        var pairs = Native.New<Il2CppSystem.Object>();
+        var pair = Native.New<Pair<IInteractiveObject>>();
+        IntPtr previous = Native.New<Interactive>().Pointer, current = Native.New<Interactive>().Pointer, onChanged = IntPtr.Zero;
+        var heard = new List<(string, IntPtr)>();
+        Answer(Il2CppClassPointerStore<CharacterView>.NativeClassPtr, "get_Model", "UnitModel", (self, _) => self == view.Pointer ? model.Pointer : IntPtr.Zero);
+        Answer(Il2CppClassPointerStore<CharacterModel>.NativeClassPtr, "get_ClientId", "UInt64", (_, _) => Il2CppRuntimeHost.Box(5UL));
+        Answer(Il2CppClassPointerStore<GameSystem>.NativeClassPtr, "get_PlayerProcessor", "PlayerProcessor", (_, _) => processor.Pointer);
+        Answer(Il2CppClassPointerStore<PlayerProcessor>.NativeClassPtr, "get_SelfPlayerId", "System.UInt64", (_, _) => Il2CppRuntimeHost.Box(selfPlayerId));
+        Answer(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "get_RxCharacter", "UniRx.ReactiveProperty<Character>", (_, _) => Native.New<ReactiveProperty<Character>>().Pointer);
+        var pairClass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Pair`1");
+        Answer(pairClass, "get_Previous", "T", (self, _) => self == IL2CPP.il2cpp_object_unbox(pair.Pointer) ? previous : IntPtr.Zero);
+        Answer(pairClass, "get_Current", "T", (self, _) => self == IL2CPP.il2cpp_object_unbox(pair.Pointer) ? current : IntPtr.Zero);
+        var tutorial = Il2CppClassPointerStore<TutorialEventProcessor>.NativeClassPtr;
+        Answer(tutorial, "BrightSelected", "System.Void", (_, args) => { heard.Add(("selected", args[0])); return IntPtr.Zero; }, "IInteractiveObject");
+        Answer(tutorial, "BrightEvent", "System.Void", (_, args) => { heard.Add(("event", args[0])); return IntPtr.Zero; }, "IInteractiveObject");
+        var observable = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(observable, IL2CPP.GetIl2CppMethod(observable, true, "Pairwise", "System.IObservable<UniRx.Pair<T>>", "System.IObservable<T>"), Il2CppClassPointerStore<IInteractiveObject>.NativeClassPtr),
+            (instance, args) => ((IntPtr*)args)[0] == view.RxInteractiveObject.Pointer ? pairs.Pointer : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Pair<IInteractiveObject>>.NativeClassPtr),
+            (instance, args) => { if (((IntPtr*)args)[0] == pairs.Pointer) onChanged = ((IntPtr*)args)[1]; return IntPtr.Zero; });
+
+        view.Init(player);
+        new Il2CppSystem.Action<Pair<IInteractiveObject>>(onChanged).Invoke(pair);
+
+        Assert.Equal(highlighted ? new[] { ("selected", previous), ("event", current) } : Array.Empty<(string, IntPtr)>(), heard);
+    }
+}
