@@ -17,7 +17,7 @@ using De.InGame;
 /// wrapped pointer. Every member resolves the override on the live object and forwards the call to
 /// it.
 /// </summary>
-public class IRoomMatchmaker : Il2CppObjectBase
+public partial class IRoomMatchmaker : Il2CppObjectBase
 {
     private static readonly IntPtr NativeMethodInfoPtr_CreateLobby_Public_Abstract_Virtual_New_UniTask_1_ECreateLobbyResult_MatchingLobbyOptions_0;
     

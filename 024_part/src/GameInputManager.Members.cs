@@ -31,3 +31,11 @@ public partial class GameInputManager
     /// <summary>The input action asset the manager drives (InGameKeyGuidePanelPresenter reads its in-game map).</summary>
     public InputActions GameInputActions => NativeMember.Wrap<InputActions>(NativeMember.Call(NativeMethodInfoPtr_get_GameInputActions, this));
 }
+
+/// <summary>The members of GameInputManager that RoomCodeDisplayPopupPresenter calls and no copy holds (looked up by name).</summary>
+public partial class GameInputManager
+{
+    public InputActions.UiActions Ui => NativeMember.Wrap<InputActions.UiActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_Ui", "InputActions/UiActions"), this));
+
+    public Il2CppSystem.IObservable<UniRx.Unit> OnDeviceChange => NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_OnDeviceChange", "System.IObservable<UniRx.Unit>"), this));
+}

@@ -1,13 +1,13 @@
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using UniRx;
 using UniRx.Triggers;
+using DE.Scenes.MVP_Base;
 using UnityEngine.UI;
 
 public class OptionPadPanelPresenter : BasePanelPresenter
 {
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
     public OptionPadPanelModel _model;
     public OptionPadPanelView _view;
     public InputService _inputService;
@@ -25,7 +25,7 @@ public class OptionPadPanelPresenter : BasePanelPresenter
         Scroller
     }
     
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         _rebindCts?.Dispose();
     }
@@ -66,12 +66,12 @@ public class OptionPadPanelPresenter : BasePanelPresenter
             }).AddTo(_disposable);
     }
 
-    protected override void OnInputEnabled()
+    public override void OnInputEnabled()
     {
         base.OnInputEnabled();
     }
 
-    protected override void OnInputDisabled()
+    public override void OnInputDisabled()
     {
         base.OnInputDisabled();
     }

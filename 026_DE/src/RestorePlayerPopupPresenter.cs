@@ -3,10 +3,9 @@ using System.Linq;
 
 using Cysharp.Threading.Tasks;
 
-using Febucci.TextAnimatorForUnity;
 
-using MibeVik.DA;
 using MibeVik.Extension;
+using De.Scenes;
 using MibeVik.Popup;
 
 using UnityEngine;

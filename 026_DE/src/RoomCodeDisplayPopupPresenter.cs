@@ -2,11 +2,8 @@ using System;
 using Cysharp.Threading.Tasks;
 using DarkTonic.MasterAudio;
 using De.InGame;
-using De.Input.Info;
-using InputActions;
 using MibeVik;
 using MibeVik.Popup;
-using MibeVik.Rx.Extententions;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
@@ -14,7 +11,7 @@ using UnityEngine.UI;
 using UniRx;
 using Random = UnityEngine.Random;
 
-public class RoomCodeDisplayPopupPresenter : GamePopupPresenter
+public partial class RoomCodeDisplayPopupPresenter : GamePopupPresenter
 {
     /// <summary>
     /// This opts the popup into input action handling, which also brings the cancel binding below

@@ -6,7 +6,7 @@ using UnityEngine;
 /// View for the room-code pop-up: holds the background, code text, copy button, lock icon,
 /// show/hide switch and confirm button, with no behaviour of its own.
 /// </summary>
-public class RoomCodeDisplayPopupView : MibeVik.Mvp.View {
+public partial class RoomCodeDisplayPopupView : MibeVik.Mvp.View {
 	public RoomCodeDisplayPopupView() : base() { }
 	/// <summary>
 	/// Pointer constructor lets the Il2CppInterop runtime wrap an existing native object; keep it,
