@@ -1,4 +1,5 @@
-// GameContext's members that the 026 HUD and popups read and no copy of the class holds: native fields looked up by name.
+// GameContext's members that the 026 HUD and popups read and no copy of the class holds: native fields and getters
+// looked up by name (the static SoundManager: HelpPopupPresenter).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -12,4 +13,6 @@ public partial class GameContext
 
     /// <summary>The input manager CampaignCompletePopupPresenter reads its UI map from.</summary>
     public GameInputManager _inputManager => NativeMember.Object<GameInputManager>(this, NativeFieldInfoPtr__inputManager);
+
+    public static MibeVik.SoundManager SoundManager => NativeMember.Object<GameContext, MibeVik.SoundManager>(null, "get_SoundManager", "MibeVik.SoundManager");
 }
