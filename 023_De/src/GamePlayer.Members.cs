@@ -1,5 +1,6 @@
-// Members of GamePlayer that CharacterView.cs reads and no copy declares: native getters looked up by name on the native
-// class (De.InGame.dll, global namespace): the player's character as a reactive value, and its map.
+// Members of GamePlayer that its callers read and no copy declares: native getters looked up by name on the native
+// class (De.InGame.dll, global namespace): the player's character as a reactive value and its map (CharacterView), and
+// its Id (SalesSlotPresenter).
 using System;
 using Il2CppInterop.Runtime;
 using UniRx;
@@ -12,4 +13,6 @@ public partial class GamePlayer
 	public ReactiveProperty<Character> RxCharacter => NativeMember.Wrap<ReactiveProperty<Character>>(NativeMember.Call(NativeMethodInfoPtr_get_RxCharacter, this));
 
 	public GameMapManager map => NativeMember.Wrap<GameMapManager>(NativeMember.Call(NativeMethodInfoPtr_get_map, this));
+
+	public ulong Id => NativeMember.Unbox<ulong>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "get_Id", "System.UInt64"), this));
 }

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine.UI;
 
 /// <summary>
 /// The members of GameInputManager that the parts call and no copy holds (wrapper style, looked up by name).
@@ -30,4 +31,81 @@ public partial class GameInputManager
 
     /// <summary>The input action asset the manager drives (InGameKeyGuidePanelPresenter reads its in-game map).</summary>
     public InputActions GameInputActions => NativeMember.Wrap<InputActions>(NativeMember.Call(NativeMethodInfoPtr_get_GameInputActions, this));
+
+    // Looked up with the class (a static initialiser runs before the static constructor), before any object is laid out.
+    private static readonly IntPtr NativeFieldInfoPtr_actions = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), "actions");
+
+    /// <summary>Turns on the input group of that name (CampaignListPanelPresenter: "CampaignList").</summary>
+    public unsafe void ActivateGroup(string groupName)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        InvokeGameInputManagerMember("ActivateGroup", "System.Void", args, "System.String");
+    }
+
+    public unsafe void DeactivateGroup(string groupName)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        InvokeGameInputManagerMember("DeactivateGroup", "System.Void", args, "System.String");
+    }
+
+    public unsafe void AddTargetImage(Button target)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+        InvokeGameInputManagerMember("AddTargetImage", "System.Void", args, "UnityEngine.UI.Button");
+    }
+
+    public unsafe void RemoveTargetImage(Button target)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+        InvokeGameInputManagerMember("RemoveTargetImage", "System.Void", args, "UnityEngine.UI.Button");
+    }
+
+    /// <summary>The native field actions: the input action set the popups read their maps from.</summary>
+    public unsafe InputActions actions
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actions));
+            return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InputActions>(value);
+        }
+    }
+
+    private unsafe IntPtr InvokeGameInputManagerMember(string name, string returnType, IntPtr* args, params string[] argTypes)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, name, returnType, argTypes);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    // ConsumeConfirmPopupPresenter, HelpPopupPresenter: the action maps under the names they use (GameActions,
+    // PlayerInputs), the gamepad mapping calls, and the layout type compared (GamepadType: its one called member).
+    public InputActions GameActions => NativeMember.Object<GameInputManager, InputActions>(this, "get_GameActions", "InputActions");
+
+    public InputActions PlayerInputs => NativeMember.Object<GameInputManager, InputActions>(this, "get_PlayerInputs", "InputActions");
+
+    public void InitMappingDevice() => NativeMember.Call<GameInputManager>(this, "InitMappingDevice", "System.Void");
+
+    public GamePadKeyMappingConfig GetGamePadKeyMappingConfig() =>
+        NativeMember.Object<GameInputManager, GamePadKeyMappingConfig>(this, "GetGamePadKeyMappingConfig", "GamePadKeyMappingConfig");
+
+    public GamepadType GamepadLayoutType => NativeMember.Value<GameInputManager, GamepadType>(this, "get_GamepadLayoutType", "GameInputManager.GamepadType");
+
+    /// <summary>The gamepad layouts; ConsumeConfirmPopupPresenter names only Playstation (its native value is not known here).</summary>
+    public enum GamepadType
+    {
+        Playstation
+    }
+}
+
+/// <summary>The members of GameInputManager that RoomCodeDisplayPopupPresenter calls and no copy holds (looked up by name).</summary>
+public partial class GameInputManager
+{
+    public InputActions.UiActions Ui => NativeMember.Wrap<InputActions.UiActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_Ui", "InputActions/UiActions"), this));
+
+    public Il2CppSystem.IObservable<UniRx.Unit> OnDeviceChange => NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_OnDeviceChange", "System.IObservable<UniRx.Unit>"), this));
 }

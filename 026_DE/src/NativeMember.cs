@@ -33,4 +33,37 @@ internal static unsafe class NativeMember
 
     /// <summary>The wrapper of an object pointer; zero is null.</summary>
     public static T Wrap<T>(IntPtr pointer) => pointer == IntPtr.Zero ? default : Il2CppObjectPool.Get<T>(pointer);
+
+    // By name: the method <name> of TClass's native class, looked up on its class pointer (IL2CPP.GetIl2CppMethod) and run
+    // on the object (null: a static member); its raw result, or the result read as the caller's type.
+    /// <summary>Runs the method <paramref name="name"/> of <typeparamref name="TClass"/>'s native class; its raw result.</summary>
+    public static IntPtr Call<TClass>(Il2CppObjectBase self, string name, string returnType, void** args, params string[] argTypes)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TClass>.NativeClassPtr, false, name, returnType, argTypes);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtrNotNull(self), args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    public static IntPtr Call<TClass>(Il2CppObjectBase self, string name, string returnType) => Call<TClass>(self, name, returnType, null);
+
+    public static T Object<TClass, T>(Il2CppObjectBase self, string name, string returnType) where T : Il2CppObjectBase =>
+        Object<TClass, T>(self, name, returnType, null);
+
+    public static T Value<TClass, T>(Il2CppObjectBase self, string name, string returnType) where T : unmanaged =>
+        Value<TClass, T>(self, name, returnType, null);
+
+    public static string String<TClass>(Il2CppObjectBase self, string name) => String<TClass>(self, name, null);
+
+    /// <summary>An object result (null for a zero pointer).</summary>
+    public static T Object<TClass, T>(Il2CppObjectBase self, string name, string returnType, void** args, params string[] argTypes) where T : Il2CppObjectBase
+        => Wrap<T>(Call<TClass>(self, name, returnType, args, argTypes));
+
+    /// <summary>A value result, unboxed (the default value when the method gives nothing back).</summary>
+    public static T Value<TClass, T>(Il2CppObjectBase self, string name, string returnType, void** args, params string[] argTypes) where T : unmanaged
+        => Unbox<T>(Call<TClass>(self, name, returnType, args, argTypes));
+
+    /// <summary>A string result, as managed text.</summary>
+    public static string String<TClass>(Il2CppObjectBase self, string name, void** args, params string[] argTypes) =>
+        IL2CPP.Il2CppStringToManaged(Call<TClass>(self, name, "System.String", args, argTypes));
 }

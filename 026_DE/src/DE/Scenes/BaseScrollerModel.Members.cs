@@ -16,4 +16,7 @@ public partial class BaseScrollerModel<TSlot>
     }
 
     public Il2CppSystem.Collections.Generic.List<TSlot> _cellDatas => NativeMember.Object<Il2CppSystem.Collections.Generic.List<TSlot>>(this, NativeFieldInfoPtr__cellDatas);
+
+    /// <summary>The items CampaignScrollerPresenter builds its slots from (plain, as the model's other members are).</summary>
+    public System.Collections.Generic.IEnumerable<Il2CppSystem.Object> collectionView { get; set; }
 }
