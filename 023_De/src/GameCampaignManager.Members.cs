@@ -11,4 +11,9 @@ public partial class GameCampaignManager
     public bool IsNowAvailable(CampaignTask task) => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_IsNowAvailable, this, IL2CPP.Il2CppObjectBaseToPtr(task)));
 
     public bool IsNowAchieved(CampaignTask task) => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_IsNowAchieved, this, IL2CPP.Il2CppObjectBaseToPtr(task)));
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsRunning = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager"), "IsRunning");
+
+    /// <summary>Whether an NPC campaign is running.</summary>
+    public UniRx.ReactiveProperty<bool> IsRunning => NativeMember.Object<UniRx.ReactiveProperty<bool>>(this, NativeFieldInfoPtr_IsRunning);
 }

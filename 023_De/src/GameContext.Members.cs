@@ -12,4 +12,9 @@ public partial class GameContext
 
     /// <summary>The input manager CampaignCompletePopupPresenter reads its UI map from.</summary>
     public GameInputManager _inputManager => NativeMember.Object<GameInputManager>(this, NativeFieldInfoPtr__inputManager);
+
+    private static readonly IntPtr NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameContext"), "State");
+
+    /// <summary>The campaign's state as it changes.</summary>
+    public UniRx.ReactiveProperty<GameCommon.Enum.ECampaignState> State => NativeMember.Object<UniRx.ReactiveProperty<GameCommon.Enum.ECampaignState>>(this, NativeFieldInfoPtr_State);
 }

@@ -11,4 +11,14 @@ public partial class GameLoungeQuestManager
     /// <summary>Each progress of a lounge quest task: the task and its progress count.</summary>
     public Subject<Il2CppSystem.ValueTuple<TLoungeQuestTask, int>> _loungeQuestProgressSubject =>
         NativeMember.Object<Subject<Il2CppSystem.ValueTuple<TLoungeQuestTask, int>>>(this, NativeFieldInfoPtr__loungeQuestProgressSubject);
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_AcceptableQuestCount = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameLoungeQuestManager"), false, "get_AcceptableQuestCount", "System.Int32");
+    private static readonly IntPtr NativeFieldInfoPtr_AcceptableQuestList = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameLoungeQuestManager"), "AcceptableQuestList");
+
+    /// <summary>How many lounge quests the player may hold at once.</summary>
+    public int AcceptableQuestCount => NativeMember.Unbox<int>(NativeMember.Call(NativeMethodInfoPtr_get_AcceptableQuestCount, this));
+
+    /// <summary>The accepted lounge quests by slot index.</summary>
+    public Il2CppSystem.Collections.Generic.Dictionary<int, LoungeQuest> AcceptableQuestList =>
+        NativeMember.Object<Il2CppSystem.Collections.Generic.Dictionary<int, LoungeQuest>>(this, NativeFieldInfoPtr_AcceptableQuestList);
 }

@@ -21,4 +21,13 @@ public partial class GameManager
 
     /// <summary>The lounge quest manager, under the name HudLoungeQuestSlotPresenter reads it by.</summary>
     public GameLoungeQuestManager LoungeQuest => LoungeQuestManager;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_MissionManager = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_MissionManager", "De.InGame.GameMissionManager");
+    private static readonly IntPtr NativeMethodInfoPtr_get_OnStageLoadCompletedRx = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_OnStageLoadCompletedRx", "UniRx.Subject<UniRx.Unit>");
+
+    /// <summary>The mission manager of the session.</summary>
+    public De.InGame.GameMissionManager MissionManager => NativeMember.Wrap<De.InGame.GameMissionManager>(NativeMember.Call(NativeMethodInfoPtr_get_MissionManager, this));
+
+    /// <summary>Fires when a stage has finished loading.</summary>
+    public static UniRx.Subject<UniRx.Unit> OnStageLoadCompletedRx => NativeMember.Wrap<UniRx.Subject<UniRx.Unit>>(NativeMember.Call(NativeMethodInfoPtr_get_OnStageLoadCompletedRx, null));
 }

@@ -8,7 +8,7 @@ using GameCommon.Enum;
 /// Managed view of a native Mission object; every member reads or writes through the native
 /// runtime, so state lives on the native side and this wrapper holds only the pointer.
 /// </summary>
-public class Mission : Il2CppSystem.Object
+public partial class Mission : Il2CppSystem.Object
 {
   /// <summary>
   /// Field and method handles are resolved once in the static constructor and reused by every

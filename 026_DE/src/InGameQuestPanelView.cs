@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// Wraps a native view object; the lower-case properties touch the backing fields directly, while
 /// the capitalised ones call the game's own getters.
 /// </summary>
-public unsafe class InGameQuestPanelView : View
+public unsafe partial class InGameQuestPanelView : View
 {
     private static readonly IntPtr NativeFieldInfoPtr_bG;
     private static readonly IntPtr NativeFieldInfoPtr_campaignAndLoungeRoot;

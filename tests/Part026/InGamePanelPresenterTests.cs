@@ -109,4 +109,63 @@ public unsafe class InGamePanelPresenterTests
         Assert.Equal((Nemo.EEventActionMap.INGAME_UI, Nemo.EEventSchemeActionMap.KEYBOARD), map);
         Assert.Equal(Nemo.EEventActionMap.INGAME_STATUS_PANEL, switchedTo);
     }
+
+    private static IntPtr GenericOf<TClass>(string handle, IntPtr argumentClass) =>
+        IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Static<TClass>(handle), Il2CppClassPointerStore<TClass>.NativeClassPtr))
+            .MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(argumentClass)) }))));
+
+    [Theory]
+    [InlineData(true, true, "", false)]
+    [InlineData(false, false, "4", true)]
+    public void MissionSlotShowsTheClearMarkOrItsOneBasedNumber(bool rewarded, bool clear, string label, bool openIconShown)
+    {
+        var view = Native.New<InGameQuestPanelView>();
+        var prefab = Native.New<GameObject>();
+        var slot = Native.New<GameObject>();
+        var icon = Native.New<PanelIcon>();
+        var text = Native.New<TMPro.TextMeshProUGUI>();
+        *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "missionSlotPrefab") = prefab.Pointer;
+        *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "SlotIconOpenName") = IL2CPP.ManagedStringToIl2Cpp("Open");
+        *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "SlotIconLockName") = IL2CPP.ManagedStringToIl2Cpp("Lock");
+        *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "PanelIcon") = icon.Pointer;
+        *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "PanelIconText") = text.Pointer;
+        Il2CppRuntimeHost.Register(GenericOf<UnityEngine.Object>("NativeMethodInfoPtr_Instantiate_Public_Static_T_T_Transform_Boolean_0", Il2CppClassPointerStore<GameObject>.NativeClassPtr),
+            (instance, args) => (IntPtr)args[0] == prefab.Pointer ? slot.Pointer : IntPtr.Zero);
+        // The slot's two icons, found by the view's names under the new slot.
+        var icons = new System.Collections.Generic.Dictionary<string, (Transform transform, GameObject go)>();
+        foreach (var name in new[] { "Open", "Lock" })
+            icons[name] = (Native.New<Transform>(), Native.New<GameObject>());
+        var transform = Native.New<Transform>();
+        Answer<GameObject>("get_transform", "UnityEngine.Transform", (instance, args) => instance == slot.Pointer ? transform.Pointer : IntPtr.Zero);
+        Answer<Transform>("Find", "UnityEngine.Transform", (instance, args) => icons[IL2CPP.Il2CppStringToManaged((IntPtr)args[0])].transform.Pointer, "System.String");
+        Answer<Component>("get_gameObject", "UnityEngine.GameObject", (instance, args) => icons["Open"].transform.Pointer == instance ? icons["Open"].go.Pointer : icons["Lock"].go.Pointer);
+        var active = new System.Collections.Generic.Dictionary<IntPtr, bool>();
+        Answer<GameObject>("SetActive", "System.Void", (instance, args) => { active[instance] = *(bool*)args[0]; return IntPtr.Zero; }, "System.Boolean");
+        string shownLabel = null;
+        bool? shownClear = null;
+        Answer<TMPro.TMP_Text>("set_text", "System.Void", (instance, args) => { shownLabel = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; }, "System.String");
+        Answer<PanelIcon>("set_IsClear", "System.Void", (instance, args) => { shownClear = *(bool*)args[0]; return IntPtr.Zero; }, "System.Boolean");
+        // Mission 3 of the session, rewarded or not.
+        var mission = Native.New<Mission>();
+        var isRewarded = Native.New<UniRx.ReactiveProperty<bool>>();
+        *(IntPtr*)Field<IntPtr, Mission>(mission, "IsRewarded") = isRewarded.Pointer;
+        Answer<UniRx.ReactiveProperty<bool>>("get_Value", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == isRewarded.Pointer && rewarded));
+        var missions = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, Mission>>();
+        Il2CppRuntimeHost.Register(Static<Il2CppSystem.Collections.Generic.Dictionary<int, Mission>>("NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TValue_TKey_0"),
+            (instance, args) => instance == missions.Pointer && *(int*)args[0] == 3 ? mission.Pointer : IntPtr.Zero);
+        var missionManager = Native.New<De.InGame.GameMissionManager>();
+        var gameManager = Native.New<GameManager>();
+        Answer<GameManager>("get_MissionManager", "De.InGame.GameMissionManager", (instance, args) => missionManager.Pointer);
+        missionManager.Missions = missions;
+        var presenter = new InGameQuestPanelPresenter();
+        Set(presenter, "_view", view);
+        Set(presenter, "_gameManager", gameManager);
+
+        Run(presenter, "AddMissionSlot", 3);
+
+        Assert.Equal(clear, shownClear);
+        Assert.Equal(label, shownLabel);
+        Assert.Equal(openIconShown, active[icons["Open"].go.Pointer]);
+        Assert.False(active[icons["Lock"].go.Pointer]);
+    }
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
-public class Object : Il2CppSystem.Object
+public partial class Object : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetInstanceID_Public_Int32_0;
 

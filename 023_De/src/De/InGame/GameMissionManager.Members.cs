@@ -23,4 +23,15 @@ public partial class GameMissionManager
 	{
 		Active,
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnMissionStartedRx = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameMissionManager"), "OnMissionStartedRx");
+	private static readonly IntPtr NativeFieldInfoPtr_OnMissionUpdatedRx = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameMissionManager"), "OnMissionUpdatedRx");
+	private static readonly IntPtr NativeFieldInfoPtr_SelectedMission = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameMissionManager"), "SelectedMission");
+
+	public Subject<UniRx.Unit> OnMissionStartedRx => NativeMember.Object<Subject<UniRx.Unit>>(this, NativeFieldInfoPtr_OnMissionStartedRx);
+
+	/// <summary>Fires with the index of a mission that changed.</summary>
+	public Subject<int> OnMissionUpdatedRx => NativeMember.Object<Subject<int>>(this, NativeFieldInfoPtr_OnMissionUpdatedRx);
+
+	public ReactiveProperty<Mission> SelectedMission => NativeMember.Object<ReactiveProperty<Mission>>(this, NativeFieldInfoPtr_SelectedMission);
 }

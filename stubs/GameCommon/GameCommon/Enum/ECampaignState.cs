@@ -10,4 +10,6 @@ public enum ECampaignState
     InProgress,
     Dead,
     End,
+    CampaignComplete,
+    CampaignClose,
 }
