@@ -1,4 +1,5 @@
-// GameContext's members that the 026 HUD and popups read and no copy of the class holds: native fields looked up by name.
+// GameContext's members that the 026 HUD and popups read and no copy of the class holds: native fields and getters
+// looked up by name (the static SoundManager: HelpPopupPresenter).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -17,4 +18,6 @@ public partial class GameContext
 
     /// <summary>The campaign's state as it changes.</summary>
     public UniRx.ReactiveProperty<GameCommon.Enum.ECampaignState> State => NativeMember.Object<UniRx.ReactiveProperty<GameCommon.Enum.ECampaignState>>(this, NativeFieldInfoPtr_State);
+
+    public static MibeVik.SoundManager SoundManager => NativeMember.Object<GameContext, MibeVik.SoundManager>(null, "get_SoundManager", "MibeVik.SoundManager");
 }

@@ -81,4 +81,23 @@ public partial class GameInputManager
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }
+
+    // ConsumeConfirmPopupPresenter, HelpPopupPresenter: the action maps under the names they use (GameActions,
+    // PlayerInputs), the gamepad mapping calls, and the layout type compared (GamepadType: its one called member).
+    public InputActions GameActions => NativeMember.Object<GameInputManager, InputActions>(this, "get_GameActions", "InputActions");
+
+    public InputActions PlayerInputs => NativeMember.Object<GameInputManager, InputActions>(this, "get_PlayerInputs", "InputActions");
+
+    public void InitMappingDevice() => NativeMember.Call<GameInputManager>(this, "InitMappingDevice", "System.Void");
+
+    public GamePadKeyMappingConfig GetGamePadKeyMappingConfig() =>
+        NativeMember.Object<GameInputManager, GamePadKeyMappingConfig>(this, "GetGamePadKeyMappingConfig", "GamePadKeyMappingConfig");
+
+    public GamepadType GamepadLayoutType => NativeMember.Value<GameInputManager, GamepadType>(this, "get_GamepadLayoutType", "GameInputManager.GamepadType");
+
+    /// <summary>The gamepad layouts; ConsumeConfirmPopupPresenter names only Playstation (its native value is not known here).</summary>
+    public enum GamepadType
+    {
+        Playstation
+    }
 }
