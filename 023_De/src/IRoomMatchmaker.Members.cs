@@ -11,4 +11,6 @@ public partial class IRoomMatchmaker
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    public string RoomCode => IL2CPP.Il2CppStringToManaged(NativeMember.Call(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRoomMatchmaker>.NativeClassPtr, false, "get_RoomCode", "System.String")), this));
 }
