@@ -1,5 +1,5 @@
-// The UI actions TycoonCancelConfirmPopupPresenter reads and the map wrapper does not list: UiActions.Cancel,
-// ClickOrTouch and DevConsole (native getters looked up by name, called on the unboxed map struct, as the listed ones are).
+// The UI actions TycoonCancelConfirmPopupPresenter and NewContentPopupPresenter read and the map wrapper does not list:
+// UiActions.Cancel, ClickOrTouch, DevConsole and Decide (native getters looked up by name, called on the unboxed map struct, as the listed ones are).
 using Il2CppInterop.Runtime;
 using UnityEngine.InputSystem;
 
@@ -12,5 +12,7 @@ public partial class InputActions
 		public InputAction ClickOrTouch => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_ClickOrTouch");
 
 		public InputAction DevConsole => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_DevConsole");
+
+		public InputAction Decide => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Decide");
 	}
 }
