@@ -11,4 +11,14 @@ public partial class GameCampaignManager
     public bool IsNowAvailable(CampaignTask task) => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_IsNowAvailable, this, IL2CPP.Il2CppObjectBaseToPtr(task)));
 
     public bool IsNowAchieved(CampaignTask task) => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_IsNowAchieved, this, IL2CPP.Il2CppObjectBaseToPtr(task)));
+    private static readonly IntPtr NativeMethodInfoPtr_add_onWaitOtherPlayer = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager"), false, "add_onWaitOtherPlayer", "System.Void", "System.Action");
+    private static readonly IntPtr NativeMethodInfoPtr_remove_onWaitOtherPlayer = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager"), false, "remove_onWaitOtherPlayer", "System.Void", "System.Action");
+
+    /// <summary>The native event of the campaign waiting for the other players (NpcHudPresenter hears it); a managed
+    /// handler goes to it as a native Action.</summary>
+    public event Action onWaitOtherPlayer
+    {
+        add => NativeMember.Call(NativeMethodInfoPtr_add_onWaitOtherPlayer, this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
+        remove => NativeMember.Call(NativeMethodInfoPtr_remove_onWaitOtherPlayer, this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
+    }
 }

@@ -13,4 +13,17 @@ public partial class GameManager
 
     /// <summary>The game's input controller (InGameStatusPanelPresenter subscribes its input map on it).</summary>
     public PlayerInputController InputController => NativeMember.Wrap<PlayerInputController>(NativeMember.Call(NativeMethodInfoPtr_get_InputController, this));
+    private static readonly IntPtr NativeFieldInfoPtr__gameCampaignManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_gameCampaignManager");
+    private static readonly IntPtr NativeFieldInfoPtr__playerManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_playerManager");
+    private static readonly IntPtr NativeFieldInfoPtr__userDataManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_userDataManager");
+    private static readonly IntPtr NativeFieldInfoPtr__npcDialogManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_npcDialogManager");
+
+    /// <summary>The managers NpcHudPresenter reads from their native fields.</summary>
+    public GameCampaignManager _gameCampaignManager => NativeMember.Object<GameCampaignManager>(this, NativeFieldInfoPtr__gameCampaignManager);
+
+    public PlayerManager _playerManager => NativeMember.Object<PlayerManager>(this, NativeFieldInfoPtr__playerManager);
+
+    public UserDataManager _userDataManager => NativeMember.Object<UserDataManager>(this, NativeFieldInfoPtr__userDataManager);
+
+    public GameNpcDialogManager _npcDialogManager => NativeMember.Object<GameNpcDialogManager>(this, NativeFieldInfoPtr__npcDialogManager);
 }

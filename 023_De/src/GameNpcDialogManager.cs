@@ -10,7 +10,7 @@ using De.InGame;
 
 
 #nullable disable
-public class GameNpcDialogManager : MonoBase
+public partial class GameNpcDialogManager : MonoBase
 {
   private static readonly IntPtr NativeFieldInfoPtr__gameManager;
   private static readonly IntPtr NativeFieldInfoPtr__dialogs;

@@ -15,7 +15,7 @@ using De.InGame;
 using Il2CppInterop.InGame;
 using MibeVik;
 
-public class NpcObject : NetworkBase
+public partial class NpcObject : NetworkBase
 {
 	private static readonly IntPtr NpcIdFieldInfo;
 	private static readonly IntPtr HoldingTimeFieldInfo;

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Text;
 using GameCommon.Enum;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Unit Hud Presenter
@@ -22,17 +23,17 @@ public partial class NpcHudPresenter : BaseUnitHudPresenter
     /// <summary>
     /// Unit 에 부착된 Bubble 의 GameObject 를 리턴합니다.
     /// </summary>
-    public override GameObject Bubble => _view.obj_talk;
+    protected override GameObject Bubble => _view.obj_talk;
 
     /// <summary>
     /// Bubble 의 Text Writer 를 리턴합니다.
     /// </summary>
-    public override Febucci.UI.TypewriterByCharacter BubbleTextWriter => _view.tmp_talk_Writer;
+    protected override Febucci.UI.TypewriterByCharacter BubbleTextWriter => _view.tmp_talk_Writer;
 
     /// <summary>
     /// Monolog 의 TextMeshPro UGUI 를 리턴합니다.
     /// </summary>
-    public override TMPro.TextMeshProUGUI Monologue => _view.tmp_detail;
+    protected override TMPro.TextMeshProUGUI Monologue => _view.tmp_detail;
 
     public void Start()
     {

@@ -9,7 +9,7 @@ namespace De.InGame;
 /// Managed proxy over a native DialogInfo object; every member forwards to the native runtime, so
 /// it is only valid while the native object it points at is alive.
 /// </summary>
-public class DialogInfo : Object
+public partial class DialogInfo : Object
 {
 	private static readonly nint NativeFieldInfoPtr__Key_k__BackingField;
 	private static readonly nint NativeFieldInfoPtr__Type_k__BackingField;

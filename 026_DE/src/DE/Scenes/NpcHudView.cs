@@ -14,7 +14,7 @@ namespace De.Scenes;
 /// lower-case properties read or write the native fields directly. The two may differ if a native
 /// getter does more than return its field.
 /// </summary>
-public class NpcHudView : MibeVik.Mvp.View
+public partial class NpcHudView : MibeVik.Mvp.View
 {
     private static readonly nint NativeFieldInfoPtr_hpGauge;
 

@@ -4,4 +4,7 @@ namespace GameCommon.Enum;
 [Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "ENpcFunctionType")]
 public enum ENpcFunctionType
 {
+    EnergyCharge,
+    HydrogenCharge,
+    Repair,
 }
