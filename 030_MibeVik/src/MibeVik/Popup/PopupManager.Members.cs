@@ -1,13 +1,21 @@
+// The members of PopupManager that the De.Scenes popups and presenters call and 030 does not hold (native methods looked up by name).
 using System;
+using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 
 namespace MibeVik.Popup;
 
-/// <summary>The member of PopupManager that NpcHudPresenter calls and no copy holds (looked up by name): showing one of
-/// the game's popup controllers.</summary>
 public partial class PopupManager
 {
-	private static readonly IntPtr NativeMethodInfoPtr_ShowController = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Popup", "PopupManager"), false, "ShowController", "System.Void", "GameCommon.Enum.EPopup");
+    /// <summary>The native CloseAsync; it runs to its end here, so the task handed back is complete.</summary>
+    public UniTask CloseAsync()
+    {
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "CloseAsync", "Cysharp.Threading.Tasks.UniTask"), this);
+        return default;
+    }
 
-	public unsafe void ShowController(GameCommon.Enum.EPopup popup) => NativeMember.Call(NativeMethodInfoPtr_ShowController, this, (IntPtr)(&popup));
+    public void CloseTopPopup() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "CloseTopPopup", "System.Void"), this);
+
+    /// <summary>Shows one of the game's popup controllers (NpcHudPresenter asks for it).</summary>
+    public unsafe void ShowController(GameCommon.Enum.EPopup popup) => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "ShowController", "System.Void", "GameCommon.Enum.EPopup"), this, (IntPtr)(&popup));
 }
