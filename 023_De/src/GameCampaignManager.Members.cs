@@ -21,4 +21,10 @@ public partial class GameCampaignManager
         add => NativeMember.Call(NativeMethodInfoPtr_add_onWaitOtherPlayer, this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
         remove => NativeMember.Call(NativeMethodInfoPtr_remove_onWaitOtherPlayer, this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
     }
+
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsRunning = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager"), "IsRunning");
+
+    /// <summary>Whether an NPC campaign is running.</summary>
+    public UniRx.ReactiveProperty<bool> IsRunning => NativeMember.Object<UniRx.ReactiveProperty<bool>>(this, NativeFieldInfoPtr_IsRunning);
 }
