@@ -1,8 +1,18 @@
-// The member of De.InGame.dll's GamePlayer that SalesSlotPresenter reads and no copy holds: Id (the native getter,
-// looked up by name).
+// Members of GamePlayer that its callers read and no copy declares: native getters looked up by name on the native
+// class (De.InGame.dll, global namespace): the player's character as a reactive value and its map (CharacterView), and
+// its Id (SalesSlotPresenter).
+using System;
 using Il2CppInterop.Runtime;
+using UniRx;
 
 public partial class GamePlayer
 {
-    public ulong Id => NativeMember.Unbox<ulong>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "get_Id", "System.UInt64"), this));
+	private static readonly IntPtr NativeMethodInfoPtr_get_RxCharacter = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GamePlayer"), false, "get_RxCharacter", "UniRx.ReactiveProperty<Character>");
+	private static readonly IntPtr NativeMethodInfoPtr_get_map = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GamePlayer"), false, "get_map", "GameMapManager");
+
+	public ReactiveProperty<Character> RxCharacter => NativeMember.Wrap<ReactiveProperty<Character>>(NativeMember.Call(NativeMethodInfoPtr_get_RxCharacter, this));
+
+	public GameMapManager map => NativeMember.Wrap<GameMapManager>(NativeMember.Call(NativeMethodInfoPtr_get_map, this));
+
+	public ulong Id => NativeMember.Unbox<ulong>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "get_Id", "System.UInt64"), this));
 }
