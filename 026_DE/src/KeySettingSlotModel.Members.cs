@@ -21,3 +21,9 @@ public partial class KeySettingSlotModel
         }
     }
 }
+
+/// <summary>The member of KeySettingSlotModel that OptionPadPanelPresenter reads and no copy holds (looked up by name).</summary>
+public partial class KeySettingSlotModel
+{
+    public LabelModel LabelModel => NativeMember.Wrap<LabelModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeySettingSlotModel>.NativeClassPtr, false, "get_LabelModel", "LabelModel"), this));
+}

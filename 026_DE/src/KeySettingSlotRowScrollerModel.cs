@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using De.Scenes;
 
-public class KeySettingSlotRowScrollerModel : BaseScrollerModel<KeySettingSlotModel>
+public partial class KeySettingSlotRowScrollerModel : BaseScrollerModel<KeySettingSlotModel>
 {
     private static readonly nint NativeFieldInfoPtr_ControlDevice;
 

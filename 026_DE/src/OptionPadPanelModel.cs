@@ -11,7 +11,7 @@ using DE.Scenes.MVP_Base;
 /// <summary>
 /// Managed proxy over native gamepad panel data; OnBack is held in a native field.
 /// </summary>
-public class OptionPadPanelModel : BasePanelModel
+public partial class OptionPadPanelModel : BasePanelModel
 {
 	/// <summary>
 	/// Looks up the class, the OnBack field and the constructor once, before any member runs.

@@ -10,7 +10,7 @@ using Il2CppSystem.Runtime.Versioning;
 using MibeVik.Mvp;
 using UnityEngine.UI;
 
-public class OptionPadPanelView : View
+public partial class OptionPadPanelView : View
 {
     /// <summary>
     /// Wraps a native object that already exists; nothing is allocated.

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UniRx
 {
@@ -15,6 +16,19 @@ namespace UniRx
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<Unit>>(result);
+        }
+
+        /// <summary>One value (Unit) at the end of every frame.</summary>
+        public static Il2CppSystem.IObservable<Unit> EveryEndOfFrame() =>
+            NativeMember.Wrap<Il2CppSystem.IObservable<Unit>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), false, "EveryEndOfFrame", "System.IObservable<UniRx.Unit>"), null));
+
+        /// <summary>The source's values until the other observable gives one (the native generic method, closed over T and TOther).</summary>
+        public static Il2CppSystem.IObservable<T> TakeUntil<T, TOther>(this Il2CppSystem.IObservable<T> source, Il2CppSystem.IObservable<TOther> other)
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
+            IntPtr open = IL2CPP.GetIl2CppMethod(klass, true, "TakeUntil", "System.IObservable<T>", "System.IObservable<T>", "System.IObservable<TOther>");
+            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(open, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TOther>.NativeClassPtr)) }))));
+            return NativeMember.Wrap<Il2CppSystem.IObservable<T>>(NativeMember.Call(method, null, IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(other)));
         }
     }
 }

@@ -9,7 +9,7 @@ namespace UniRx.Triggers;
 /// UniRx's ObservableTriggerExtensions as the interop layer wraps it: the pointer event streams of a
 /// UI component (the native side adds the trigger component that raises them).
 /// </summary>
-public static class ObservableTriggerExtensions
+public static partial class ObservableTriggerExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_OnPointerEnterAsObservable_Public_Static_IObservable_1_PointerEventData_UIBehaviour_0;
     private static readonly IntPtr NativeMethodInfoPtr_OnPointerExitAsObservable_Public_Static_IObservable_1_PointerEventData_UIBehaviour_0;

@@ -77,7 +77,7 @@ namespace De.Scenes
             OnExit = null;
         }
 
-        public bool IsSelected => RxIsSelected?.Value ?? false;
+        public bool IsSelected { get => RxIsSelected?.Value ?? false; set => RxIsSelected.Value = value; }
         public bool IsLocked => RxIsLocked?.Value ?? false;
 
         protected BaseSlotModel()
