@@ -22,6 +22,20 @@ public partial class GameManager
     /// <summary>The lounge quest manager, under the name HudLoungeQuestSlotPresenter reads it by.</summary>
     public GameLoungeQuestManager LoungeQuest => LoungeQuestManager;
 
+    private static readonly IntPtr NativeFieldInfoPtr__gameCampaignManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_gameCampaignManager");
+    private static readonly IntPtr NativeFieldInfoPtr__playerManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_playerManager");
+    private static readonly IntPtr NativeFieldInfoPtr__userDataManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_userDataManager");
+    private static readonly IntPtr NativeFieldInfoPtr__npcDialogManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_npcDialogManager");
+
+    /// <summary>The managers NpcHudPresenter reads from their native fields.</summary>
+    public GameCampaignManager _gameCampaignManager => NativeMember.Object<GameCampaignManager>(this, NativeFieldInfoPtr__gameCampaignManager);
+
+    public PlayerManager _playerManager => NativeMember.Object<PlayerManager>(this, NativeFieldInfoPtr__playerManager);
+
+    public UserDataManager _userDataManager => NativeMember.Object<UserDataManager>(this, NativeFieldInfoPtr__userDataManager);
+
+    public GameNpcDialogManager _npcDialogManager => NativeMember.Object<GameNpcDialogManager>(this, NativeFieldInfoPtr__npcDialogManager);
+
     private static readonly IntPtr NativeMethodInfoPtr_get_MissionManager = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_MissionManager", "De.InGame.GameMissionManager");
     private static readonly IntPtr NativeMethodInfoPtr_get_OnStageLoadCompletedRx = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_OnStageLoadCompletedRx", "UniRx.Subject<UniRx.Unit>");
 
