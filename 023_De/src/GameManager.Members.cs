@@ -14,3 +14,9 @@ public partial class GameManager
     /// <summary>The game's input controller (InGameStatusPanelPresenter subscribes its input map on it).</summary>
     public PlayerInputController InputController => NativeMember.Wrap<PlayerInputController>(NativeMember.Call(NativeMethodInfoPtr_get_InputController, this));
 }
+
+/// <summary>The game manager is the app's entity controller (SkillSelectScrollerPresenter takes it from the entity
+/// manager as one), so its wrapper carries that contract.</summary>
+public partial class GameManager : De.Framework.Framework.EntityController
+{
+}

@@ -108,6 +108,22 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
         Invoke("ScrollTo", "System.Void", args, "System.Int32", "System.Single", "EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType", "System.Single");
     }
 
+    /// <summary>The scroller under its field's name (SkillSelectScrollerPresenter reads it so): the same value as Scroller.</summary>
+    protected EnhancedUI.EnhancedScroller.EnhancedScroller _scroller => Scroller;
+
+    /// <summary>The native generic GetCellView&lt;TCell, TModel&gt; (looked up by name): the cell view of that type for the
+    /// row, bound to its slot model.</summary>
+    protected EnhancedScrollerCellView GetCellView<TCell, TModel>(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex) where TCell : EnhancedScrollerCellView
+    {
+        IntPtr definition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr, true, "GetCellView", "EnhancedUI.EnhancedScroller.EnhancedScrollerCellView", "EnhancedUI.EnhancedScroller.EnhancedScroller", "System.Int32", "System.Int32");
+        IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+        {
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCell>.NativeClassPtr)),
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TModel>.NativeClassPtr)),
+        }))));
+        return NativeMember.Wrap<EnhancedScrollerCellView>(NativeMember.Call(method, this, IL2CPP.Il2CppObjectBaseToPtr(scroller), (IntPtr)(&dataIndex), (IntPtr)(&cellIndex)));
+    }
+
     /// <summary>Runs the base class's own native method of that name on this scroller.</summary>
     private unsafe IntPtr Invoke(string name, string returnType, IntPtr* args, params string[] argTypes)
     {

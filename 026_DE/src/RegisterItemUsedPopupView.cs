@@ -8,6 +8,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Managed view over the native popup; every property reaches into the native object, so an

@@ -4,8 +4,9 @@ using System.Linq;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using DE.Scenes.MVP_Base;
 
-public class SafeInventoryPanelPresenter : BasePanelPresenter
+public partial class SafeInventoryPanelPresenter : BasePanelPresenter
 {
     private SafeInventoryPanelModel _model;
 
@@ -39,9 +40,9 @@ public class SafeInventoryPanelPresenter : BasePanelPresenter
     }
     }
 
-    protected override BasePanelModel PanelModel => this._model;
+    public override BasePanelModel PanelModel => this._model;
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
       this._disposable.Dispose();
       base.OnDestroy();
@@ -63,7 +64,7 @@ public class SafeInventoryPanelPresenter : BasePanelPresenter
       this.InitGamePadNav();
     }
 
-    protected override void OnInputEnabled()
+    public override void OnInputEnabled()
     {
       // Navigation is rebuilt each time input is re-enabled, since the slot count may have changed
       // while the panel was inactive.

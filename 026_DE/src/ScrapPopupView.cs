@@ -1,6 +1,7 @@
 using UnityEngine.UI;
 using TMPro;
 using UnityEngine;
+using De.Scenes;
 
 /// <summary>
 /// Holds only serialized references for the scrap popup and exposes each one read-only, so

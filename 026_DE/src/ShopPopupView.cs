@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using TMPro;
 using UnityEngine;
+using De.Scenes;
 
 #endregion
 

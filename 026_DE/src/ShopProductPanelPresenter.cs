@@ -3,23 +3,22 @@ using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
-using De.Data;
-using De.Data.Master;
 using De.Input;
 using Febucci.UI;
 using EnhancedUI.EnhancedScroller;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using DE.Scenes.MVP_Base;
 
 /// <summary>
 /// Presents the shop panel: it builds the product grid, handles purchase confirmation and closing,
 /// and fades in highlight effects.
 /// </summary>
-public class ShopProductPanelPresenter : BasePanelPresenter
+public partial class ShopProductPanelPresenter : BasePanelPresenter
 {
     #region MEMBER VARIABLES
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
     #endregion
 
     #region PRIVATE VARIABLES
@@ -172,17 +171,17 @@ public class ShopProductPanelPresenter : BasePanelPresenter
             .AddTo(this._view.Message.gameObject);
     }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
     }
 
-    protected override void OnInputEnabled()
+    public override void OnInputEnabled()
     {
         base.OnInputEnabled();
     }
 
-    protected override void OnInputDisabled()
+    public override void OnInputDisabled()
     {
         base.OnInputDisabled();
     }

@@ -1,10 +1,10 @@
 using System;
 using GameCommon.Data;
-using GameCommon.Event;
 using MibeVik.AssetManagement;
-using MibeVik.Scroll;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.UI;
+using De.Scenes;
+using P1GameMobile.Protocol;
 
 public partial class ShopProductSlotPresenter : BaseSlotPresenter<ShopProductSlotModel>
 {

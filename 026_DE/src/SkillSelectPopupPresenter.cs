@@ -1,16 +1,13 @@
 using System.Collections.Generic;
-using Cathei.BakingSheet;
-using Code.Game.Manager.Item;
 using Cysharp.Threading.Tasks;
 using De.Base;
-using De.Base.Services;
 using MibeVik;
 using MibeVik.AssetManagement;
-using MibeVik.Sheet.Skill;
 using UniRx;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using VContainer;
+using De.Scenes;
 
 /// <summary>
 /// Popup for reviewing skill slots: a cursor moves over a two-column grid and closing saves the

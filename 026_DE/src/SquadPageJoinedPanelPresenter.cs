@@ -2,12 +2,13 @@ using System;
 using System.Linq;
 using Cysharp.Threading.Tasks;
 using De.Base;
-using De.Scenes.Common.Popups.MessagePopup;
-using De.Scenes.Common.Popups.RoomSettingPopup;
 using MibeVik.Popup;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
+using DE.Scenes.MVP_Base;
+using VContainer;
+using De.InGame;
 
 public partial class SquadPageJoinedPanelPresenter : BasePanelPresenter {
     // 의존주입

@@ -7,11 +7,11 @@ using UniRx;
 using EnhancedUI.EnhancedScroller;
 using GameCommon;
 using GameCommon.Enum;
-using GameCommon.GameData.Data;
 using InGame;
 using De.InGame;
+using De.Scenes;
 
-public class StashScrollerPresenter : GridScrollerPresenter<InventoryGoodsSlotModel, InventoryGoodsSlotRowModel>
+public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoodsSlotModel, InventoryGoodsSlotRowModel>
 {
 	public override BaseScrollerModel<InventoryGoodsSlotModel> ScrollerModel
 	{

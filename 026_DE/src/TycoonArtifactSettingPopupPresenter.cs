@@ -4,14 +4,9 @@ using UnityEngine;
 using UnityEngine.InputSystem;
 using MibeVik;
 using MibeVik.AssetManagement;
-using MibeVik.Extensions;
-using MibeVik.Generics;
-using MibeVik.Pools;
 using MibeVik.Popup;
-using MibeVik.TimeUnits;
 using UniRx;
 using UnityEngine.UI;
-using InputActions;
 using Cysharp.Threading.Tasks;
 
 /// <summary>

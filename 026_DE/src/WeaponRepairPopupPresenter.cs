@@ -8,6 +8,7 @@ using Il2CppSystem.Linq;
 using MibeVik.Popup;
 using GameCommon.Data;
 using GameCommon.Enum;
+using MibeVik;
 
 // 장비 수리 팝업 프레젠터
 public class WeaponRepairPopupPresenter : GamePopupPresenter

@@ -18,4 +18,18 @@ public partial class GameObject
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_active_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), false, "set_active", "System.Void", "System.Boolean");
+
+    /// <summary>The native set_active (the engine's older name for SetActive); the bool goes in by address.</summary>
+    public unsafe bool active
+    {
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_active_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
 }

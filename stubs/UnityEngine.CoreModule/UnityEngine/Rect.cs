@@ -28,4 +28,5 @@ public struct Rect
     public float y { get => m_YMin; set => m_YMin = value; }
     public float width { get => m_Width; set => m_Width = value; }
     public float height { get => m_Height; set => m_Height = value; }
+    public Vector2 size => new Vector2(m_Width, m_Height);
 }

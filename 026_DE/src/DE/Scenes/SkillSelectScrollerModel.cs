@@ -12,7 +12,7 @@ namespace De.Scenes;
 /// Holds the trial index, equipped skill ids, focused entry and scroll offset, all stored in the
 /// native object.
 /// </summary>
-public class SkillSelectScrollerModel : BaseScrollerModel<SkillSelectInfoSlotModel>
+public partial class SkillSelectScrollerModel : BaseScrollerModel<SkillSelectInfoSlotModel>
 {
 	private static readonly System.IntPtr NativeFieldInfoPtr_TrialIndex;
 

@@ -1,11 +1,6 @@
-using De.Core;
 using De.Framework.Extensions.UnityExtensions;
 using De.Framework.Framework;
-using De.Framework.Framework.Base;
-using De.Framework.Modules.Core.Coroutine;
 using De.InGame;
-using De.MibeVik;
-using De.MibeVik.UI;
 using EnhancedUI.EnhancedScroller;
 using Il2CppInterop.Runtime.Attributes;
 using System;
@@ -65,7 +60,7 @@ namespace De.Scenes
 
         #region EnhancedScroller Event
 
-        public override List<SkillSelectInfoSlotModel> BuildSlotModels()
+        public override Il2CppSystem.Collections.Generic.List<SkillSelectInfoSlotModel> BuildSlotModels()
         {
             // The model's own list is returned, not a copy.
             return _model._infos;

@@ -1,27 +1,18 @@
 using Cysharp.Text;
-using DE.Define.Definitions.Scriptable;
-using DE.Define.TableData;
-using DE.Define.Tables;
-using DE.Define.Tables.UI;
-using DE.InGame.Actors.Items.Templates;
-using DE.InGame.ManagerComponents;
-using DE.Main.Managers;
-using De.Naia;
 using DG.Tweening;
 using EnhancedUI.EnhancedScroller;
 using GameCommon.Enum;
-using GameCommon.Interface;
-using MasterAudio;
 using MibeVik;
 using System.Linq;
 using UniRx;
 using UniRx.Triggers;
 using Unity.Netcode;
 using UnityEngine;
+using DE.Scenes.MVP_Base;
 
 namespace De.Scenes;
 
-public class StashPanelPresenter : BasePanelPresenter
+public partial class StashPanelPresenter : BasePanelPresenter
 {
     public enum EFocusPanel
     {
@@ -31,7 +22,7 @@ public class StashPanelPresenter : BasePanelPresenter
         Empty
     }
 
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
 
     private StashPanelModel _model;
     private StashPanelView _view;
@@ -49,7 +40,7 @@ public class StashPanelPresenter : BasePanelPresenter
 
     private EFocusPanel FocusedPanel { get; set; }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         TutorialManager.Instance.OnTutorialOpened(ETutorial.Stash);
     }
@@ -254,7 +245,7 @@ public class StashPanelPresenter : BasePanelPresenter
         _model.EmptyPanelModel.OnOuterTopEvent -= OnEmptyPanelOutOfTop;
     }
 
-    protected override void OnInputEnabled()
+    public override void OnInputEnabled()
     {
         TutorialManager.Instance.OnTutorialOpened(ETutorial.Stash);
         // Re-enabling input reruns Start, so the counts and selection refresh each time the panel
@@ -262,7 +253,7 @@ public class StashPanelPresenter : BasePanelPresenter
         Start();
     }
 
-    protected override void OnInputDisabled()
+    public override void OnInputDisabled()
     {
         _disposable?.Dispose();
     }
