@@ -1,11 +1,18 @@
-// GameContext's members that the 026 HUD reads and no copy of the class holds: native fields looked up by name.
+// GameContext's members that the 026 HUD and popups read and no copy of the class holds: native fields and getters
+// looked up by name (the static SoundManager: HelpPopupPresenter).
 using System;
 using Il2CppInterop.Runtime;
 
 public partial class GameContext
 {
     private static readonly IntPtr NativeFieldInfoPtr__enemyDataManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameContext"), "_enemyDataManager");
+    private static readonly IntPtr NativeFieldInfoPtr__inputManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameContext"), "_inputManager");
 
     /// <summary>The enemy data the quest HUD colours its targets from; the HUD only hands it on, so it stays a plain object.</summary>
     public Il2CppSystem.Object _enemyDataManager => NativeMember.Object<Il2CppSystem.Object>(this, NativeFieldInfoPtr__enemyDataManager);
+
+    /// <summary>The input manager CampaignCompletePopupPresenter reads its UI map from.</summary>
+    public GameInputManager _inputManager => NativeMember.Object<GameInputManager>(this, NativeFieldInfoPtr__inputManager);
+
+    public static MibeVik.SoundManager SoundManager => NativeMember.Object<GameContext, MibeVik.SoundManager>(null, "get_SoundManager", "MibeVik.SoundManager");
 }
