@@ -45,3 +45,9 @@ public partial class GameManager
     /// <summary>Fires when a stage has finished loading.</summary>
     public static UniRx.Subject<UniRx.Unit> OnStageLoadCompletedRx => NativeMember.Wrap<UniRx.Subject<UniRx.Unit>>(NativeMember.Call(NativeMethodInfoPtr_get_OnStageLoadCompletedRx, null));
 }
+
+/// <summary>The game manager is the app's entity controller (SkillSelectScrollerPresenter takes it from the entity
+/// manager as one), so its wrapper carries that contract.</summary>
+public partial class GameManager : De.Framework.Framework.EntityController
+{
+}
