@@ -116,6 +116,29 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
         Invoke("OnInject", "System.Void", args, "BaseScrollerModel<TSlot>");
     }
 
+    /// <summary>The scroller's slot model (HorizontalScrollerPresenter reads its cells per item).</summary>
+    public BaseScrollerModel<TSlot> SlotModel
+    {
+        get
+        {
+            IntPtr result = Invoke("get_SlotModel", "BaseScrollerModel<TSlot>", null);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseScrollerModel<TSlot>>(result);
+        }
+    }
+
+    /// <summary>The slots' controls, in cell order.</summary>
+    public Il2CppSystem.Collections.Generic.IList<UnityEngine.UI.Selectable> Selectables
+    {
+        get
+        {
+            IntPtr result = Invoke("get_Selectables", "System.Collections.Generic.IList<UnityEngine.UI.Selectable>", null);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<UnityEngine.UI.Selectable>>(result);
+        }
+    }
+
+    /// <summary>Hands the cells to the enhanced scroller again.</summary>
+    public void SetEnhancedScroller() => Invoke("SetEnhancedScroller", "System.Void", null);
+
     /// <summary>Runs the base class's own native method of that name on this scroller.</summary>
     private unsafe IntPtr Invoke(string name, string returnType, IntPtr* args, params string[] argTypes)
     {

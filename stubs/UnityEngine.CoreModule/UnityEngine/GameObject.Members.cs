@@ -18,4 +18,15 @@ public partial class GameObject
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParent = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), true, "GetComponentInParent", "T");
+
+    /// <summary>The first component of type T on the object or a parent, or null (the generic method closed over T).</summary>
+    public unsafe T GetComponentInParent<T>()
+    {
+        IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetComponentInParent, Il2CppClassPointerStore<GameObject>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+    }
 }

@@ -19,4 +19,7 @@ public partial class BaseScrollerModel<TSlot>
 
     /// <summary>The items CampaignScrollerPresenter builds its slots from (plain, as the model's other members are).</summary>
     public System.Collections.Generic.IEnumerable<Il2CppSystem.Object> collectionView { get; set; }
+
+    /// <summary>How many slot models one scroller item shows (a native getter looked up by name).</summary>
+    public int NumberOfCells => NativeMember.Unbox<int>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, false, "get_NumberOfCells", "System.Int32"), this));
 }

@@ -49,7 +49,7 @@ public partial class BaseScrollerModel<TSlot> : Model where TSlot : BaseSlotMode
     }
 
     /// <summary>Wraps an existing native scroller model (the wrapper classes of scroller models chain here).</summary>
-    protected BaseScrollerModel(System.IntPtr pointer) : base(pointer)
+    public BaseScrollerModel(System.IntPtr pointer) : base(pointer)
     {
     }
 }

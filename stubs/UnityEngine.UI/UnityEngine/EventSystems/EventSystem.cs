@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.EventSystems;
 
-public class EventSystem : UIBehaviour
+public partial class EventSystem : UIBehaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_current_Public_Static_get_EventSystem_0;
     private static readonly IntPtr NativeMethodInfoPtr_SetSelectedGameObject_Public_Void_GameObject_0;

@@ -6,7 +6,7 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI;
 
-public class Selectable : UnityEngine.EventSystems.UIBehaviour
+public partial class Selectable : UnityEngine.EventSystems.UIBehaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0;
     private static readonly IntPtr NativeMethodInfoPtr_OnPointerUp_Public_Virtual_New_Void_PointerEventData_0;

@@ -1,0 +1,22 @@
+// Stand-in for UnityEngine.UI.dll's UnityEngine.EventSystems.EventSystem: the member the 026 scrollers read that
+// EventSystem.cs does not hold (a native getter looked up by name).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.EventSystems;
+
+public partial class EventSystem
+{
+    private static readonly IntPtr NativeMethodInfoPtr_get_currentSelectedGameObject = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "EventSystem"), false, "get_currentSelectedGameObject", "UnityEngine.GameObject");
+
+    /// <summary>The selected object (null when nothing is selected).</summary>
+    public unsafe GameObject currentSelectedGameObject
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentSelectedGameObject, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(result);
+        }
+    }
+}
