@@ -1,4 +1,5 @@
-// The members of PopupManager that the De.Scenes popups call and 030 does not hold (native methods looked up by name).
+// The members of PopupManager that the De.Scenes popups and presenters call and 030 does not hold (native methods looked up by name).
+using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 
@@ -14,4 +15,7 @@ public partial class PopupManager
     }
 
     public void CloseTopPopup() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "CloseTopPopup", "System.Void"), this);
+
+    /// <summary>Shows one of the game's popup controllers (NpcHudPresenter asks for it).</summary>
+    public unsafe void ShowController(GameCommon.Enum.EPopup popup) => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "ShowController", "System.Void", "GameCommon.Enum.EPopup"), this, (IntPtr)(&popup));
 }
