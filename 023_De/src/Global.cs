@@ -3,7 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class Global : Il2CppSystem.Object
+public partial class Global : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_MapLayerName;
 

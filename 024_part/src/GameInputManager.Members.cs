@@ -109,3 +109,9 @@ public partial class GameInputManager
 
     public Il2CppSystem.IObservable<UniRx.Unit> OnDeviceChange => NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_OnDeviceChange", "System.IObservable<UniRx.Unit>"), this));
 }
+
+/// <summary>The member of GameInputManager that OptionListPopupPresenter calls and no copy holds (looked up by name).</summary>
+public partial class GameInputManager
+{
+    public InputActions PC => NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PC", "InputActions"), this));
+}

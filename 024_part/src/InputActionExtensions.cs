@@ -5,7 +5,7 @@ using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.InputSystem;
 
-public static class InputActionExtensions
+public static partial class InputActionExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_BindToPerformed;
 

@@ -5,4 +5,31 @@ public abstract partial class GamePopupPresenter
 {
     /// <summary>The native OnCompleted (QuestCompletePopupPresenter calls it once its model has completed).</summary>
     protected unsafe void OnCompleted() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, "OnCompleted", "System.Void"), this);
+
+    /// <summary>The phases a popup passes through (the native nested enum; the member the parts name).</summary>
+    [Il2CppInterop.Common.Attributes.OriginalName("De.Scenes.dll", "", "GamePopupPresenter/EPhase")]
+    protected enum EPhase
+    {
+        OpenFinished,
+    }
+
+    /// <summary>The native members OptionListPopupPresenter calls on its base; each runs to its end here, so a task handed back is the native one.</summary>
+    protected PopupContext Context => NativeMember.Wrap<PopupContext>(Call("get_Context", "PopupContext"));
+
+    protected PopupContexts Contexts => NativeMember.Wrap<PopupContexts>(Call("get_Contexts", "PopupContexts"));
+
+    protected Cysharp.Threading.Tasks.UniTask IndicatorIncreaseCountAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("IndicatorIncreaseCountAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    protected Cysharp.Threading.Tasks.UniTask CancelAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("CancelAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    protected unsafe Cysharp.Threading.Tasks.UniTask TransitPhase(EPhase phase) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("TransitPhase", "Cysharp.Threading.Tasks.UniTask", new[] { "GamePopupPresenter/EPhase" }, (System.IntPtr)(&phase)));
+
+    protected unsafe void _Submit(int index, bool value) => Call("_Submit", "System.Void", new[] { "System.Int32", "System.Boolean" }, (System.IntPtr)(&index), (System.IntPtr)(&value));
+
+    protected unsafe Cysharp.Threading.Tasks.UniTask _SelectAsync(int index, int previousIndex) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("_SelectAsync", "Cysharp.Threading.Tasks.UniTask", new[] { "System.Int32", "System.Int32" }, (System.IntPtr)(&index), (System.IntPtr)(&previousIndex)));
+
+    private System.IntPtr Call(string name, string returnType, string[] argTypes = null, params System.IntPtr[] args) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0]), this, args);
 }

@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Managed proxy over a native OptionListPopupModel; fields are read and written directly at their
 /// native offsets.
 /// </summary>
-public unsafe class OptionListPopupModel : MibeVik.Mvp.Model
+public unsafe partial class OptionListPopupModel : MibeVik.Mvp.Model
 {
     public OptionListPopupModel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptionListPopupModel>.NativeClassPtr))
     {

@@ -14,7 +14,7 @@ using Spine.Unity;
 /// View for an option-list popup; fields are assigned in the Unity inspector and exposed read-only,
 /// so callers can use the objects but cannot replace the references.
 /// </summary>
-public class OptionListPopupView : MibeVik.Mvp.View
+public partial class OptionListPopupView : MibeVik.Mvp.View
 {
     /// <summary>
     /// Stays null if left unassigned in the inspector, and the getter then returns null.

@@ -5,7 +5,7 @@ using System;
 using EnhancedUI.EnhancedScroller;
 using Il2CppInterop.Runtime;
 
-public class TextSlotCellView : EnhancedScrollerCellView
+public partial class TextSlotCellView : EnhancedScrollerCellView
 {
     static TextSlotCellView()
     {

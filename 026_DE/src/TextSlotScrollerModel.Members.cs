@@ -12,4 +12,11 @@ public unsafe partial class TextSlotScrollerModel
 
     public void SetSelectedIndex(int selectedIndex) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotScrollerModel>.NativeClassPtr, false, "SetSelectedIndex", "System.Void", "System.Int32"), this, (IntPtr)(&selectedIndex));
+
+    /// <summary>The members OptionListPopupPresenter reads (looked up by name).</summary>
+    public Il2CppSystem.Collections.Generic.List<TextSlotModel> Datums => NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<TextSlotModel>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotScrollerModel>.NativeClassPtr, false, "get_Datums", "System.Collections.Generic.List<TextSlotModel>"), this));
+
+    public int SlotIndex => NativeMember.Unbox<int>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotScrollerModel>.NativeClassPtr, false, "get_SlotIndex", "System.Int32"), this));
+
+    public string ItemKeyOf(int index) => IL2CPP.Il2CppStringToManaged(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotScrollerModel>.NativeClassPtr, false, "ItemKeyOf", "System.String", "System.Int32"), this, (System.IntPtr)(&index)));
 }
