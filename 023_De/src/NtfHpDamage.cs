@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// the named properties call its native getters, and the backing-field members read and write its
 /// memory directly.
 /// </summary>
-public class NtfHpDamage: BaseMessage
+public partial class NtfHpDamage: BaseMessage
 {
     /// <summary>
     /// Id of the object that dealt the damage, read through the native getter. This type exposes no

@@ -5,7 +5,8 @@ using DG.Tweening;
 using GameCommon.Enum;
 using UnityEngine;
 using VContainer;
-using Game = GameCommon.Game;
+using DarkTonic.MasterAudio;
+using Spine.Unity;
 using De.InGame;
 
 /// <summary>
@@ -13,7 +14,7 @@ using De.InGame;
 /// revive fade onto the unit's skeleton materials; it is reparented to the scene root on despawn
 /// and destroy.
 /// </summary>
-public class UnitVisualEffectView : MonoBase
+public partial class UnitVisualEffectView : MonoBase
 {
     public override void Awake()
     {

@@ -12,7 +12,7 @@ using UnityEngine;
 /// Managed proxy for the native SkeletonMaterialOverrider; every member forwards to the native
 /// object and holds no state of its own, so field values live only in native memory.
 /// </summary>
-public class SkeletonMaterialOverrider : MonoBehaviour
+public partial class SkeletonMaterialOverrider : MonoBehaviour
 {
 	private static readonly IntPtr NativeMethodInfoPtr_InitializeMaterial_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_SetOutlineMaterial_Public_Void_0;

@@ -49,4 +49,17 @@ public class Game : Il2CppSystem.Object
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameConfig>(result);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Mode = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Game"), false, "get_Mode", "GameCommon.Enum.EGameMode");
+
+    /// <summary>The game's mode (023's UnitVisualEffectView reads it).</summary>
+    public static unsafe GameCommon.Enum.EGameMode Mode
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode, IntPtr.Zero, null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(GameCommon.Enum.EGameMode*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

@@ -235,4 +235,17 @@ public class Material : Object
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVector_Public_Void_Int32_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_color = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Material"), false, "get_color", "UnityEngine.Color");
+
+    /// <summary>The material's main colour (the engine's).</summary>
+    public unsafe Color color
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_color, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Color*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

@@ -94,4 +94,37 @@ public class Renderer : Component
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPropertyBlock_Void_MaterialPropertyBlock, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_materials = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Renderer"), false, "get_materials", "UnityEngine.Material[]");
+    private static readonly IntPtr NativeMethodInfoPtr_get_materialCount = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Renderer"), false, "get_materialCount", "System.Int32");
+    private static readonly IntPtr NativeMethodInfoPtr_set_materialCount = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Renderer"), false, "set_materialCount", "System.Void", "System.Int32");
+
+    /// <summary>The renderer's own material instances (the engine's array).</summary>
+    public unsafe Il2CppReferenceArray<Material> materials
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_materials, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : new Il2CppReferenceArray<Material>(result);
+        }
+    }
+
+    /// <summary>How many material slots the renderer draws (023's UnitVisualEffectView sets it).</summary>
+    public unsafe int materialCount
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_materialCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_materialCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
 }

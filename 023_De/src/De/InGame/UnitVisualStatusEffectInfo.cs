@@ -13,7 +13,7 @@ namespace De.InGame;
 /// One data entry: a keyword paired with inner and outer colours and an intensity.
 /// </summary>
 [Serializable]
-public class UnitVisualStatusEffectInfo : Il2CppSystem.Object
+public partial class UnitVisualStatusEffectInfo : Il2CppSystem.Object
 {
     // Properties
 

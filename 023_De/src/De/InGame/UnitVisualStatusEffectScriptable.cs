@@ -12,7 +12,7 @@ namespace De.InGame;
 /// <summary>
 /// Asset that holds the list of effect entries and answers keyword queries against it.
 /// </summary>
-public class UnitVisualStatusEffectScriptable : ScriptableObject
+public partial class UnitVisualStatusEffectScriptable : ScriptableObject
 {
     // Methods
 
