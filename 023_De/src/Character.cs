@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class Character : Il2CppSystem.Object
+public partial class Character : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_Inventory;
     private static readonly IntPtr NativeFieldInfoPtr_Safe;

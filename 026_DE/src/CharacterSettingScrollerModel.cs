@@ -9,7 +9,7 @@ using UniRx;
 using UnityEngine;
 using De.Scenes;
 
-public class CharacterSettingScrollerModel : BaseScrollerModel<CharacterSettingSlotModel>
+public partial class CharacterSettingScrollerModel : BaseScrollerModel<CharacterSettingSlotModel>
 {
 
     public unsafe Il2CppReferenceArray<Character> Characters

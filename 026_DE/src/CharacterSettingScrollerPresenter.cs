@@ -6,22 +6,22 @@ using UnityEngine;
 using UniRx;
 using De.Scenes;
 
-public class CharacterSettingScrollerPresenter : HorizontalScrollerPresenter<CharacterSettingSlotModel>
+public partial class CharacterSettingScrollerPresenter : HorizontalScrollerPresenter<CharacterSettingSlotModel>
 {
     [SerializeField] private EnhancedScrollerCellView _cellViewPrefab;
     [SerializeField] private float _cellSize;
-    protected override BaseScrollerModel<CharacterSettingSlotModel> ScrollerModel => _model;
+    public override BaseScrollerModel<CharacterSettingSlotModel> ScrollerModel => _model;
 
     private CharacterSettingScrollerModel _model;
 
-    protected override int GetColumnCount()
+    public override int GetColumnCount()
     {
         return 3;
     }
 
     private CompositeDisposable _disposable;
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         _model.SelectedCharacterId.Value = 0;
         _disposable.Dispose();
@@ -75,7 +75,7 @@ public class CharacterSettingScrollerPresenter : HorizontalScrollerPresenter<Cha
         }
     }
 
-    protected override List<CharacterSettingSlotModel> BuildSlotModels()
+    public override List<CharacterSettingSlotModel> BuildSlotModels()
     {
         List<CharacterSettingSlotModel> charData = new List<CharacterSettingSlotModel>();
         var charSlots = _model.CharacterSlots.ToList();

@@ -1,6 +1,6 @@
 using De.Scenes;
 
-public class CharacterSettingSlotModel : BaseSlotModel<CharacterSettingSlotModel>
+public partial class CharacterSettingSlotModel : BaseSlotModel<CharacterSettingSlotModel>
 {
     /// <summary>
     /// Identifies which character fills this slot; the model carries nothing else of its own.

@@ -53,5 +53,21 @@ namespace UniRx
             IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(open, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TOther>.NativeClassPtr)) }))));
             return NativeMember.Wrap<Il2CppSystem.IObservable<T>>(NativeMember.Call(method, null, IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(other)));
         }
+    
+        private static readonly IntPtr NativeMethodInfoPtr_Skip = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "Skip", "System.IObservable<T>", "System.IObservable<T>", "System.Int32");
+
+        /// <summary>The source's values after the first count of them.</summary>
+        public static unsafe Il2CppSystem.IObservable<T> Skip<T>(this Il2CppSystem.IObservable<T> source, int count)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = (IntPtr)(&count);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_Skip), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
+
+        /// <summary>Skip, for a wrapper that is a managed observable (a reactive property): the same native object.</summary>
+        public static Il2CppSystem.IObservable<T> Skip<T>(this IObservable<T> source, int count) => AsNative(source).Skip(count);
     }
 }

@@ -27,6 +27,8 @@ public struct Mathf
     /// <summary>The largest integer not above f.</summary>
     public static int FloorToInt(float f) => (int)Math.Floor(f);
 
+    public static float Ceil(float f) => (float)Math.Ceiling(f);
+
     public static float Sin(float f) => (float)Math.Sin(f);
 
     public static float Cos(float f) => (float)Math.Cos(f);
