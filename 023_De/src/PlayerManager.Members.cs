@@ -150,3 +150,10 @@ public partial class PlayerManager
 
     public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => NativeMember.Wrap<PlayerSaveSlotScrollerModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"), this));
 }
+
+// The member of PlayerManager that CraftingMaterialPanelPresenter calls and no copy holds: OnEvent, the stream of the
+// player's events (native getter looked up by name).
+public partial class PlayerManager
+{
+    public Il2CppSystem.IObservable<PlayerEvent> OnEvent => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<PlayerEvent>>(this, "get_OnEvent", "System.IObservable<PlayerEvent>");
+}

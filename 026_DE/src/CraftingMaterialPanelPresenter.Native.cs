@@ -1,10 +1,9 @@
-// The native form of CraftingMaterialPanelPresenter that its callers use (CraftingPopupView and CraftingConfirmPopupView name it as the type of a native
-// member and wrap its pointer): its native class and the pointer constructor. The plain file CraftingMaterialPanelPresenter.cs is
-// left out of the build (its bodies call members no part holds; see .scratch/slices/26-2.leftout.md).
+// The rest of CraftingMaterialPanelPresenter (De.Scenes.dll) that CraftingMaterialPanelPresenter.cs, its only copy, lacks: the native class and the
+// pointer constructor through which CraftingPopupView and CraftingConfirmPopupView wrap it (they name it as the type of a native member).
 using System;
 using Il2CppInterop.Runtime;
 
-public partial class CraftingMaterialPanelPresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public partial class CraftingMaterialPanelPresenter
 {
     static CraftingMaterialPanelPresenter()
     {
@@ -14,5 +13,19 @@ public partial class CraftingMaterialPanelPresenter : DE.Scenes.MVP_Base.BasePan
     public CraftingMaterialPanelPresenter(IntPtr pointer)
         : base(pointer)
     {
+    }
+}
+
+// The member of CraftingMaterialPanelPresenter that CraftingMaterialPanelPresenter.cs calls and does not declare:
+// NavigateTo (a native method of its own class, looked up by name).
+public partial class CraftingMaterialPanelPresenter
+{
+    private unsafe void NavigateTo(UnityEngine.UI.Selectable target, bool playSound, bool scroll)
+    {
+        void** args = stackalloc void*[3];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
+        args[1] = &playSound;
+        args[2] = &scroll;
+        NativeMember.Call<CraftingMaterialPanelPresenter>(this, "NavigateTo", "System.Void", args, "UnityEngine.UI.Selectable", "System.Boolean", "System.Boolean");
     }
 }

@@ -14,7 +14,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Runtime = Il2CppInterop.Runtime.Runtime;
 
-public class CraftingMaterialPanelView : View
+public partial class CraftingMaterialPanelView : View
 {
 	/// <summary>
 	/// Direct field accessor for the native "body" slot. It bypasses the native getter method, so

@@ -1,5 +1,6 @@
 // The members of EnhancedScroller that TextSlotScrollerPresenter calls and the wrapper does not list: the nested enum
-// TweenType (the library's own, linear is its second value) and GetCellView (the native method, looked up by name).
+// TweenType (the library's own, linear is its second value) and GetCellView (the native method, looked up by name);
+// and the ones CraftingMaterialPanelPresenter calls: the cell view list _cellViews and SetCellViewsEnabled.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -21,6 +22,16 @@ namespace EnhancedUI.EnhancedScroller
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EnhancedScrollerCellView>(result);
+        }
+
+        public Il2CppSystem.Collections.Generic.List<EnhancedScrollerCellView> _cellViews =>
+            NativeMember.Object<EnhancedScroller, Il2CppSystem.Collections.Generic.List<EnhancedScrollerCellView>>(this, "get__cellViews", "System.Collections.Generic.List<EnhancedUI.EnhancedScroller.EnhancedScrollerCellView>");
+
+        public unsafe void SetCellViewsEnabled(bool enabled)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &enabled;
+            NativeMember.Call<EnhancedScroller>(this, "SetCellViewsEnabled", "System.Void", args, "System.Boolean");
         }
     }
 }
