@@ -1,11 +1,12 @@
-// The rest of EmployeeScrollerPresenter (De.Scenes.dll) that EmployeeScrollerPresenter.cs, its only copy, lacks: the
-// native class and the pointer constructor through which EmployeeInfoPageView, EmployeeHirePageView and
-// EmployeeSettingPopupView hand it out via Il2CppObjectPool.
+// Stand-in for EmployeeScrollerPresenter of the game's De.Scenes assembly, in the form its callers use: a native
+// scroller component that EmployeeInfoPageView, EmployeeHirePageView and EmployeeSettingPopupView hand out
+// through Il2CppObjectPool. EmployeeScrollerPresenter.cs, the class's only copy, is out of the build: it is
+// written against members that no part holds (see .scratch/slices/26-3.leftout.md). Only the members the parts call.
 using System;
 using De.Scenes;
 using Il2CppInterop.Runtime;
 
-public partial class EmployeeScrollerPresenter
+public class EmployeeScrollerPresenter : VerticalScrollerPresenter<EmployeeCardModel>
 {
     static EmployeeScrollerPresenter()
     {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class GoodsQuantityPopupModel : Model
+public partial class GoodsQuantityPopupModel : Model
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Message;
 	private static readonly IntPtr NativeFieldInfoPtr_Goods;

@@ -24,6 +24,9 @@ public struct Mathf
 
     public static float Abs(float f) => Math.Abs(f);
 
+    /// <summary>1 for zero or a positive value, -1 for a negative one (the engine's rule).</summary>
+    public static float Sign(float f) => f >= 0f ? 1f : -1f;
+
     /// <summary>The largest integer not above f.</summary>
     public static int FloorToInt(float f) => (int)Math.Floor(f);
 

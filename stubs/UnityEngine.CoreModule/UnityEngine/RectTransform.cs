@@ -39,4 +39,28 @@ public class RectTransform : Transform
             return *(Rect*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    /// <summary>The native get_anchoredPosition (looked up by name); the Vector2 comes back boxed.</summary>
+    public unsafe Vector2 anchoredPosition => GetVector2("get_anchoredPosition");
+
+    /// <summary>The native get_pivot (looked up by name); the Vector2 comes back boxed.</summary>
+    public unsafe Vector2 pivot => GetVector2("get_pivot");
+
+    /// <summary>The native GetWorldCorners (looked up by name): it fills the four corners into the array given.</summary>
+    public unsafe void GetWorldCorners(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector3> fourCornersArray)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, "GetWorldCorners", "System.Void", "UnityEngine.Vector3[]");
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(fourCornersArray);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private unsafe Vector2 GetVector2(string getter)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RectTransform>.NativeClassPtr, false, getter, "UnityEngine.Vector2");
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? default : *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

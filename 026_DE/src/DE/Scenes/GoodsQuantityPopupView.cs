@@ -23,7 +23,7 @@ namespace De.Scenes
     using TMPro;
     using UnityEngine.UI;
 
-    public unsafe class GoodsQuantityPopupView : MibeVik.Mvp.View
+    public unsafe partial class GoodsQuantityPopupView : MibeVik.Mvp.View
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_background;
         private static readonly System.IntPtr NativeFieldInfoPtr_contents;

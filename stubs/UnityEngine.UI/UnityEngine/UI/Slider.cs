@@ -59,4 +59,16 @@ public class Slider : Selectable
         {
         }
     }
+
+    /// <summary>The slider's upper end (the native maxValue getter, looked up by name).</summary>
+    public unsafe float maxValue
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Slider>.NativeClassPtr, false, "get_maxValue", "System.Single");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? 0f : *(float*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }
