@@ -1,9 +1,13 @@
-// The members of ToastManager that GoodsQuantityPopupPresenter calls and the wrapper does not list: the static Instance
-// and ShowToast (native members looked up by name).
+// The members of ToastManager that the De.Scenes popups call and 030 does not hold (native members looked up by name):
+// ShowToastAsync, and the static Instance and ShowToast (GoodsQuantityPopupPresenter).
+using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 
 public partial class ToastManager
 {
+    public unsafe UniTask ShowToastAsync(string text, float duration) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "ShowToastAsync", "Cysharp.Threading.Tasks.UniTask", "System.String", "System.Single"), this, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&duration)));
+
     public static ToastManager Instance => NativeMember.Object<ToastManager, ToastManager>(null, "get_Instance", "ToastManager");
 
     public static void ShowToast(string message) =>
