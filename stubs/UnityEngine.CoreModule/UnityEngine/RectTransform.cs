@@ -29,9 +29,10 @@ public class RectTransform : Transform
         set => SetVector2("set_sizeDelta", value);
     }
 
-    /// <summary>The native set_anchoredPosition (looked up by name); the Vector2 goes in by address.</summary>
+    /// <summary>The native anchoredPosition (looked up by name); the Vector2 comes back boxed and goes in by address.</summary>
     public Vector2 anchoredPosition
     {
+        get => GetVector2("get_anchoredPosition");
         set => SetVector2("set_anchoredPosition", value);
     }
 
@@ -55,9 +56,6 @@ public class RectTransform : Transform
             return *(Rect*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
-
-    /// <summary>The native get_anchoredPosition (looked up by name); the Vector2 comes back boxed.</summary>
-    public unsafe Vector2 anchoredPosition => GetVector2("get_anchoredPosition");
 
     /// <summary>The native get_pivot (looked up by name); the Vector2 comes back boxed.</summary>
     public unsafe Vector2 pivot => GetVector2("get_pivot");
