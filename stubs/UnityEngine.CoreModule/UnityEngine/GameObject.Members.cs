@@ -19,7 +19,6 @@ public partial class GameObject
         }
     }
 
-<<<<<<< HEAD
     private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParent = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), true, "GetComponentInParent", "T");
 
     /// <summary>The first component of type T on the object or a parent, or null (the generic method closed over T).</summary>
@@ -29,7 +28,8 @@ public partial class GameObject
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.PointerToValueGeneric<T>(result, false, true);
-=======
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_set_active_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), false, "set_active", "System.Void", "System.Boolean");
 
     /// <summary>The native set_active (the engine's older name for SetActive); the bool goes in by address.</summary>
@@ -42,6 +42,5 @@ public partial class GameObject
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_active_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
->>>>>>> main
     }
 }

@@ -71,12 +71,4 @@ public partial class Selectable : UnityEngine.EventSystems.UIBehaviour
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnPointerExit_Public_Virtual_New_Void_PointerEventData_0), self, (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
-
-    /// <summary>The native Select (looked up by name; virtual in Unity): the control takes the focus.</summary>
-    public virtual unsafe void Select()
-    {
-        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Selectable>.NativeClassPtr, false, "Select", "System.Void");
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-    }
 }
