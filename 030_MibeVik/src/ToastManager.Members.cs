@@ -1,4 +1,5 @@
-// The members of ToastManager that the De.Scenes popups call and 030 does not hold (native methods looked up by name).
+// The members of ToastManager that the De.Scenes popups call and 030 does not hold (native members looked up by name):
+// ShowToastAsync, and the static Instance and ShowToast (GoodsQuantityPopupPresenter).
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 
@@ -6,4 +7,9 @@ public partial class ToastManager
 {
     public unsafe UniTask ShowToastAsync(string text, float duration) =>
         NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "ShowToastAsync", "Cysharp.Threading.Tasks.UniTask", "System.String", "System.Single"), this, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&duration)));
+
+    public static ToastManager Instance => NativeMember.Object<ToastManager, ToastManager>(null, "get_Instance", "ToastManager");
+
+    public static void ShowToast(string message) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "ShowToast", "System.Void", "System.String"), null, IL2CPP.ManagedStringToIl2Cpp(message));
 }
