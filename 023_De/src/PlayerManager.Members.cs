@@ -149,4 +149,18 @@ public partial class PlayerManager
     public Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata> _playerDictionary => NativeMember.Object<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>(this, NativeFieldInfoPtr__playerDictionary);
 
     public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => NativeMember.Wrap<PlayerSaveSlotScrollerModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"), this));
+
+    /// <summary>The backup and restore calls RestorePlayerPopupPresenter makes (native methods; each task comes back as the native one).</summary>
+    public Cysharp.Threading.Tasks.UniTask RequestRefreshBackupSaveAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(CallPlayer("RequestRefreshBackupSaveAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    public Cysharp.Threading.Tasks.UniTask<ErrorCode> RefreshLocalPlayerAsync<T>() =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<ErrorCode>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "RefreshLocalPlayerAsync", "Cysharp.Threading.Tasks.UniTask<ErrorCode>"), this));
+
+    public unsafe Cysharp.Threading.Tasks.UniTask<bool> RequestRestorePlayerAsync(int slot, PlayerRestoreSlotModel restoreSlot) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<bool>>(CallPlayer("RequestRestorePlayerAsync", "Cysharp.Threading.Tasks.UniTask<System.Boolean>", new[] { "System.Int32", "PlayerRestoreSlotModel" }, (IntPtr)(&slot), IL2CPP.Il2CppObjectBaseToPtr(restoreSlot)));
+
+    public Cysharp.Threading.Tasks.UniTask ClosePlayerAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(CallPlayer("ClosePlayerAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    private IntPtr CallPlayer(string name, string returnType, string[] argTypes = null, params IntPtr[] args) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0]), this, args);
 }

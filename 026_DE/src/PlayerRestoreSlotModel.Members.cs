@@ -17,3 +17,9 @@ public partial class PlayerRestoreSlotModel
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
+
+/// <summary>The member of PlayerRestoreSlotModel that RestorePlayerPopupPresenter reads and no copy holds (looked up by name).</summary>
+public partial class PlayerRestoreSlotModel
+{
+    public System.DateTime Date => NativeMember.Unbox<System.DateTime>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerRestoreSlotModel>.NativeClassPtr, false, "get_Date", "System.DateTime"), this));
+}

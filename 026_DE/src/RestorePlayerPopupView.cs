@@ -6,7 +6,7 @@ using UnityEngine;
 /// <summary>
 /// Exposes the popup's serialized parts read-only.
 /// </summary>
-public class RestorePlayerPopupView : View {
+public partial class RestorePlayerPopupView : View {
   /// <summary>
   /// The null! initializers only quiet nullable warnings; these fields must be assigned in the
   /// Inspector, or the getters below hand out null at runtime.

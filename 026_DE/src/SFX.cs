@@ -4,7 +4,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public static class SFX
+public static partial class SFX
 {
     private static readonly IntPtr NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "SFX");
 

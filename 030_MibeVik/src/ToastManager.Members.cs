@@ -6,4 +6,15 @@ public partial class ToastManager
 {
     public unsafe UniTask ShowToastAsync(string text, float duration) =>
         NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "ShowToastAsync", "Cysharp.Threading.Tasks.UniTask", "System.String", "System.Single"), this, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&duration)));
+
+    /// <summary>The kinds of toast (the native nested enum; the members the parts name).</summary>
+    [Il2CppInterop.Common.Attributes.OriginalName("MibeVik.dll", "", "ToastManager/ToastType")]
+    public enum ToastType
+    {
+        TEXT,
+        NICONICO,
+    }
+
+    public unsafe void Enqueue(ToastType type) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "Enqueue", "System.Void", "ToastManager/ToastType"), this, (System.IntPtr)(&type));
 }

@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 
 namespace De.Scenes;
 
-public class PlayerRestoreSlotScrollerModel : BaseScrollerModel<PlayerRestoreSlotModel>
+public partial class PlayerRestoreSlotScrollerModel : BaseScrollerModel<PlayerRestoreSlotModel>
 {
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -18,4 +18,29 @@ public partial class PopupManager
 
     /// <summary>Shows one of the game's popup controllers (NpcHudPresenter asks for it).</summary>
     public unsafe void ShowController(GameCommon.Enum.EPopup popup) => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "ShowController", "System.Void", "GameCommon.Enum.EPopup"), this, (IntPtr)(&popup));
+
+    /// <summary>Where a popup stands: its canvas and its name (the native nested class, its constructor looked up by name).</summary>
+    public class PopupPath : Il2CppSystem.Object
+    {
+        static PopupPath()
+        {
+            Il2CppClassPointerStore<PopupPath>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "PopupPath");
+        }
+
+        public PopupPath(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public PopupPath(string canvas, string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PopupPath>.NativeClassPtr)) =>
+            NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupPath>.NativeClassPtr, false, ".ctor", "System.Void", "System.String", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(canvas), IL2CPP.ManagedStringToIl2Cpp(name));
+    }
+
+    /// <summary>The native generic CreatePopupModel, closed over T: the model of the popup at that path.</summary>
+    public T CreatePopupModel<T>(PopupPath path) =>
+        NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "CreatePopupModel", "T", "MibeVik.Popup.PopupManager/PopupPath"), this, IL2CPP.Il2CppObjectBaseToPtr(path)));
+
+    public void SetCompletedPopupModel(PopupPath path) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "SetCompletedPopupModel", "System.Void", "MibeVik.Popup.PopupManager/PopupPath"), this, IL2CPP.Il2CppObjectBaseToPtr(path));
+
+    public static void Hide() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "Hide", "System.Void"), null);
 }
