@@ -164,3 +164,10 @@ public partial class PlayerManager
     private IntPtr CallPlayer(string name, string returnType, string[] argTypes = null, params IntPtr[] args) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0]), this, args);
 }
+
+// The member of PlayerManager that CraftingMaterialPanelPresenter calls and no copy holds: OnEvent, the stream of the
+// player's events (native getter looked up by name).
+public partial class PlayerManager
+{
+    public Il2CppSystem.IObservable<PlayerEvent> OnEvent => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<PlayerEvent>>(this, "get_OnEvent", "System.IObservable<PlayerEvent>");
+}
