@@ -15,5 +15,7 @@ public partial class InputActions
 		public InputAction Rotate => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Rotate");
 
 		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
+
+		public InputAction Back => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Back");
 	}
 }
