@@ -13,5 +13,7 @@ public partial class InputActions
 		public InputAction UiPopupClose => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiPopupClose");
 
 		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
+
+		public InputAction Navi => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Navi");
 	}
 }

@@ -14,7 +14,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// field of the native object directly, so copies made with Clone are the only way to edit without
 /// changing the live settings.
 /// </summary>
-public class LoungeFilterPopupModel: MibeVik.Mvp.Model {
+public partial class LoungeFilterPopupModel: MibeVik.Mvp.Model {
     // Fields
     private static readonly System.IntPtr NativeFieldInfoPtr_BlockOtherAreas;
     private static readonly System.IntPtr NativeFieldInfoPtr_BlockedDifficulties;

@@ -5,16 +5,17 @@ using DG.Tweening;
 using UniRx;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
+using GameCommon.Enum;
 
 public partial class LoungeFilterPopupPresenter : GamePopupPresenter
 {
     private LoungeFilterPopupView _view;
     private LoungeFilterPopupModel _model;
 
-    private GameInputManager GameInputManager => InputManager.Instance.GameInputManager;
+    private GameInputManager GameInputManager => InputManager.Instance;
     public override bool IsInputActionPopup => true;
 
-    private InputActions.UiActions UiActions => InputManager.Instance.GameInputManager.UiActions;
+    private InputActions.UiActions UiActions => InputManager.Instance.UiActions;
 
     protected override async UniTask OnOpenAsync()
     {
@@ -122,10 +123,10 @@ public partial class LoungeFilterPopupPresenter : GamePopupPresenter
         // The slider runs 0 to 1 at one hundredth per level, so level 50 gives 0.5. The -1 "no
         // limit" value is shown at LOUNGE_HOST_LEVEL_MIN's position.
         _view._minHostLevelSlider.value =
-            (_model.MinHostLevel.Value == -1 ? GameDefine.LOUNGE_HOST_LEVEL_MIN : _model.MinHostLevel.Value) / 100f;
-        _view._minHostLevelValueText.SetText(_model.MinHostLevel.Value == -1 ? "No Limit" : $"Lv. {_model.MinHostLevel.Value}");
+            (_model.MinHostLevel == -1 ? GameDefine.LOUNGE_HOST_LEVEL_MIN : _model.MinHostLevel) / 100f;
+        _view._minHostLevelValueText.SetText(_model.MinHostLevel == -1 ? "No Limit" : $"Lv. {_model.MinHostLevel}");
         // The "No Limit" label uses its own font size, separate from the numeric "Lv." text.
-        _view._minHostLevelValueText.fontSize = _model.MinHostLevel.Value == -1 ? LoungeFilterPopupView.DEFAULT_MIN_HOST_LEVEL_FONT_SIZE : LoungeFilterPopupView.DEFAULT_NUMBER_AND_FONT_SIZE;
+        _view._minHostLevelValueText.fontSize = _model.MinHostLevel == -1 ? LoungeFilterPopupView.DEFAULT_MIN_HOST_LEVEL_FONT_SIZE : LoungeFilterPopupView.DEFAULT_NUMBER_AND_FONT_SIZE;
 
         _view.DiffPingToggle(_model.DiffCountry.Value);
     }
@@ -190,25 +191,25 @@ public partial class LoungeFilterPopupPresenter : GamePopupPresenter
     {
         // Levels stay within MIN_HOST_LEVEL_MIN..LOUNGE_HOST_LEVEL_MIN. Reaching
         // MIN_HOST_LEVEL_MIN is stored as -1, the "no limit" value.
-        _model.MinHostLevel.Value =
-            Math.Clamp(_model.MinHostLevel.Value + 1, GameDefine.MIN_HOST_LEVEL_MIN, GameDefine.LOUNGE_HOST_LEVEL_MIN);
+        _model.MinHostLevel =
+            Math.Clamp(_model.MinHostLevel + 1, GameDefine.MIN_HOST_LEVEL_MIN, GameDefine.LOUNGE_HOST_LEVEL_MIN);
 
-        if (_model.MinHostLevel.Value == GameDefine.MIN_HOST_LEVEL_MIN)
-            _model.MinHostLevel.Value = -1;
+        if (_model.MinHostLevel == GameDefine.MIN_HOST_LEVEL_MIN)
+            _model.MinHostLevel = -1;
     }
 
     private void OnMinHostLevelDownClick()
     {
         // Stepping down from "no limit" starts at LOUNGE_HOST_LEVEL_MIN, so the first press lands
         // one level below it.
-        if (_model.MinHostLevel.Value == -1)
-            _model.MinHostLevel.Value = GameDefine.LOUNGE_HOST_LEVEL_MIN;
+        if (_model.MinHostLevel == -1)
+            _model.MinHostLevel = GameDefine.LOUNGE_HOST_LEVEL_MIN;
 
-        _model.MinHostLevel.Value =
-            Math.Clamp(_model.MinHostLevel.Value - 1, GameDefine.MIN_HOST_LEVEL_MIN, GameDefine.LOUNGE_HOST_LEVEL_MIN);
+        _model.MinHostLevel =
+            Math.Clamp(_model.MinHostLevel - 1, GameDefine.MIN_HOST_LEVEL_MIN, GameDefine.LOUNGE_HOST_LEVEL_MIN);
 
         // The lowest level is never kept as a number. It folds back to -1 like in the up handler.
-        if (_model.MinHostLevel.Value == GameDefine.MIN_HOST_LEVEL_MIN)
-            _model.MinHostLevel.Value = -1;
+        if (_model.MinHostLevel == GameDefine.MIN_HOST_LEVEL_MIN)
+            _model.MinHostLevel = -1;
     }
 }

@@ -8,7 +8,7 @@ using UnityEngine.UI;
 /// read-only, and it has no behaviour of its own. Reading controls, applying filters and wiring the
 /// buttons all happen elsewhere.
 /// </summary>
-public class LoungeFilterPopupView : MibeVik.Mvp.View
+public partial class LoungeFilterPopupView : MibeVik.Mvp.View
 {
     public LoungeFilterPopupView() { }
 

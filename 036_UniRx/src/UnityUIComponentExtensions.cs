@@ -9,7 +9,7 @@ namespace UniRx;
 /// UniRx's UnityUIComponentExtensions as the interop layer wraps it: the observables of uGUI
 /// controls, made on the native side.
 /// </summary>
-public static class UnityUIComponentExtensions
+public static partial class UnityUIComponentExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_OnClickAsObservable_Public_Static_IObservable_1_Unit_Button_0;
 

@@ -19,4 +19,25 @@ public partial class TMP_Text
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
+    private static readonly IntPtr NativeMethodInfoPtr_SetText_String = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text"), false, "SetText", "System.Void", "System.String");
+    private static readonly IntPtr NativeMethodInfoPtr_set_fontSize = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text"), false, "set_fontSize", "System.Void", "System.Single");
+
+    public unsafe void SetText(string sourceText)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(sourceText);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetText_String, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe float fontSize
+    {
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_fontSize, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.UI;
 
-public class Toggle : Selectable
+public partial class Toggle : Selectable
 {
     static Toggle()
     {
