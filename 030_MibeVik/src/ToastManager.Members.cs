@@ -1,5 +1,5 @@
 // The members of ToastManager that the De.Scenes popups call and 030 does not hold (native members looked up by name):
-// ShowToastAsync, and the static Instance and ShowToast (GoodsQuantityPopupPresenter).
+// ShowToastAsync, ToastType and Enqueue (RestorePlayerPopupPresenter), and the static Instance and ShowToast (GoodsQuantityPopupPresenter).
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 
@@ -7,6 +7,17 @@ public partial class ToastManager
 {
     public unsafe UniTask ShowToastAsync(string text, float duration) =>
         NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "ShowToastAsync", "Cysharp.Threading.Tasks.UniTask", "System.String", "System.Single"), this, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&duration)));
+
+    /// <summary>The kinds of toast (the native nested enum; the members the parts name).</summary>
+    [Il2CppInterop.Common.Attributes.OriginalName("MibeVik.dll", "", "ToastManager/ToastType")]
+    public enum ToastType
+    {
+        TEXT,
+        NICONICO,
+    }
+
+    public unsafe void Enqueue(ToastType type) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "Enqueue", "System.Void", "ToastManager/ToastType"), this, (System.IntPtr)(&type));
 
     public static ToastManager Instance => NativeMember.Object<ToastManager, ToastManager>(null, "get_Instance", "ToastManager");
 
