@@ -16,6 +16,8 @@ public partial class InputActions
 
 		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
 
+		public InputAction Navi => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Navi");
+
 		public InputAction Back => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Back");
 	}
 }
