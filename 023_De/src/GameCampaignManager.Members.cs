@@ -27,4 +27,8 @@ public partial class GameCampaignManager
 
     /// <summary>Whether an NPC campaign is running.</summary>
     public UniRx.ReactiveProperty<bool> IsRunning => NativeMember.Object<UniRx.ReactiveProperty<bool>>(this, NativeFieldInfoPtr_IsRunning);
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager"), false, "get_Instance", "GameCampaignManager");
+
+    public static GameCampaignManager Instance => NativeMember.Wrap<GameCampaignManager>(NativeMember.Call(NativeMethodInfoPtr_get_Instance, null));
 }

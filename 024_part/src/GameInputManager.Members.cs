@@ -114,4 +114,9 @@ public partial class GameInputManager
 public partial class GameInputManager
 {
     public InputActions PC => NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PC", "InputActions"), this));
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_PlayerInput = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Jalnorix.Input.dll", "", "GameInputManager"), false, "get_PlayerInput", "PlayerInput");
+
+    /// <summary>The player's input maps (InventoryGoodsSlotPresenter reads its UI map).</summary>
+    public PlayerInput PlayerInput => NativeMember.Wrap<PlayerInput>(NativeMember.Call(NativeMethodInfoPtr_get_PlayerInput, this));
 }

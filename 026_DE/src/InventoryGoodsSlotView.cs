@@ -15,7 +15,7 @@ using UnityEngine.UI;
 /// while the view stays on the object, so every slot has one.
 /// </summary>
 [RequireComponent(typeof(ContentsClickHelper))]
-public class InventoryGoodsSlotView : View
+public partial class InventoryGoodsSlotView : View
 {
   /// <summary>
   /// Property: GameObject view.Contents, Field Name: contents

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
 using TMPro;
+using De.Scenes;
 
 /// <summary>
 /// Passive view for one lost-item slot: it holds no logic and only exposes its serialized

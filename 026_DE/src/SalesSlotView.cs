@@ -2,6 +2,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 #nullable enable
 /// <summary>

@@ -2,6 +2,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Holds only inspector-assigned references and exposes them read-only, so the controller drives

@@ -3,6 +3,7 @@ using UnityEngine.UI;
 using TMPro;
 using MibeVik.Mvp;
 using Cysharp.Threading.Tasks;
+using De.Scenes;
 
 
 /// <summary>

@@ -2,6 +2,7 @@ using MibeVik.Mvp;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using De.Scenes;
 
 /// <summary>
 /// Holds references only; it never sets or changes them, so each getter returns exactly what the

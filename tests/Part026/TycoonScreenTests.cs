@@ -36,7 +36,7 @@ public unsafe class TycoonScreenTests
         });
         var presenter = new TycoonTabPresenter();
 
-        typeof(TycoonTabPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { model });
+        typeof(TycoonTabPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { model });
 
         Assert.Equal((2, 5), described);
         Assert.Same(model, presenter.SlotModel);

@@ -34,4 +34,8 @@ public partial class GameMissionManager
 	public Subject<int> OnMissionUpdatedRx => NativeMember.Object<Subject<int>>(this, NativeFieldInfoPtr_OnMissionUpdatedRx);
 
 	public ReactiveProperty<Mission> SelectedMission => NativeMember.Object<ReactiveProperty<Mission>>(this, NativeFieldInfoPtr_SelectedMission);
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Instance = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameMissionManager"), false, "get_Instance", "De.InGame.GameMissionManager");
+
+	public static GameMissionManager Instance => NativeMember.Wrap<GameMissionManager>(NativeMember.Call(NativeMethodInfoPtr_get_Instance, null));
 }

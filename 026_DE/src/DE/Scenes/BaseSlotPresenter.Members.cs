@@ -8,5 +8,13 @@ namespace De.Scenes
 		/// <summary>The native SetSlotModel: hands the slot its new model.</summary>
 		protected void SetSlotModel(TModel slotModel) =>
 			NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), false, "SetSlotModel", "System.Void", "TModel"), this, IL2CPP.Il2CppObjectBaseToPtr(slotModel));
+
+		/// <summary>The native OnInject of the base: hands it the slot's model.</summary>
+		protected void OnInject(SlotModel model) =>
+			NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), false, "OnInject", "System.Void", "SlotModel"), this, IL2CPP.Il2CppObjectBaseToPtr(model as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+
+		/// <summary>The model the base holds since OnInject.</summary>
+		protected SlotModel Model =>
+			NativeMember.Wrap<SlotModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), false, "get_Model", "SlotModel"), this));
 	}
 }

@@ -1,65 +1,16 @@
-using Common.NIo.Bean;
 using ConditionalOutline;
-using CriServer.Library;
-using Cute.Match;
 using DarkTonic.MasterAudio;
-using De.Down.Down;
 using DG.Tweening;
-using EditorHelper;
 using Febucci.UI;
-using Febucci.UI.Core;
-using Febucci.UI.Core.Parsing;
-using FramkeWork;
 using GameCommon;
-using GameCommon.Bean;
-using GameCommon.Csv;
 using GameCommon.Enum;
-using GameCommon.Message;
-using GameCommon.Message.Bean;
-using InputActions;
 using InputIcons;
-using LocalCachedImage;
-using LocalCachedImage.Code.CachedImage;
-using LocalCachedImage.Code.CachedVideoPlayers;
-using MScripts.Common;
-using Multiplay.Game.Actor.Bean;
-using Multiplay.Game.Actor.Enum;
-using Multiplay.Game.Actor.Logic;
-using Multiplay.Logical.Logic;
-using SelroVex;
-using Nakama;
 using MibeVik;
-using MibeVik.Asset;
 using MibeVik.AssetManagement;
-using MibeVik.Common.Extensions;
-using MibeVik.Dialog;
-using MibeVik.Dialog.Logic;
-using MibeVik.DoTweenExt;
-using MibeVik.EnhancedScroller;
-using MibeVik.JobTimer;
-using MibeVik.JobTimer.Logic;
-using MibeVik.Loading;
 using MibeVik.Log;
-using MibeVik.MasterAudioExt;
-using MibeVik.Network;
-using MibeVik.ObservableReactor;
-using MibeVik.ObservableReactor.Logic;
 using MibeVik.Popup;
-using MibeVik.Progress;
-using MibeVik.Sqlite;
-using MibeVik.Threading.Tasks;
-using MibeVik.Tutorial;
-using MibeVik.TutorialMessenger;
-using MibeVik.Videos.Code;
-using Nethereum.Hex.HexTypes;
-using Nethereum.Web3;
 using Newtonsoft.Json;
 using NUnit.Framework;
-using RootMotion;
-using RootMotion.FinalIK;
-using ScrollView;
-using Shapes;
-using Skinned_Metaverse;
 using Spine;
 using Spine.Unity;
 using System;
@@ -68,19 +19,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Timers;
 using TMPro;
-using Unity.Linq;
 using UnityEngine;
-using UnityEngine.Animations.Rigging;
 using UnityEngine.EventSystems;
-using UnityEngine.Experimental.Rendering.Universal;
 using UnityEngine.InputSystem;
 using UnityEngine.Rendering.Universal;
-using UnityEngine.SocialPlatforms.Impl;
 using UnityEngine.UI;
 using UnityEngine.Video;
-using UnityEngine.XR;
 using UniRx;
 using UnityEngine.Events;
+using De.InGame;
 
 namespace De.Scenes
 {
@@ -318,7 +265,7 @@ namespace De.Scenes
             PointerEventData ped = new PointerEventData(EventSystem.current);
             // Reads the legacy Input.mousePosition, so this needs the old input backend to be
             // enabled alongside the Input System.
-            ped.position = Input.mousePosition;
+            ped.position = UnityEngine.Input.mousePosition;
             List<RaycastResult> hits = new List<RaycastResult>();
             // RaycastAll collects hits from every raycaster, so a slot covered by another UI
             // element still counts as hit; the check only asks whether this slot's button is in

@@ -29,4 +29,9 @@ public partial class AssetManager
 
     /// <summary>The native generic method closed over T.</summary>
     private static IntPtr Closed<T>(IntPtr method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, Il2CppClassPointerStore<AssetManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Logger = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.AssetManagement", "AssetManager"), false, "get_Logger", "MibeVik.Log.SeriLogger");
+
+    /// <summary>The logger the asset manager writes to (InventoryGoodsSlotPresenter caches it).</summary>
+    public MibeVik.Log.SeriLogger Logger => NativeMember.Wrap<MibeVik.Log.SeriLogger>(NativeMember.Call(NativeMethodInfoPtr_get_Logger, this));
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.EventSystems;
 
-public class PointerEventData : BaseEventData
+public partial class PointerEventData : BaseEventData
 {
     static PointerEventData()
     {

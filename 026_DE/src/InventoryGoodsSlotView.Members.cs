@@ -1,0 +1,34 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// The parts of the slot view that InventoryGoodsSlotPresenter reads and the view does not list: its outline, its button,
+/// the goods root, the four layout roots and the reveal animator; inspector fields with read-only properties, as the view's
+/// other parts are.
+/// </summary>
+public partial class InventoryGoodsSlotView
+{
+  public ConditionalOutline.Outline outline;
+  public ConditionalOutline.Outline Outline => outline;
+
+  public Button button;
+  public Button Button => button;
+
+  public GameObject goodsRoot;
+  public GameObject GoodsRoot => goodsRoot;
+
+  public GameObject normalLayoutRoot;
+  public GameObject NormalLayoutRoot => normalLayoutRoot;
+
+  public GameObject lockedLayoutRoot;
+  public GameObject LockedLayoutRoot => lockedLayoutRoot;
+
+  public GameObject unrevealedLayoutRoot;
+  public GameObject UnrevealedLayoutRoot => unrevealedLayoutRoot;
+
+  public GameObject revealingLayoutRoot;
+  public GameObject RevealingLayoutRoot => revealingLayoutRoot;
+
+  public Animator revealingAnimator;
+  public Animator RevealingAnimator => revealingAnimator;
+}
