@@ -153,6 +153,20 @@ public partial class PlayerManager
     /// <summary>The player's game player (InventoryGoodsSlotPresenter.Player).</summary>
     public GamePlayer GamePlayer =>
         NativeMember.Wrap<GamePlayer>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_GamePlayer", "GamePlayer"), this));
+
+    /// <summary>The backup and restore calls RestorePlayerPopupPresenter makes (native methods; each task comes back as the native one).</summary>
+    public Cysharp.Threading.Tasks.UniTask RequestRefreshBackupSaveAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(CallPlayer("RequestRefreshBackupSaveAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    public Cysharp.Threading.Tasks.UniTask<ErrorCode> RefreshLocalPlayerAsync<T>() =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<ErrorCode>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "RefreshLocalPlayerAsync", "Cysharp.Threading.Tasks.UniTask<ErrorCode>"), this));
+
+    public unsafe Cysharp.Threading.Tasks.UniTask<bool> RequestRestorePlayerAsync(int slot, PlayerRestoreSlotModel restoreSlot) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<bool>>(CallPlayer("RequestRestorePlayerAsync", "Cysharp.Threading.Tasks.UniTask<System.Boolean>", new[] { "System.Int32", "PlayerRestoreSlotModel" }, (IntPtr)(&slot), IL2CPP.Il2CppObjectBaseToPtr(restoreSlot)));
+
+    public Cysharp.Threading.Tasks.UniTask ClosePlayerAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(CallPlayer("ClosePlayerAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    private IntPtr CallPlayer(string name, string returnType, string[] argTypes = null, params IntPtr[] args) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0]), this, args);
 }
 
 // The member of PlayerManager that CraftingMaterialPanelPresenter calls and no copy holds: OnEvent, the stream of the
