@@ -175,3 +175,10 @@ public partial class PlayerManager
 {
     public Il2CppSystem.IObservable<PlayerEvent> OnEvent => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<PlayerEvent>>(this, "get_OnEvent", "System.IObservable<PlayerEvent>");
 }
+
+// The member of PlayerManager that ArchiveMonsterPopupPresenter reads and no copy holds: the player's in-game collection
+// (the native getter looked up by name).
+public partial class PlayerManager
+{
+    public InGamePlayerCollectionData InGamePlayerCollectionData => NativeMember.Wrap<InGamePlayerCollectionData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_InGamePlayerCollectionData", "InGamePlayerCollectionData"), this));
+}

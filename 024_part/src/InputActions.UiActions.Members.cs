@@ -14,6 +14,18 @@ public partial class InputActions
 
 		public InputAction Rotate => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Rotate");
 
+		/// <summary>The movement stream the archive popups read (the native getter, called on the unboxed map struct).</summary>
+		public unsafe Il2CppSystem.IObservable<InputAction.CallbackContext> CarculateMovement
+		{
+			get
+			{
+				System.IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UiActions>.NativeClassPtr, false, "get_CarculateMovement", "System.IObservable<UnityEngine.InputSystem.InputAction+CallbackContext>");
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out System.IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return NativeMember.Wrap<Il2CppSystem.IObservable<InputAction.CallbackContext>>(result);
+			}
+		}
+
 		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
 
 		public InputAction Navi => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Navi");

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
 
-public class ArchiveMonsterPopupModel : Model
+public partial class ArchiveMonsterPopupModel : Model
 {
 	public unsafe GameCommon.Enum.EThemeType FilterThemeType
 	{

@@ -78,7 +78,7 @@ public class ArchiveMonsterPopupPresenter : GamePopupPresenter
             
             OnSlotEnter(_focusedSlot);
             
-        }).AddTo(InputDisposables);
+        }).AddTo(InputDisposable);
     }
 
     protected override void OnInputDisabled()
@@ -143,10 +143,10 @@ public class ArchiveMonsterPopupPresenter : GamePopupPresenter
         // Reselecting the same slot ends with it still set to true.
         if (_selectedSlot != null)
         {
-            _selectedSlot.IsSelected.Value = false;
+            _selectedSlot.IsSelected = false;
         }
         
-        slotModel.IsSelected.Value = true;
+        slotModel.IsSelected = true;
         _selectedSlot = slotModel;
         UpdateInfo(slotModel);
     }

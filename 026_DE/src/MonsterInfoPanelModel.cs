@@ -9,7 +9,7 @@ using DE.Scenes.MVP_Base;
 /// Managed proxy over the native monster information panel model; reads and writes act on the
 /// native instance directly.
 /// </summary>
-public class MonsterInfoPanelModel : BasePanelModel
+public partial class MonsterInfoPanelModel : BasePanelModel
 {
     private static readonly IntPtr NativeFieldInfoPtr_MonsterId;
 

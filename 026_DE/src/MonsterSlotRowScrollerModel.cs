@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using De.Scenes;
 
-public class MonsterSlotRowScrollerModel : BaseScrollerModel<MonsterSlotModel>
+public partial class MonsterSlotRowScrollerModel : BaseScrollerModel<MonsterSlotModel>
 {
 	static MonsterSlotRowScrollerModel()
 	{

@@ -10,7 +10,8 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The archive popups, run as the engine runs them, the host answering the native calls: the glossary shows a
-/// term's localised title as it is and its description with tabs (outside Chinese) and then tooltips removed.</summary>
+/// term's localised title as it is and its description with tabs (outside Chinese) and then tooltips removed; the monster
+/// archive lists the table's distinct non-zero monster ids and the collected ids the table lacks, in ascending order.</summary>
 public unsafe class ArchivePopupTests
 {
     private static void Answer(IntPtr klass, string name, string returnType, Func<string, string> body, params string[] argTypes) =>
@@ -39,5 +40,33 @@ public unsafe class ArchivePopupTests
 
         Assert.Equal("Frost", shown[view._xTitleText.Pointer]);
         Assert.Equal("Slows -tabs -tooltips", shown[view._xDescText.Pointer]);
+    }
+
+    private static IntPtr Answer<T>(string name, string returnType, IntPtr result)
+    {
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType), (instance, args) => result);
+        return result;
+    }
+
+    [Fact]
+    public void MonsterArchiveListsDistinctTableIdsAndCollectedOnesInOrder()
+    {
+        var idField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMonster>.NativeClassPtr, "Monster_Id");
+        var monsters = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster>(Array.ConvertAll(new[] { 3, 1, 1, 0 }, id =>
+        {
+            var monster = Native.New<TMonster>();
+            *(int*)(monster.Pointer + (int)IL2CPP.il2cpp_field_get_offset(idField)) = id;
+            return monster;
+        }));
+        Answer<Singleton<TableBase>>("get_Instance", "T", Native.New<TableBase>().Pointer);
+        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", monsters.Pointer);
+        Answer<PlayerManager>("get_InGamePlayerCollectionData", "InGamePlayerCollectionData", Native.New<InGamePlayerCollectionData>().Pointer);
+        Answer<InGamePlayerCollectionData>("get_CollectMonster", "System.Int32[]", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(new[] { 5, 3 }).Pointer);
+        var presenter = new ArchiveMonsterPopupPresenter();
+        typeof(ArchiveMonsterPopupPresenter).GetField("_playerManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<PlayerManager>());
+
+        var ids = (int[])typeof(ArchiveMonsterPopupPresenter).GetMethod("BuildMonsterIds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+
+        Assert.Equal(new[] { 1, 3, 5 }, ids);
     }
 }

@@ -12,7 +12,7 @@ namespace De.Scenes;
 /// Managed proxy over the native MonsterSlotModel; MonsterId lives in native memory, not in this
 /// wrapper.
 /// </summary>
-public class MonsterSlotModel : BaseSlotModel<MonsterSlotModel>
+public partial class MonsterSlotModel : BaseSlotModel<MonsterSlotModel>
 {
     private static readonly nint NativeFieldInfoPtr_MonsterId;
 

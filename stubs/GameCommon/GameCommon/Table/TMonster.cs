@@ -39,4 +39,9 @@ public class TMonster : Il2CppSystem.Object
         get { return *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterGBN)); }
         set { *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterGBN)) = value; }
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_Monster_Id = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TMonster"), "Monster_Id");
+
+    /// <summary>The monster's id (ArchiveMonsterPopupPresenter lists and finds monsters by it).</summary>
+    public unsafe int Monster_Id => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Monster_Id));
 }
