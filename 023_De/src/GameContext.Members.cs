@@ -20,4 +20,7 @@ public partial class GameContext
     public UniRx.ReactiveProperty<GameCommon.Enum.ECampaignState> State => NativeMember.Object<UniRx.ReactiveProperty<GameCommon.Enum.ECampaignState>>(this, NativeFieldInfoPtr_State);
 
     public static MibeVik.SoundManager SoundManager => NativeMember.Object<GameContext, MibeVik.SoundManager>(null, "get_SoundManager", "MibeVik.SoundManager");
+
+    /// <summary>The native generic MustResolve, closed over T (RoomDifficultyPopupPresenter resolves its input manager so).</summary>
+    public T MustResolve<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameContext>.NativeClassPtr, "MustResolve", "T"), this));
 }

@@ -118,3 +118,9 @@ public partial class GameInputManager
 {
     public InputActions PC => NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PC", "InputActions"), this));
 }
+
+/// <summary>The member of GameInputManager that RoomDifficultyPopupPresenter reads and no copy holds (looked up by name).</summary>
+public partial class GameInputManager
+{
+    public Il2CppSystem.Object ActionSet => NativeMember.Object<GameInputManager, Il2CppSystem.Object>(this, "get_ActionSet", "System.Object");
+}

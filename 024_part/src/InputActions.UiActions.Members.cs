@@ -17,5 +17,16 @@ public partial class InputActions
 		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
 
 		public InputAction Back => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Back");
+
+		/// <summary>The map's buttons (RoomDifficultyPopupPresenter reads Back on them).</summary>
+		public unsafe UiButtons Buttons
+		{
+			get
+			{
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UiActions>.NativeClassPtr, false, "get_Buttons", "UiButtons"), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out System.IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return NativeMember.Wrap<UiButtons>(result);
+			}
+		}
 	}
 }

@@ -42,4 +42,21 @@ public abstract partial class GamePopupPresenter
 
     private System.IntPtr Call(string name, string returnType, string[] argTypes = null, params System.IntPtr[] args) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0]), this, args);
+
+    /// <summary>The gamepad navigation members RoomDifficultyPopupPresenter calls on its base (native, looked up by name); the
+    /// button lists go over as native lists.</summary>
+    protected GamePadController _gamePadController => NativeMember.Object<GamePadController>(this, NativeFieldInfoPtr__gamePadController);
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__gamePadController = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GamePopupPresenter"), "_gamePadController");
+
+    protected void InitGamePadToggle(Il2CppSystem.Collections.Generic.List<UnityEngine.UI.Button> slots) =>
+        Call("InitGamePadToggle", "System.Void", new[] { "System.Collections.Generic.List<UnityEngine.UI.Button>" }, IL2CPP.Il2CppObjectBaseToPtr(slots));
+
+    protected void ClearGamePadButton() => Call("ClearGamePadButton", "System.Void");
+
+    protected unsafe void AddGamePadButton(Il2CppSystem.Collections.Generic.List<UnityEngine.UI.Button> slots, UnityEngine.UI.Button button, bool value, FuncBestButtonGameObjectSelector selector, System.Action onCancel = null) =>
+        Call("AddGamePadButton", "System.Void", new[] { "System.Collections.Generic.List<UnityEngine.UI.Button>", "UnityEngine.UI.Button", "System.Boolean", "FuncBestButtonGameObjectSelector", "System.Action" },
+            IL2CPP.Il2CppObjectBaseToPtr(slots), IL2CPP.Il2CppObjectBaseToPtr(button), (System.IntPtr)(&value), IL2CPP.Il2CppObjectBaseToPtr(selector), onCancel == null ? System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(onCancel)));
+
+    protected void Hide() => Call("Hide", "System.Void");
 }

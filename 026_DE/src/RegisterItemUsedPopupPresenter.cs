@@ -1,10 +1,9 @@
 using Cysharp.Threading.Tasks;
-using GameCommon.Access;
 using GameCommon.Data;
 using GameCommon.Define;
 using GameCommon.Enum;
-using InputActions;
-using Nemo.Utils;
+using static InputActions;
+using MibeVik;
 using MibeVik.Popup;
 using UnityEngine.InputSystem;
 

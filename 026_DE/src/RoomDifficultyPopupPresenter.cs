@@ -56,7 +56,7 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
         // Throws if the room has no slots. The first slot is selected by default until the player
         // picks another.
         var slotModel = _slotModels.First();
-        _selectedDifficulty = slotModel.difficulty.Value;
+        _selectedDifficulty = slotModel.RoomDifficulty;
     }
 
     private void InitGamePadNav()
@@ -100,12 +100,12 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
     {
         if (_model.mainRoomSlotMap.IsOpened(slotModel))
         {
-            _selectedDifficulty = slotModel.difficulty.Value;
+            _selectedDifficulty = slotModel.RoomDifficulty;
             _view.gradeTwo.Initialize();
             foreach (var cell in _view.scroller.activeScrollerCellViews)
             {
                 if (cell is not RoomDifficultyScrollerCellView cellView) continue;
-                cellView.model.isSelected.Value = cellView.model == slotModel;
+                cellView.model.RxIsSelected.Value = cellView.model == slotModel;
             }
 
             // Cached recycled cells are updated too, so a cell scrolled back into view does not
@@ -113,7 +113,7 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
             foreach (var cell in _view.scroller.inactiveScrollerCellViewCache)
             {
                 if (cell is not RoomDifficultyScrollerCellView cellView) continue;
-                cellView.model.isSelected.Value = cellView.model == slotModel;
+                cellView.model.RxIsSelected.Value = cellView.model == slotModel;
             }
         }
         else

@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// View for the room difficulty popup. Every member reaches into the native game object, so a
 /// wrapper is only usable once its native class has been resolved in the static constructor below.
 /// </summary>
-public class RoomDifficultyPopupView : View
+public partial class RoomDifficultyPopupView : View
 {
     /// <summary>
     /// The capitalized properties call the native getter methods, so any logic in those getters

@@ -1,5 +1,5 @@
 // The members of SoundManager that 026's popups call and the wrapper does not list (native methods looked up by name):
-// PlaySe (HelpPopupPresenter).
+// PlaySe (HelpPopupPresenter), PlayEffectSound (RoomDifficultyPopupPresenter).
 namespace MibeVik;
 
 public partial class SoundManager
@@ -9,5 +9,12 @@ public partial class SoundManager
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(seName);
         NativeMember.Call<SoundManager>(this, "PlaySe", "System.Void", args, "System.String");
+    }
+
+    public unsafe void PlayEffectSound(string name)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+        NativeMember.Call<SoundManager>(this, "PlayEffectSound", "System.Void", args, "System.String");
     }
 }

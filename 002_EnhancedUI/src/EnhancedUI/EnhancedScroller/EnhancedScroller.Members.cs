@@ -33,5 +33,16 @@ namespace EnhancedUI.EnhancedScroller
             args[0] = &enabled;
             NativeMember.Call<EnhancedScroller>(this, "SetCellViewsEnabled", "System.Void", args, "System.Boolean");
         }
+
+        /// <summary>The members RoomDifficultyPopupPresenter calls (native, looked up by name).</summary>
+        public void ReloadData() => NativeMember.Call<EnhancedScroller>(this, "ReloadData", "System.Void");
+
+        public void RefreshActiveCellViews() => NativeMember.Call<EnhancedScroller>(this, "RefreshActiveCellViews", "System.Void");
+
+        public Il2CppSystem.Collections.Generic.List<EnhancedScrollerCellView> activeScrollerCellViews =>
+            NativeMember.Object<EnhancedScroller, Il2CppSystem.Collections.Generic.List<EnhancedScrollerCellView>>(this, "get_activeScrollerCellViews", "System.Collections.Generic.List<EnhancedUI.EnhancedScroller.EnhancedScrollerCellView>");
+
+        public Il2CppSystem.Collections.Generic.List<EnhancedScrollerCellView> inactiveScrollerCellViewCache =>
+            NativeMember.Object<EnhancedScroller, Il2CppSystem.Collections.Generic.List<EnhancedScrollerCellView>>(this, "get_inactiveScrollerCellViewCache", "System.Collections.Generic.List<EnhancedUI.EnhancedScroller.EnhancedScrollerCellView>");
     }
 }

@@ -2,19 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
-using Cysharp.Threading.Tasks.Linq;
 using De.Input;
 using De.Scenes;
+using DE.Scenes.MVP_Base;
 using Febucci.UI;
 using GameCommon;
 using GameCommon.Enum;
-using InGameCommon.Constant;
-using InGameCommon.Interface;
-using MagicOnion;
 using MibeVik.Collections;
-using MibeVik.Extensions;
 using MibeVik.Popup;
-using StageDataCsv;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
@@ -32,9 +27,9 @@ namespace De.Scenes
 
         public CompositeDisposable _disposable = new CompositeDisposable();
 
-        protected override BasePanelModel PanelModel => _model;
+        public override BasePanelModel PanelModel => _model;
 
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             // Guarded and nulled so a second destroy call does not dispose the set again.
             if (_disposable is not null)

@@ -14,7 +14,7 @@ namespace De.Scenes;
 /// Managed proxy for the native RoomDifficultyPopupModel; every member reads or writes the native
 /// object that this wrapper points at, so state lives in the game, not here.
 /// </summary>
-public class RoomDifficultyPopupModel : Model
+public partial class RoomDifficultyPopupModel : Model
 {
     public unsafe ERoomDifficulty Difficulty
     {
