@@ -1,10 +1,9 @@
-// The native form of DraggingGoodsSlotPresenter that its callers use (ScrapPopupView, ShopPopupView, InventoryManagementPageView, KeyInteractionPopupView, RegisterItemUsedPopupView name it as the type of a native
-// member and wrap its pointer): its native class and the pointer constructor. The plain file DraggingGoodsSlotPresenter.cs is
-// left out of the build (its bodies call members no part holds; see .scratch/slices/26-2.leftout.md).
+// The rest of DraggingGoodsSlotPresenter (De.Scenes.dll) that DraggingGoodsSlotPresenter.cs, its only copy, lacks: the native class and the
+// pointer constructor through which ScrapPopupView, ShopPopupView, InventoryManagementPageView, KeyInteractionPopupView, RegisterItemUsedPopupView wrap it (they name it as the type of a native member).
 using System;
 using Il2CppInterop.Runtime;
 
-public partial class DraggingGoodsSlotPresenter : De.Scenes.BaseSlotPresenter<DraggingGoodsSlotModel>
+public partial class DraggingGoodsSlotPresenter
 {
     static DraggingGoodsSlotPresenter()
     {

@@ -104,4 +104,16 @@ public class GoodsSlot : Il2CppSystem.Object
         get { IntPtr value = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item)); return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameCommon.Data.Goods>(value); }
         set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
+
+    /// <summary>The goods data the slot holds (native get_GoodsModel, looked up by name; DraggingGoodsSlotPresenter reads it).</summary>
+    public unsafe GoodsModel GoodsModel
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, false, "get_GoodsModel", "GoodsModel");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GoodsModel>(result);
+        }
+    }
 }

@@ -12,7 +12,8 @@ namespace Game.Tests.Part026;
 
 /// <summary>The goods screens' rules, run as the engine runs them: the quantity popup's slider handler takes a count
 /// from 1 to the earned amount (the value truncated), writing it to the model, the field and the slider, and refuses
-/// any other with a toast, leaving the count alone.</summary>
+/// any other with a toast, leaving the count alone; the dragging slot picks its layout from the goods' sprite key (the
+/// two-line layout also writes the name and description) and lays its text, amount and backgrounds out for it.</summary>
 public unsafe class GoodsPresenterTests
 {
     private readonly List<string> calls = new();
@@ -43,5 +44,41 @@ public unsafe class GoodsPresenterTests
 
         Assert.Equal(expected, calls);
         Assert.Equal(count, model.Count);
+    }
+
+    [Theory]
+    [InlineData("Gem12", new[] { "layout Two", "longText Pot Big", "amount True", "backgroundRect 0,1.5", "backgroundOne False", "backgroundTwo True", "text -7.95,-11.02", "amountRect -34.27,-16.49" })]
+    [InlineData("BlackOpal1", new[] { "layout OnlyText", "amount False", "backgroundRect 0,6", "backgroundOne True", "backgroundTwo False", "amountRect 0,0", "text 0,-6" })]
+    public void DraggingSlotLaysOutForTheGoodsSpriteKey(string spriteKey, string[] expected)
+    {
+        var names = new Dictionary<IntPtr, string>();
+        IntPtr Named<T>(string name) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase { IntPtr p = Native.New<T>().Pointer; names[p] = name; return p; }
+        var layout = DraggingPotModel.DraggingPotLayout.Normal;
+        IntPtr pot = Native.New<DraggingPotModel>().Pointer, goods = Native.New<GoodsModel>().Pointer;
+        IntPtr text = Named<TextMeshProUGUI>("text"), textTransform = Named<UnityEngine.Transform>("text"), amount = Named<UnityEngine.GameObject>("amount");
+        var view = new Dictionary<string, IntPtr> { ["View"] = pot, ["text"] = text, ["longText"] = Named<TextMeshProUGUI>("longText"), ["amountRect"] = Named<UnityEngine.RectTransform>("amountRect"),
+            ["backgroundRect"] = Named<UnityEngine.RectTransform>("backgroundRect"), ["backgroundOne"] = Named<UnityEngine.GameObject>("backgroundOne"), ["backgroundTwo"] = Named<UnityEngine.GameObject>("backgroundTwo") };
+        var types = new Dictionary<string, string> { ["View"] = "DraggingPotModel", ["text"] = "TMPro.TextMeshProUGUI", ["longText"] = "TMPro.TextMeshProUGUI", ["amountRect"] = "UnityEngine.RectTransform",
+            ["backgroundRect"] = "UnityEngine.RectTransform", ["backgroundOne"] = "UnityEngine.GameObject", ["backgroundTwo"] = "UnityEngine.GameObject" };
+        foreach (var (member, pointer) in view)
+            Il2CppRuntimeHost.Register(Method<DraggingGoodsSlotView>("get_" + member, types[member]), (instance, args) => pointer);
+        Il2CppRuntimeHost.Register(Method<DraggingPotModel>("get_Layout", "DraggingPotModel.DraggingPotLayout"), (instance, args) => Il2CppRuntimeHost.Box((int)layout));
+        Il2CppRuntimeHost.Register(Method<DraggingPotModel>("set_Layout", "System.Void", "DraggingPotModel.DraggingPotLayout"),
+            (instance, args) => { layout = *(DraggingPotModel.DraggingPotLayout*)((IntPtr*)args)[0]; calls.Add("layout " + layout); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<GoodsSlot>("get_GoodsModel", "GoodsModel"), (instance, args) => goods);
+        foreach (var (getter, value) in new[] { ("get_GoodsSpriteKey", spriteKey), ("get_GoodsUnitName", "Pot"), ("get_Description", "Big") })
+            Il2CppRuntimeHost.Register(Method<GoodsModel>(getter, "System.String"), (instance, args) => IL2CPP.ManagedStringToIl2Cpp(value));
+        Il2CppRuntimeHost.Register(Method<TMP_Text>("set_text", "System.Void", "System.String"), (instance, args) => { calls.Add(names[instance] + " " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Component>("get_gameObject", "UnityEngine.GameObject"), (instance, args) => amount);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Component>("get_transform", "UnityEngine.Transform"), (instance, args) => textTransform);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) => { calls.Add(names[instance] + " " + *(bool*)((IntPtr*)args)[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Transform>("set_localPosition", "System.Void", "UnityEngine.Vector3"),
+            (instance, args) => { var v = *(UnityEngine.Vector3*)((IntPtr*)args)[0]; calls.Add($"{names[instance]} {v.x},{v.y}"); return IntPtr.Zero; });
+        var presenter = Native.New<DraggingGoodsSlotPresenter>();
+        typeof(DraggingGoodsSlotPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<DraggingGoodsSlotView>());
+
+        presenter.OnGoodsSlotChanged(Native.New<GoodsSlot>());
+
+        Assert.Equal(expected, calls);
     }
 }

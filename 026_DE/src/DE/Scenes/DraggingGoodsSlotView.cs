@@ -18,7 +18,7 @@ namespace De.Scenes;
 /// property that calls the native getter, and a lowercase property that reads or writes the native
 /// field directly. Both return null when the native reference is zero.
 /// </summary>
-public class DraggingGoodsSlotView : MibeVik.Mvp.View
+public partial class DraggingGoodsSlotView : MibeVik.Mvp.View
 {
     public unsafe UnityEngine.GameObject Contents { [CallerCount(7)] [CachedScanResults(RefRangeStart = 5838, RefRangeEnd = 5845, XrefRangeStart = 5838, XrefRangeEnd = 5845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get {
             // Throws early on a managed wrapper whose native pointer is already gone, before the
