@@ -14,7 +14,7 @@ using De.Scenes;
 /// Managed proxy over a native LostItemScrollerModel object; all state lives in the native
 /// instance, and this wrapper only holds its pointer.
 /// </summary>
-public unsafe class LostItemScrollerModel : BaseScrollerModel<LostItemSlotModel>
+public unsafe partial class LostItemScrollerModel : BaseScrollerModel<LostItemSlotModel>
 {
     private static readonly IntPtr NativeFieldInfoPtr_Mode;
 

@@ -1,9 +1,9 @@
-// Stand-in for LostItemScrollerPresenter of the game's De.Scenes assembly, in the form its callers use: a native scroller that LostItemPopupView and LostItemListPopupView hand out through Il2CppObjectPool. LostItemScrollerPresenter.cs, the class's only copy, is out of the build: it is written against members that no part holds (see .scratch/slices/26-4.leftout.md).
-// Only the members the parts call.
+// What LostItemScrollerPresenter.cs, the class's only copy, lacks for its native callers (LostItemPopupView and LostItemListPopupView hand it out through
+// Il2CppObjectPool): its native class pointer and its pointer constructor.
 using System;
 using Il2CppInterop.Runtime;
 
-public class LostItemScrollerPresenter : De.Scenes.VerticalScrollerPresenter<LostItemSlotModel>
+public partial class LostItemScrollerPresenter
 {
     static LostItemScrollerPresenter()
     {

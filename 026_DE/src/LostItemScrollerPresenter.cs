@@ -7,8 +7,9 @@ using System.Collections.Generic;
 using System.Linq;
 using UniRx;
 using UnityEngine;
+using De.Scenes;
 
-public class LostItemScrollerPresenter : VerticalScrollerPresenter<LostItemSlotModel>
+public partial class LostItemScrollerPresenter : VerticalScrollerPresenter<LostItemSlotModel>
 {
     public override BaseScrollerModel<LostItemSlotModel> ScrollerModel => this._model;   // 舊: _model  は、EnhanceScrollerのDataModel
     public override int GetColumnCount() { return 2; }
@@ -42,7 +43,7 @@ public class LostItemScrollerPresenter : VerticalScrollerPresenter<LostItemSlotM
 
     }
 
-    public override List<LostItemSlotModel> BuildSlotModels()
+    public override Il2CppSystem.Collections.Generic.List<LostItemSlotModel> BuildSlotModels()
     {
         // This returns a new list holding every slot, so the scroller's list is separate from the
         // model's list. An empty model gives an empty list.

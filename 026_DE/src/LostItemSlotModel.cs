@@ -14,7 +14,7 @@ using De.Scenes;
 /// mode. Each property reads or writes the native field directly, so nothing is cached on the
 /// managed side.
 /// </summary>
-public class LostItemSlotModel : BaseSlotModel<LostItemSlotModel>
+public partial class LostItemSlotModel : BaseSlotModel<LostItemSlotModel>
 {
 	private static readonly IntPtr NativeFieldInfoPtr_LostGoods;
 
