@@ -128,4 +128,11 @@ public partial class GameInputManager
 public partial class GameInputManager
 {
     public Il2CppSystem.Object ActionSet => NativeMember.Object<GameInputManager, Il2CppSystem.Object>(this, "get_ActionSet", "System.Object");
+
+    /// <summary>The native InputActions getter (looked up by name): the action set ArtifactDealCompletePopupPresenter reads.</summary>
+    public InputActions InputActions => NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_InputActions", "InputActions"), this));
+
+    /// <summary>Whether the action of that name is one the manager takes (the native method, looked up by name).</summary>
+    public bool IsValidInputAction(string actionName) =>
+        NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "IsValidInputAction", "System.Boolean", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(actionName)));
 }

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Results model for a finished artifact deal. Every property reads or writes the live native
 /// object, so changes are seen by game code at once.
 /// </summary>
-public class ArtifactDealCompletePopupModel : global::MibeVik.Mvp.Model
+public partial class ArtifactDealCompletePopupModel : global::MibeVik.Mvp.Model
 {
     private static readonly nint NativeFieldInfoPtr_ArtifactDealId;
 

@@ -9,7 +9,7 @@ using De.Scenes;
 /// the native instance through the handles resolved in the static constructor. The wrapper holds no
 /// state of its own.
 /// </summary>
-public class ArtifactDealCompletePopupView : MibeVik.Mvp.View
+public partial class ArtifactDealCompletePopupView : MibeVik.Mvp.View
 {
     /// <summary>
     /// Native field handles, looked up by name once per process. Their offsets are read again on

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 
 namespace DG.Tweening
 {
-    public static class DOTween
+    public static partial class DOTween
     {
         private static readonly IntPtr NativeMethodInfoPtr_To_Public_Static_TweenerCore_3_Single_Single_FloatOptions_DOGetter_1_Single_DOSetter_1_Single_Single_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_To_Public_Static_Tweener_DOSetter_1_Single_Single_Single_Single_0;

@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
-    public static class TweenSettingsExtensions
+    public static partial class TweenSettingsExtensions
     {
         private static readonly IntPtr NativeClassPtr;
         private static readonly IntPtr NativeMethodInfoPtr_SetEase_Public_Static_T_T_Ease_0;

@@ -41,3 +41,24 @@ namespace Cysharp.Threading.Tasks
         }
     }
 }
+
+namespace Cysharp.Threading.Tasks
+{
+    /// <summary>UniTask.Delay over a TimeSpan with the kind of time and a cancellation token, the form
+    /// ArtifactDealCompletePopupPresenter calls (looked up by name; the span, kind and token go in by address).</summary>
+    public sealed partial class UniTask
+    {
+        public static unsafe UniTask Delay(TimeSpan delayTimeSpan, DelayType delayType, PlayerLoopTiming delayTiming = PlayerLoopTiming.Update, System.Threading.CancellationToken cancellationToken = default)
+        {
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = (IntPtr)(&delayTimeSpan);
+            args[1] = (IntPtr)(&delayType);
+            args[2] = (IntPtr)(&delayTiming);
+            args[3] = (IntPtr)(&cancellationToken);
+            IntPtr method = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTask"), false, "Delay", "Cysharp.Threading.Tasks.UniTask", "System.TimeSpan", "Cysharp.Threading.Tasks.DelayType", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UniTask>(result);
+        }
+    }
+}

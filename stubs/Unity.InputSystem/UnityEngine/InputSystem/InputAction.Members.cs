@@ -9,6 +9,18 @@ public partial class InputAction
 {
     public sealed partial class CallbackContext
     {
+        /// <summary>The action that raised the context.</summary>
+        public unsafe InputAction action
+        {
+            get
+            {
+                IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CallbackContext>.NativeClassPtr, false, "get_action", "UnityEngine.InputSystem.InputAction");
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InputAction>(result);
+            }
+        }
+
         /// <summary>Whether the action was performed (the context's phase is Performed).</summary>
         public unsafe bool performed
         {
@@ -30,5 +42,17 @@ public partial class InputAction
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? default : *(TValue*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    /// <summary>The action's name.</summary>
+    public unsafe string name
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputAction>.NativeClassPtr, false, "get_name", "System.String");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
     }
 }
