@@ -50,4 +50,11 @@ public partial class GameManager
 /// manager as one), so its wrapper carries that contract.</summary>
 public partial class GameManager : De.Framework.Framework.EntityController
 {
+
+    /// <summary>The native generic GetModel, closed over T (ParadoxPurifyPopupPresenter reads the table model so).</summary>
+    public T GetModel<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "GetModel", "T"), this));
+
+    /// <summary>The native generic SendAsync, closed over the response type: the command goes to the server under the id given.</summary>
+    public unsafe Cysharp.Threading.Tasks.UniTask<T> SendAsync<T>(CSCommand command, int id) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "SendAsync", "Cysharp.Threading.Tasks.UniTask<T>", "CSCommand", "System.Int32"), this, IL2CPP.Il2CppObjectBaseToPtr(command), (IntPtr)(&id)));
 }

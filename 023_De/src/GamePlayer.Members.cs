@@ -15,4 +15,9 @@ public partial class GamePlayer
 	public GameMapManager map => NativeMember.Wrap<GameMapManager>(NativeMember.Call(NativeMethodInfoPtr_get_map, this));
 
 	public ulong Id => NativeMember.Unbox<ulong>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "get_Id", "System.UInt64"), this));
+
+    /// <summary>The player's uuid (ParadoxPurifyPopupPresenter reads it off a character's owner; native field looked up by name).</summary>
+    public string uuid => IL2CPP.Il2CppStringToManaged(NativeMember.Value<IntPtr>(this, NativeFieldInfoPtr_uuid));
+
+    private static readonly IntPtr NativeFieldInfoPtr_uuid = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GamePlayer"), "uuid");
 }

@@ -174,4 +174,8 @@ public partial class PlayerManager
 public partial class PlayerManager
 {
     public Il2CppSystem.IObservable<PlayerEvent> OnEvent => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<PlayerEvent>>(this, "get_OnEvent", "System.IObservable<PlayerEvent>");
+
+    /// <summary>The goods of the cost that the player is short of (ParadoxPurifyPopupPresenter reads their count).</summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<int> CheckEnoughGoods(int costId, int costNum) =>
+        NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<int>>(CallPlayer("CheckEnoughGoods", "System.Collections.Generic.List<System.Int32>", new[] { "System.Int32", "System.Int32" }, (IntPtr)(&costId), (IntPtr)(&costNum)));
 }

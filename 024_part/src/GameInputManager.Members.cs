@@ -127,5 +127,16 @@ public partial class GameInputManager
 /// <summary>The member of GameInputManager that RoomDifficultyPopupPresenter reads and no copy holds (looked up by name).</summary>
 public partial class GameInputManager
 {
-    public Il2CppSystem.Object ActionSet => NativeMember.Object<GameInputManager, Il2CppSystem.Object>(this, "get_ActionSet", "System.Object");
+    public InputActions ActionSet => NativeMember.Object<GameInputManager, InputActions>(this, "get_ActionSet", "InputActions");
+
+    /// <summary>The key the popups look the input manager up under (the native static field).</summary>
+    public static unsafe string Key
+    {
+        get
+        {
+            IntPtr value = IntPtr.Zero;
+            IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, "Key"), &value);
+            return IL2CPP.Il2CppStringToManaged(value);
+        }
+    }
 }

@@ -30,5 +30,23 @@ public partial class InputActions
 				return NativeMember.Wrap<UiButtons>(result);
 			}
 		}
+
+		/// <summary>The focus target and focus move ParadoxPurifyPopupPresenter uses (native, called on the unboxed map struct).</summary>
+		public unsafe UnityEngine.UI.Selectable DefaultFocusTarget
+		{
+			set
+			{
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UiActions>.NativeClassPtr, false, "set_DefaultFocusTarget", "System.Void", "UnityEngine.UI.Selectable"), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out System.IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
+		}
+
+		public unsafe void FocusPrev()
+		{
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UiActions>.NativeClassPtr, false, "FocusPrev", "System.Void"), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out System.IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 	}
 }

@@ -59,4 +59,11 @@ public abstract partial class GamePopupPresenter
             IL2CPP.Il2CppObjectBaseToPtr(slots), IL2CPP.Il2CppObjectBaseToPtr(button), (System.IntPtr)(&value), IL2CPP.Il2CppObjectBaseToPtr(selector), onCancel == null ? System.IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(onCancel)));
 
     protected void Hide() => Call("Hide", "System.Void");
+
+    /// <summary>The members ParadoxPurifyPopupPresenter reads on its base (native, looked up by name): the service registered
+    /// under a key (the generic method closed over T) and the popup's uuid.</summary>
+    protected T GetService<T>(string key) =>
+        NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "GetService", "T", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(key)));
+
+    public string UUID => IL2CPP.Il2CppStringToManaged(Call("get_UUID", "System.String"));
 }

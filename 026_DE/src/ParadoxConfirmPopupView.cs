@@ -8,7 +8,7 @@ using MibeVik.Mvp;
 /// Holds the popup's scene references so a controller can fill them in and subscribe to clicks; it
 /// has no logic of its own.
 /// </summary>
-public class ParadoxConfirmPopupView : View
+public partial class ParadoxConfirmPopupView : View
 {
 	/// <summary>
 	/// Unity serializes these public fields and they are assigned in the Inspector. A field left

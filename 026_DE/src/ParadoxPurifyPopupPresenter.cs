@@ -132,7 +132,7 @@ public class ParadoxPurifyPopupPresenter : GamePopupPresenter
 					{ "f", "paradoxPurify" },
 					{ "paradoxId", paradoxId }
 				}), 872_103);
-				if (!responseObject.IsSuccess())
+				if (!responseObject.IsSuccess)
 					return false;
 			}
 		}

@@ -9,7 +9,7 @@ using De.Scenes;
 /// <summary>
 /// Slot data for the screen: position, offered item id and price, all stored in the native object.
 /// </summary>
-public class ParadoxSlotModel : BaseSlotModel<ParadoxSlotModel>
+public partial class ParadoxSlotModel : BaseSlotModel<ParadoxSlotModel>
 {
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 732524, RefRangeEnd = 732527, XrefRangeStart = 732521, XrefRangeEnd = 732524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -28,7 +28,7 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
     public override bool IsInputActionPopup => true;
     public ERoomDifficulty _selectedDifficulty;
     public List<RoomDifficultySlotModel> _slotModels;
-    private UiActions UiActions => GameInputManager.ActionSet as UiActions;
+    private UiActions UiActions => GameInputManager.ActionSet.Ui;
 
     protected override async UniTask OnOpenAsync()
     {

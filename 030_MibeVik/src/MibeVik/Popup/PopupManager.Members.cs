@@ -43,4 +43,11 @@ public partial class PopupManager
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "SetCompletedPopupModel", "System.Void", "MibeVik.Popup.PopupManager/PopupPath"), this, IL2CPP.Il2CppObjectBaseToPtr(path));
 
     public static void Hide() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "Hide", "System.Void"), null);
+
+    /// <summary>The native generic OpenPopupAsync, closed over the popup's type: the task gives back the popup opened.</summary>
+    public UniTask<T> OpenPopupAsync<T>() => NativeMember.Wrap<UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "OpenPopupAsync", "Cysharp.Threading.Tasks.UniTask<T>"), this));
+
+    /// <summary>Closes the popup of that uuid.</summary>
+    public void Close(string uuid) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "Close", "System.Void", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(uuid));
 }

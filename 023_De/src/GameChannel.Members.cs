@@ -1,0 +1,9 @@
+// The member of GameChannel that ParadoxPurifyPopupPresenter calls and no copy holds: Emit, which sends a client event
+// (the native method looked up by name).
+using Il2CppInterop.Runtime;
+
+public partial class GameChannel
+{
+    public void Emit(ClientEvent.CharacterSelectForPlayer clientEvent) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "Emit", "System.Void", "ClientEvent/CharacterSelectForPlayer"), this, IL2CPP.Il2CppObjectBaseToPtr(clientEvent));
+}
