@@ -50,4 +50,13 @@ public partial class GameManager
 /// manager as one), so its wrapper carries that contract.</summary>
 public partial class GameManager : De.Framework.Framework.EntityController
 {
+
+    private static readonly IntPtr NativeMethodInfoPtr_is_first_wave = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "is_first_wave", "System.Boolean");
+    private static readonly IntPtr NativeFieldInfoPtr_class_data = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "class_data");
+
+    /// <summary>Whether the current wave is the first (InGameWavePanelPresenter shows the alert title then).</summary>
+    public bool is_first_wave() => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_is_first_wave, this));
+
+    /// <summary>The game's wave data and its change streams.</summary>
+    public GameClassData class_data => NativeMember.Object<GameClassData>(this, NativeFieldInfoPtr_class_data);
 }

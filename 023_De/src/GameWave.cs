@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class GameWave : Il2CppSystem.Object
+public partial class GameWave : Il2CppSystem.Object
 {
     static GameWave()
     {

@@ -3,7 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class GameWaveManager : MonoBase
+public partial class GameWaveManager : MonoBase
 {
     private static readonly IntPtr NativeMethodInfoPtr_add_OnWaveFinished_Public_add_Void_Action_1_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr_remove_OnWaveFinished_Public_rem_Void_Action_1_Boolean_0;

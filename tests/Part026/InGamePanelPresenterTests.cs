@@ -168,4 +168,34 @@ public unsafe class InGamePanelPresenterTests
         Assert.Equal(openIconShown, active[icons["Open"].go.Pointer]);
         Assert.False(active[icons["Lock"].go.Pointer]);
     }
+
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void WaveChangeShowsTheOneBasedRoundAndTheWavesLeft(bool waveGiven)
+    {
+        var view = Native.New<InGameWavePanelView>();
+        var alert = Native.New<GameObject>();
+        var guide = Native.New<GameObject>();
+        var round = Native.New<RoundGroupStruct>();
+        var left = Native.New<WaveCountText>();
+        *(IntPtr*)Field<IntPtr, InGameWavePanelView>(view, "alert_title") = alert.Pointer;
+        *(IntPtr*)Field<IntPtr, InGameWavePanelView>(view, "guide_group") = guide.Pointer;
+        *(IntPtr*)Field<IntPtr, InGameWavePanelView>(view, "round_group_struct") = round.Pointer;
+        *(IntPtr*)Field<IntPtr, InGameWavePanelView>(view, "left_round") = left.Pointer;
+        var wave = waveGiven ? Native.New<GameWave>() : null;
+        Answer<GameManager>("is_first_wave", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box(true));
+        Answer<DefenseHelper>("bool_active", "System.Void", (instance, args) => { calls.Add("alert " + ((IntPtr)args[0] == alert.Pointer) + " " + *(bool*)args[1]); return IntPtr.Zero; }, "UnityEngine.GameObject", "System.Boolean");
+        Answer<GameWave>("get_normal_wave_index", "System.Int32", (instance, args) => Il2CppRuntimeHost.Box(2));
+        Answer<GameWaveManager>("get_left_wave_count", "System.Int32", (instance, args) => Il2CppRuntimeHost.Box(5));
+        Answer<RoundGroupStruct>("set_round_text", "System.Void", (instance, args) => { calls.Add("round " + *(int*)args[0]); return IntPtr.Zero; }, "System.Int32");
+        Answer<WaveCountText>("set_Text", "System.Void", (instance, args) => { calls.Add("left " + IL2CPP.Il2CppStringToManaged((IntPtr)args[0])); return IntPtr.Zero; }, "System.String");
+        Answer<GameObject>("SetActive", "System.Void", (instance, args) => { calls.Add("guide " + (instance == guide.Pointer) + " " + *(bool*)args[0]); return IntPtr.Zero; }, "System.Boolean");
+        var presenter = new InGameWavePanelPresenter { _view = view, _gameManager = Native.New<GameManager>(), _waveManager = Native.New<GameWaveManager>() };
+
+        presenter.OnCurrentWaveChange(wave);
+
+        Assert.Equal(waveGiven ? new[] { "alert True True", "round 3", "left 5", "guide True True" } : new[] { "alert True True" }, calls);
+        Assert.Same(wave, presenter._currentWave);
+    }
 }
