@@ -179,3 +179,10 @@ public partial class PlayerManager
     public unsafe Il2CppSystem.Collections.Generic.List<int> CheckEnoughGoods(int costId, int costNum) =>
         NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<int>>(CallPlayer("CheckEnoughGoods", "System.Collections.Generic.List<System.Int32>", new[] { "System.Int32", "System.Int32" }, (IntPtr)(&costId), (IntPtr)(&costNum)));
 }
+
+// The member of PlayerManager that ArchiveMonsterPopupPresenter reads and no copy holds: the player's in-game collection
+// (the native getter looked up by name).
+public partial class PlayerManager
+{
+    public InGamePlayerCollectionData InGamePlayerCollectionData => NativeMember.Wrap<InGamePlayerCollectionData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_InGamePlayerCollectionData", "InGamePlayerCollectionData"), this));
+}
