@@ -33,8 +33,8 @@ public unsafe class ConfirmPopupPresenterTests
         var clicked = Native.New<Button.ButtonClickedEvent>();
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GameCommon"), false, "get_IsFocusInputField", "System.Boolean"),
             (instance, args) => Il2CppRuntimeHost.Box(focused));
-        Il2CppRuntimeHost.Register(Method<Button>("get_onClick", "UnityEngine.UI.Button+ButtonClickedEvent"), (instance, args) => clicked.Pointer);
-        Record<UnityEngine.Events.UnityEvent>("Invoke");
+        Il2CppRuntimeHost.Register(Method<Button>("get_onClick", "UnityEngine.UI.Button+ButtonClickedEvent"), (instance, args) => instance == view.cancel_Button.Pointer ? clicked.Pointer : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Events.UnityEvent>("Invoke", "System.Void"), (instance, args) => { if (instance == clicked.Pointer) calls.Add("Invoke"); return IntPtr.Zero; });
         Record<ConsumeConfirmPopupPresenter>("UnInputEnabled");
 
         typeof(ConsumeConfirmPopupPresenter).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
@@ -59,7 +59,7 @@ public unsafe class ConfirmPopupPresenterTests
         }
         var added = new Dictionary<IntPtr, IntPtr>();
         Il2CppRuntimeHost.Register(Method<InputAction>("add_performed", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
-            (instance, args) => { added[instance] = ((IntPtr*)args)[0]; return IntPtr.Zero; });
+            (instance, args) => { if (handlers.ContainsValue(instance)) added[instance] = ((IntPtr*)args)[0]; return IntPtr.Zero; });
         Record<EmployeeChangeConfirmPopupPresenter>("OnClickCancel");
         Record<EmployeeChangeConfirmPopupPresenter>("OnClickConfirm");
 

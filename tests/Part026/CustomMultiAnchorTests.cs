@@ -21,8 +21,8 @@ public unsafe class CustomMultiAnchorTests
         (anchor.leftTarget, anchor.rightTarget, anchor.bottomTarget, anchor.topTarget, anchor.rect) = (Target(-50, 9), Target(70, 9), Target(0, -20), Target(0, 30), Target(0, 0));
         var drawn = new List<string>();
         IntPtr Method<T>(string name, string returnType, params string[] argTypes) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
-        Il2CppRuntimeHost.Register(Method<RectTransform>("get_anchoredPosition", "UnityEngine.Vector2"), (instance, args) => Il2CppRuntimeHost.Box(positions[instance]));
-        Il2CppRuntimeHost.Register(Method<RectTransform>("get_pivot", "UnityEngine.Vector2"), (instance, args) => Il2CppRuntimeHost.Box(new Vector2(0.5f, 0.25f)));
+        Il2CppRuntimeHost.Register(Method<RectTransform>("get_anchoredPosition", "UnityEngine.Vector2"), (instance, args) => positions.TryGetValue(instance, out var position) ? Il2CppRuntimeHost.Box(position) : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<RectTransform>("get_pivot", "UnityEngine.Vector2"), (instance, args) => instance == anchor.rect.Pointer ? Il2CppRuntimeHost.Box(new Vector2(0.5f, 0.25f)) : IntPtr.Zero);
         foreach (var gizmo in new[] { "DrawBoundsGizmo", "DrawPivotGizmo" })
             Il2CppRuntimeHost.Register(Method<CustomMultiAnchor>(gizmo, "System.Void", "CustomMultiAnchor.BoundsState"), (instance, args) =>
             {

@@ -36,8 +36,8 @@ public unsafe class GoodsPresenterTests
         Il2CppRuntimeHost.Register(Method<GoodsQuantityPopupModel>("get_Earned", "System.Int64"), (instance, args) => Il2CppRuntimeHost.Box(5L));
         Il2CppRuntimeHost.Register(Method<GoodsQuantityPopupView>("get_InputField", "TMPro.TMP_InputField"), (instance, args) => field);
         Il2CppRuntimeHost.Register(Native.Method<GoodsQuantityPopupView>(100668940), (instance, args) => slider);
-        Il2CppRuntimeHost.Register(Method<TMP_InputField>("set_text", "System.Void", "System.String"), (instance, args) => { calls.Add("text " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(Method<Slider>("set_value", "System.Void", "System.Single"), (instance, args) => { calls.Add("value " + *(float*)((IntPtr*)args)[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<TMP_InputField>("set_text", "System.Void", "System.String"), (instance, args) => { if (instance == field) calls.Add("text " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<Slider>("set_value", "System.Void", "System.Single"), (instance, args) => { if (instance == slider) calls.Add("value " + *(float*)((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<ToastManager>("ShowToast", "System.Void", "System.String"), (instance, args) => { calls.Add("toast " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
 
         typeof(GoodsQuantityPopupPresenter).GetMethod("OnSliderValueChange", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { value });
@@ -68,12 +68,12 @@ public unsafe class GoodsPresenterTests
         Il2CppRuntimeHost.Register(Method<GoodsSlot>("get_GoodsModel", "GoodsModel"), (instance, args) => goods);
         foreach (var (getter, value) in new[] { ("get_GoodsSpriteKey", spriteKey), ("get_GoodsUnitName", "Pot"), ("get_Description", "Big") })
             Il2CppRuntimeHost.Register(Method<GoodsModel>(getter, "System.String"), (instance, args) => IL2CPP.ManagedStringToIl2Cpp(value));
-        Il2CppRuntimeHost.Register(Method<TMP_Text>("set_text", "System.Void", "System.String"), (instance, args) => { calls.Add(names[instance] + " " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(Method<UnityEngine.Component>("get_gameObject", "UnityEngine.GameObject"), (instance, args) => amount);
-        Il2CppRuntimeHost.Register(Method<UnityEngine.Component>("get_transform", "UnityEngine.Transform"), (instance, args) => textTransform);
-        Il2CppRuntimeHost.Register(Method<UnityEngine.GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) => { calls.Add(names[instance] + " " + *(bool*)((IntPtr*)args)[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<TMP_Text>("set_text", "System.Void", "System.String"), (instance, args) => { if (names.TryGetValue(instance, out var name)) calls.Add(name + " " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Component>("get_gameObject", "UnityEngine.GameObject"), (instance, args) => instance == view["amountRect"] ? amount : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Component>("get_transform", "UnityEngine.Transform"), (instance, args) => instance == text ? textTransform : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) => { if (names.TryGetValue(instance, out var name)) calls.Add(name + " " + *(bool*)((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<UnityEngine.Transform>("set_localPosition", "System.Void", "UnityEngine.Vector3"),
-            (instance, args) => { var v = *(UnityEngine.Vector3*)((IntPtr*)args)[0]; calls.Add($"{names[instance]} {v.x},{v.y}"); return IntPtr.Zero; });
+            (instance, args) => { var v = *(UnityEngine.Vector3*)((IntPtr*)args)[0]; if (names.TryGetValue(instance, out var name)) calls.Add($"{name} {v.x},{v.y}"); return IntPtr.Zero; });
         var presenter = Native.New<DraggingGoodsSlotPresenter>();
         typeof(DraggingGoodsSlotPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<DraggingGoodsSlotView>());
 
