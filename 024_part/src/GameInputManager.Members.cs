@@ -123,3 +123,9 @@ public partial class GameInputManager
     /// <summary>The player's input maps (InventoryGoodsSlotPresenter reads its UI map).</summary>
     public PlayerInput PlayerInput => NativeMember.Wrap<PlayerInput>(NativeMember.Call(NativeMethodInfoPtr_get_PlayerInput, this));
 }
+
+/// <summary>The member of GameInputManager that RoomDifficultyPopupPresenter reads and no copy holds (looked up by name).</summary>
+public partial class GameInputManager
+{
+    public Il2CppSystem.Object ActionSet => NativeMember.Object<GameInputManager, Il2CppSystem.Object>(this, "get_ActionSet", "System.Object");
+}
