@@ -15,7 +15,7 @@ public unsafe class CharacterLightTests
 {
     private static readonly Dictionary<IntPtr, int> PointsLeft = new();
 
-    static CharacterLightTests()
+    public CharacterLightTests()
     {
         // The host answers each synced variable's value with the points that variable holds.
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkVariable<LightPoints>>.NativeClassPtr, false, "get_Value", "T"),

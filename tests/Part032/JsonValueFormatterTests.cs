@@ -24,7 +24,7 @@ public unsafe class JsonValueFormatterTests
     private static readonly Dictionary<IntPtr, IntPtr[]> ListContents = new();
     private static readonly Dictionary<IntPtr, (IntPtr[] Items, int Index)> Cursors = new();
 
-    static JsonValueFormatterTests()
+    public JsonValueFormatterTests()
     {
         Il2CppRuntimeHost.Register(Native.Method<ScalarValue>(ScalarGetValueToken), (instance, args) => ScalarContents[instance]);
         Il2CppRuntimeHost.Register(Native.Method<SequenceValue>(SequenceGetElementsToken), (instance, args) =>
