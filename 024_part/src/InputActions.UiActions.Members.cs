@@ -26,6 +26,8 @@ public partial class InputActions
 			}
 		}
 
+		public InputAction BackButton => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_BackButton");
+
 		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
 
 		public InputAction Navi => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Navi");

@@ -7,7 +7,7 @@ using MibeVik.Mvp;
 /// Managed proxy over a native IL2CPP object; the field and method handles below stay unset until
 /// the static constructor resolves them.
 /// </summary>
-public class ArtifactDealBackOutPopupModel : Model
+public partial class ArtifactDealBackOutPopupModel : Model
 {
 	private static readonly nint NativeFieldInfoPtr_ArtifactDealId;
 

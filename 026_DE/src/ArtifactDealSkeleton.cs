@@ -1,4 +1,4 @@
-// Stand-ins for the NPC skeleton pieces ArtifactDealCompletePopupPresenter uses: UnitSkeletonData (a loaded skeleton),
+// Stand-ins for the NPC skeleton pieces the artifact deal popups use: UnitSkeletonData (a loaded skeleton),
 // SkeletonSetup (loading one and applying an animation), SkeletonGraphicInfo (the view's skeleton and its Fimo state
 // driver), Fimo, and DirectInputListener (the view's raw input stream), and GameSfxName (sound names). No file names
 // these types (SkeletonGraphicInfo, Fimo and DirectInputListener are named after the members); native classes looked up
@@ -22,6 +22,16 @@ public class UnitSkeletonData : Il2CppSystem.Object
 
     public UnitSkeletonData(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public SkeletonDataAsset SkeletonDataAsset => NativeMember.Wrap<SkeletonDataAsset>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitSkeletonData>.NativeClassPtr, false, "get_SkeletonDataAsset", "Spine.Unity.SkeletonDataAsset"), this));
+
+    /// <summary>Loads the skeleton of a deal's NPC (ArtifactDealBackOutPopupPresenter); the native task's result is handed back.</summary>
+    public static UniTask<UnitSkeletonData> LoadAsync(AssetManager assetManager, GameCommon.Table.TArtifactDeal dealData)
+    {
+        IntPtr result = NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnitSkeletonData>.NativeClassPtr, false, "LoadAsync", "Cysharp.Threading.Tasks.UniTask<UnitSkeletonData>", "MibeVik.AssetManagement.AssetManager", "GameCommon.Table.TArtifactDeal"), null,
+            IL2CPP.Il2CppObjectBaseToPtr(assetManager), IL2CPP.Il2CppObjectBaseToPtr(dealData));
+        return result == IntPtr.Zero ? null : new UniTask<UnitSkeletonData>(result);
     }
 }
 

@@ -66,4 +66,12 @@ public abstract partial class GamePopupPresenter
         NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "GetService", "T", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(key)));
 
     public string UUID => IL2CPP.Il2CppStringToManaged(Call("get_UUID", "System.String"));
+
+    /// <summary>The results a popup closes with (ArtifactDealBackOutPopupPresenter: Success on its own close, Failed on
+    /// back). No file names this type; its values' order is inferred.</summary>
+    protected enum Value
+    {
+        Success,
+        Failed
+    }
 }

@@ -6,7 +6,8 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The artifact deal screens, run as the engine runs them, the host answering the native calls: the complete
-/// popup counts its price up to the deal price over half the duration it is given (after a delay of the other half).</summary>
+/// popup counts its price up to the deal price over half the duration it is given (after a delay of the other half); the
+/// back-out popup shows its bubble if hidden and types the message into it at speed 10.</summary>
 public unsafe class ArtifactDealScreenTests
 {
     [Fact]
@@ -21,5 +22,31 @@ public unsafe class ArtifactDealScreenTests
         typeof(ArtifactDealCompletePopupPresenter).GetMethod("SetDealPrice", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { 50, 200, 1.12f });
 
         Assert.Equal((200, 0.56f), tween);
+    }
+
+    [Fact]
+    public void BackOutPopupShowsAHiddenBubbleAndTypesTheMessageAtSpeedTen()
+    {
+        var calls = new System.Collections.Generic.List<string>();
+        var bubbleObject = Game.Tests.Support.Native.New<UnityEngine.GameObject>();
+        var view = Game.Tests.Support.Native.New<ArtifactDealBackOutPopupView>();
+        var bubble = Game.Tests.Support.Native.New<UnityEngine.UI.Image>();
+        IntPtr Field(string name) => view.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealBackOutPopupView>.NativeClassPtr, name));
+        *(IntPtr*)Field("_bubble") = bubble.Pointer;
+        *(IntPtr*)Field("_bubbleText") = Game.Tests.Support.Native.New<TMPro.TextMeshProUGUI>().Pointer;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MibeVik.MonoSingleton<ContentManager>>.NativeClassPtr, false, "get_Instance", "T"),
+            (instance, args) => Game.Tests.Support.Native.New<ContentManager>().Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject"), (instance, args) => bubbleObject.Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "get_activeSelf", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(false));
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean"),
+            (instance, args) => { calls.Add("active " + *(bool*)args[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<De.Scenes.ArtifactDealBackOutPopupPresenter>.NativeClassPtr, false, "TypeWriterText", "System.Void", "TMPro.TextMeshProUGUI", "UnityEngine.UI.Image", "System.String", "System.Int32"),
+            (instance, args) => { calls.Add($"type {IL2CPP.Il2CppStringToManaged((IntPtr)args[2])} at {*(int*)args[3]} in bubble {(IntPtr)args[1] == bubble.Pointer}"); return IntPtr.Zero; });
+        var presenter = new De.Scenes.ArtifactDealBackOutPopupPresenter();
+        typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, view);
+
+        typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetMethod("ShowTextBubble", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { "Cancel it?" });
+
+        Assert.Equal(new[] { "active True", "type Cancel it? at 10 in bubble True" }, calls);
     }
 }

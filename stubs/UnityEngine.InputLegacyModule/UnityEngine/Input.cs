@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
-public class Input : Il2CppSystem.Object
+public partial class Input : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_mousePosition;
 

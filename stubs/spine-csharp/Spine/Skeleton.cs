@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Spine;
 
-public class Skeleton : Il2CppSystem.Object
+public partial class Skeleton : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Data_Public_get_SkeletonData_0;
 

@@ -4,6 +4,8 @@ using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using GameCommon.Table;
+using MibeVik;
 using MibeVik.AssetManagement;
 using UniRx;
 using UnityEngine;
@@ -11,11 +13,12 @@ using UnityEngine.InputSystem;
 
 namespace De.Scenes
 {
+    using Input = UnityEngine.Input;
     /// <summary>
     /// 아티팩트 거래 시 다른 거래(업그레이드/교환) 중 몇 가지가 중복된 상태라면 거래 종류를 바꾸기 전에,
     /// 중복된 거래 상태를 취소할 지 사용자에게 물어보는 팝업
     /// </summary>
-    public class ArtifactDealBackOutPopupPresenter : GamePopupPresenter
+    public partial class ArtifactDealBackOutPopupPresenter : GamePopupPresenter
     {
         private ArtifactDealBackOutPopupModel _model;
         private ArtifactDealBackOutPopupView _view;

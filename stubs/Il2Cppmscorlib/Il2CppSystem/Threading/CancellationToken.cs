@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Threading;
 
-public class CancellationToken : Il2CppSystem.ValueType
+public partial class CancellationToken : Il2CppSystem.ValueType
 {
     static CancellationToken()
     {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Threading;
 
-public class CancellationTokenSource : Il2CppSystem.Object
+public partial class CancellationTokenSource : Il2CppSystem.Object
 {
     static CancellationTokenSource()
     {

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 namespace Spine.Unity;
 
-public class SkeletonGraphic : MaskableGraphic
+public partial class SkeletonGraphic : MaskableGraphic
 {
     static SkeletonGraphic()
     {
