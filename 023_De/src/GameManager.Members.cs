@@ -60,3 +60,10 @@ public partial class GameManager : De.Framework.Framework.EntityController
     /// <summary>The game's wave data and its change streams.</summary>
     public GameClassData class_data => NativeMember.Object<GameClassData>(this, NativeFieldInfoPtr_class_data);
 }
+
+// The member of GameManager that CraftingGoodsSlotPresenter calls and no copy holds: DetailDialogManager (native getter
+// looked up by name).
+public partial class GameManager
+{
+    public DetailDialogManager DetailDialogManager => NativeMember.Object<GameManager, DetailDialogManager>(this, "get_DetailDialogManager", "DetailDialogManager");
+}

@@ -182,3 +182,12 @@ public partial class PlayerManager
 {
     public InGamePlayerCollectionData InGamePlayerCollectionData => NativeMember.Wrap<InGamePlayerCollectionData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_InGamePlayerCollectionData", "InGamePlayerCollectionData"), this));
 }
+
+// The members of PlayerManager that CraftingGoodsSlotPresenter reads and no copy holds: Money, the amounts held by goods
+// id, and PlayerVariable, the stream of player data changes (native getters looked up by name).
+public partial class PlayerManager
+{
+    public Il2CppSystem.Collections.Generic.Dictionary<int, int> Money => NativeMember.Object<PlayerManager, Il2CppSystem.Collections.Generic.Dictionary<int, int>>(this, "get_Money", "System.Collections.Generic.Dictionary<System.Int32,System.Int32>");
+
+    public Il2CppSystem.IObservable<UniRx.Unit> PlayerVariable => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<UniRx.Unit>>(this, "get_PlayerVariable", "System.IObservable<UniRx.Unit>");
+}

@@ -1,5 +1,5 @@
 using De.Scenes;
-public class CraftingGoodsSlotModel : BaseSlotModel<CraftingGoodsSlotModel>
+public partial class CraftingGoodsSlotModel : BaseSlotModel<CraftingGoodsSlotModel>
 {
     /// <summary>
     /// The crafting id this slot holds, kept as a public field.

@@ -17,7 +17,7 @@ using De.Scenes;
 /// Managed wrapper over a native view object; every member reads or calls into the native instance
 /// through the pointer held by the base class.
 /// </summary>
-public unsafe class CraftingGoodsSlotView : View {
+public unsafe partial class CraftingGoodsSlotView : View {
     static CraftingGoodsSlotView() {
         // The class must be resolved and initialised before any field or method lookup below,
         // since every lookup takes this class pointer; reordering these lines would hand null

@@ -3,12 +3,17 @@ using System.Collections.Generic;
 using System.Reflection;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
+using GameCommon.Table;
+using UniRx;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests.Part026;
 
 /// <summary>The crafting screens' rules, run as the engine runs them: the material panel, once injected, passes a
-/// player's level-up (its current and upper level) to its view and ignores the player's other events.</summary>
+/// player's level-up (its current and upper level) to its view and ignores the player's other events; a crafting goods
+/// slot, once injected, opens on a tap the crafting dialog of the recipe that makes its goods, saying whether the player
+/// holds every material in the count asked (goods never held count as none).</summary>
 public unsafe class CraftingPresenterTests
 {
     private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
@@ -43,5 +48,68 @@ public unsafe class CraftingPresenterTests
         }
 
         Assert.Equal(new[] { (4, 5), (9, 10) }, levelUps);
+    }
+
+    [Theory]
+    [InlineData(5, true)]
+    [InlineData(2, false)]
+    public void CraftingSlotTapOpensItsRecipeWithWhetherTheMaterialsAreHeld(int owned, bool enough)
+    {
+        var shown = new List<string>();
+        var handlers = new List<IntPtr>();
+        IntPtr view = Native.New<CraftingGoodsSlotView>().Pointer, image = Native.New<Image>().Pointer, dialogs = Native.New<DetailDialogManager>().Pointer;
+        IntPtr other = Native.New<TCrafting>().Pointer, recipe = Native.New<TCrafting>().Pointer, argument = Native.New<CraftingGoodsSlotArgument>().Pointer;
+        var recipes = new Il2CppSystem.Collections.Generic.List<TCrafting>();
+        IntPtr materialA = Native.New<CraftingMaterial>().Pointer, materialB = Native.New<CraftingMaterial>().Pointer;
+        var materialIds = new Dictionary<IntPtr, (int id, int count)> { [materialA] = (11, 3), [materialB] = (12, 4), [Native.New<CraftingMaterial>().Pointer] = (13, 0) };
+        var held = new Dictionary<int, int> { [11] = 3, [12] = owned };
+        var classOf = new Func<Type, IntPtr>(t => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty("NativeClassPtr").GetValue(null));
+        Il2CppRuntimeHost.Register(Method<ResourcesManager>("get_RecycleManager", "RecycleManager"), (instance, args) => Native.New<RecycleManager>().Pointer);
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(classOf(typeof(UnityEngine.Object)), IL2CPP.GetIl2CppMethod(classOf(typeof(UnityEngine.Object)), true, "Instantiate", "T", "T", "UnityEngine.Transform"), classOf(typeof(CraftingGoodsSlotView))),
+            (instance, args) => view);
+        Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotView>("get_Argument", "CraftingGoodsSlotArgument"), (instance, args) => instance == view ? argument : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_ImageCrafting", "UnityEngine.UI.Image"), (instance, args) => image);
+        foreach (var text in new[] { "TextCraftingNameSfds", "TextRemainingDaysSfds", "TextPossession1Sfds", "TextRemainingDays2Sfds", "TextPossession2Sfds" })
+            Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_" + text, "TMPro.TextMeshProUGUI"), (instance, args) => Native.New<TMPro.TextMeshProUGUI>().Pointer);
+        Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_FinishMessageObject", "UnityEngine.GameObject"), (instance, args) => Native.New<UnityEngine.GameObject>().Pointer);
+        Il2CppRuntimeHost.Register(Native.Method<CraftingGoodsSlotView>(100671877), (instance, args) => Native.New<Button>().Pointer);
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), classOf(typeof(Unit))),
+            (instance, args) => { handlers.Add(((IntPtr*)args)[1]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<MasterManager>("get_Crafting", "MasterManager.CraftingTable"), (instance, args) => Native.New<MasterManager.CraftingTable>().Pointer);
+        Il2CppRuntimeHost.Register(Method<MasterManager.CraftingTable>("get_DataList", "System.Collections.Generic.List<GameCommon.Table.TCrafting>"), (instance, args) => recipes.Pointer);
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<TCrafting>>("Find", "T", "System.Predicate<T>"),
+            (instance, args) => (bool)((Delegate)typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { ((IntPtr*)args)[0] })).DynamicInvoke(new TCrafting(other)) ? other : recipe);
+        Il2CppRuntimeHost.Register(Method<TCrafting>("get_GoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(instance == recipe ? 40 : 41));
+        Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotModel>("get_GoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(40));
+        IntPtr materials = Native.New<Il2CppSystem.Collections.Generic.List<CraftingMaterial>>().Pointer, money = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, int>>().Pointer;
+        Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotModel>("get_Materials", "System.Collections.Generic.List<CraftingMaterial>"), (instance, args) => materials);
+        int next = 0;
+        var walked = new[] { materialA, materialB };
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<CraftingMaterial>>("GetEnumerator", "System.Collections.Generic.List`1+Enumerator"),
+            (instance, args) => instance == materials ? Native.New<Il2CppSystem.Collections.Generic.List<CraftingMaterial>.Enumerator>().Pointer : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<CraftingMaterial>.Enumerator>("MoveNext", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(++next <= walked.Length));
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<CraftingMaterial>.Enumerator>("get_Current", "T"), (instance, args) => walked[next - 1]);
+        Il2CppRuntimeHost.Register(Method<CraftingMaterial>("get_MaterialId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(materialIds[instance].id));
+        Il2CppRuntimeHost.Register(Method<CraftingMaterial>("get_Count", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(materialIds[instance].count));
+        Il2CppRuntimeHost.Register(Method<PlayerManager>("get_Money", "System.Collections.Generic.Dictionary<System.Int32,System.Int32>"), (instance, args) => money);
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.Dictionary<int, int>>("TryGetValue", "System.Boolean", "TKey", "TValue&"), (instance, args) =>
+        {
+            if (instance != money || !held.TryGetValue(*(int*)((IntPtr*)args)[0], out int amount))
+                return Il2CppRuntimeHost.Box(false);
+            *(int*)((IntPtr*)args)[1] = amount;
+            return Il2CppRuntimeHost.Box(true);
+        });
+        Il2CppRuntimeHost.Register(Method<GameManager>("get_DetailDialogManager", "DetailDialogManager"), (instance, args) => dialogs);
+        Il2CppRuntimeHost.Register(Method<DetailDialogManager>("ShowCraftingDialog", "System.Void", "UnityEngine.UI.Image", "GameCommon.Table.TCrafting", "System.Boolean"),
+            (instance, args) => { shown.Add($"{((IntPtr*)args)[0] == image} {((IntPtr*)args)[1] == recipe} {*(bool*)((IntPtr*)args)[2]}"); return IntPtr.Zero; });
+        var presenter = new CraftingGoodsSlotPresenter();
+        typeof(CraftingGoodsSlotPresenter).GetField("_playerManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<PlayerManager>());
+        typeof(CraftingGoodsSlotPresenter).GetField("_gameManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<GameManager>());
+
+        typeof(CraftingGoodsSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { new CraftingGoodsSlotModel() });
+        new Il2CppSystem.Action<Unit>(handlers[1]).Invoke(default);
+
+        Assert.Equal(new[] { $"True True {enough}" }, shown);
     }
 }
