@@ -66,4 +66,10 @@ public abstract partial class GamePopupPresenter
         NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "GetService", "T", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(key)));
 
     public string UUID => IL2CPP.Il2CppStringToManaged(Call("get_UUID", "System.String"));
+
+    /// <summary>The members RoomListPopupPresenter calls on its base (native): the localised text of a key, and a toast.</summary>
+    protected string _L(string key) => IL2CPP.Il2CppStringToManaged(Call("_L", "System.String", new[] { "System.String" }, IL2CPP.ManagedStringToIl2Cpp(key)));
+
+    protected unsafe Cysharp.Threading.Tasks.UniTask ShowToastAsync(string text, int value) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("ShowToastAsync", "Cysharp.Threading.Tasks.UniTask", new[] { "System.String", "System.Int32" }, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&value)));
 }

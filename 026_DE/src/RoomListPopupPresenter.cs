@@ -2,6 +2,7 @@ using Cysharp.Threading.Tasks;
 using De.InGame;
 using MibeVik;
 using MibeVik.Popup;
+using MibeVik.Utils;
 using VContainer;
 using System;
 using UniRx;

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// Passive holder of popup widget references; fields are public so the Unity inspector can assign
 /// them, and null until assigned in the scene or prefab.
 /// </summary>
-public class RoomListPopupView : View
+public partial class RoomListPopupView : View
 {
     public Button background;
     public GameObject window;

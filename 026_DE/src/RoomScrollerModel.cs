@@ -9,7 +9,7 @@ using De.InGame;
 /// Managed proxy over a native IL2CPP object; every member reads or calls through the native class
 /// pointer resolved in the static constructor.
 /// </summary>
-public unsafe class RoomScrollerModel : BaseScrollerModel<RoomSlotModel>
+public unsafe partial class RoomScrollerModel : BaseScrollerModel<RoomSlotModel>
 {
     private static readonly IntPtr NativeFieldInfoPtr_OnGameRoomClick;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

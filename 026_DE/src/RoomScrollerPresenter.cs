@@ -19,7 +19,7 @@ using De.InGame;
 /// Managed wrapper over the native room list presenter. Every member forwards to the native class
 /// through cached field and method handles resolved in the static constructor.
 /// </summary>
-public class RoomScrollerPresenter : VerticalScrollerPresenter<RoomSlotModel>
+public partial class RoomScrollerPresenter : VerticalScrollerPresenter<RoomSlotModel>
 {
 	/// <summary>
 	/// Holds shared instances of the presenter's stateless delegates in static fields. Each

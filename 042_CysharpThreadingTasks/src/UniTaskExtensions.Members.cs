@@ -12,5 +12,14 @@ namespace Cysharp.Threading.Tasks
             IntPtr method = NativeGeneric.Close<T>(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskExtensions"), "Forget", "System.Void", "Cysharp.Threading.Tasks.UniTask<T>");
             NativeMember.Call(method, null, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(task)));
         }
+
+        /// <summary>Forget with a handler of the exception the task ends with (RoomListPopupPresenter); the handler goes over as a
+        /// native delegate.</summary>
+        public static unsafe void Forget(this UniTask task, Action<Exception> exceptionHandler, bool handleExceptionOnMainThread = true)
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskExtensions"), false, "Forget", "System.Void", "Cysharp.Threading.Tasks.UniTask", "System.Action<System.Exception>", "System.Boolean");
+            Il2CppSystem.Action<Il2CppSystem.Exception> handler = DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Il2CppSystem.Exception>>(new Action<Il2CppSystem.Exception>(exception => exceptionHandler(new Exception(exception?.ToString()))));
+            NativeMember.Call(method, null, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(task)), IL2CPP.Il2CppObjectBaseToPtr(handler), (IntPtr)(&handleExceptionOnMainThread));
+        }
     }
 }

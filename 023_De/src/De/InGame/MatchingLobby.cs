@@ -9,7 +9,7 @@ namespace De.InGame;
 /// Managed view of one listed room as shown to players searching for a game; same access pattern as
 /// the options class, with extra fields filled in from the listing.
 /// </summary>
-public class MatchingLobby : Il2CppSystem.Object
+public partial class MatchingLobby : Il2CppSystem.Object
 {
  [CachedScanResults(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
  [CallerCount(3842)]

@@ -50,4 +50,8 @@ public partial class PopupManager
     /// <summary>Closes the popup of that uuid.</summary>
     public void Close(string uuid) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "Close", "System.Void", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(uuid));
+
+    /// <summary>Opens the popup of that model, closed the way given when it ends.</summary>
+    public unsafe UniTask OpenPopupAsync(MibeVik.Mvp.Model popup, CloseMethod closeMethod) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "OpenPopupAsync", "Cysharp.Threading.Tasks.UniTask", "MibeVik.Mvp.Model", "CloseMethod"), this, IL2CPP.Il2CppObjectBaseToPtr(popup), (System.IntPtr)(&closeMethod)));
 }

@@ -1,10 +1,10 @@
-// Stand-in for AppManager of the game's Assembly-CSharp assembly (no part holds it; assembly name inferred): a native
+// Stand-in for AppManager of the game's Assembly-CSharp assembly (no part holds it; assembly name inferred; here in 026, not stubs/, since its members name UniTask, a class of a part): a native
 // singleton; only the members the parts call.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class AppManager : Il2CppSystem.Object
+public partial class AppManager : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_AppManager_0;
 
