@@ -32,4 +32,8 @@ public partial class CharacterModel
         get { return *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommanderSelfReviveRate)); }
         set { *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommanderSelfReviveRate)) = value; }
     }
+
+    /// <summary>The character's quick slot rows (InGameQuickSlotPresenter binds its cooldown to them).</summary>
+    public SlotDataCollection SlotData =>
+        NativeMember.Wrap<SlotDataCollection>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "CharacterModel"), false, "get_SlotData", "SlotDataCollection"), this));
 }

@@ -181,4 +181,8 @@ public partial class PlayerManager
 public partial class PlayerManager
 {
     public InGamePlayerCollectionData InGamePlayerCollectionData => NativeMember.Wrap<InGamePlayerCollectionData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_InGamePlayerCollectionData", "InGamePlayerCollectionData"), this));
+
+    /// <summary>Fires when the player's state is set up again (InGameQuickSlotPresenter restarts its cooldowns).</summary>
+    public Il2CppSystem.IObservable<UniRx.Unit> OnInitState =>
+        NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_OnInitState", "System.IObservable<UniRx.Unit>"), this));
 }

@@ -12,7 +12,7 @@ using GameCommon.Enum;
 using DG.Tweening.Core;
 using De.Scenes;
 
-public class GoodsSlotModel : BaseSlotModel<GoodsSlotModel>
+public partial class GoodsSlotModel : BaseSlotModel<GoodsSlotModel>
 {
     /// <summary>반응형 아이템 슬롯</summary>
     public ReactiveProperty<GoodsSlot> RxGoodsSlot;

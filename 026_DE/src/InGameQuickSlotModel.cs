@@ -7,7 +7,7 @@ using De.Scenes;
 /// Managed wrapper over a native IL2CPP object; the slot's state lives in native memory and is read
 /// or written through raw field offsets.
 /// </summary>
-public class InGameQuickSlotModel : BaseSlotModel<InGameQuickSlotModel>
+public partial class InGameQuickSlotModel : BaseSlotModel<InGameQuickSlotModel>
 {
     private static readonly IntPtr NativeFieldInfoPtr_Index;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

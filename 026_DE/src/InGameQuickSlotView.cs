@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// Holds only references wired in the Unity inspector and has no logic of its own, so whatever
 /// drives the slot must update these pieces itself.
 /// </summary>
-public class InGameQuickSlotView : MibeVik.Mvp.View
+public partial class InGameQuickSlotView : MibeVik.Mvp.View
 {
     /// <summary>
     /// Fields stay private and serialized so the inspector can assign them, while other code gets

@@ -8,7 +8,7 @@ namespace UniRx;
 /// UniRx's CollectionReplaceEvent`1: the value a reactive collection hands its observers when an
 /// item is replaced; held boxed by its wrappers.
 /// </summary>
-public sealed class CollectionReplaceEvent<T> : Il2CppSystem.ValueType
+public sealed partial class CollectionReplaceEvent<T> : Il2CppSystem.ValueType
 {
 	static CollectionReplaceEvent()
 	{

@@ -69,5 +69,43 @@ namespace UniRx
 
         /// <summary>Skip, for a wrapper that is a managed observable (a reactive property): the same native object.</summary>
         public static Il2CppSystem.IObservable<T> Skip<T>(this IObservable<T> source, int count) => AsNative(source).Skip(count);
+
+        private static readonly IntPtr NativeMethodInfoPtr_Skip_TimeSpan = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "Skip", "System.IObservable<T>", "System.IObservable<T>", "System.TimeSpan");
+        private static readonly IntPtr NativeMethodInfoPtr_First = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "First", "System.IObservable<T>", "System.IObservable<T>");
+        private static readonly IntPtr NativeMethodInfoPtr_SkipWhile = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "SkipWhile", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>");
+
+        /// <summary>The source's values once that much time has passed; the span goes in by address as its ticks (the
+        /// native TimeSpan's one field).</summary>
+        public static unsafe Il2CppSystem.IObservable<T> Skip<T>(this Il2CppSystem.IObservable<T> source, TimeSpan duration)
+        {
+            long ticks = duration.Ticks;
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = (IntPtr)(&ticks);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_Skip_TimeSpan), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
+
+        /// <summary>The source's first value, then completion.</summary>
+        public static unsafe Il2CppSystem.IObservable<T> First<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_First), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
+
+        /// <summary>The source's values from the first that fails the predicate on.</summary>
+        public static unsafe Il2CppSystem.IObservable<T> SkipWhile<T>(this Il2CppSystem.IObservable<T> source, Func<T, bool> predicate)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<T, bool>>(predicate));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_SkipWhile), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
     }
 }

@@ -198,4 +198,31 @@ public unsafe class InGamePanelPresenterTests
         Assert.Equal(waveGiven ? new[] { "alert True True", "round 3", "left 5", "guide True True" } : new[] { "alert True True" }, calls);
         Assert.Same(wave, presenter._currentWave);
     }
+
+    [Theory]
+    [InlineData(10f, 4f, 6f, 0.6f)]
+    [InlineData(10f, 12f, 0f, -0.2f)]
+    [InlineData(0f, 4f, 0f, null)]
+    public void QuickSlotCooldownFillsTheOverlayWithTheShareLeft(float coolTime, float lastUse, float remaining, float? fill)
+    {
+        var overlay = Native.New<UnityEngine.UI.Image>();
+        var overlayObject = Native.New<GameObject>();
+        var view = new InGameQuickSlotView();
+        typeof(InGameQuickSlotView).GetField("overlay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, overlay);
+        float? filled = null;
+        Answer<UnityEngine.UI.Image>("set_fillAmount", "System.Void", (instance, args) => { filled = *(float*)args[0]; return IntPtr.Zero; }, "System.Single");
+        Answer<Component>("get_gameObject", "UnityEngine.GameObject", (instance, args) => instance == overlay.Pointer ? overlayObject.Pointer : IntPtr.Zero);
+        Answer<GameObject>("SetActive", "System.Void", (instance, args) => { calls.Add("overlay " + (instance == overlayObject.Pointer) + " " + *(bool*)args[0]); return IntPtr.Zero; }, "System.Boolean");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InGameQuickSlotView"), false, "SetActiveBlackFilter", "System.Void", "System.Boolean"),
+            (instance, args) => { calls.Add("filter " + *(bool*)args[0]); return IntPtr.Zero; });
+        var presenter = new InGameQuickSlotPresenter();
+        Set(presenter, "_view", view);
+        Set(presenter, "_goodsSlotModel", new GoodsSlotModel((GameCommon.Data.Goods)null) { CoolTime = coolTime, LastUseTime = lastUse });
+
+        var left = (float)presenter.GetType().GetMethod("GetRemainCoolTime", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+
+        Assert.Equal(remaining, left);
+        Assert.Equal(fill, filled.HasValue ? MathF.Round(filled.Value, 3) : null);
+        Assert.Equal(fill == null ? Array.Empty<string>() : new[] { "overlay True True", "filter True" }, calls);
+    }
 }

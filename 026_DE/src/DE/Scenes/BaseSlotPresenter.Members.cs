@@ -1,5 +1,6 @@
 // The members of De.Scenes.dll's BaseSlotPresenter<TModel> that the slot presenters call on their base and no copy holds (looked up by name).
 using Il2CppInterop.Runtime;
+using UniRx;
 
 namespace De.Scenes
 {
@@ -16,5 +17,8 @@ namespace De.Scenes
 		/// <summary>The model the base holds since OnInject.</summary>
 		protected SlotModel Model =>
 			NativeMember.Wrap<SlotModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), false, "get_Model", "SlotModel"), this));
+
+		/// <summary>The presenter's subscriptions, under the name InGameQuickSlotPresenter reads them by.</summary>
+		protected CompositeDisposable Disposables => Disposable;
 	}
 }

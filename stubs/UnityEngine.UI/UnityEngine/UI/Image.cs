@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.UI;
 
-public class Image : MaskableGraphic
+public partial class Image : MaskableGraphic
 {
     static Image()
     {
