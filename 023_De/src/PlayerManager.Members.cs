@@ -174,6 +174,10 @@ public partial class PlayerManager
 public partial class PlayerManager
 {
     public Il2CppSystem.IObservable<PlayerEvent> OnEvent => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<PlayerEvent>>(this, "get_OnEvent", "System.IObservable<PlayerEvent>");
+
+    /// <summary>The goods of the cost that the player is short of (ParadoxPurifyPopupPresenter reads their count).</summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<int> CheckEnoughGoods(int costId, int costNum) =>
+        NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<int>>(CallPlayer("CheckEnoughGoods", "System.Collections.Generic.List<System.Int32>", new[] { "System.Int32", "System.Int32" }, (IntPtr)(&costId), (IntPtr)(&costNum)));
 }
 
 // The member of PlayerManager that ArchiveMonsterPopupPresenter reads and no copy holds: the player's in-game collection
@@ -181,6 +185,10 @@ public partial class PlayerManager
 public partial class PlayerManager
 {
     public InGamePlayerCollectionData InGamePlayerCollectionData => NativeMember.Wrap<InGamePlayerCollectionData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_InGamePlayerCollectionData", "InGamePlayerCollectionData"), this));
+
+    /// <summary>Fires when the player's state is set up again (InGameQuickSlotPresenter restarts its cooldowns).</summary>
+    public Il2CppSystem.IObservable<UniRx.Unit> OnInitState =>
+        NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_OnInitState", "System.IObservable<UniRx.Unit>"), this));
 }
 
 // The members of PlayerManager that CraftingGoodsSlotPresenter reads and no copy holds: Money, the amounts held by goods
