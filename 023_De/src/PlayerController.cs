@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class PlayerController : UnityEngine.MonoBehaviour
+public partial class PlayerController : UnityEngine.MonoBehaviour
 {
     static PlayerController()
     {

@@ -129,3 +129,10 @@ public partial class GameInputManager
 {
     public Il2CppSystem.Object ActionSet => NativeMember.Object<GameInputManager, Il2CppSystem.Object>(this, "get_ActionSet", "System.Object");
 }
+
+/// <summary>The member of GameInputManager that NoteSystemPopupPresenter calls and no copy holds (looked up by name): the
+/// player's controller, whose UI inputs it reads.</summary>
+public partial class GameInputManager
+{
+    public PlayerController PlayerController => NativeMember.Wrap<PlayerController>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PlayerController", "PlayerController"), this));
+}

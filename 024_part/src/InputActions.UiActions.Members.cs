@@ -18,6 +18,8 @@ public partial class InputActions
 
 		public InputAction Navi => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Navi");
 
+		public InputAction Click => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Click");
+
 		public InputAction Back => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Back");
 
 		/// <summary>The map's buttons (RoomDifficultyPopupPresenter reads Back on them).</summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using De.Scenes;
-using InputActions;
+using static InputActions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using JetBrains.Annotations;
@@ -13,7 +13,7 @@ using UnityEngine.InputSystem;
 // ReSharper disable InconsistentNaming
 
 // ReSharper disable CheckNamespace
-public class NoteSystemPopupPresenter : GamePopupPresenter
+public partial class NoteSystemPopupPresenter : GamePopupPresenter
 {
     private NoteSystemPopupModel _model;
     private NoteSystemPopupView _view;

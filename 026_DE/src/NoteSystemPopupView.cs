@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Managed proxy over a native NoteSystemPopupView; every member reads or writes the native object,
 /// so state lives on the native side, not in this wrapper.
 /// </summary>
-public unsafe class NoteSystemPopupView : MibeVik.Mvp.View
+public unsafe partial class NoteSystemPopupView : MibeVik.Mvp.View
 {
     /// <summary>
     /// Allocates a fresh native object first, then runs its native constructor on it; using the

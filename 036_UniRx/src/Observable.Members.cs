@@ -69,5 +69,31 @@ namespace UniRx
 
         /// <summary>Skip, for a wrapper that is a managed observable (a reactive property): the same native object.</summary>
         public static Il2CppSystem.IObservable<T> Skip<T>(this IObservable<T> source, int count) => AsNative(source).Skip(count);
-    }
+            /// <summary>One value (0) after that many frames of that kind.</summary>
+        public static unsafe Il2CppSystem.IObservable<long> TimerFrame(int dueTimeFrameCount, FrameCountType frameCountType = FrameCountType.Update)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&dueTimeFrameCount);
+            args[1] = (IntPtr)(&frameCountType);
+            IntPtr method = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), false, "TimerFrame", "System.IObservable<System.Int64>", "System.Int32", "UniRx.FrameCountType");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<long>>(result);
+        }
+
+        /// <summary>The values of the observables that the selector makes of each value of the source, merged; the native
+        /// generic SelectMany closed over T and TResult, the selector handed over as a native Func.</summary>
+        public static unsafe Il2CppSystem.IObservable<TResult> SelectMany<T, TResult>(this Il2CppSystem.IObservable<T> source, Func<T, Il2CppSystem.IObservable<TResult>> selector)
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
+            IntPtr open = IL2CPP.GetIl2CppMethod(klass, true, "SelectMany", "System.IObservable<TResult>", "System.IObservable<T>", "System.Func<T,System.IObservable<TResult>>");
+            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(open, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<T, Il2CppSystem.IObservable<TResult>>>(selector));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<TResult>>(result);
+        }
+}
 }

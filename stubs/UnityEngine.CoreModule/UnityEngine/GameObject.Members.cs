@@ -43,4 +43,15 @@ public partial class GameObject
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
+    private static readonly IntPtr NativeMethodInfoPtr_AddComponent_Type = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), false, "AddComponent", "UnityEngine.Component", "System.Type");
+
+    /// <summary>Adds a component of the native type; gives back the component.</summary>
+    public unsafe Component AddComponent(Il2CppSystem.Type componentType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddComponent_Type, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Component>(result);
+    }
 }

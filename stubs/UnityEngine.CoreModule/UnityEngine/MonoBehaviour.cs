@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
-public class MonoBehaviour : Behaviour
+public partial class MonoBehaviour : Behaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_StartCoroutine_Public_Coroutine_IEnumerator_0;

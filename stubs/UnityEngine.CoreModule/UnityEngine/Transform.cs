@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
-public class Transform : UnityEngine.Component
+public partial class Transform : UnityEngine.Component
 {
     private static readonly IntPtr NativeMethodInfoPtr_set_forward_Public_set_Void_Vector3_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_rotation_Public_set_Void_Quaternion_0;

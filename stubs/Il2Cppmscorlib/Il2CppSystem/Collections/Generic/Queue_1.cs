@@ -7,7 +7,7 @@ using Type = Il2CppSystem.Type;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class Queue<T> : Il2CppSystem.Object
+public partial class Queue<T> : Il2CppSystem.Object
 {
     static Queue()
     {

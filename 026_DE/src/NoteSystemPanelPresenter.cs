@@ -1,0 +1,23 @@
+// Stand-in for NoteSystemPanelPresenter (De.Scenes.dll; no file names it; global namespace, assembly inferred from its
+// caller, NoteSystemPopupPresenter): the panel of a note; only the members the parts call, looked up by name.
+using System;
+using Il2CppInterop.Runtime;
+
+public class NoteSystemPanelPresenter : MibeVik.Mvp.Presenter
+{
+    private static readonly IntPtr NativeMethodInfoPtr_SetBodyAsync;
+
+    static NoteSystemPanelPresenter()
+    {
+        IntPtr klass = Il2CppClassPointerStore<NoteSystemPanelPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "NoteSystemPanelPresenter");
+        NativeMethodInfoPtr_SetBodyAsync = IL2CPP.GetIl2CppMethod(klass, false, "SetBodyAsync", "System.IObservable<UniRx.Unit>", "System.String", "System.Threading.CancellationToken");
+    }
+
+    public NoteSystemPanelPresenter(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>Loads the body of the note of that key into the panel; the observable tells when it is shown.</summary>
+    public Il2CppSystem.IObservable<UniRx.Unit> SetBodyAsync(string key, Il2CppSystem.Threading.CancellationToken cancellationToken) =>
+        NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(NativeMethodInfoPtr_SetBodyAsync, this, IL2CPP.ManagedStringToIl2Cpp(key), IL2CPP.Il2CppObjectBaseToPtr(cancellationToken)));
+}
