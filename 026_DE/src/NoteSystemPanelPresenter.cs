@@ -17,7 +17,8 @@ public class NoteSystemPanelPresenter : MibeVik.Mvp.Presenter
     {
     }
 
-    /// <summary>Loads the body of the note of that key into the panel; the observable tells when it is shown.</summary>
-    public Il2CppSystem.IObservable<UniRx.Unit> SetBodyAsync(string key, Il2CppSystem.Threading.CancellationToken cancellationToken) =>
-        NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(NativeMethodInfoPtr_SetBodyAsync, this, IL2CPP.ManagedStringToIl2Cpp(key), IL2CPP.Il2CppObjectBaseToPtr(cancellationToken)));
+    /// <summary>Loads the body of the note of that key into the panel; the observable tells when it is shown. The token
+    /// is the behaviour's managed one, which has no native form: the native method gets the default token.</summary>
+    public Il2CppSystem.IObservable<UniRx.Unit> SetBodyAsync(string key, System.Threading.CancellationToken cancellationToken) =>
+        NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(NativeMethodInfoPtr_SetBodyAsync, this, IL2CPP.ManagedStringToIl2Cpp(key), IntPtr.Zero));
 }

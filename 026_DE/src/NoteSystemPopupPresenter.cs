@@ -19,7 +19,7 @@ public partial class NoteSystemPopupPresenter : GamePopupPresenter
     private NoteSystemPopupView _view;
     private NoteSystemPanelPresenter _panelPresenter;
     private Il2CppSystem.Collections.Generic.Queue<string> _pendingKeys;
-    private Il2CppSystem.Threading.CancellationToken _ct;
+    private System.Threading.CancellationToken _ct;
     
     private GameInputManager GameInputManager => ReferenceHolder.Get<GameInputManager>();
     
