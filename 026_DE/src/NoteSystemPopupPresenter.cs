@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
 using De.Scenes;
-using InputActions;
+using static InputActions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using JetBrains.Annotations;
@@ -13,13 +13,13 @@ using UnityEngine.InputSystem;
 // ReSharper disable InconsistentNaming
 
 // ReSharper disable CheckNamespace
-public class NoteSystemPopupPresenter : GamePopupPresenter
+public partial class NoteSystemPopupPresenter : GamePopupPresenter
 {
     private NoteSystemPopupModel _model;
     private NoteSystemPopupView _view;
     private NoteSystemPanelPresenter _panelPresenter;
     private Il2CppSystem.Collections.Generic.Queue<string> _pendingKeys;
-    private Il2CppSystem.Threading.CancellationToken _ct;
+    private System.Threading.CancellationToken _ct;
     
     private GameInputManager GameInputManager => ReferenceHolder.Get<GameInputManager>();
     
