@@ -147,3 +147,10 @@ public partial class GameInputManager
     public bool IsValidInputAction(string actionName) =>
         NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "IsValidInputAction", "System.Boolean", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(actionName)));
 }
+
+/// <summary>The member of GameInputManager that NoteSystemPopupPresenter calls and no copy holds (looked up by name): the
+/// player's controller, whose UI inputs it reads.</summary>
+public partial class GameInputManager
+{
+    public PlayerController PlayerController => NativeMember.Wrap<PlayerController>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PlayerController", "PlayerController"), this));
+}
