@@ -44,6 +44,10 @@ public partial class GameManager
 
     /// <summary>Fires when a stage has finished loading.</summary>
     public static UniRx.Subject<UniRx.Unit> OnStageLoadCompletedRx => NativeMember.Wrap<UniRx.Subject<UniRx.Unit>>(NativeMember.Call(NativeMethodInfoPtr_get_OnStageLoadCompletedRx, null));
+
+    /// <summary>The game's input manager (the native getter, looked up by name); TycoonArtifactSettingPopupPresenter reads
+    /// its preference inputs.</summary>
+    public GameInputManager GameInputManager => NativeMember.Wrap<GameInputManager>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "get_GameInputManager", "GameInputManager"), this));
 }
 
 /// <summary>The game manager is the app's entity controller (SkillSelectScrollerPresenter takes it from the entity

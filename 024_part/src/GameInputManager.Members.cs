@@ -108,4 +108,9 @@ public partial class GameInputManager
     public InputActions.UiActions Ui => NativeMember.Wrap<InputActions.UiActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_Ui", "InputActions/UiActions"), this));
 
     public Il2CppSystem.IObservable<UniRx.Unit> OnDeviceChange => NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_OnDeviceChange", "System.IObservable<UniRx.Unit>"), this));
+
+    /// <summary>The action asset of the preference screens (the native getter, looked up by name); TycoonArtifactSettingPopupPresenter
+    /// reads its UI map.</summary>
+    public InputActions PreferencesInputs =>
+        NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PreferencesInputs", "InputActions"), this));
 }

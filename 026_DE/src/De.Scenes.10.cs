@@ -12,7 +12,7 @@ using De.Scenes;
 /// property calls the native getter. Each lowercase property reads or writes the backing field
 /// directly in native memory, which skips any logic the getter may hold.
 /// </summary>
-public unsafe class TycoonArtifactSettingPopupView : MibeVik.Mvp.View
+public unsafe partial class TycoonArtifactSettingPopupView : MibeVik.Mvp.View
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_content;
     private static readonly System.IntPtr NativeFieldInfoPtr_body;

@@ -15,7 +15,7 @@ using DE.Scenes.MVP_Base;
 /// memory directly, so no value is cached on the managed side and changes made by native code are
 /// seen at once.
 /// </summary>
-public class StashPanelModel : BasePanelModel
+public partial class StashPanelModel : BasePanelModel
 {
     /// <summary>
     /// Field handles are resolved once in the static constructor and stay fixed; each accessor

@@ -12,7 +12,7 @@ using DE.Scenes.MVP_Base;
 /// Managed view of the native inventory panel model; every property reads or writes the native
 /// object's memory directly, so state is shared with the game and not copied.
 /// </summary>
-public class PlayerInventoryPanelModel : BasePanelModel
+public partial class PlayerInventoryPanelModel : BasePanelModel
 {
 	private static readonly nint NativeFieldInfoPtr_PlayerInventory;
 

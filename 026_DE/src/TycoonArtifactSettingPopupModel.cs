@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
 
-public class TycoonArtifactSettingPopupModel : Model
+public partial class TycoonArtifactSettingPopupModel : Model
 {
 	private static readonly IntPtr NativeFieldInfoPtr_SlotIndex;
 

@@ -18,4 +18,19 @@ public partial class PopupManager
 
     /// <summary>Shows one of the game's popup controllers (NpcHudPresenter asks for it).</summary>
     public unsafe void ShowController(GameCommon.Enum.EPopup popup) => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "ShowController", "System.Void", "GameCommon.Enum.EPopup"), this, (IntPtr)(&popup));
+
+    /// <summary>Opens the popup of that key with the request's arguments (the native OpenPopupAsync, looked up by name);
+    /// the task ends with the popup when it closes.</summary>
+    public UniTask<BasePopupPresenter> OpenPopupAsync(string popupKey, OpenPopupRequest request) =>
+        NativeMember.Wrap<UniTask<BasePopupPresenter>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "OpenPopupAsync", "Cysharp.Threading.Tasks.UniTask<MibeVik.Popup.BasePopupPresenter>", "System.String", "MibeVik.Popup.OpenPopupRequest"),
+            this, IL2CPP.ManagedStringToIl2Cpp(popupKey), IL2CPP.Il2CppObjectBaseToPtr(request)));
+
+    /// <summary>The open popup of that key as a T (the native generic GetPopup&lt;T&gt;, looked up by name).</summary>
+    public T GetPopup<T>(string popupKey)
+    {
+        IntPtr definition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, true, "GetPopup", "T", "System.String");
+        IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, Il2CppClassPointerStore<PopupManager>.NativeClassPtr)).MakeGenericMethod(
+            new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        return NativeMember.Wrap<T>(NativeMember.Call(method, this, IL2CPP.ManagedStringToIl2Cpp(popupKey)));
+    }
 }
