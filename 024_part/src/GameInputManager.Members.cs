@@ -114,3 +114,9 @@ public partial class GameInputManager
     public InputActions PreferencesInputs =>
         NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PreferencesInputs", "InputActions"), this));
 }
+
+/// <summary>The member of GameInputManager that OptionListPopupPresenter calls and no copy holds (looked up by name).</summary>
+public partial class GameInputManager
+{
+    public InputActions PC => NativeMember.Wrap<InputActions>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PC", "InputActions"), this));
+}
