@@ -10,7 +10,7 @@ using De.Scenes;
 /// <summary>
 /// Model holding an id and a reactive button state, both stored in native fields.
 /// </summary>
-public class ShopProductSlotModel : BaseSlotModel<ShopProductSlotModel>
+public partial class ShopProductSlotModel : BaseSlotModel<ShopProductSlotModel>
 {
 	public unsafe int Id
 	{

@@ -1,10 +1,13 @@
 using System;
 using GameCommon.Data;
+using GameCommon.Event;
 using MibeVik.AssetManagement;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.UI;
 using De.Scenes;
 using P1GameMobile.Protocol;
+using MibeVik;
+using System.Linq;
 
 public partial class ShopProductSlotPresenter : BaseSlotPresenter<ShopProductSlotModel>
 {

@@ -9,7 +9,7 @@ using Cysharp.Threading.Tasks;
 /// View for one shop product tile; it only holds references and contains no logic, so a presenter
 /// must fill the texts, icons and tags and toggle the coin, gold and item groups.
 /// </summary>
-public class ShopProductSlotView : View
+public partial class ShopProductSlotView : View
 {
     /// <summary>
     /// Public fields are set in the Inspector; any left unassigned stay null, and the matching

@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class EventDispatcher : Il2CppSystem.Object
+public partial class EventDispatcher : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_AddEventListener_Void_String_Action;
 

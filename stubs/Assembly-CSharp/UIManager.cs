@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using GameCommon.Enum;
 
-public class UIManager : Il2CppSystem.Object
+public partial class UIManager : Il2CppSystem.Object
 {
     static UIManager()
     {

@@ -14,7 +14,7 @@ namespace MibeVik;
 /// Generic wrapper for the native MonoSingleton&lt;T&gt;; each T gets its own closed native class
 /// and its own static state.
 /// </summary>
-public class MonoSingleton<T> : MonoBehaviour where T : MonoBehaviour
+public partial class MonoSingleton<T> : MonoBehaviour where T : MonoBehaviour
 {
 	public static unsafe T I
 	{

@@ -19,4 +19,18 @@ public partial class TMP_Text
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_fontSize = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text"), false, "set_fontSize", "System.Void", "System.Single");
+
+    /// <summary>The native set_fontSize; ShopProductSlotPresenter scales its product name with it.</summary>
+    public unsafe float fontSize
+    {
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_fontSize, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
 }

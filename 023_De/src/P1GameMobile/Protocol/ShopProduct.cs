@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace P1GameMobile.Protocol;
 
-public class ShopProduct : Il2CppSystem.Object
+public partial class ShopProduct : Il2CppSystem.Object
 {
     static ShopProduct()
     {

@@ -27,6 +27,16 @@ public partial class AssetManager
     public UniTask<T> GetExponentAssetAsync<T>(string path) =>
         NativeMember.Wrap<UniTask<T>>(NativeMember.Call(Closed<T>(NativeMethodInfoPtr_GetExponentAssetAsync_Public_UniTask_1_T_String_0), this, IL2CPP.ManagedStringToIl2Cpp(path)));
 
+    /// <summary>The sprite of that file name (the native GetSprite, looked up by name); ShopProductSlotPresenter shows
+    /// its product image with it.</summary>
+    public UnityEngine.Sprite GetSprite(string fileName) =>
+        NativeMember.Wrap<UnityEngine.Sprite>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetManager>.NativeClassPtr, false, "GetSprite", "UnityEngine.Sprite", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(fileName)));
+
+    /// <summary>The local character's data (the native GetMyCharacterData, looked up by name); ShopProductSlotPresenter
+    /// reads its currency.</summary>
+    public CharacterData GetMyCharacterData() =>
+        NativeMember.Wrap<CharacterData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetManager>.NativeClassPtr, false, "GetMyCharacterData", "CharacterData"), this));
+
     /// <summary>The native generic method closed over T.</summary>
     private static IntPtr Closed<T>(IntPtr method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, Il2CppClassPointerStore<AssetManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 }

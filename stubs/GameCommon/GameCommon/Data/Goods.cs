@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace GameCommon.Data;
 
-public class Goods : Il2CppSystem.Object
+public partial class Goods : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_Basic;
     private static readonly IntPtr NativeFieldInfoPtr_Count;

@@ -1,0 +1,20 @@
+// Stand-in for GameCommon.dll's GameCommon.Data.Goods (the rest of Goods.cs): EGoodsType, which ShopProductSlotPresenter
+// reads, the native getter looked up by name.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace GameCommon.Data;
+
+public partial class Goods
+{
+    public unsafe GameCommon.Enum.EGoodsType EGoodsType
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_EGoodsType", "GameCommon.Enum.EGoodsType");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? default : *(GameCommon.Enum.EGoodsType*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+}
