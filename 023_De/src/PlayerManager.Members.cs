@@ -150,6 +150,10 @@ public partial class PlayerManager
 
     public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => NativeMember.Wrap<PlayerSaveSlotScrollerModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"), this));
 
+    /// <summary>The player's game player (InventoryGoodsSlotPresenter.Player).</summary>
+    public GamePlayer GamePlayer =>
+        NativeMember.Wrap<GamePlayer>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_GamePlayer", "GamePlayer"), this));
+
     /// <summary>The backup and restore calls RestorePlayerPopupPresenter makes (native methods; each task comes back as the native one).</summary>
     public Cysharp.Threading.Tasks.UniTask RequestRefreshBackupSaveAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(CallPlayer("RequestRefreshBackupSaveAsync", "Cysharp.Threading.Tasks.UniTask"));
 
@@ -170,4 +174,11 @@ public partial class PlayerManager
 public partial class PlayerManager
 {
     public Il2CppSystem.IObservable<PlayerEvent> OnEvent => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<PlayerEvent>>(this, "get_OnEvent", "System.IObservable<PlayerEvent>");
+}
+
+// The member of PlayerManager that ArchiveMonsterPopupPresenter reads and no copy holds: the player's in-game collection
+// (the native getter looked up by name).
+public partial class PlayerManager
+{
+    public InGamePlayerCollectionData InGamePlayerCollectionData => NativeMember.Wrap<InGamePlayerCollectionData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_InGamePlayerCollectionData", "InGamePlayerCollectionData"), this));
 }
