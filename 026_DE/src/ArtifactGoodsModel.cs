@@ -1,4 +1,4 @@
-// Stand-in for ArtifactGoodsModel of the game's De.Scenes assembly (no file names the class; global namespace,
+// Stand-in for ArtifactGoodsModel of the game's Assembly-CSharp assembly (no file names the class; global namespace,
 // assembly inferred from its base GoodsModel): artifact goods, with the member TycoonArtifactSettingPopupPresenter
 // calls, IsInCMunitions (the native method, looked up by name).
 using System;
@@ -8,7 +8,7 @@ public class ArtifactGoodsModel : GoodsModel
 {
     static ArtifactGoodsModel()
     {
-        Il2CppClassPointerStore<ArtifactGoodsModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ArtifactGoodsModel");
+        Il2CppClassPointerStore<ArtifactGoodsModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArtifactGoodsModel");
     }
 
     public ArtifactGoodsModel(IntPtr pointer) : base(pointer)

@@ -21,6 +21,16 @@ public class GoodsModel : Il2CppSystem.Object
 
     public string Description => GetString("get_Description");
 
+    /// <summary>Whether the goods are an artifact (the native method); TycoonArtifactSettingPopupPresenter keeps the
+    /// artifact slots by it.</summary>
+    public unsafe bool IsArtifactGoods()
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsModel>.NativeClassPtr, false, "IsArtifactGoods", "System.Boolean");
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     private unsafe string GetString(string getter)
     {
         IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsModel>.NativeClassPtr, false, getter, "System.String");
