@@ -28,9 +28,7 @@ public partial class PopupManager
     /// <summary>The open popup of that key as a T (the native generic GetPopup&lt;T&gt;, looked up by name).</summary>
     public T GetPopup<T>(string popupKey)
     {
-        IntPtr definition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, true, "GetPopup", "T", "System.String");
-        IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, Il2CppClassPointerStore<PopupManager>.NativeClassPtr)).MakeGenericMethod(
-            new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        IntPtr method = NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "GetPopup", "T", "System.String");
         return NativeMember.Wrap<T>(NativeMember.Call(method, this, IL2CPP.ManagedStringToIl2Cpp(popupKey)));
     }
 
@@ -58,4 +56,11 @@ public partial class PopupManager
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "SetCompletedPopupModel", "System.Void", "MibeVik.Popup.PopupManager/PopupPath"), this, IL2CPP.Il2CppObjectBaseToPtr(path));
 
     public static void Hide() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "Hide", "System.Void"), null);
+
+    /// <summary>The native generic OpenPopupAsync, closed over the popup's type: the task gives back the popup opened.</summary>
+    public UniTask<T> OpenPopupAsync<T>() => NativeMember.Wrap<UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "OpenPopupAsync", "Cysharp.Threading.Tasks.UniTask<T>"), this));
+
+    /// <summary>Closes the popup of that uuid.</summary>
+    public void Close(string uuid) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "Close", "System.Void", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(uuid));
 }
