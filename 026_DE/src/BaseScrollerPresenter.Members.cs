@@ -115,12 +115,7 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
     /// row, bound to its slot model.</summary>
     protected EnhancedScrollerCellView GetCellView<TCell, TModel>(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex) where TCell : EnhancedScrollerCellView
     {
-        IntPtr definition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr, true, "GetCellView", "EnhancedUI.EnhancedScroller.EnhancedScrollerCellView", "EnhancedUI.EnhancedScroller.EnhancedScroller", "System.Int32", "System.Int32");
-        IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(definition, Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
-        {
-            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCell>.NativeClassPtr)),
-            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TModel>.NativeClassPtr)),
-        }))));
+        IntPtr method = NativeGeneric.Close<TCell, TModel>(Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr, "GetCellView", "EnhancedUI.EnhancedScroller.EnhancedScrollerCellView", "EnhancedUI.EnhancedScroller.EnhancedScroller", "System.Int32", "System.Int32");
         return NativeMember.Wrap<EnhancedScrollerCellView>(NativeMember.Call(method, this, IL2CPP.Il2CppObjectBaseToPtr(scroller), (IntPtr)(&dataIndex), (IntPtr)(&cellIndex)));
     }
 

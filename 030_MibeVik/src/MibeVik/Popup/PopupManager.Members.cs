@@ -19,6 +19,19 @@ public partial class PopupManager
     /// <summary>Shows one of the game's popup controllers (NpcHudPresenter asks for it).</summary>
     public unsafe void ShowController(GameCommon.Enum.EPopup popup) => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "ShowController", "System.Void", "GameCommon.Enum.EPopup"), this, (IntPtr)(&popup));
 
+    /// <summary>Opens the popup of that key with the request's arguments (the native OpenPopupAsync, looked up by name);
+    /// the task ends with the popup when it closes.</summary>
+    public UniTask<BasePopupPresenter> OpenPopupAsync(string popupKey, OpenPopupRequest request) =>
+        NativeMember.Wrap<UniTask<BasePopupPresenter>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "OpenPopupAsync", "Cysharp.Threading.Tasks.UniTask<MibeVik.Popup.BasePopupPresenter>", "System.String", "MibeVik.Popup.OpenPopupRequest"),
+            this, IL2CPP.ManagedStringToIl2Cpp(popupKey), IL2CPP.Il2CppObjectBaseToPtr(request)));
+
+    /// <summary>The open popup of that key as a T (the native generic GetPopup&lt;T&gt;, looked up by name).</summary>
+    public T GetPopup<T>(string popupKey)
+    {
+        IntPtr method = NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "GetPopup", "T", "System.String");
+        return NativeMember.Wrap<T>(NativeMember.Call(method, this, IL2CPP.ManagedStringToIl2Cpp(popupKey)));
+    }
+
     /// <summary>Where a popup stands: its canvas and its name (the native nested class, its constructor looked up by name).</summary>
     public class PopupPath : Il2CppSystem.Object
     {
