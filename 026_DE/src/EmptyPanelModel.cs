@@ -3,7 +3,7 @@ using UniRx;
 using UnityEngine;
 using DE.Scenes.MVP_Base;
 
-public class EmptyPanelModel : BasePanelModel
+public partial class EmptyPanelModel : BasePanelModel
 {
     /// <summary>
     /// Copied into the view's text element only once, when the presenter is injected.

@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// Managed proxy over a native MenuBuffPanelView instance; every member reads or calls into the
 /// native object through pointers resolved once in the static constructor.
 /// </summary>
-public class MenuBuffPanelView : View
+public partial class MenuBuffPanelView : View
 {
 	private static readonly IntPtr NativeFieldInfoPtr_emptyPanel;
 

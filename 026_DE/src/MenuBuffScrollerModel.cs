@@ -15,7 +15,7 @@ using De.Scenes;
 /// Managed wrapper over the native MenuBuffScrollerModel; both properties read and write native
 /// fields directly by offset.
 /// </summary>
-public class MenuBuffScrollerModel : BaseScrollerModel<MenuBuffSlotModel>
+public partial class MenuBuffScrollerModel : BaseScrollerModel<MenuBuffSlotModel>
 {
 	private static readonly IntPtr NativeFieldInfoPtr_CharacterModel;
 

@@ -18,4 +18,14 @@ public partial class DataManager
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MailData>(result);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMenuBuffDataList = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataManager"), false, "GetMenuBuffDataList", "System.Collections.Generic.List<MenuBuffData>");
+
+    /// <summary>The buffs the buff menu lists.</summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<MenuBuffData> GetMenuBuffDataList()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuBuffDataList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MenuBuffData>>(result);
+    }
 }

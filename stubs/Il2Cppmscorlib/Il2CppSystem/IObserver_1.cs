@@ -7,7 +7,7 @@ using Type = Il2CppSystem.Type;
 
 namespace Il2CppSystem;
 
-public class IObserver<T> : Il2CppSystem.Object
+public partial class IObserver<T> : Il2CppSystem.Object
 {
     static IObserver()
     {

@@ -1,12 +1,8 @@
 using Cysharp.Threading.Tasks;
-using De.Core;
 using De.Input;
-using De.Message;
-using De.Model;
-using De.Util;
 using DG.Tweening;
-using MibeVik.Logging;
 using UniRx;
+using DE.Scenes.MVP_Base;
 
 namespace De.Scenes
 {
@@ -24,12 +20,12 @@ namespace De.Scenes
 
         private CompositeDisposable _disposable = new CompositeDisposable();
 
-        protected override BasePanelModel PanelModel => _model;
+        public override BasePanelModel PanelModel => _model;
 
         /// <summary>
         /// パネルの破棄
         /// </summary>
-        protected override void OnDestroy()
+        public override void OnDestroy()
         {
             // Subscriptions are disposed first so no callback reaches the models while they are
             // being torn down.
@@ -101,7 +97,7 @@ namespace De.Scenes
         /// <summary>
         /// 入力受付開始時
         /// </summary>
-        protected override void OnInputEnabled()
+        public override void OnInputEnabled()
         {
             base.OnInputEnabled();
 
@@ -125,7 +121,7 @@ namespace De.Scenes
         /// <summary>
         /// 入力受付終了時
         /// </summary>
-        protected override void OnInputDisabled()
+        public override void OnInputDisabled()
         {
             base.OnInputDisabled();
 
