@@ -3,7 +3,6 @@
 // calls: the generic Find, Remove and Clear (native methods, looked up by name).
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public class SalesSlotItems : Il2CppSystem.Object
 {
@@ -18,15 +17,10 @@ public class SalesSlotItems : Il2CppSystem.Object
 
     /// <summary>The first item of type T that meets the predicate, or null (the native Find&lt;T&gt;).</summary>
     public T Find<T>(Predicate<T> match) where T : Il2CppSystem.Object =>
-        NativeMember.Wrap<T>(NativeMember.Call(MethodInfoStoreGeneric_Find<T>.Pointer, this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Predicate<T>>(match))));
+        NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<SalesSlotItems>.NativeClassPtr, "Find", "T", "System.Predicate<T>"), this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Predicate<T>>(match))));
 
     public bool Remove(Il2CppSystem.Object item) =>
         NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SalesSlotItems>.NativeClassPtr, false, "Remove", "System.Boolean", "System.Object"), this, IL2CPP.Il2CppObjectBaseToPtr(item)));
 
     public void Clear() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SalesSlotItems>.NativeClassPtr, false, "Clear", "System.Void"), this);
-
-    private sealed class MethodInfoStoreGeneric_Find<T>
-    {
-        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SalesSlotItems>.NativeClassPtr, true, "Find", "T", "System.Predicate<T>"), Il2CppClassPointerStore<SalesSlotItems>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-    }
 }
