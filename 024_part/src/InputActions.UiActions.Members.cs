@@ -60,5 +60,12 @@ public partial class InputActions
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UiActions>.NativeClassPtr, false, "FocusPrev", "System.Void"), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out System.IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
+
+		/// <summary>The buttons RegisterItemUsedPopupPresenter reads.</summary>
+		public InputAction SpecialButton => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_SpecialButton");
+
+		public InputAction LeftTriggerButton => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_LeftTriggerButton");
+
+		public InputAction RightTriggerButton => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_RightTriggerButton");
 	}
 }

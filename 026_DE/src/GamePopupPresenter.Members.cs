@@ -72,4 +72,9 @@ public abstract partial class GamePopupPresenter
 
     protected unsafe Cysharp.Threading.Tasks.UniTask ShowToastAsync(string text, int value) =>
         NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("ShowToastAsync", "Cysharp.Threading.Tasks.UniTask", new[] { "System.String", "System.Int32" }, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&value)));
+
+    /// <summary>The members RegisterItemUsedPopupPresenter reads on its base (native): whether the popup is open, and going back.</summary>
+    protected bool IsOpened => NativeMember.Unbox<bool>(Call("get_IsOpened", "System.Boolean"));
+
+    protected Cysharp.Threading.Tasks.UniTask BackAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("BackAsync", "Cysharp.Threading.Tasks.UniTask"));
 }

@@ -7,7 +7,7 @@ using UnityEngine.UI;
 /// View for the player inventory panel; it only holds serialized references and exposes each one
 /// read-only, so all behavior lives in the presenter that reads these properties.
 /// </summary>
-public class PlayerInventoryPanelView : View
+public partial class PlayerInventoryPanelView : View
 {
     /// <summary>
     /// Every field is assigned in the Inspector; an unassigned slot stays null and the matching

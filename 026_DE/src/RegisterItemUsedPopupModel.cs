@@ -8,7 +8,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
-public class RegisterItemUsedPopupModel : MibeVik.Mvp.Model
+public partial class RegisterItemUsedPopupModel : MibeVik.Mvp.Model
 {
     private static readonly IntPtr NativeFieldInfoPtr_RegisterableType;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

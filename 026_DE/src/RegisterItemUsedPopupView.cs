@@ -14,7 +14,7 @@ using De.Scenes;
 /// Managed view over the native popup; every property reaches into the native object, so an
 /// instance is only usable while its native object is alive.
 /// </summary>
-public class RegisterItemUsedPopupView : View {
+public partial class RegisterItemUsedPopupView : View {
 	public unsafe Button Background {
 		[CallerCount(7)]
 		[CachedScanResults(RefRangeStart = 5838, RefRangeEnd = 5845, XrefRangeStart = 5838, XrefRangeEnd = 5845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

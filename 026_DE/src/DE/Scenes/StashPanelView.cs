@@ -16,7 +16,7 @@ using De.Scenes;
 /// native fields directly. The capitalised ones call the native getters, which may do more than
 /// return the field.
 /// </summary>
-public class StashPanelView : View
+public partial class StashPanelView : View
 {
     /// <summary>
     /// Reading gives null when the native field is unset. Writing replaces the native reference

@@ -79,4 +79,15 @@ public class Goods : Il2CppSystem.Object
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    /// <summary>The id the inventory slots are looked up by (RegisterItemUsedPopupPresenter); the native getter.</summary>
+    public unsafe int ReferenceId
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_ReferenceId", "System.Int32"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? 0 : *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

@@ -4,4 +4,5 @@ namespace GameCommon.Enum;
 [Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "EGoodsSlotCategory")]
 public enum EGoodsSlotCategory
 {
+    None,
 }

@@ -7,6 +7,14 @@ namespace UnityEngine.InputSystem;
 
 public partial class InputAction
 {
+    /// <summary>Whether the action was pressed in this frame (RegisterItemUsedPopupPresenter); the native method.</summary>
+    public unsafe bool WasPressedThisFrame()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputAction>.NativeClassPtr, false, "WasPressedThisFrame", "System.Boolean"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     public sealed partial class CallbackContext
     {
         /// <summary>The action that raised the context.</summary>

@@ -1,0 +1,16 @@
+// The members of De.Scenes.dll's InventoryGoodsSlotModel that RegisterItemUsedPopupPresenter calls and no copy holds (looked up by name).
+using GameCommon.Enum;
+using Il2CppInterop.Runtime;
+
+public unsafe partial class InventoryGoodsSlotModel
+{
+    public EGoodsSlotCategory SourceCategory => NativeMember.Value<InventoryGoodsSlotModel, EGoodsSlotCategory>(this, "get_SourceCategory", "GameCommon.Enum.EGoodsSlotCategory");
+
+    public void LockSlot(bool isLocked) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, false, "LockSlot", "System.Void", "System.Boolean"), this, (System.IntPtr)(&isLocked));
+
+    public bool Selected
+    {
+        set => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, false, "set_Selected", "System.Void", "System.Boolean"), this, (System.IntPtr)(&value));
+    }
+}
