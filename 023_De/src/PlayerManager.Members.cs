@@ -199,3 +199,10 @@ public partial class PlayerManager
 
     public Il2CppSystem.IObservable<UniRx.Unit> PlayerVariable => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<UniRx.Unit>>(this, "get_PlayerVariable", "System.IObservable<UniRx.Unit>");
 }
+
+// The member of PlayerManager that GoodsSlotPresenter reads and no copy holds: OptionManager (native getter looked up
+// by name).
+public partial class PlayerManager
+{
+    public OptionManager OptionManager => NativeMember.Object<PlayerManager, OptionManager>(this, "get_OptionManager", "OptionManager");
+}

@@ -1,12 +1,11 @@
-// Stand-in for GoodsSlotPresenter of the game's De.Scenes assembly, in the form its callers use: a native slot
-// component that the views (StorageSlotView, WeaponRepairPopupView, InGameQuickSlotView, ...) hold and hand out
-// through Il2CppObjectPool. GoodsSlotPresenter.cs, the class's only copy, is out of the build: it is written
-// against members that no part holds (see .scratch/slices/26-3.leftout.md). Only the members the parts call.
+// The rest of GoodsSlotPresenter (De.Scenes.dll) that GoodsSlotPresenter.cs, its only copy, lacks and its callers use:
+// the native class, the pointer constructor through which the views (StorageSlotView, WeaponRepairPopupView,
+// InGameQuickSlotView, ...) hand it out via Il2CppObjectPool, and the native methods MaterialSlotPresenter calls.
 using System;
 using De.Scenes;
 using Il2CppInterop.Runtime;
 
-public class GoodsSlotPresenter : BaseSlotPresenter<GoodsSlotModel>
+public partial class GoodsSlotPresenter
 {
     static GoodsSlotPresenter()
     {

@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
 using GameCommon.Enum;
+using MibeVik;
 using De.Scenes;
 
 using Popup = MibeVik.Popup;
@@ -74,19 +75,19 @@ public partial class GoodsSlotPresenter : BaseSlotPresenter<GoodsSlotModel>
     {
         // Types are checked in this order, and the first match sets the icon; a type outside these
         // four keeps its current icon.
-        if (goodsSlot.IsSameType(GoodsSlot.GoodsType.Point))
+        if (goodsSlot.IsSameType(GoodsType.Point))
         {
             _view.SetGoodsIcon("SU_IC_00_GM_BT_Currency_Point".AsAsset<Sprite>());
         }
-        else if (goodsSlot.IsSameType(GoodsSlot.GoodsType.Special))
+        else if (goodsSlot.IsSameType(GoodsType.Special))
         {
             _view.SetGoodsIcon("SU_IC_00_GM_BT_Currency_Special".AsAsset<Sprite>());
         }
-        else if (goodsSlot.IsSameType(GoodsSlot.GoodsType.Event))
+        else if (goodsSlot.IsSameType(GoodsType.Event))
         {
             _view.SetGoodsIcon("SU_IC_00_GM_BT_Currency_Event".AsAsset<Sprite>());
         }
-        else if (goodsSlot.IsSameType(GoodsSlot.GoodsType.Unlock))
+        else if (goodsSlot.IsSameType(GoodsType.Unlock))
         {
             // Unlock goods take their icon from the model instead of a fixed currency sprite.
             _view.SetGoodsIcon(_model.BonusIcon);

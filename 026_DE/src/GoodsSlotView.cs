@@ -12,7 +12,7 @@ using MibeVik.Mvp;
 /// is exposed twice. The capitalized properties call the native getter methods. The lowercase
 /// properties read and write the backing field directly by offset.
 /// </summary>
-public class GoodsSlotView : View
+public partial class GoodsSlotView : View
 {
     /// <summary>
     /// Root object for the slot's contents. The native getter may differ from the raw contents

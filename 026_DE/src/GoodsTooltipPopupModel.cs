@@ -1,7 +1,7 @@
 using MibeVik.Mvp;
 using UniRx;
 
-public class GoodsTooltipPopupModel : Model
+public partial class GoodsTooltipPopupModel : Model
 {
     public GameCommon.Data.Goods Goods;
 

@@ -1,6 +1,6 @@
 // Stand-in for GoodsModel, the goods data a GoodsSlot holds (GoodsSlot.GoodsModel), of the game's Assembly-CSharp
 // assembly like GoodsSlot (no file names it; assembly inferred from its holder). Wrapper style, called members only:
-// native getters looked up by name.
+// native getters looked up by name (DraggingGoodsSlotPresenter's texts, GoodsSlotPresenter's ids and type).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -20,6 +20,20 @@ public class GoodsModel : Il2CppSystem.Object
     public string GoodsUnitName => GetString("get_GoodsUnitName");
 
     public string Description => GetString("get_Description");
+
+    public int BuildingOptionGoodsId => GetInt("get_BuildingOptionGoodsId");
+
+    public int GoodsId => GetInt("get_GoodsId");
+
+    public GameCommon.Enum.EGoodsType GoodsType => (GameCommon.Enum.EGoodsType)GetInt("get_GoodsType", "GameCommon.Enum.EGoodsType");
+
+    private unsafe int GetInt(string getter, string type = "System.Int32")
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsModel>.NativeClassPtr, false, getter, type);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? 0 : *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
 
     private unsafe string GetString(string getter)
     {

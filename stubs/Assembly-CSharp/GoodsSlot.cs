@@ -116,4 +116,27 @@ public class GoodsSlot : Il2CppSystem.Object
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GoodsModel>(result);
         }
     }
+
+    /// <summary>Whether the slot answers taps (native get_IsInteract, looked up by name; GoodsSlotPresenter reads it).</summary>
+    public unsafe bool IsInteract
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, false, "get_IsInteract", "System.Boolean");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>Whether the slot's goods are of the type (native IsSameType, looked up by name).</summary>
+    public unsafe bool IsSameType(GoodsType type)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, false, "IsSameType", "System.Boolean", "GoodsType");
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&type);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

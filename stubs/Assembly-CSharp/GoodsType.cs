@@ -4,4 +4,8 @@ public enum GoodsType
 {
     Stash,
     Bag,
+    Point,
+    Special,
+    Event,
+    Unlock,
 }

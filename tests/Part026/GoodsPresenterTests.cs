@@ -13,7 +13,9 @@ namespace Game.Tests.Part026;
 /// <summary>The goods screens' rules, run as the engine runs them: the quantity popup's slider handler takes a count
 /// from 1 to the earned amount (the value truncated), writing it to the model, the field and the slider, and refuses
 /// any other with a toast, leaving the count alone; the dragging slot picks its layout from the goods' sprite key (the
-/// two-line layout also writes the name and description) and lays its text, amount and backgrounds out for it.</summary>
+/// two-line layout also writes the name and description) and lays its text, amount and backgrounds out for it; a goods
+/// slot's tap opens the goods' tooltip when the slot is interactive and its goods have a tooltip option, and
+/// otherwise plays the slot sound.</summary>
 public unsafe class GoodsPresenterTests
 {
     private readonly List<string> calls = new();
@@ -78,6 +80,42 @@ public unsafe class GoodsPresenterTests
         typeof(DraggingGoodsSlotPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<DraggingGoodsSlotView>());
 
         presenter.OnGoodsSlotChanged(Native.New<GoodsSlot>());
+
+        Assert.Equal(expected, calls);
+    }
+
+    [Theory]
+    [InlineData(false, false, new[] { "SlotSelect" })]
+    [InlineData(true, true, new[] { "SlotSelect" })]
+    [InlineData(true, false, new[] { "ctor 77", "TryOpen True" })]
+    public void GoodsSlotTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, string[] expected)
+    {
+        IntPtr goods = Native.New<GoodsSlot>().Pointer, goodsModel = Native.New<GoodsModel>().Pointer, options = Native.New<OptionManager>().Pointer;
+        IntPtr table = Native.New<BuildingOptionGoodsTable>().Pointer, task = Native.New<Il2CppSystem.Threading.Tasks.Task<BuildingOptionGoodsTable>>().Pointer, option = Native.New<TooltipOptionUI>().Pointer;
+        IntPtr player = Native.New<PlayerManager>().Pointer, popups = Native.New<MibeVik.Popup.PopupManager>().Pointer, sound = Native.New<MibeVik.SoundManager>().Pointer;
+        Il2CppRuntimeHost.Register(Method<GoodsSlot>("get_IsInteract", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(instance == goods && interactive));
+        Il2CppRuntimeHost.Register(Method<GoodsSlot>("get_GoodsModel", "GoodsModel"), (instance, args) => instance == goods ? goodsModel : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<GoodsModel>("get_BuildingOptionGoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(77));
+        Il2CppRuntimeHost.Register(Method<PlayerManager>("get_OptionManager", "OptionManager"), (instance, args) => instance == player ? options : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<OptionManager>("get_BuildingOptionGoodsTable", "System.Threading.Tasks.Task<BuildingOptionGoodsTable>"), (instance, args) => task);
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Threading.Tasks.Task<BuildingOptionGoodsTable>>("get_Result", "TResult"), (instance, args) => instance == task ? table : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<BuildingOptionGoodsTable>("GetTooltipOptionUI", "TooltipOptionUI", "System.Int32"), (instance, args) => *(int*)((IntPtr*)args)[0] == 77 ? option : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<TooltipOptionUI>("get_IsNone", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(noOption));
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsTooltipPopupModel"), false, ".ctor", "System.Void", "System.Int32"),
+            (instance, args) => { calls.Add("ctor " + *(int*)((IntPtr*)args)[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<MibeVik.Popup.PopupManager>("TryOpen", "System.Boolean", "MibeVik.Mvp.Model"), (instance, args) =>
+        {
+            calls.Add("TryOpen " + (instance == popups));
+            return Il2CppRuntimeHost.Box(true);
+        });
+        Il2CppRuntimeHost.Register(Native.Method<MibeVik.SoundManager>(100663409), (instance, args) => sound);
+        Il2CppRuntimeHost.Register(Method<MibeVik.SoundManager>("SlotSelect", "System.Void"), (instance, args) => { if (instance == sound) calls.Add("SlotSelect"); return IntPtr.Zero; });
+        var presenter = Native.New<GoodsSlotPresenter>();
+        var model = new GoodsSlotModel((GameCommon.Data.Goods)null) { Model = new Il2CppSystem.Object(goods) };
+        foreach (var (field, value) in new (string, object)[] { ("_model", model), ("_playerManager", new PlayerManager(player)), ("_popupManager", new MibeVik.Popup.PopupManager(popups)) })
+            typeof(GoodsSlotPresenter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
+
+        presenter.OnClick();
 
         Assert.Equal(expected, calls);
     }

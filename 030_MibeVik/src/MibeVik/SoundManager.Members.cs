@@ -17,4 +17,6 @@ public partial class SoundManager
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
         NativeMember.Call<SoundManager>(this, "PlayEffectSound", "System.Void", args, "System.String");
     }
+
+    public void SlotSelect() => NativeMember.Call<SoundManager>(this, "SlotSelect", "System.Void");
 }

@@ -17,4 +17,16 @@ public class ValueTuple<T1, T2, T3> : Il2CppSystem.ValueType
     public ValueTuple(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The three elements, read from the boxed triple (the native fields Item1..Item3, looked up by name), as
+    /// the tuple deconstruction of plain C# takes them.</summary>
+    public void Deconstruct(out T1 item1, out T2 item2, out T3 item3)
+    {
+        item1 = Item<T1>("Item1");
+        item2 = Item<T2>("Item2");
+        item3 = Item<T3>("Item3");
+    }
+
+    private TItem Item<TItem>(string name) =>
+        IL2CPP.PointerToValueGeneric<TItem>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2, T3>>.NativeClassPtr, name)), true, false);
 }

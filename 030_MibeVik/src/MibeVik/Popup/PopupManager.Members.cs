@@ -54,4 +54,8 @@ public partial class PopupManager
     /// <summary>Opens the popup of that model, closed the way given when it ends.</summary>
     public unsafe UniTask OpenPopupAsync(MibeVik.Mvp.Model popup, CloseMethod closeMethod) =>
         NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "OpenPopupAsync", "Cysharp.Threading.Tasks.UniTask", "MibeVik.Mvp.Model", "CloseMethod"), this, IL2CPP.Il2CppObjectBaseToPtr(popup), (System.IntPtr)(&closeMethod)));
+
+    /// <summary>Opens the popup of the model unless it cannot be (GoodsSlotPresenter's tooltip); whether it opened.</summary>
+    public bool TryOpen(MibeVik.Mvp.Model model) =>
+        NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "TryOpen", "System.Boolean", "MibeVik.Mvp.Model"), this, IL2CPP.Il2CppObjectBaseToPtr(model)));
 }

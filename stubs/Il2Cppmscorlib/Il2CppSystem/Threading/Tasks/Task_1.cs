@@ -17,4 +17,16 @@ public class Task<T> : Il2CppSystem.Threading.Tasks.Task
     public Task(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The task's result (the native get_Result, looked up by name).</summary>
+    public unsafe T Result
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task<T>>.NativeClassPtr, false, "get_Result", "TResult");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+    }
 }
