@@ -1,23 +1,24 @@
-using cfg.common;
 using De.Base;
 using De.Input;
 using De.InGame;
 using System;
 using UniRx;
 using UnityEngine;
+using DE.Scenes.MVP_Base;
+using De.Scenes;
 
 /// <summary>
 /// Presenter for the key-interaction panel: mirrors countdown, interruption and slot list from the
 /// model into the view, and closes the panel once a result is set.
 /// </summary>
-public class KeyInteractionPanelPresenter : BasePanelPresenter
+public partial class KeyInteractionPanelPresenter : BasePanelPresenter
 {
     private KeyInteractionPanelModel _model;
     private KeyInteractionPanelView  _view;
 
     private System.Collections.Generic.List<InventoryGoodsSlotModel> _slotModels;
     private UniRx.CompositeDisposable _disposable = new UniRx.CompositeDisposable();
-    protected override BasePanelModel PanelModel => _model;
+    public override BasePanelModel PanelModel => _model;
 
     private void OnInject(KeyInteractionPanelModel model)
     {

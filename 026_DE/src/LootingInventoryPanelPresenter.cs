@@ -9,9 +9,11 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using MibeVik;
+using DE.Scenes.MVP_Base;
+using De.Scenes;
 
 //ReSharper disable once CheckNamespace
-public class LootingInventoryPanelPresenter : BasePanelPresenter
+public partial class LootingInventoryPanelPresenter : BasePanelPresenter
 {
 	#region Memebers
 
@@ -26,13 +28,13 @@ public class LootingInventoryPanelPresenter : BasePanelPresenter
 
 	#endregion
 
-	protected override BasePanelModel PanelModel => _model;
+	public override BasePanelModel PanelModel => _model;
 
 	private int SlotCount => _goodsSlotModels.Count;
 
 	private int FilledSlots => _goodsSlotModels.Count(x => !x.Model.IsEmpty.Value);
 
-	protected override void OnDestroy()
+	public override void OnDestroy()
 	{
 		_disposable.Dispose();
 

@@ -5,37 +5,31 @@ using DarkTonic.MasterAudio;
 using EnhancedUI.EnhancedScroller;
 using Febucci.UI;
 using InGame;
-using MainRuleTable;
-using MasterDatas;
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
-using Scene.Cutscene;
-using Shared;
-using Types;
-using Client;
-using Content;
 using Debug = UnityEngine.Debug;
+using De.Scenes;
 
 
-public class MenuBuffScrollerPresenter : VerticalScrollerPresenter<MenuBuffSlotModel>
+public partial class MenuBuffScrollerPresenter : VerticalScrollerPresenter<MenuBuffSlotModel>
 {
     public EnhancedScrollerCellView _cellViewPrefab;
     public float _cellSize;
     private MenuBuffScrollerModel _model;
     private CompositeDisposable _disposable = new CompositeDisposable();
 
-    protected override BaseScrollerModel<MenuBuffSlotModel> ScrollerModel => _model;
+    public override BaseScrollerModel<MenuBuffSlotModel> ScrollerModel => _model;
 
     private CharacterModel CharacterModel => GameData.CharacterModelDict[GameData.DungeonCharacter.Code];
 
-    protected override int GetColumnCount()
+    public override int GetColumnCount()
     {
         // A single column makes this a plain vertical list with one slot per row.
         return 1;
     }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         // Disposing and then nulling keeps a second OnDestroy call from disposing twice.
         if(_disposable != null)
@@ -54,7 +48,7 @@ public class MenuBuffScrollerPresenter : VerticalScrollerPresenter<MenuBuffSlotM
         _model.Data.OfType<MenuBuffSlotModel>().ForEach(t => t.OnLockCallback = t1 => UpdateSlots());
     }
 
-    protected override List<MenuBuffSlotModel> BuildSlotModels()
+    public override Il2CppSystem.Collections.Generic.List<MenuBuffSlotModel> BuildSlotModels()
     {
         var result = new List<MenuBuffSlotModel>();
         // Only codes 1 and 2 produce slots; any other code returns an empty list and the scroller

@@ -2,58 +2,28 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using Feature.Event;
-using Febucci.TextAnimatorForUnity;
-using De.Base.DataName;
-using De.Base.DataType;
 using UnityEngine.InputSystem;
 using UnityEngine.UIElements;
-using De.Utils;
-using De.Debug;
-using De.Utils.Coroutine;
-using De.Model;
-using SoundType = De.Base.DataType.SoundType; 
-using UnityEngine.Video;
 using De.Base;
-using De.Base.Contents;
-using De.Base.Entity;
-using De.Base.Utility;
-using De.Installer;
-using De.Scenes.Presenter.Contents;
-using De.Scenes.View.Contents.Popup;
-using EnhancedScroller;
-using Feature.Config.GraphicManagement.ObjectLabbel;
-using Feature.Event.In_Game_Media_Replay;
-using Feature.Event.Objects;
-using Gameworld.Ui;
-using GraphicManagementScriptableObject;
 using MibeVik;
 using MibeVik.AssetManagement;
-using MibeVik.Cs_Extension;
 using MibeVik.Popup;
-using MibeVik.Table;
-using Sound;
 using TMPro;
 using UniRx;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.TextCore.LowLevel;
 using Object = UnityEngine.Object;
 using StringBuilder = System.Text.StringBuilder;
-using Feature.UI.ConditionalActions;
 using UnityEngine.Rendering;
 using Unity.Mathematics;
 using Random = UnityEngine.Random;
-using TextAnchor = UnityEngine.TextAnchor;
-using De.InGame.Controllers;
-using De.Base.Controller;
-using De.Scenes.Model;
 using De.Input;
+using DE.Scenes.MVP_Base;
 
 namespace De.Scenes
 {
-	public class ItemInfoPanelPresenter : BasePanelPresenter
+	public partial class ItemInfoPanelPresenter : BasePanelPresenter
 	{
 		[HideInInspector]
 		public ItemInfoPanelView _view;
@@ -63,7 +33,7 @@ namespace De.Scenes
 		private GameManager _gameManager;
 		private MibeVik.Popup.PopupManager _popupManager;
 
-		protected override BasePanelModel PanelModel
+		public override BasePanelModel PanelModel
 		{
 			get
 			{
@@ -100,7 +70,7 @@ namespace De.Scenes
 			UpdateItemUis();
 		}
 
-		protected override void OnDestroy()
+		public override void OnDestroy()
 		{
 			// Sends a CLEAR so pickup notifications raised by this panel do not outlive it.
 			GlobalEvent<NotificationMessageModel>.Send(new NotificationMessageModel(NotificationMessageType.CLEAR, null));
