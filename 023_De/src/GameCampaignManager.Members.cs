@@ -31,4 +31,8 @@ public partial class GameCampaignManager
     private static readonly IntPtr NativeMethodInfoPtr_get_Instance = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager"), false, "get_Instance", "GameCampaignManager");
 
     public static GameCampaignManager Instance => NativeMember.Wrap<GameCampaignManager>(NativeMember.Call(NativeMethodInfoPtr_get_Instance, null));
+
+    /// <summary>The campaigns of a category (CampaignPopupPresenter fills its list with them), the native method looked up by name.</summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<CampaignModel> GetCampaignList(GameCommon.Enum.ECampaignCategory category) =>
+        NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<CampaignModel>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager"), false, "GetCampaignList", "System.Collections.Generic.List<CampaignModel>", "GameCommon.Enum.ECampaignCategory"), this, (IntPtr)(&category)));
 }

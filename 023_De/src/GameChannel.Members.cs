@@ -6,4 +6,9 @@ public partial class GameChannel
 {
     public void Emit(ClientEvent.CharacterSelectForPlayer clientEvent) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "Emit", "System.Void", "ClientEvent/CharacterSelectForPlayer"), this, IL2CPP.Il2CppObjectBaseToPtr(clientEvent));
+
+    /// <summary>Sends a game event to the channel's listeners (CampaignPopupPresenter: PopupExit), the native method looked
+    /// up by name.</summary>
+    public void Broadcast(GameEvent gameEvent) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "Broadcast", "System.Void", "GameEvent"), this, IL2CPP.Il2CppObjectBaseToPtr(gameEvent));
 }

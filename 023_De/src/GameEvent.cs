@@ -4,7 +4,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class GameEvent : Il2CppSystem.Object
+public partial class GameEvent : Il2CppSystem.Object
 {
     static GameEvent()
     {

@@ -158,4 +158,7 @@ public partial class GameInputManager
 public partial class GameInputManager
 {
     public PlayerController PlayerController => NativeMember.Wrap<PlayerController>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PlayerController", "PlayerController"), this));
+
+    /// <summary>The native PlayerInputActionManager getter (looked up by name): where CampaignPopupPresenter reads its maps.</summary>
+    public PlayerInputActionManager PlayerInputActionManager => NativeMember.Wrap<PlayerInputActionManager>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PlayerInputActionManager", "PlayerInputActionManager"), this));
 }

@@ -28,6 +28,12 @@ public partial class InputActions
 
 		public InputAction BackButton => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_BackButton");
 
+		public InputAction ClosePopup => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_ClosePopup");
+
+		public InputAction Tab => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Tab");
+
+		public InputAction LeftStickTab => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_LeftStickTab");
+
 		public InputAction UiSubmit => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiSubmit");
 
 		public InputAction Navi => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Navi");

@@ -13,7 +13,7 @@ using MibeVik.Mvp;
 /// native object that this wrapper points at, so a wrapper whose pointer is zero throws on first
 /// use rather than returning defaults.
 /// </summary>
-public class CampaignPopupView : View
+public partial class CampaignPopupView : View
 {
 	public unsafe GameObject Contents
 	{

@@ -85,4 +85,8 @@ public abstract partial class GamePopupPresenter
     protected bool IsOpened => NativeMember.Unbox<bool>(Call("get_IsOpened", "System.Boolean"));
 
     protected Cysharp.Threading.Tasks.UniTask BackAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("BackAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    /// <summary>The native GameInputManager getter (looked up by name): the input manager as the base holds it
+    /// (CampaignPopupPresenter casts it to the game's).</summary>
+    protected MibeVik.Popup.InputManager GameInputManager => NativeMember.Wrap<MibeVik.Popup.InputManager>(Call("get_GameInputManager", "MibeVik.Popup.InputManager"));
 }

@@ -11,7 +11,8 @@ namespace Game.Tests.Part026;
 
 /// <summary>The campaign screens, run as the engine runs them, the host answering the native calls: the list panel
 /// releases its input group and close-button target when destroyed; the complete popup closes through its view with
-/// its own model when its animation ends; the scroller keeps the cell extent along its scroll axis.</summary>
+/// its own model when its animation ends; the scroller keeps the cell extent along its scroll axis; the campaign popup's
+/// right tab moves from the last category toggle that is on back round to the first category (Story).</summary>
 public unsafe class CampaignScreenTests
 {
     private readonly List<string> calls = new();
@@ -78,5 +79,28 @@ public unsafe class CampaignScreenTests
         presenter.OnInject(Native.New<CampaignScrollerModel>());
 
         Assert.Equal(cellSize, presenter._cellSize);
+    }
+
+    [Fact]
+    public void PopupTabRightFromTheLastCategoryWrapsToStory()
+    {
+        var buttons = new[] { Native.New<CategoryButton>(), Native.New<CategoryButton>(), Native.New<CategoryButton>() };
+        var toggles = new[] { Native.New<CategoryToggle>(), Native.New<CategoryToggle>(), Native.New<CategoryToggle>() };
+        var array = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CategoryButton>(buttons);
+        var frame = Native.New<CampaignCategoryMenuFrame>();
+        var panel = Native.New<CampaignDetailPanel>();
+        var view = Native.New<CampaignPopupView>();
+        SetField<CampaignPopupView>(view, "_detailPanel", panel.Pointer);
+        Il2CppRuntimeHost.Register(Method<CampaignDetailPanel>("get__campaignCategoryMenuFrame", "CampaignCategoryMenuFrame"), (instance, args) => frame.Pointer);
+        Il2CppRuntimeHost.Register(Method<CampaignCategoryMenuFrame>("get__categoryButtons", "CategoryButton[]"), (instance, args) => array.Pointer);
+        Il2CppRuntimeHost.Register(Method<CategoryButton>("get__toggle", "CategoryToggle"), (instance, args) => toggles[Array.FindIndex(buttons, b => b.Pointer == instance)].Pointer);
+        Il2CppRuntimeHost.Register(Method<CategoryToggle>("get_IsOn", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(instance == toggles[2].Pointer));
+        int? category = null;
+        Il2CppRuntimeHost.Register(Method<CampaignPopupPresenter>("OnCategoryToggleValueChange", "System.Void", "GameCommon.Enum.ECampaignCategory"), (instance, args) => { category = *(int*)args[0]; return IntPtr.Zero; });
+        var presenter = new CampaignPopupPresenter { _view = view };
+
+        Run(presenter, "OnTabRight");
+
+        Assert.Equal((int)GameCommon.Enum.ECampaignCategory.Story, category);
     }
 }

@@ -9,4 +9,7 @@ public enum ECampaignCategory
     Story,
     MainEp,
     SubEp,
+    // The episode categories CampaignPopupPresenter tabs through, after the ones listed (their values are inferred).
+    MainEp1,
+    SubEp1,
 }
