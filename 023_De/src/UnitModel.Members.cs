@@ -9,6 +9,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class UnitModel
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Episode = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "UnitModel"), false, "get_Episode", "UniRx.ReactiveProperty<Episode>");
+
+	/// <summary>The phase the unit is in (InGamePassiveSkillSlotPresenter reads it).</summary>
+	public UniRx.ReactiveProperty<Episode> Episode => NativeMember.Wrap<UniRx.ReactiveProperty<Episode>>(NativeMember.Call(NativeMethodInfoPtr_get_Episode, this));
+
 	private static readonly IntPtr NativeMethodInfoPtr_get_Viewable = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "UnitModel"), false, "get_Viewable", "Viewable");
 	private static readonly IntPtr NativeMethodInfoPtr_get_Obs = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "UnitModel"), false, "get_Obs", "System.Int32");
 	private static readonly IntPtr NativeMethodInfoPtr_get_Value = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "UnitModel"), false, "get_Value", "CharacterModel");

@@ -1,7 +1,7 @@
 using System;
 using De.Scenes;
 
-public class InGameSkillSlotModel : BaseSlotModel<InGameSkillSlotModel>
+public partial class InGameSkillSlotModel : BaseSlotModel<InGameSkillSlotModel>
 {
   private static readonly IntPtr NativeFieldInfoPtr__UnitModel_k__BackingField;
   

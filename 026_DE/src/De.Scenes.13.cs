@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using De.Scenes;
 
-public class InGameSkillSlotPresenter : BaseSlotPresenter<InGameSkillSlotModel> {
+public partial class InGameSkillSlotPresenter : BaseSlotPresenter<InGameSkillSlotModel> {
   private static readonly System.IntPtr NativeFieldInfoPtr__view;
 
   private static readonly System.IntPtr NativeFieldInfoPtr__model;

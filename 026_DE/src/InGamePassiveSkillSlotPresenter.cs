@@ -62,7 +62,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 		ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
 		{
 			passiveGauge.value = ((skillData != null) ? (1f / (float)skillData.LoadTime) : 0f);
-			IObservable<long> observable = Observable.EveryFixedUpdate();
+			Il2CppSystem.IObservable<long> observable = Observable.EveryFixedUpdate();
 			observable.TakeWhile((long _) => passiveGauge.value < 1f).Subscribe(delegate
 			{
 				// The gauge rises by one physics step of seconds per tick, so a refill from near 0
@@ -125,7 +125,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 			ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
 			{
 				passiveGauge.value = (skillData != null) ? (1f / (float)skillData.LoadTime) : 0f;
-				IObservable<long> observable = Observable.EveryFixedUpdate();
+				Il2CppSystem.IObservable<long> observable = Observable.EveryFixedUpdate();
 				observable.TakeWhile((long _) => passiveGauge.value < 1f).Subscribe(delegate
 				{
 					passiveGauge.value += Time.fixedDeltaTime;

@@ -32,5 +32,15 @@ namespace DG.Tweening
             args[1] = (IntPtr)(&isIndependentUpdate);
             return Invoke<T>(NativeGenericCall.Close<T>(IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SetUpdate", "T", "T", "System.Boolean"), NativeClassPtr), args);
         }
+
+        /// <summary>How many times the tween repeats (-1: for ever) and how (the generic native method closed over T).</summary>
+        public static unsafe T SetLoops<T>(this T t, int loops, LoopType loopType) where T : Tween
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(t);
+            args[1] = (IntPtr)(&loops);
+            args[2] = (IntPtr)(&loopType);
+            return Invoke<T>(NativeGenericCall.Close<T>(IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SetLoops", "T", "T", "System.Int32", "DG.Tweening.LoopType"), NativeClassPtr), args);
+        }
     }
 }

@@ -134,5 +134,19 @@ namespace UniRx
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
         }
+
+        /// <summary>A value (the step count) after every physics step.</summary>
+        public static Il2CppSystem.IObservable<long> EveryFixedUpdate() =>
+            NativeMember.Wrap<Il2CppSystem.IObservable<long>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), false, "EveryFixedUpdate", "System.IObservable<System.Int64>"), null));
+
+        /// <summary>The selector's result of the latest value of each side, whenever either gives one (the native generic
+        /// method, closed over TLeft, TRight and TResult; the selector goes over as a native Func).</summary>
+        public static Il2CppSystem.IObservable<TResult> CombineLatest<TLeft, TRight, TResult>(this IObservable<TLeft> left, IObservable<TRight> right, Func<TLeft, TRight, TResult> selector)
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
+            IntPtr open = IL2CPP.GetIl2CppMethod(klass, true, "CombineLatest", "System.IObservable<TResult>", "System.IObservable<TLeft>", "System.IObservable<TRight>", "System.Func<TLeft,TRight,TResult>");
+            IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(open, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+            return NativeMember.Wrap<Il2CppSystem.IObservable<TResult>>(NativeMember.Call(method, null, IL2CPP.Il2CppObjectBaseToPtr(AsNative(left)), IL2CPP.Il2CppObjectBaseToPtr(AsNative(right)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<TLeft, TRight, TResult>>(selector))));
+        }
     }
 }

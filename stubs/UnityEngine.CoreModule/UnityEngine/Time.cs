@@ -79,4 +79,17 @@ public class Time : Il2CppSystem.Object
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_fixedDeltaTime = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Time"), false, "get_fixedDeltaTime", "System.Single");
+
+    /// <summary>Seconds of one physics step, from the engine.</summary>
+    public static unsafe float fixedDeltaTime
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_fixedDeltaTime, IntPtr.Zero, null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? 0f : *(float*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

@@ -66,4 +66,23 @@ public class TSkill : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_LoadTime = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TSkill"), "LoadTime");
+	private static readonly IntPtr NativeFieldInfoPtr_ActiveBuff = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TSkill"), "ActiveBuff");
+
+	public unsafe int LoadTime
+	{
+		get { return *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadTime)); }
+		set { *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadTime)) = value; }
+	}
+
+	/// <summary>The buff entry the skill applies while active.</summary>
+	public unsafe TBuff ActiveBuff
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveBuff));
+			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<TBuff>(pointer);
+		}
+	}
 }
