@@ -20,4 +20,19 @@ public partial class GamePlayer
     public string uuid => IL2CPP.Il2CppStringToManaged(NativeMember.Value<IntPtr>(this, NativeFieldInfoPtr_uuid));
 
     private static readonly IntPtr NativeFieldInfoPtr_uuid = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GamePlayer"), "uuid");
+
+    private static System.IntPtr Method(string name, string returnType, params string[] argTypes) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, name, returnType, argTypes);
+
+    /// <summary>The player's inventory (the native getter); SafeInventoryPanelPresenter reads its safe slots.</summary>
+    public PlayerInventory Package => NativeMember.Wrap<PlayerInventory>(NativeMember.Call(Method("get_Package", "PlayerInventory"), this));
+
+    /// <summary>How many safe slots the player has (the native getter).</summary>
+    public int CharPackLimit => NativeMember.Unbox<int>(NativeMember.Call(Method("get_CharPackLimit", "System.Int32"), this));
+
+    /// <summary>Fires with each talent the player updates (the native getter of the stream).</summary>
+    public Il2CppSystem.IObservable<Talent> OnTalentUpdated => NativeMember.Wrap<Il2CppSystem.IObservable<Talent>>(NativeMember.Call(Method("get_OnTalentUpdated", "System.IObservable<Talent>"), this));
+
+    /// <summary>Whether the talent of that id is active for the player (the native method).</summary>
+    public unsafe bool CheckTalentState(int talentId) => NativeMember.Unbox<bool>(NativeMember.Call(Method("CheckTalentState", "System.Boolean", "System.Int32"), this, (System.IntPtr)(&talentId)));
 }

@@ -6,4 +6,17 @@ public partial class InventoryGoodsSlotModel
 {
     /// <summary>The goods the slot shows (the native getter); TycoonArtifactSettingPopupPresenter keeps the artifact slots by it.</summary>
     public GoodsModel GoodsModel => NativeMember.Wrap<GoodsModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, false, "get_GoodsModel", "GoodsModel"), this));
+
+    private static System.IntPtr Method(string name, string returnType, params string[] argTypes) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, false, name, returnType, argTypes);
+
+    /// <summary>The slot's index in its inventory (the native getter); SafeInventoryPanelPresenter matches changes by it.</summary>
+    public int InventoryIndex => NativeMember.Unbox<int>(NativeMember.Call(Method("get_InventoryIndex", "System.Int32"), this));
+
+    /// <summary>Applies a change of the slot's goods (the native method).</summary>
+    public void OnInventoryGoodsSlotChanged(GoodsSlotChangeData changeData) =>
+        NativeMember.Call(Method("OnInventoryGoodsSlotChanged", "System.Void", "GoodsSlotChangeData"), this, IL2CPP.Il2CppObjectBaseToPtr(changeData));
+
+    /// <summary>Releases the slot's handlers and subscriptions (the native Dispose).</summary>
+    public void Dispose() => NativeMember.Call(Method("Dispose", "System.Void"), this);
 }

@@ -1,7 +1,7 @@
 using GameCommon.Data;
 using DE.Scenes.MVP_Base;
 
-public class ItemTooltipModel : BasePanelModel
+public partial class ItemTooltipModel : BasePanelModel
 {
     /// <summary>
     /// The item this tooltip shows, matched by Id against mark events.

@@ -15,7 +15,7 @@ using DE.Scenes.MVP_Base;
 /// Managed view over a native panel model: each property reads or writes the native field at an
 /// offset looked up once in the static constructor, so no state is held on the managed side.
 /// </summary>
-public class SafeInventoryPanelModel : BasePanelModel
+public partial class SafeInventoryPanelModel : BasePanelModel
 {
     private static readonly nint NativeFieldInfoPtr_PlayerInventory;
 

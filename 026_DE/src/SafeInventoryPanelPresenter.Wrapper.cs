@@ -1,9 +1,9 @@
-// Stand-in for SafeInventoryPanelPresenter of the game's De.Scenes assembly, in the form its callers use: a native panel that PlayerInventoryPanelView holds it in a field. SafeInventoryPanelPresenter.cs, the class's only copy, is out of the build: it is written against members that no part holds (see .scratch/slices/26-6.leftout.md).
-// Only the members the parts call.
+// What SafeInventoryPanelPresenter (the class, its first-commit file) lacks as the wrapper of De.Scenes.dll's SafeInventoryPanelPresenter: its native class
+// and the pointer constructor through which the native callers see it.
 using System;
 using Il2CppInterop.Runtime;
 
-public class SafeInventoryPanelPresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public partial class SafeInventoryPanelPresenter
 {
     static SafeInventoryPanelPresenter()
     {

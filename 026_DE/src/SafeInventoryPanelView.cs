@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class SafeInventoryPanelView : MibeVik.Mvp.View
+public partial class SafeInventoryPanelView : MibeVik.Mvp.View
 {
     [SerializeField]
     private GameObject[] safeSlots;

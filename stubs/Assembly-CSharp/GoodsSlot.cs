@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class GoodsSlot : Il2CppSystem.Object
+public partial class GoodsSlot : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_Goods;
     private static readonly IntPtr NativeFieldInfoPtr_ItemCount;

@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class GoodsSlotChangeData : Il2CppSystem.Object
+public partial class GoodsSlotChangeData : Il2CppSystem.Object
 {
     static GoodsSlotChangeData()
     {

@@ -17,4 +17,16 @@ public partial class Goods
             return result == IntPtr.Zero ? default : *(GameCommon.Enum.EGoodsType*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    /// <summary>Whether the goods are a relic (the native getter); SafeInventoryPanelPresenter's filter reads it.</summary>
+    public unsafe bool IsRelic
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_IsRelic", "System.Boolean");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }
