@@ -67,6 +67,14 @@ public abstract partial class GamePopupPresenter
 
     public string UUID => IL2CPP.Il2CppStringToManaged(Call("get_UUID", "System.String"));
 
+    /// <summary>The results a popup closes with (ArtifactDealBackOutPopupPresenter: Success on its own close, Failed on
+    /// back). No file names this type; its values' order is inferred.</summary>
+    protected enum Value
+    {
+        Success,
+        Failed
+    }
+
     /// <summary>The members RoomListPopupPresenter calls on its base (native): the localised text of a key, and a toast.</summary>
     protected string _L(string key) => IL2CPP.Il2CppStringToManaged(Call("_L", "System.String", new[] { "System.String" }, IL2CPP.ManagedStringToIl2Cpp(key)));
 
