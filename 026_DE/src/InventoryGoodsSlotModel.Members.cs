@@ -18,4 +18,12 @@ public unsafe partial class InventoryGoodsSlotModel
     {
         set => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, false, "set_Selected", "System.Void", "System.Boolean"), this, (System.IntPtr)(&value));
     }
+
+    /// <summary>The members KeyInteractionPanelPresenter reads: the slot's goods data and its id (native fields).</summary>
+    private static readonly System.IntPtr NativeFieldInfoPtr__goodInstanceData = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotModel"), "_goodInstanceData");
+    private static readonly System.IntPtr NativeFieldInfoPtr__id = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotModel"), "_id");
+
+    public GoodInstanceData _goodInstanceData => NativeMember.Object<GoodInstanceData>(this, NativeFieldInfoPtr__goodInstanceData);
+
+    public int _id => NativeMember.Value<int>(this, NativeFieldInfoPtr__id);
 }

@@ -10,7 +10,7 @@ using DE.Scenes.MVP_Base;
 /// Managed view over a native panel model; every property reads or writes the native object's
 /// memory, so the instance must wrap a live native pointer.
 /// </summary>
-public class KeyInteractionPanelModel : BasePanelModel
+public partial class KeyInteractionPanelModel : BasePanelModel
 {
 	private static readonly IntPtr NativeFieldInfoPtr_RequiredKeyCount;
 

@@ -134,5 +134,19 @@ namespace UniRx
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
         }
-    }
+            private static readonly IntPtr NativeMethodInfoPtr_DistinctUntilChanged = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "DistinctUntilChanged", "System.IObservable<T>", "System.IObservable<T>");
+
+        /// <summary>The values of the source that differ from the one before.</summary>
+        public static unsafe Il2CppSystem.IObservable<T> DistinctUntilChanged<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_DistinctUntilChanged), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
+
+        /// <summary>DistinctUntilChanged, for a wrapper that is a managed observable (a reactive property): the same native object.</summary>
+        public static Il2CppSystem.IObservable<T> DistinctUntilChanged<T>(this IObservable<T> source) => AsNative(source).DistinctUntilChanged();
+}
 }

@@ -16,7 +16,7 @@ namespace De.Scenes;
 /// Panel view whose members forward to a native object. Capitalised properties call the native
 /// getter methods, and lower-case properties read or write the native fields directly.
 /// </summary>
-public class KeyInteractionPanelView : View
+public partial class KeyInteractionPanelView : View
 {
 	private static readonly IntPtr NativeFieldInfoPtr_content;
 
