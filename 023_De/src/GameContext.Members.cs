@@ -23,4 +23,10 @@ public partial class GameContext
 
     /// <summary>The native generic MustResolve, closed over T (RoomDifficultyPopupPresenter resolves its input manager so).</summary>
     public T MustResolve<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameContext>.NativeClassPtr, "MustResolve", "T"), this));
+
+    /// <summary>The texts by key (InteriorSlotPresenter).</summary>
+    public TextManager TextManager => NativeMember.Object<GameContext, TextManager>(this, "get_TextManager", "TextManager");
+
+    /// <summary>The player's saved data (InteriorSlotPresenter).</summary>
+    public PlayerData PlayerData => NativeMember.Object<GameContext, PlayerData>(this, "get_PlayerData", "PlayerData");
 }

@@ -198,4 +198,7 @@ public partial class PlayerManager
     public Il2CppSystem.Collections.Generic.Dictionary<int, int> Money => NativeMember.Object<PlayerManager, Il2CppSystem.Collections.Generic.Dictionary<int, int>>(this, "get_Money", "System.Collections.Generic.Dictionary<System.Int32,System.Int32>");
 
     public Il2CppSystem.IObservable<UniRx.Unit> PlayerVariable => NativeMember.Object<PlayerManager, Il2CppSystem.IObservable<UniRx.Unit>>(this, "get_PlayerVariable", "System.IObservable<UniRx.Unit>");
+
+    /// <summary>The game accessor InteriorSlotPresenter reads the player's levels and the game mode from.</summary>
+    public GAccessor GAccessor => NativeMember.Object<PlayerManager, GAccessor>(this, "get_GAccessor", "GAccessor");
 }

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using De.Scenes;
 
-public class InteriorSlotModel : BaseSlotModel<InteriorSlotModel>
+public partial class InteriorSlotModel : BaseSlotModel<InteriorSlotModel>
 {
 	private static readonly nint NativeFieldInfoPtr_InteriorShopId;
 

@@ -198,9 +198,9 @@ public class InteriorSlotPresenter : BaseSlotPresenter<InteriorSlotModel>
             if (condition.Length == 0)
             {
                 condition = new Il2CppStructArray<GameCommon.Data.EventCondition>(1);
-                condition[0] = new EventCondition(ConditionType.None, 0);
+                condition[0] = new GameCommon.Data.EventCondition(ConditionType.None, 0);
             }
-            System.Func<EventCondition, bool> hasCondition = x => x.Key != ConditionType.None;
+            System.Func<GameCommon.Data.EventCondition, bool> hasCondition = x => x.Key != ConditionType.None;
             var eventCondition = condition.FirstOrDefault(hasCondition);
 
             if (condition.Any(hasCondition))

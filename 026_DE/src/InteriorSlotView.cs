@@ -17,7 +17,7 @@ using TMPro;
 /// fields directly by offset, while the capitalised properties call the native getter methods, so
 /// any logic in those getters runs only through the capitalised forms.
 /// </summary>
-public class InteriorSlotView : MibeVik.Mvp.View
+public partial class InteriorSlotView : MibeVik.Mvp.View
 {
     /// <summary>
     /// Wraps an existing native object at the given pointer; it allocates nothing and runs no

@@ -54,4 +54,17 @@ public partial class GameObject
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Component>(result);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_gameObject_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject"), false, "get_gameObject", "UnityEngine.GameObject");
+
+    /// <summary>The object itself, as the engine's GameObject.gameObject gives it (InteriorSlotPresenter reads its view's objects so).</summary>
+    public unsafe GameObject gameObject
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(result);
+        }
+    }
 }

@@ -15,7 +15,7 @@ namespace De.InGame;
 /// object through the runtime's invoke and field APIs, so the native object holds all state and
 /// this class holds none of its own.
 /// </summary>
-public class GameLoungeManager : MonoBase
+public partial class GameLoungeManager : MonoBase
 {
 	public unsafe UniRx.Subject<int> OnAreaUnlocked
 	{

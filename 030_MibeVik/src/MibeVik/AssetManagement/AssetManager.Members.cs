@@ -34,4 +34,10 @@ public partial class AssetManager
 
     /// <summary>The logger the asset manager writes to (InventoryGoodsSlotPresenter caches it).</summary>
     public MibeVik.Log.SeriLogger Logger => NativeMember.Wrap<MibeVik.Log.SeriLogger>(NativeMember.Call(NativeMethodInfoPtr_get_Logger, this));
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetOrLoadAsyncEx = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.AssetManagement", "AssetManager"), true, "GetOrLoadAsyncEx", "System.Void", "System.String", "UnityEngine.UI.Image");
+
+    /// <summary>Loads the asset of the key (or takes the loaded one) and puts it on the image (InteriorSlotPresenter's florien background).</summary>
+    public void GetOrLoadAsyncEx<T>(string key, UnityEngine.UI.Image image) =>
+        NativeMember.Call(Closed<T>(NativeMethodInfoPtr_GetOrLoadAsyncEx), this, IL2CPP.ManagedStringToIl2Cpp(key), IL2CPP.Il2CppObjectBaseToPtr(image));
 }

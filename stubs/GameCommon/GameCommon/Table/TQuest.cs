@@ -1,0 +1,25 @@
+// Stand-in for TQuest of the game's GameCommon.dll assembly (no part names it; read by InteriorSlotPresenter through DataRepository): only the members the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace GameCommon.Table;
+
+public class TQuest : Il2CppSystem.Object
+{
+    static TQuest()
+    {
+        Il2CppClassPointerStore<TQuest>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TQuest");
+    }
+
+    public TQuest(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TQuest>.NativeClassPtr, name);
+
+    private unsafe IntPtr Slot(string name) => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Field(name)));
+
+    public unsafe int ChapterIndex => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Field(nameof(ChapterIndex))));
+    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray Text { get { IntPtr value = Slot(nameof(Text)); return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>(value); } }
+}
