@@ -202,3 +202,10 @@ public partial class PlayerManager
     /// <summary>The game accessor InteriorSlotPresenter reads the player's levels and the game mode from.</summary>
     public GAccessor GAccessor => NativeMember.Object<PlayerManager, GAccessor>(this, "get_GAccessor", "GAccessor");
 }
+
+// The member of PlayerManager that GoodsSlotPresenter reads and no copy holds: OptionManager (native getter looked up
+// by name).
+public partial class PlayerManager
+{
+    public OptionManager OptionManager => NativeMember.Object<PlayerManager, OptionManager>(this, "get_OptionManager", "OptionManager");
+}
