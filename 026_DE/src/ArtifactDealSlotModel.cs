@@ -5,7 +5,7 @@ using De.Scenes;
 /// Each property reads and writes the live native object, so changes are visible to the game at
 /// once.
 /// </summary>
-public class ArtifactDealSlotModel : BaseSlotModel<ArtifactDealSlotModel>
+public partial class ArtifactDealSlotModel : BaseSlotModel<ArtifactDealSlotModel>
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactCategory;
 

@@ -12,7 +12,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using De.Scenes;
 
-public class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealSlotModel>
+public partial class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealSlotModel>
 {
 	public new ArtifactDealSlotModel _model;
 

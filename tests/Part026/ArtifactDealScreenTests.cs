@@ -7,7 +7,8 @@ namespace Game.Tests.Part026;
 
 /// <summary>The artifact deal screens, run as the engine runs them, the host answering the native calls: the complete
 /// popup counts its price up to the deal price over half the duration it is given (after a delay of the other half); the
-/// back-out popup shows its bubble if hidden and types the message into it at speed 10.</summary>
+/// back-out popup shows its bubble if hidden and types the message into it at speed 10; a matched deal slot whose prefix
+/// its card prefers and the pointer hovers turns its matched outline on.</summary>
 public unsafe class ArtifactDealScreenTests
 {
     [Fact]
@@ -48,5 +49,29 @@ public unsafe class ArtifactDealScreenTests
         typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetMethod("ShowTextBubble", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { "Cancel it?" });
 
         Assert.Equal(new[] { "active True", "type Cancel it? at 10 in bubble True" }, calls);
+    }
+
+    [Fact]
+    public void MatchedPreferredHoveredSlotTurnsItsMatchedOutlineOn()
+    {
+        IntPtr Method<T>(string name, string returnType, params string[] argTypes) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
+        var model = Game.Tests.Support.Native.New<ArtifactDealSlotModel>();
+        var view = Game.Tests.Support.Native.New<De.Scenes.ArtifactDealSlotView>();
+        var owner = Game.Tests.Support.Native.New<ArtifactDealSlotOwner>();
+        var matchedOutline = Game.Tests.Support.Native.New<UnityEngine.GameObject>();
+        var prefixes = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(new[] { 9, 7 });
+        Il2CppRuntimeHost.Register(Method<ArtifactDealSlotModel>("get_PrefixId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(7));
+        Il2CppRuntimeHost.Register(Method<ArtifactDealSlotModel>("get_Owner", "ArtifactDealSlotOwner"), (instance, args) => owner.Pointer);
+        Il2CppRuntimeHost.Register(Method<ArtifactDealSlotOwner>("get_Prefixes", "System.Int32[]"), (instance, args) => prefixes.Pointer);
+        Il2CppRuntimeHost.Register(Method<De.Scenes.ArtifactDealSlotView>("get__matchedOutline", "UnityEngine.GameObject"), (instance, args) => matchedOutline.Pointer);
+        (IntPtr outline, bool forOff) shown = default;
+        Il2CppRuntimeHost.Register(Method<ArtifactDealSlotPresenter>("SetOutlineAsync", "Cysharp.Threading.Tasks.UniTask", "UnityEngine.GameObject", "System.Threading.CancellationToken", "System.Boolean"),
+            (instance, args) => { shown = ((IntPtr)args[0], *(bool*)args[2]); return Game.Tests.Support.Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer; });
+        var presenter = new ArtifactDealSlotPresenter { _model = model, _view = view };
+        typeof(ArtifactDealSlotPresenter).GetProperty("IsMatched").SetValue(presenter, true);
+
+        presenter.SetHoverMatchedOutline(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(new[] { 7 }));
+
+        Assert.Equal((matchedOutline.Pointer, false), shown);
     }
 }

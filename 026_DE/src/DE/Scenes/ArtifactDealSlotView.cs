@@ -15,7 +15,7 @@ namespace De.Scenes;
 /// capitalized property that calls the native getter method, and a lowercase property that reads or
 /// writes the backing field directly. Both kinds return null when the native side holds no object.
 /// </summary>
-public class ArtifactDealSlotView : View
+public partial class ArtifactDealSlotView : View
 {
 	private static readonly nint NativeFieldInfoPtr_slot;
 

@@ -20,5 +20,10 @@ namespace De.Scenes
 
 		/// <summary>The presenter's subscriptions, under the name InGameQuickSlotPresenter reads them by.</summary>
 		protected CompositeDisposable Disposables => Disposable;
+
+		/// <summary>The native PlayAddAnimationAsync of the base (ArtifactDealSlotPresenter's hides it and calls it); the native
+		/// task is handed back.</summary>
+		public unsafe Cysharp.Threading.Tasks.UniTask PlayAddAnimationAsync(float duration, System.Threading.CancellationToken ct) =>
+			NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), false, "PlayAddAnimationAsync", "Cysharp.Threading.Tasks.UniTask", "System.Single", "System.Threading.CancellationToken"), this, (System.IntPtr)(&duration), (System.IntPtr)(&ct)));
 	}
 }

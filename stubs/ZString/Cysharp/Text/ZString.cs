@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Cysharp.Text;
 
-public static class ZString
+public static partial class ZString
 {
     private static readonly IntPtr NativeClassPtr = IL2CPP.GetIl2CppClass("ZString.dll", "Cysharp.Text", "ZString");
 }
