@@ -1,8 +1,10 @@
 // The member of De.InGame.dll's Employee that SalesSlotPresenter reads and the stand-in does not list: Type (the native
-// getter, looked up by name).
+// getter, looked up by name), and Id, which EmployeeScrollerPresenter reads.
 using Il2CppInterop.Runtime;
 
 public partial class Employee
 {
+    public int Id => NativeMember.Unbox<int>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Employee>.NativeClassPtr, false, "get_Id", "System.Int32"), this));
+
     public EmployeeType Type => NativeMember.Unbox<EmployeeType>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Employee>.NativeClassPtr, false, "get_Type", "EmployeeType"), this));
 }

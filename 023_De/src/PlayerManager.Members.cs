@@ -206,3 +206,10 @@ public partial class PlayerManager
 {
     public OptionManager OptionManager => NativeMember.Object<PlayerManager, OptionManager>(this, "get_OptionManager", "OptionManager");
 }
+
+// The member of PlayerManager that EmployeeScrollerPresenter reads and no copy holds: Player, the player's data
+// (native getter looked up by name).
+public partial class PlayerManager
+{
+    public UniRx.ReactiveProperty<Playerdata> Player => NativeMember.Object<PlayerManager, UniRx.ReactiveProperty<Playerdata>>(this, "get_Player", "UniRx.ReactiveProperty<Playerdata>");
+}

@@ -5,6 +5,9 @@ using Il2CppInterop.Runtime;
 
 public unsafe partial class TycoonManager
 {
+    /// <summary>The tycoon state (EmployeeScrollerPresenter reads its salon's sales slots; the native getter, by name).</summary>
+    public UniRx.ReactiveProperty<TycoonSystem> Tycoon => NativeMember.Object<TycoonManager, UniRx.ReactiveProperty<TycoonSystem>>(this, "get_Tycoon", "UniRx.ReactiveProperty<TycoonSystem>");
+
     public SalesSlot GetSalesSlot(int id) =>
         NativeMember.Wrap<SalesSlot>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TycoonManager>.NativeClassPtr, false, "GetSalesSlot", "SalesSlot", "System.Int32"), this, (IntPtr)(&id)));
 

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 
-public class TycoonSystem : Il2CppSystem.Object
+public partial class TycoonSystem : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Instance_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_SalesSlots_0;

@@ -12,7 +12,7 @@ using De.Scenes;
 /// Managed view over a native employee card object: every property reads or writes the native
 /// object's memory directly, so no state is held on the managed side.
 /// </summary>
-public class EmployeeCardModel : BaseSlotModel<EmployeeCardModel>
+public partial class EmployeeCardModel : BaseSlotModel<EmployeeCardModel>
 {
     public unsafe int EmployeeId
     {

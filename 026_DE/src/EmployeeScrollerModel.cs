@@ -5,10 +5,10 @@ using De.Scenes;
 /// <summary>
 /// 社員一覧のスクロールで使用するクラス
 /// </summary>
-public class EmployeeScrollerModel : BaseScrollerModel<EmployeeCardModel>
+public partial class EmployeeScrollerModel : BaseScrollerModel<EmployeeCardModel>
 {
     /// <summary> モード </summary>
-    public EEmployeePopupMode Mode = EEmployeePopupMode.MENU;
+    public R3.ReadOnlyReactiveProperty<EmployeeScrollerMode> Mode => NativeMember.Object<EmployeeScrollerModel, R3.ReadOnlyReactiveProperty<EmployeeScrollerMode>>(this, "get_Mode", "R3.ReadOnlyReactiveProperty<EmployeeScrollerMode>");
 
     /// <summary> 浄化クリック通知 </summary>
     public Subject<EmployeeCardModel> OnCleansingClick = new Subject<EmployeeCardModel>();

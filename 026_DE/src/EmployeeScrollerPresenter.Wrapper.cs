@@ -1,12 +1,11 @@
-// Stand-in for EmployeeScrollerPresenter of the game's De.Scenes assembly, in the form its callers use: a native
-// scroller component that EmployeeInfoPageView, EmployeeHirePageView and EmployeeSettingPopupView hand out
-// through Il2CppObjectPool. EmployeeScrollerPresenter.cs, the class's only copy, is out of the build: it is
-// written against members that no part holds (see .scratch/slices/26-3.leftout.md). Only the members the parts call.
+// What EmployeeScrollerPresenter.cs, the class's only copy, lacks for its native callers (EmployeeInfoPageView,
+// EmployeeHirePageView and EmployeeSettingPopupView hand it out through Il2CppObjectPool): the class pointer of
+// De.Scenes.dll's EmployeeScrollerPresenter and the pointer constructor.
 using System;
 using De.Scenes;
 using Il2CppInterop.Runtime;
 
-public class EmployeeScrollerPresenter : VerticalScrollerPresenter<EmployeeCardModel>
+public partial class EmployeeScrollerPresenter : VerticalScrollerPresenter<EmployeeCardModel>
 {
     static EmployeeScrollerPresenter()
     {

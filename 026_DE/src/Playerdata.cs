@@ -1,5 +1,5 @@
 // Stand-in for Playerdata of the game (no file names it; the value type of PlayerManager._playerDictionary, named by
-// PlayerSlotPresenter; native class looked up under this name in De.Scenes.dll, inferred): only the member the parts call.
+// PlayerSlotPresenter, and of PlayerManager.Player, whose employees EmployeeScrollerPresenter reads; native class looked up under this name in De.Scenes.dll, inferred): only the member the parts call.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,4 +15,6 @@ public class Playerdata : Il2CppSystem.Object
     }
 
     public unsafe string Nickname => IL2CPP.Il2CppStringToManaged(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Playerdata>.NativeClassPtr, false, "get_Nickname", "System.String"), this));
+
+    public UniRx.ReactiveCollection<Employee> Employees => NativeMember.Object<Playerdata, UniRx.ReactiveCollection<Employee>>(this, "get_Employees", "UniRx.ReactiveCollection<Employee>");
 }

@@ -9,7 +9,7 @@ namespace UniRx;
 /// UniRx's ReactiveCollection`1 as the interop layer wraps it: a native collection per closed T.
 /// Only the members the parts call.
 /// </summary>
-public class ReactiveCollection<T> : Il2CppSystem.Object
+public partial class ReactiveCollection<T> : Il2CppSystem.Object
 {
 	static ReactiveCollection()
 	{
