@@ -274,4 +274,10 @@ public partial class CharacterModel
         get { IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnShowSelfReviveText)); return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UniRx.Subject<string>>(value); }
         set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnShowSelfReviveText), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Skill_SkillType = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "CharacterModel"), false, "Skill", "CharacterSkillSet", "SkillType");
+
+    /// <summary>The character's skill data of that buff skill (MenuBuffScrollerPresenter hands its List to each slot); the
+    /// method hides the nested type UnitModel.Skill, as the caller reads it.</summary>
+    public new unsafe CharacterSkillSet Skill(SkillType skillType) => NativeMember.Wrap<CharacterSkillSet>(NativeMember.Call(NativeMethodInfoPtr_Skill_SkillType, this, (IntPtr)(&skillType)));
 }

@@ -28,4 +28,13 @@ public partial class MenuBuffScrollerModel
 	public Il2CppSystem.IObserver<Unit> OnNotSelectObserver => NativeMember.Object<Il2CppSystem.IObserver<Unit>>(this, NativeFieldInfoPtr_OnNotSelectObserver);
 
 	public void Dispose() => NativeMember.Call(NativeMethodInfoPtr_Dispose, this);
+
+	private static readonly IntPtr NativeFieldInfoPtr_CharacterViewModel = IL2CPP.GetIl2CppField(Klass, "CharacterViewModel");
+	private static readonly IntPtr NativeFieldInfoPtr_Console = IL2CPP.GetIl2CppField(Klass, "Console");
+
+	/// <summary>The character's view model and the console whose HUD the buff slots show (MenuBuffScrollerPresenter hands
+	/// them to each slot).</summary>
+	public Il2CppSystem.Object CharacterViewModel => NativeMember.Object<Il2CppSystem.Object>(this, NativeFieldInfoPtr_CharacterViewModel);
+
+	public MenuBuffConsole Console => NativeMember.Object<MenuBuffConsole>(this, NativeFieldInfoPtr_Console);
 }

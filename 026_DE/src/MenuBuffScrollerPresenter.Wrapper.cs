@@ -1,9 +1,9 @@
-// Stand-in for MenuBuffScrollerPresenter of the game's De.Scenes assembly, in the form its callers use: a native scroller that MenuBuffPanelView hands out through Il2CppObjectPool. MenuBuffScrollerPresenter.cs, the class's only copy, is out of the build: it is written against members that no part holds (see .scratch/slices/26-4.leftout.md).
-// Only the members the parts call.
+// What MenuBuffScrollerPresenter.cs, the class's only copy, lacks for its native callers (MenuBuffPanelView hands it out
+// through Il2CppObjectPool): its native class pointer and its pointer constructor.
 using System;
 using Il2CppInterop.Runtime;
 
-public class MenuBuffScrollerPresenter : De.Scenes.VerticalScrollerPresenter<De.Scenes.MenuBuffSlotModel>
+public partial class MenuBuffScrollerPresenter
 {
     static MenuBuffScrollerPresenter()
     {

@@ -83,8 +83,8 @@ public partial class MenuBuffScrollerPresenter : VerticalScrollerPresenter<MenuB
     public override EnhancedScrollerCellView GetCellView(EnhancedScroller scroller, int dataIndex, int cellIndex)
     {
         // The cast yields null if the prefab's view is not a MenuBuffSlotView.
-        var cellView = scroller.GetCellView(this._cellViewPrefab) as MenuBuffSlotView;
-        return cellView;
+        var cellView = scroller.GetCellView(this._cellViewPrefab)?.TryCast<MenuBuffSlotView>();
+        return cellView?.TryCast<EnhancedScrollerCellView>();
     }
 
     public override float GetCellViewSize(EnhancedScroller scroller, int dataIndex)

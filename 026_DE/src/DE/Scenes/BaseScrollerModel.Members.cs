@@ -22,4 +22,7 @@ public partial class BaseScrollerModel<TSlot>
 
     /// <summary>How many slot models one scroller item shows (a native getter looked up by name).</summary>
     public int NumberOfCells => NativeMember.Unbox<int>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, false, "get_NumberOfCells", "System.Int32"), this));
+
+    /// <summary>The slot models the scroller shows (a native getter looked up by name); MenuBuffScrollerPresenter walks them.</summary>
+    public Il2CppSystem.Collections.Generic.List<TSlot> Data => NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<TSlot>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, false, "get_Data", "System.Collections.Generic.List<TSlot>"), this));
 }

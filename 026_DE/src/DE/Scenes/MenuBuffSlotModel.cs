@@ -9,7 +9,7 @@ using System;
 #nullable enable
 namespace De.Scenes
 {
-    public class MenuBuffSlotModel : BaseSlotModel<MenuBuffSlotModel>
+    public partial class MenuBuffSlotModel : BaseSlotModel<MenuBuffSlotModel>
     {
         private static readonly IntPtr NativeFieldInfoPtr_UnitBuff;
         
