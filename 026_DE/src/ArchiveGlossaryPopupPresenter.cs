@@ -14,8 +14,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using GameCommon;
 using GameCommon.Table;
 
-
 using Master;
+
 using static InputActions;
 
 /// <summary>
