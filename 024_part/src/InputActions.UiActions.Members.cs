@@ -1,4 +1,4 @@
-// The UI actions the De.Scenes popups read and the map wrappers do not list: UiActions.Decide, UiPopupClose, Rotate and UiSubmit
+// The UI actions the De.Scenes popups read and the map wrappers do not list: UiActions.Decide, UiPopupClose, OP_Select, Rotate and UiSubmit
 // (Cancel stands in InputActions.Members.cs; native getters looked up by name, called on the unboxed map struct, as the
 // listed ones are).
 using Il2CppInterop.Runtime;
@@ -11,6 +11,8 @@ public partial class InputActions
 		public InputAction Decide => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Decide");
 
 		public InputAction UiPopupClose => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_UiPopupClose");
+
+		public InputAction OP_Select => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_OP_Select");
 
 		public InputAction Rotate => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Rotate");
 

@@ -1,4 +1,4 @@
-// Stand-ins for the NPC skeleton pieces the artifact deal popups use: UnitSkeletonData (a loaded skeleton),
+// Stand-ins for the NPC skeleton pieces the artifact deal popups use: UnitSkeletonData (a loaded skeleton; a SkeletonDataAsset, as EmployeeFirePopupPresenter hands it to a SkeletonGraphic),
 // SkeletonSetup (loading one and applying an animation), SkeletonGraphicInfo (the view's skeleton and its Fimo state
 // driver), Fimo, and DirectInputListener (the view's raw input stream), and GameSfxName (sound names). No file names
 // these types (SkeletonGraphicInfo, Fimo and DirectInputListener are named after the members); native classes looked up
@@ -13,7 +13,7 @@ using Spine.Unity;
 using UnityEngine;
 using UnityEngine.InputSystem;
 
-public class UnitSkeletonData : Il2CppSystem.Object
+public class UnitSkeletonData : SkeletonDataAsset
 {
     static UnitSkeletonData()
     {

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// <summary>
 /// Managed view of a native object; every property reads or writes the native memory directly.
 /// </summary>
-public class EmployeeFirePopupModel : MibeVik.Mvp.Model
+public partial class EmployeeFirePopupModel : MibeVik.Mvp.Model
 {
 	private static readonly nint NativeFieldInfoPtr_EmployeeId;
 

@@ -13,7 +13,7 @@ using UnityEngine.InputSystem;
 using System;
 using Random = UnityEngine.Random;
 
-public class EmployeeFirePopupPresenter : GamePopupPresenter
+public partial class EmployeeFirePopupPresenter : GamePopupPresenter
 {
     private EmployeeFirePopupView _view;
     private EmployeeFirePopupModel _model;

@@ -12,7 +12,7 @@ using Object = UnityEngine.Object;
 /// This is a managed view over the native EmployeeFirePopupView. All state lives in the native
 /// object, and this type only holds the pointer plus static handles resolved once per process.
 /// </summary>
-public class EmployeeFirePopupView : MibeVik.Mvp.View
+public partial class EmployeeFirePopupView : MibeVik.Mvp.View
 {
 	/// <summary>
 	/// Every PascalCase accessor in this block follows the same pattern: invoke the native getter,

@@ -34,6 +34,18 @@ public class Behaviour : Component
         }
     }
 
+    /// <summary>Whether the behaviour is enabled and its object active (the native getter, looked up by name); no answer
+    /// reads as false.</summary>
+    public unsafe bool isActiveAndEnabled
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behaviour>.NativeClassPtr, false, "get_isActiveAndEnabled", "System.Boolean"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
     public Behaviour(IntPtr pointer) : base(pointer)
     {
     }

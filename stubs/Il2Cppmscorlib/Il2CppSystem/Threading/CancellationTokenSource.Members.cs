@@ -24,6 +24,8 @@ public partial class CancellationTokenSource
 
     public void Cancel() => Invoke("Cancel", "System.Void");
 
+    public void Dispose() => Invoke("Dispose", "System.Void");
+
     private unsafe IntPtr Invoke(string name, string returnType)
     {
         IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CancellationTokenSource>.NativeClassPtr, false, name, returnType);

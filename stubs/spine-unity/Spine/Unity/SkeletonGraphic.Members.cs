@@ -15,6 +15,8 @@ namespace Spine.Unity
 
         public void Reset() => Call("Reset", "System.Void");
 
+        public unsafe void Initialize(bool overwrite) => Call("Initialize", "System.Void", "System.Boolean", (IntPtr)(&overwrite));
+
         public Skeleton skeleton => Wrap<Skeleton>(Call("get_Skeleton", "Spine.Skeleton"));
 
         public AnimationState AnimationState => Wrap<AnimationState>(Call("get_AnimationState", "Spine.AnimationState"));

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Game.Tests.Support;
+using Il2CppInterop.Runtime;
+using Xunit;
+
+namespace Game.Tests.Part026;
+
+/// <summary>The fire popup's bubble (InitBubbleText, which its open call runs): a teleport whose new referee is retired
+/// takes the retired comment, and the comment's first %s takes the previous referee's name, the later ones the new one's.
+/// The host answers the model, the referees, the localizer and the view.</summary>
+public unsafe class EmployeeFirePopupPresenterTests
+{
+    private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
+
+    [Fact]
+    public void TeleportToARetiredRefereeFillsTheRetiredCommentWithBothNames()
+    {
+        var shown = new List<string>();
+        IntPtr previous = Native.New<Employee>().Pointer, next = Native.New<Employee>().Pointer;
+        var names = new Dictionary<IntPtr, string> { [Native.New<NickName>().Pointer] = "Ann", [Native.New<NickName>().Pointer] = "Bo" };
+        var nickNames = new Dictionary<IntPtr, IntPtr>();
+        foreach (var (employee, nickName) in new[] { previous, next }.Zip(names.Keys)) nickNames[employee] = nickName;
+        var model = Native.New<EmployeeFirePopupModel>();
+        var view = Native.New<EmployeeFirePopupView>();
+        Il2CppRuntimeHost.Register(Method<EmployeeFirePopupModel>("get_ResultType", "FireResultType"), (instance, args) => Il2CppRuntimeHost.Box(FireResultType.Teleport));
+        Il2CppRuntimeHost.Register(Method<EmployeeFirePopupModel>("get_previousReferee", "Employee"), (instance, args) => previous);
+        Il2CppRuntimeHost.Register(Method<EmployeeFirePopupModel>("get_newReferee", "Employee"), (instance, args) => next);
+        Il2CppRuntimeHost.Register(Method<Employee>("get_EmployeeState", "EmployeeState"), (instance, args) => Il2CppRuntimeHost.Box(instance == next ? EmployeeState.Retired : EmployeeState.Employed));
+        Il2CppRuntimeHost.Register(Method<Employee>("get_NickName", "NickName"), (instance, args) => nickNames[instance]);
+        Il2CppRuntimeHost.Register(Method<NickName>("TryGetText", "System.Boolean", "System.String&"), (instance, args) =>
+        {
+            *(IntPtr*)((IntPtr*)args)[0] = IL2CPP.ManagedStringToIl2Cpp(names[instance]);
+            return Il2CppRuntimeHost.Box(true);
+        });
+        IntPtr localize = Native.New<Localize>().Pointer;
+        Il2CppRuntimeHost.Register(Method<Localize>("get_instance", "Localize"), (instance, args) => localize);
+        Il2CppRuntimeHost.Register(Method<Localize>("GetWithoutError", "System.String", "System.String"), (instance, args) =>
+            IL2CPP.ManagedStringToIl2Cpp(IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0]) == "ui_employee_fire_comment_success_retired_args" ? "%s left, %s stays, %s!" : "other"));
+        Il2CppRuntimeHost.Register(Method<EmployeeFirePopupView>("get_BubbleText", "TMPro.TextMeshProUGUI"), (instance, args) => Native.New<TMPro.TextMeshProUGUI>().Pointer);
+        Il2CppRuntimeHost.Register(Method<EmployeeFirePopupView>("StartText", "System.Void", "System.String"), (instance, args) =>
+        {
+            shown.Add(IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0]));
+            return IntPtr.Zero;
+        });
+        var presenter = new EmployeeFirePopupPresenter();
+        typeof(EmployeeFirePopupPresenter).GetField("_model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, model);
+        typeof(EmployeeFirePopupPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, view);
+
+        typeof(EmployeeFirePopupPresenter).GetMethod("InitBubbleText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+
+        Assert.Equal(new[] { "Ann left, Bo stays, Bo!" }, shown);
+    }
+}
