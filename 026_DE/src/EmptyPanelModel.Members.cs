@@ -24,4 +24,19 @@ public partial class EmptyPanelModel
 
     /// <summary>Tells when the cursor selects the empty-state panel.</summary>
     public Il2CppSystem.IObservable<Unit> OnSelectedObservable => NativeMember.Wrap<Il2CppSystem.IObservable<Unit>>(NativeMember.Call(NativeMethodInfoPtr_get_OnSelectedObservable, this));
+
+    /// <summary>Moves focus onto the empty-state panel from that side (StashPanelPresenter).</summary>
+    public unsafe Cysharp.Threading.Tasks.UniTask OnEmptyFocused(ENavDir dir)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &dir;
+        return NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(NativeMember.Call<EmptyPanelModel>(this, "OnEmptyFocused", "Cysharp.Threading.Tasks.UniTask", args, "ENavDir"));
+    }
+
+    /// <summary>Fires when focus leaves the empty-state panel through its top.</summary>
+    public event Action<Unit> OnOuterTopEvent
+    {
+        add => NativeMember.Accessor<EmptyPanelModel>(this, "add_OnOuterTopEvent", "System.Action<UniRx.Unit>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Unit>>(value));
+        remove => NativeMember.Accessor<EmptyPanelModel>(this, "remove_OnOuterTopEvent", "System.Action<UniRx.Unit>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Unit>>(value));
+    }
 }

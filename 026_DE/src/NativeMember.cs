@@ -66,4 +66,13 @@ internal static unsafe class NativeMember
     /// <summary>A string result, as managed text.</summary>
     public static string String<TClass>(Il2CppObjectBase self, string name, void** args, params string[] argTypes) =>
         IL2CPP.Il2CppStringToManaged(Call<TClass>(self, name, "System.String", args, argTypes));
+
+    /// <summary>Runs an event accessor (add_X / remove_X) of <typeparamref name="TClass"/>'s native class on the object,
+    /// with the handler as a native delegate.</summary>
+    public static void Accessor<TClass>(Il2CppObjectBase self, string name, string delegateType, Il2CppObjectBase handler)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(handler);
+        Call<TClass>(self, name, "System.Void", args, delegateType);
+    }
 }

@@ -14,7 +14,7 @@ using DE.Scenes.MVP_Base;
 /// Managed view over the native stash filter model; both members are reference fields read and
 /// written in place.
 /// </summary>
-public class StashFilterPanelModel : BasePanelModel
+public partial class StashFilterPanelModel : BasePanelModel
 {
     public unsafe UniRx.ReactiveProperty<Il2CppStructArray<EGoodsType>> RxAllowedSubTypes
     {

@@ -3,7 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class StashFilterPanelView : MibeVik.Mvp.View
+public partial class StashFilterPanelView : MibeVik.Mvp.View
 {
     static StashFilterPanelView()
     {

@@ -1,24 +1,16 @@
-// Stand-in for StashPanelPresenter of the game's De.Scenes assembly, in the form its callers use: a native
-// panel that several popup views hold, and whose nested EFocusPanel StashPanelModel reads.
-// DE/Scenes/StashPanelPresenter.cs, the class's only copy, is out of the build: it is written against members
-// that no part holds (see .scratch/slices/26-7.leftout.md); its EFocusPanel stands here as written there.
-// Only the members the parts call.
+// The rest of De.Scenes.StashPanelPresenter (DE/Scenes/StashPanelPresenter.cs) that its native callers need and the
+// class does not declare: its native class and the pointer constructor (several popup views hand it out through
+// Il2CppObjectPool).
 using System;
 using Il2CppInterop.Runtime;
 
-public class StashPanelPresenter : DE.Scenes.MVP_Base.BasePanelPresenter
-{
-    public enum EFocusPanel
-    {
-        None,
-        Filter,
-        Scroller,
-        Empty
-    }
+namespace De.Scenes;
 
+public partial class StashPanelPresenter
+{
     static StashPanelPresenter()
     {
-        Il2CppClassPointerStore<StashPanelPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "StashPanelPresenter");
+        Il2CppClassPointerStore<StashPanelPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "StashPanelPresenter");
     }
 
     public StashPanelPresenter(IntPtr pointer)

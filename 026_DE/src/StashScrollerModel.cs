@@ -15,7 +15,7 @@ using De.Scenes;
 /// runtime, and no state is held on the managed side. Reads and writes take effect on the native
 /// instance, so other native code sees them at once.
 /// </summary>
-public class StashScrollerModel : BaseScrollerModel<InventoryGoodsSlotModel>
+public partial class StashScrollerModel : BaseScrollerModel<InventoryGoodsSlotModel>
 {
     public unsafe int PageCount {
         [CallerCount(3)]

@@ -40,4 +40,14 @@ public class GeneralButton : Button
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
+
+    /// <summary>Turns the button's interaction on or off (StashPanelPresenter's page buttons).</summary>
+    public unsafe void SetInteractable(bool interactable)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneralButton>.NativeClassPtr, false, "SetInteractable", "System.Void", "System.Boolean");
+        void** args = stackalloc void*[1];
+        args[0] = &interactable;
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

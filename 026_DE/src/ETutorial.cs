@@ -1,0 +1,6 @@
+// Stand-in for the enum ETutorial of the game (no file names it; De.Scenes.dll inferred from its caller,
+// StashPanelPresenter): only the members the parts use.
+public enum ETutorial
+{
+    Stash,
+}

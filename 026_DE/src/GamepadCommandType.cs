@@ -1,0 +1,9 @@
+// Stand-in for the enum GamepadCommandType of the game (no file names it; De.Scenes.dll inferred from its caller,
+// StashPanelPresenter): only the members the parts use.
+public enum GamepadCommandType
+{
+    Up,
+    Down,
+    Left,
+    Right,
+}
