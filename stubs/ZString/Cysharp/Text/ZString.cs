@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Cysharp.Text;
 
-public static class ZString
+public static partial class ZString
 {
     private static readonly IntPtr NativeClassPtr = IL2CPP.GetIl2CppClass("ZString.dll", "Cysharp.Text", "ZString");
 
