@@ -77,4 +77,6 @@ public partial class GameManager : De.Framework.Framework.EntityController
 public partial class GameManager
 {
     public DetailDialogManager DetailDialogManager => NativeMember.Object<GameManager, DetailDialogManager>(this, "get_DetailDialogManager", "DetailDialogManager");
+    /// <summary>The session's RPC controller (OptionGamePlayPanelPresenter switches the language through it).</summary>
+    public RPCController GetRPCController() => NativeMember.Object<GameManager, RPCController>(this, "GetRPCController", "RPCController");
 }

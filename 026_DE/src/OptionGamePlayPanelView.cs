@@ -17,7 +17,7 @@ using UnityEngine.UI;
 /// View for the gameplay options panel. It wraps a native object, so every member below reads or
 /// writes that object's state through its handle rather than through managed fields.
 /// </summary>
-public class OptionGamePlayPanelView : View
+public partial class OptionGamePlayPanelView : View
 {
     /// <summary>
     /// Native field handles, filled once by the static constructor. They are used only to look up

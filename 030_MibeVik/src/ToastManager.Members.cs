@@ -26,4 +26,7 @@ public partial class ToastManager
 
     public unsafe void Show(string text, int value) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "Show", "System.Void", "System.String", "System.Int32"), this, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&value));
+    /// <summary>Shows a toast of that message in that frame.</summary>
+    public void Create(string frame, string message) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "Create", "System.Void", "System.String", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(frame), IL2CPP.ManagedStringToIl2Cpp(message));
 }

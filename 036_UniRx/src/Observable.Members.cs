@@ -114,6 +114,20 @@ namespace UniRx
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_ThrottleFirst_TimeSpan = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "ThrottleFirst", "System.IObservable<T>", "System.IObservable<T>", "System.TimeSpan");
+
+        /// <summary>The source's first value in each span of that length; the span goes in by address as its ticks.</summary>
+        public static unsafe Il2CppSystem.IObservable<T> ThrottleFirst<T>(this Il2CppSystem.IObservable<T> source, TimeSpan dueTime)
+        {
+            long ticks = dueTime.Ticks;
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = (IntPtr)(&ticks);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_ThrottleFirst_TimeSpan), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
+
         /// <summary>The source's first value, then completion.</summary>
         public static unsafe Il2CppSystem.IObservable<T> First<T>(this Il2CppSystem.IObservable<T> source)
         {

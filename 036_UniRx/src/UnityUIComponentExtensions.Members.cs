@@ -20,4 +20,15 @@ public static partial class UnityUIComponentExtensions
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IObservable<bool>>(result);
     }
+    private static readonly IntPtr NativeMethodInfoPtr_OnValueChangedAsObservable_Slider = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnValueChangedAsObservable", "System.IObservable<System.Single>", "UnityEngine.UI.Slider");
+
+    /// <summary>The slider's value, now and at each change.</summary>
+    public static unsafe Il2CppSystem.IObservable<float> OnValueChangedAsObservable(this Slider slider)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(slider);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValueChangedAsObservable_Slider, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IObservable<float>>(result);
+    }
 }

@@ -12,7 +12,8 @@ namespace Game.Tests.Part026;
 /// <summary>The option screens' slot clicks. The pad panel's: the clicked key slot becomes the selected one and is
 /// marked selected, and the navigator's direction is cleared before it is asked to pick a focus target. The option
 /// list's: a click on the slot that holds the focus keeps its item key and submits it; a click on another slot only
-/// moves the focus there from the focused one.</summary>
+/// moves the focus there from the focused one. The game play panel's pad slider: its 0..1 value is scaled to the
+/// maximum, stored rounded up and kept unrounded in the model, and the high text shows what remains to the maximum.</summary>
 public unsafe class OptionPanelPresenterTests
 {
     private readonly List<string> calls = new();
@@ -58,5 +59,33 @@ public unsafe class OptionPanelPresenterTests
         typeof(OptionListPopupPresenter).GetMethod("OnSlotClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { new TextSlotModel { Index = 4 } });
 
         Assert.Equal(expected, string.Join("|", calls));
+    }
+
+    [Fact]
+    public void PadSliderScalesToTheMaximumAndShowsWhatRemains()
+    {
+        var presenter = new De.Scenes.OptionGamePlayPanelPresenter { _model = Native.New<De.Scenes.OptionGamePlayPanelModel>(), _view = Native.New<OptionGamePlayPanelView>(), _gamePlaySettings = Native.New<GamePlaySettingService>() };
+        int max = 100;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstInGame>.NativeClassPtr, "MAX_PAD_SENSITIVITY"), &max);
+        Put<De.Scenes.OptionGamePlayPanelModel>(presenter._model, "PadSensitivityPercent", Native.New<ReactiveProperty<float>>());
+        var names = new Dictionary<IntPtr, string>();
+        foreach (var text in new[] { "PadSensitivityLowText", "PadSensitivityHighText", "PadSensitivityHighText2" })
+            names[Put<OptionGamePlayPanelView>(presenter._view, text, Native.New<TMPro.TextMeshProUGUI>())] = text;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject"), (instance, args) => instance);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean"), (instance, args) => { calls.Add(names[instance] + " " + *(bool*)((IntPtr*)args)[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "LocalizeExtensions"), false, "Localize", "System.String", "System.String"), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("percent"));
+        Record<GamePlaySettingService>("SetPadSensitivity", "System.Int32", value => (*(int*)value).ToString());
+        Record<ReactiveProperty<float>>("set_Value", "T", value => (*(float*)value).ToString(System.Globalization.CultureInfo.InvariantCulture));
+        Record<TMPro.TMP_Text>("set_text", "System.String", IL2CPP.Il2CppStringToManaged);
+
+        typeof(De.Scenes.OptionGamePlayPanelPresenter).GetMethod("OnPadSensitivityChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { 0.375f });
+
+        Assert.Equal("SetPadSensitivity 38|set_Value 37.5|PadSensitivityLowText False|PadSensitivityHighText False|PadSensitivityHighText2 True|set_text 62 PERCENT", string.Join("|", calls));
+    }
+
+    private static IntPtr Put<T>(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase owner, string field, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase value)
+    {
+        *(IntPtr*)(owner.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field))) = value.Pointer;
+        return value.Pointer;
     }
 }

@@ -32,6 +32,9 @@ public struct Mathf
 
     public static float Ceil(float f) => (float)Math.Ceiling(f);
 
+    /// <summary>The smallest integer not below f.</summary>
+    public static int CeilToInt(float f) => (int)Math.Ceiling(f);
+
     public static float Sin(float f) => (float)Math.Sin(f);
 
     public static float Cos(float f) => (float)Math.Cos(f);

@@ -15,7 +15,7 @@ namespace De.Scenes;
 /// Managed wrapper around the native gameplay options panel model. All state lives in the native
 /// object.
 /// </summary>
-public class OptionGamePlayPanelModel : BasePanelModel
+public partial class OptionGamePlayPanelModel : BasePanelModel
 {
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -80,14 +80,14 @@ namespace De.Scenes
             var selectables = new List<LayoutSelectableBase>
             {
                 new LayoutSelectableBase { Selectable = _view.AimSupportButton,       LeftSelectable = null },
-                new LayoutSelectableBase { Selectable = _view.PadSensitivityButton.gameObject,    LeftSelectable = null },
+                new LayoutSelectableBase { Selectable = _view.PadSensitivityButton,    LeftSelectable = null },
                 new LayoutSelectableBase { Selectable = _view.AutoAttackButton,       LeftSelectable = null },
                 new LayoutSelectableBase { Selectable = _view.LockMouseButton,        LeftSelectable = null },
                 new LayoutSelectableBase { Selectable = _view.RstickAttackButton, LeftSelectable = null},
                 new LayoutSelectableBase { Selectable = _view.RunButton,  LeftSelectable = null, },
                 new LayoutSelectableBase { Selectable = _view.AimLineButton,  LeftSelectable = null, },
                 new LayoutSelectableBase { Selectable = _view.LanguageButton,         LeftSelectable = null },
-                new LayoutSelectableBase { Selectable = _view.ResetButton.gameObject,             LeftSelectable = null },
+                new LayoutSelectableBase { Selectable = _view.ResetButton,             LeftSelectable = null },
             };
 
             // Navigation order follows the list order from top to bottom, so a new option button

@@ -71,4 +71,8 @@ public partial class PopupManager
     /// <summary>Opens the popup of the model unless it cannot be (GoodsSlotPresenter's tooltip); whether it opened.</summary>
     public bool TryOpen(MibeVik.Mvp.Model model) =>
         NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "TryOpen", "System.Boolean", "MibeVik.Mvp.Model"), this, IL2CPP.Il2CppObjectBaseToPtr(model)));
+    /// <summary>Shows the popup of that presenter with the setting given (the native generic Show, closed over the presenter
+    /// and the setting, looked up by name); what it gives back, as the caller's TResult.</summary>
+    public TResult Show<TPresenter, TSetting, TResult>(TSetting setting) =>
+        NativeMember.Wrap<TResult>(NativeMember.Call(NativeGeneric.Close<TPresenter, TSetting>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "Show", "TResult", "TSetting"), this, IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)setting)));
 }
