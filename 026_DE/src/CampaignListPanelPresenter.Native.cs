@@ -1,6 +1,6 @@
-// The native form of CampaignListPanelPresenter that its callers use (CampaignPopupView's list panel name it as the type of a native
-// member and wrap its pointer): its native class and the pointer constructor. The plain file CampaignListPanelPresenter.cs is
-// left out of the build (its bodies call members no part holds; see .scratch/slices/26-2.leftout.md).
+// What CampaignListPanelPresenter (CampaignListPanelPresenter.cs, the class) lacks and its native callers need
+// (CampaignPopupView's list panel names it as the type of a native member and wraps its pointer): its native class and
+// the pointer constructor.
 using System;
 using Il2CppInterop.Runtime;
 
