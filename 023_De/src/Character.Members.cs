@@ -15,3 +15,9 @@ public partial class Character
     private static readonly IntPtr NativeFieldInfoPtr_owner = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "Character"), "owner");
     private static readonly IntPtr NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "Character"), "index");
 }
+
+/// <summary>The character's model, which ExitHudPresenter reads its heal-status list from (the native getter looked up by name).</summary>
+public partial class Character
+{
+    public CharacterModel Model => NativeMember.Object<Character, CharacterModel>(this, "get_Model", "CharacterModel");
+}

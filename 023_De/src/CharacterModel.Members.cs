@@ -275,3 +275,21 @@ public partial class CharacterModel
         set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnShowSelfReviveText), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
 }
+
+/// <summary>The members ExitHudPresenter reads (native getters looked up by name).</summary>
+public partial class CharacterModel
+{
+    public ulong DbId => NativeMember.Value<CharacterModel, ulong>(this, "get_DbId", "System.UInt64");
+
+    public int PlayerIndex => NativeMember.Value<CharacterModel, int>(this, "get_PlayerIndex", "System.Int32");
+
+    public string Nickname => NativeMember.String<CharacterModel>(this, "get_Nickname");
+
+    public PeculiarityInfo PeculiarityInfo => NativeMember.Object<CharacterModel, PeculiarityInfo>(this, "get_PeculiarityInfo", "PeculiarityInfo");
+
+    public UniRx.ReactiveProperty<int> HpValue => NativeMember.Object<CharacterModel, UniRx.ReactiveProperty<int>>(this, "get_HpValue", "UniRx.ReactiveProperty<System.Int32>");
+
+    public UniRx.ReactiveProperty<int> MaxHpValue => NativeMember.Object<CharacterModel, UniRx.ReactiveProperty<int>>(this, "get_MaxHpValue", "UniRx.ReactiveProperty<System.Int32>");
+
+    public HealStatusValueCollection HealStatusValueList => NativeMember.Object<CharacterModel, HealStatusValueCollection>(this, "get_HealStatusValueList", "HealStatusValueCollection");
+}

@@ -24,3 +24,15 @@ public partial class GameContext
     /// <summary>The native generic MustResolve, closed over T (RoomDifficultyPopupPresenter resolves its input manager so).</summary>
     public T MustResolve<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameContext>.NativeClassPtr, "MustResolve", "T"), this));
 }
+
+/// <summary>The gauges and exit records ExitHudPresenter reads (native getters looked up by name).</summary>
+public partial class GameContext
+{
+    public EscapeGauge EscapeGauge => NativeMember.Object<GameContext, EscapeGauge>(this, "get_EscapeGauge", "EscapeGauge");
+
+    public ExitGauge ExitGauge => NativeMember.Object<GameContext, ExitGauge>(this, "get_ExitGauge", "ExitGauge");
+
+    public static MinigameRecord MinigameRecord => NativeMember.Object<GameContext, MinigameRecord>(null, "get_MinigameRecord", "MinigameRecord");
+
+    public static ExitInfo ExitInfo => NativeMember.Object<GameContext, ExitInfo>(null, "get_ExitInfo", "ExitInfo");
+}

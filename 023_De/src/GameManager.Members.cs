@@ -78,3 +78,15 @@ public partial class GameManager
 {
     public DetailDialogManager DetailDialogManager => NativeMember.Object<GameManager, DetailDialogManager>(this, "get_DetailDialogManager", "DetailDialogManager");
 }
+
+/// <summary>The managers ExitHudPresenter reads (native getters looked up by name).</summary>
+public partial class GameManager
+{
+    public MibeVik.AssetManagement.AssetManager AssetManager => NativeMember.Object<GameManager, MibeVik.AssetManagement.AssetManager>(this, "get_AssetManager", "MibeVik.AssetManagement.AssetManager");
+
+    public CharacterManager CharacterManager => NativeMember.Object<GameManager, CharacterManager>(this, "get_CharacterManager", "CharacterManager");
+
+    public GoodsInventory GoodsInventory => NativeMember.Object<GameManager, GoodsInventory>(this, "get_GoodsInventory", "GoodsInventory");
+
+    public MainUIRoot MainUIRoot => NativeMember.Object<GameManager, MainUIRoot>(this, "get_MainUIRoot", "MainUIRoot");
+}

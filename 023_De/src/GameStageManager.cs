@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class GameStageManager : Il2CppSystem.Object
+public partial class GameStageManager : Il2CppSystem.Object
 {
     static GameStageManager()
     {

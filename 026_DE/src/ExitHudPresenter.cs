@@ -10,10 +10,6 @@ using static Exit.ExitManager;
 using static GameCommon.ExitStateWatcher;
 using System.Collections.Generic;
 using System.Linq;
-using GameData;
-using MibeVik.RawDataTable;
-using CGP.GameViewModels;
-using MibeVik.Extensions;
 
 public class ExitHudPresenter : Presenter
 {

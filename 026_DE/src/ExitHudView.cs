@@ -11,7 +11,7 @@ using UnityEngine.UI;
 /// Managed proxy over the native ExitHudView; every member forwards to the native object through
 /// the pointer held by the base View, and the wrapper holds no widget state of its own.
 /// </summary>
-public class ExitHudView : View
+public partial class ExitHudView : View
 {
 	private static readonly IntPtr NativeFieldInfoPtr_anchor;
 

@@ -134,5 +134,18 @@ namespace UniRx
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
         }
+    
+
+        private static readonly IntPtr NativeMethodInfoPtr_Distinct = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "Distinct", "System.IObservable<T>", "System.IObservable<T>");
+
+        /// <summary>The source's values, each passed on only the first time it comes.</summary>
+        public static unsafe Il2CppSystem.IObservable<T> Distinct<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_Distinct), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
     }
 }

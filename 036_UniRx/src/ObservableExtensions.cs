@@ -9,7 +9,7 @@ namespace UniRx
     /// with no handler and with an onNext handler, which goes to the native side as a native delegate
     /// whose Invoke reaches it. The subscription comes back as the native IDisposable.
     /// </summary>
-    public static class ObservableExtensions
+    public static partial class ObservableExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_Subscribe_Public_Static_IDisposable_IObservable_1_T_Action_1_T_0;

@@ -37,4 +37,16 @@ public class CharacterManager : Il2CppSystem.Object
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Hero>(result);
         }
     }
+
+    /// <summary>The field objects of the players with the given DbIds (ExitHudPresenter reads its view target's character so;
+    /// the native method looked up by name).</summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> GetFieldObject(Il2CppSystem.Collections.Generic.List<uint> dbIds)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterManager>.NativeClassPtr, false, "GetFieldObject", "System.Collections.Generic.List<System.Object>", "System.Collections.Generic.List<System.UInt32>");
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dbIds);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>>(result);
+    }
 }

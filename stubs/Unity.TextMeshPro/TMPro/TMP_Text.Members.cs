@@ -40,4 +40,16 @@ public partial class TMP_Text
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_ForceMeshUpdate = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text"), false, "ForceMeshUpdate", "System.Void", "System.Boolean", "System.Boolean");
+
+    /// <summary>Rebuilds the text's mesh now (ExitHudPresenter forces its count text so).</summary>
+    public unsafe void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &ignoreActiveState;
+        args[1] = &forceTextReparsing;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceMeshUpdate, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

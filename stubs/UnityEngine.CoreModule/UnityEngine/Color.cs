@@ -32,6 +32,10 @@ public struct Color
 
     public static Color white => new Color(1f, 1f, 1f, 1f);
 
+    public static Color cyan => new Color(0f, 1f, 1f, 1f);
+
+    public static Color yellow => new Color(1f, 0.92156863f, 0.015686275f, 1f);
+
     /// <summary>The colour of hue <paramref name="H"/>, saturation <paramref name="S"/> and value
     /// <paramref name="V"/> (each 0..1), fully opaque.</summary>
     public static Color HSVToRGB(float H, float S, float V)

@@ -45,3 +45,17 @@ public partial class AssetManager
     /// <summary>The logger the asset manager writes to (InventoryGoodsSlotPresenter caches it).</summary>
     public MibeVik.Log.SeriLogger Logger => NativeMember.Wrap<MibeVik.Log.SeriLogger>(NativeMember.Call(NativeMethodInfoPtr_get_Logger, this));
 }
+
+/// <summary>The native generic FindAsset, closed over T (ExitHudPresenter finds its goods' item table rows so).</summary>
+public partial class AssetManager
+{
+    public unsafe T FindAsset<T>(uint id)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &id;
+        IntPtr method = NativeGeneric.Close<T>(Il2CppClassPointerStore<AssetManager>.NativeClassPtr, "FindAsset", "T", "System.UInt32");
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return NativeMember.Wrap<T>(result);
+    }
+}

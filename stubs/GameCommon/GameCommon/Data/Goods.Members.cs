@@ -18,3 +18,29 @@ public partial class Goods
         }
     }
 }
+
+// TargetId and ItemCount, which ExitHudPresenter reads (native getters looked up by name).
+public partial class Goods
+{
+    public unsafe uint TargetId
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_TargetId", "System.UInt32");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? default : *(uint*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    public unsafe int ItemCount
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_ItemCount", "System.Int32");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? default : *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+}
