@@ -32,6 +32,8 @@ public struct Color
 
     public static Color white => new Color(1f, 1f, 1f, 1f);
 
+    public static Color red => new Color(1f, 0f, 0f, 1f);
+
     public static Color cyan => new Color(0f, 1f, 1f, 1f);
 
     public static Color yellow => new Color(1f, 0.92156863f, 0.015686275f, 1f);
