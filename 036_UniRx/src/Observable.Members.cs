@@ -134,21 +134,6 @@ namespace UniRx
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
         }
-<<<<<<< HEAD
-    
-
-        private static readonly IntPtr NativeMethodInfoPtr_Distinct = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "Distinct", "System.IObservable<T>", "System.IObservable<T>");
-
-        /// <summary>The source's values, each passed on only the first time it comes.</summary>
-        public static unsafe Il2CppSystem.IObservable<T> Distinct<T>(this Il2CppSystem.IObservable<T> source)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_Distinct), IntPtr.Zero, (void**)args, out IntPtr exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
-        }
-=======
         private static readonly IntPtr NativeMethodInfoPtr_DistinctUntilChanged = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "DistinctUntilChanged", "System.IObservable<T>", "System.IObservable<T>");
 
         /// <summary>The values of the source that differ from the one before.</summary>
@@ -177,6 +162,17 @@ namespace UniRx
             IntPtr method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(open, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
             return NativeMember.Wrap<Il2CppSystem.IObservable<TResult>>(NativeMember.Call(method, null, IL2CPP.Il2CppObjectBaseToPtr(AsNative(left)), IL2CPP.Il2CppObjectBaseToPtr(AsNative(right)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<TLeft, TRight, TResult>>(selector))));
         }
->>>>>>> main
+
+        private static readonly IntPtr NativeMethodInfoPtr_Distinct = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "Distinct", "System.IObservable<T>", "System.IObservable<T>");
+
+        /// <summary>The source's values, each passed on only the first time it comes.</summary>
+        public static unsafe Il2CppSystem.IObservable<T> Distinct<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MakeGeneric<T>(NativeMethodInfoPtr_Distinct), IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
     }
 }
