@@ -175,7 +175,6 @@ namespace UniRx
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
         }
-    }
 
         private static readonly IntPtr NativeMethodInfoPtr_Distinct = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "Distinct", "System.IObservable<T>", "System.IObservable<T>");
 
