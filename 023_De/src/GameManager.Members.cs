@@ -5,6 +5,9 @@ using Il2CppInterop.Runtime;
 /// by name).</summary>
 public partial class GameManager
 {
+    /// <summary>The user's data (the native getter, looked up by name); StashScrollerPresenter watches its talent coins.</summary>
+    public GameUserData UserData => NativeMember.Wrap<GameUserData>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_UserData", "UserData"), this));
+
     private static readonly IntPtr NativeMethodInfoPtr_get_Owner = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_Owner", "GamePlayer");
     private static readonly IntPtr NativeMethodInfoPtr_get_InputController = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), false, "get_InputController", "PlayerInputController");
 

@@ -35,4 +35,32 @@ public partial class GamePlayer
 
     /// <summary>Whether the talent of that id is active for the player (the native method).</summary>
     public unsafe bool CheckTalentState(int talentId) => NativeMember.Unbox<bool>(NativeMember.Call(Method("CheckTalentState", "System.Boolean", "System.Int32"), this, (System.IntPtr)(&talentId)));
+
+    /// <summary>The members StashScrollerPresenter reads (native getters, methods and event accessors looked up by name): the
+    /// stash's size and slots, which stash slots are unlocked or can be invested in, and the talent update event.</summary>
+    public int StashSizeTotal => NativeMember.Unbox<int>(NativeMember.Call(Method("get_StashSizeTotal", "System.Int32"), this));
+
+    public System.Collections.Generic.IDictionary<int, GoodsSlot> StashSlots
+    {
+        get
+        {
+            var native = NativeMember.Wrap<Il2CppSystem.Collections.Generic.Dictionary<int, GoodsSlot>>(NativeMember.Call(Method("get_StashSlots", "System.Collections.Generic.IDictionary<System.Int32,GoodsSlot>"), this));
+            if (native == null)
+                return null;
+            var slots = new System.Collections.Generic.Dictionary<int, GoodsSlot>();
+            foreach (var entry in native)
+                slots[entry.Key] = entry.Value;
+            return slots;
+        }
+    }
+
+    public unsafe bool IsUnlockedStash(int index) => NativeMember.Unbox<bool>(NativeMember.Call(Method("IsUnlockedStash", "System.Boolean", "System.Int32"), this, (System.IntPtr)(&index)));
+
+    public unsafe bool CanInvestStash(int index) => NativeMember.Unbox<bool>(NativeMember.Call(Method("CanInvestStash", "System.Boolean", "System.Int32"), this, (System.IntPtr)(&index)));
+
+    public event Action OnTalentUpdatedEvent
+    {
+        add => NativeMember.Accessor<GamePlayer>(this, "add_OnTalentUpdatedEvent", "System.Action", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+        remove => NativeMember.Accessor<GamePlayer>(this, "remove_OnTalentUpdatedEvent", "System.Action", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+    }
 }

@@ -39,4 +39,37 @@ public unsafe partial class InventoryGoodsSlotModel
     public GoodInstanceData _goodInstanceData => NativeMember.Object<GoodInstanceData>(this, NativeFieldInfoPtr__goodInstanceData);
 
     public int _id => NativeMember.Value<int>(this, NativeFieldInfoPtr__id);
+
+    /// <summary>The members StashScrollerPresenter calls (native constructor, methods, getters and event accessors looked up
+    /// by name): a slot model for a stash slot, its index and quality, its lock, investable, highlight and selection state,
+    /// and the pointer enter and exit events.</summary>
+    public InventoryGoodsSlotModel(int index, GoodsSlot goodsSlot, int layout)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr))
+    {
+        NativeMember.Call(Method(".ctor", "System.Void", "System.Int32", "GoodsSlot", "System.Int32"), this, (System.IntPtr)(&index), IL2CPP.Il2CppObjectBaseToPtr(goodsSlot), (System.IntPtr)(&layout));
+    }
+
+    public int Index => NativeMember.Unbox<int>(NativeMember.Call(Method("get_Index", "System.Int32"), this));
+
+    public int Quality => NativeMember.Unbox<int>(NativeMember.Call(Method("get_Quality", "System.Int32"), this));
+
+    public void SetLocked(bool isLocked) => NativeMember.Call(Method("SetLocked", "System.Void", "System.Boolean"), this, (System.IntPtr)(&isLocked));
+
+    public void SetInvestable(bool isInvestable) => NativeMember.Call(Method("SetInvestable", "System.Void", "System.Boolean"), this, (System.IntPtr)(&isInvestable));
+
+    public void SetHighlighted(bool isHighlighted) => NativeMember.Call(Method("SetHighlighted", "System.Void", "System.Boolean"), this, (System.IntPtr)(&isHighlighted));
+
+    public void SetSelected(bool isSelected) => NativeMember.Call(Method("SetSelected", "System.Void", "System.Boolean"), this, (System.IntPtr)(&isSelected));
+
+    public event System.Action<InventoryGoodsSlotModel> OnSlotEnterEvent
+    {
+        add => NativeMember.Accessor<InventoryGoodsSlotModel>(this, "add_OnSlotEnterEvent", "System.Action<InventoryGoodsSlotModel>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value));
+        remove => NativeMember.Accessor<InventoryGoodsSlotModel>(this, "remove_OnSlotEnterEvent", "System.Action<InventoryGoodsSlotModel>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value));
+    }
+
+    public event System.Action<InventoryGoodsSlotModel> OnSlotExitEvent
+    {
+        add => NativeMember.Accessor<InventoryGoodsSlotModel>(this, "add_OnSlotExitEvent", "System.Action<InventoryGoodsSlotModel>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value));
+        remove => NativeMember.Accessor<InventoryGoodsSlotModel>(this, "remove_OnSlotExitEvent", "System.Action<InventoryGoodsSlotModel>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value));
+    }
 }

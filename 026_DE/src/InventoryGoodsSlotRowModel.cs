@@ -5,6 +5,6 @@ using JetBrains.Annotations;
 /// BaseRowSlotModel.
 /// </summary>
 [UsedImplicitly]
-public class InventoryGoodsSlotRowModel : BaseRowSlotModel<InventoryGoodsSlotModel>
+public partial class InventoryGoodsSlotRowModel : BaseRowSlotModel<InventoryGoodsSlotModel>
 {
 }

@@ -24,4 +24,24 @@ public partial class StashScrollerModel
         add => NativeMember.Accessor<StashScrollerModel>(this, "add_OnOuterTopEvent", "System.Action<UniRx.Unit>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Unit>>(value));
         remove => NativeMember.Accessor<StashScrollerModel>(this, "remove_OnOuterTopEvent", "System.Action<UniRx.Unit>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Unit>>(value));
     }
+
+    /// <summary>The members StashScrollerPresenter reads (native fields and event accessors looked up by name): whether the
+    /// stash is empty, the sub types the filter allows (null: no filter), the modal state, the talent that opens slots and
+    /// the model's change event.</summary>
+    private static System.IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StashScrollerModel>.NativeClassPtr, name);
+
+    public ReactiveProperty<bool> isEmpty => NativeMember.Object<ReactiveProperty<bool>>(this, Field("isEmpty"));
+
+    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<GameCommon.Enum.EGoodsType> allowedSubTypes =>
+        NativeMember.Object<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<GameCommon.Enum.EGoodsType>>(this, Field("allowedSubTypes"));
+
+    public bool isInModalState => NativeMember.Value<bool>(this, Field("isInModalState"));
+
+    public Subject<Talent> slotOpenStateSubject => NativeMember.Object<Subject<Talent>>(this, Field("slotOpenStateSubject"));
+
+    public event Action onModelChanged
+    {
+        add => NativeMember.Accessor<StashScrollerModel>(this, "add_onModelChanged", "System.Action", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+        remove => NativeMember.Accessor<StashScrollerModel>(this, "remove_onModelChanged", "System.Action", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+    }
 }

@@ -29,7 +29,7 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 	{
 		get
 		{
-			return this._playerManager.MyPlayer;
+			return this._playerManager.MyPlayer.Cast<GamePlayer>();
 		}
 	}
 	private List<InventoryGoodsSlotModel> _slotModels;
@@ -81,7 +81,7 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 		// OnDestroy detaches the same handlers that OnInject attached, so the model and player
 		// stop calling back into a destroyed presenter.
 		this._model.onModelChanged -= new Action(this.OnStashChanged);
-		this._playerManager.MyPlayer.OnTalentUpdatedEvent -= new Action(this.OnTalnetUpdated);
+		this._playerManager.MyPlayer.Cast<GamePlayer>().OnTalentUpdatedEvent -= new Action(this.OnTalnetUpdated);
 		this._disposable.Dispose();
 	}
 	public void OnInject(StashScrollerModel model)
@@ -90,7 +90,7 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 		ManagerFacade.Game.TryGetManager(out this._playerManager);
 		ManagerFacade.Game.TryGetManager(out this._gameManager);
 		this._model.onModelChanged += new Action(this.OnStashChanged);
-		this._playerManager.MyPlayer.OnTalentUpdatedEvent += new Action(this.OnTalnetUpdated);
+		this._playerManager.MyPlayer.Cast<GamePlayer>().OnTalentUpdatedEvent += new Action(this.OnTalnetUpdated);
 		// Slot models must exist before OnStashChanged runs, because the refresh builds from
 		// _slotModels.
 		this.InitSlots();

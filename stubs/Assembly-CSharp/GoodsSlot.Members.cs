@@ -14,4 +14,14 @@ public partial class GoodsSlot
             return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    /// <summary>The item the slot holds (native field looked up by name); StashScrollerPresenter's filter reads it.</summary>
+    public unsafe CellItem cellItem
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, "cellItem")));
+            return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<CellItem>(value);
+        }
+    }
 }

@@ -25,4 +25,24 @@ public partial class BaseScrollerModel<TSlot>
 
     /// <summary>The slot models the scroller shows (a native getter looked up by name); MenuBuffScrollerPresenter walks them.</summary>
     public Il2CppSystem.Collections.Generic.List<TSlot> Data => NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<TSlot>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, false, "get_Data", "System.Collections.Generic.List<TSlot>"), this));
+
+    private static System.IntPtr Method(string name, string returnType, params string[] argTypes) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, false, name, returnType, argTypes);
+
+    /// <summary>The members StashScrollerPresenter calls (native methods, getters and a field looked up by name): the grid's
+    /// shape, its rows, its slot models, the relayout and refresh, and the extra scroll offset.</summary>
+    public int ColumnCount => NativeMember.Unbox<int>(NativeMember.Call(Method("get_ColumnCount", "System.Int32"), this));
+
+    public int RowCount => NativeMember.Unbox<int>(NativeMember.Call(Method("get_RowCount", "System.Int32"), this));
+
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> Rows => NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>>(NativeMember.Call(Method("get_Rows", "System.Collections.Generic.List<System.Object>"), this));
+
+    public Il2CppReferenceArray<TSlot> Models => NativeMember.Wrap<Il2CppReferenceArray<TSlot>>(NativeMember.Call(Method("get_Models", "TSlot[]"), this));
+
+    public void UpdateLayout() => NativeMember.Call(Method("UpdateLayout", "System.Void"), this);
+
+    public unsafe void Refresh(bool resetPosition, bool keepSelection) =>
+        NativeMember.Call(Method("Refresh", "System.Void", "System.Boolean", "System.Boolean"), this, (System.IntPtr)(&resetPosition), (System.IntPtr)(&keepSelection));
+
+    public ref float additionalScrollValue => ref NativeMember.Value<float>(this, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, "additionalScrollValue"));
 }

@@ -6,4 +6,5 @@ public enum EGoodsType
 {
     Hp,
     CURRENCY_LEATHER_BACKPACK_2,
+    ARTIFACT,
 }

@@ -1,0 +1,22 @@
+// Stand-in for the game's MainArtifactNodeData (no part holds it), the artifact table's row: only the members
+// StashScrollerPresenter reads (native field and getter looked up by name; assembly assumed De.Scenes.dll).
+using System;
+using GameCommon.Enum;
+using Il2CppInterop.Runtime;
+
+public class MainArtifactNodeData : Il2CppSystem.Object
+{
+    static MainArtifactNodeData()
+    {
+        Il2CppClassPointerStore<MainArtifactNodeData>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "MainArtifactNodeData");
+    }
+
+    public MainArtifactNodeData(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public EArtifactCategory category => NativeMember.Value<EArtifactCategory>(this, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MainArtifactNodeData>.NativeClassPtr, "category"));
+
+    public bool IsAvailableEquip => NativeMember.Value<MainArtifactNodeData, bool>(this, "get_IsAvailableEquip", "System.Boolean");
+}
