@@ -78,3 +78,16 @@ public partial class GameManager
 {
     public DetailDialogManager DetailDialogManager => NativeMember.Object<GameManager, DetailDialogManager>(this, "get_DetailDialogManager", "DetailDialogManager");
 }
+
+// The members of GameManager that ItemInfoPanelPresenter calls and no copy holds: its three inventory slots and its game
+// object manager (native getters looked up by name).
+public partial class GameManager
+{
+    public InventorySlot InventorySlot1 => NativeMember.Object<GameManager, InventorySlot>(this, "get_InventorySlot1", "InventorySlot");
+
+    public InventorySlot InventorySlot2 => NativeMember.Object<GameManager, InventorySlot>(this, "get_InventorySlot2", "InventorySlot");
+
+    public InventorySlot InventorySlot3 => NativeMember.Object<GameManager, InventorySlot>(this, "get_InventorySlot3", "InventorySlot");
+
+    public GameObjectManager GameObjectManager => NativeMember.Object<GameManager, GameObjectManager>(this, "get_GameObjectManager", "GameObjectManager");
+}

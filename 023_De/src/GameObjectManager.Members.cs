@@ -237,3 +237,10 @@ public partial class GameObjectManager
         set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__specialFieldById), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
 }
+
+// The member of GameObjectManager that ItemInfoPanelPresenter calls and no copy holds: the enemies that can be selected
+// (native getter looked up by name).
+public partial class GameObjectManager
+{
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> SelectableEnemyList => NativeMember.Object<GameObjectManager, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>>(this, "get_SelectableEnemyList", "System.Collections.Generic.List<System.Object>");
+}

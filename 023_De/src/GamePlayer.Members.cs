@@ -36,3 +36,11 @@ public partial class GamePlayer
     /// <summary>Whether the talent of that id is active for the player (the native method).</summary>
     public unsafe bool CheckTalentState(int talentId) => NativeMember.Unbox<bool>(NativeMember.Call(Method("CheckTalentState", "System.Boolean", "System.Int32"), this, (System.IntPtr)(&talentId)));
 }
+
+// The member of GamePlayer that ItemInfoPanelPresenter calls and no copy holds: adding a data component to the player
+// entity (native method looked up by name).
+public partial class GamePlayer
+{
+    public void AddComponent(ItemPlayerData component) =>
+        NativeMember.Call(Method("AddComponent", "System.Void", "ItemPlayerData"), this, IL2CPP.Il2CppObjectBaseToPtr(component));
+}

@@ -216,3 +216,11 @@ public partial class PlayerManager
 {
     public UniRx.ReactiveProperty<Playerdata> Player => NativeMember.Object<PlayerManager, UniRx.ReactiveProperty<Playerdata>>(this, "get_Player", "UniRx.ReactiveProperty<Playerdata>");
 }
+
+// The member of PlayerManager that ItemInfoPanelPresenter calls and no copy holds: the player entity of a kind (native
+// method looked up by name).
+public partial class PlayerManager
+{
+    public unsafe GamePlayer GetPlayerEntity(PlayerType type) =>
+        NativeMember.Wrap<GamePlayer>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "GetPlayerEntity", "GamePlayer", "PlayerType"), this, (IntPtr)(&type)));
+}

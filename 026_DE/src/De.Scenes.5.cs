@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// native getter methods. The lowercase properties read and write the backing native fields
 /// directly by offset. Every member needs a live native object behind this wrapper.
 /// </summary>
-public class ItemInfoPanelView : View
+public partial class ItemInfoPanelView : View
 {
 	/// <summary>
 	/// Cached native field handles, one per serialized panel part. They are filled once by the
