@@ -93,3 +93,15 @@ public partial class GameManager
 
     public GameObjectManager GameObjectManager => NativeMember.Object<GameManager, GameObjectManager>(this, "get_GameObjectManager", "GameObjectManager");
 }
+
+/// <summary>The managers ExitHudPresenter reads (native getters looked up by name).</summary>
+public partial class GameManager
+{
+    public MibeVik.AssetManagement.AssetManager AssetManager => NativeMember.Object<GameManager, MibeVik.AssetManagement.AssetManager>(this, "get_AssetManager", "MibeVik.AssetManagement.AssetManager");
+
+    public CharacterManager CharacterManager => NativeMember.Object<GameManager, CharacterManager>(this, "get_CharacterManager", "CharacterManager");
+
+    public GoodsInventory GoodsInventory => NativeMember.Object<GameManager, GoodsInventory>(this, "get_GoodsInventory", "GoodsInventory");
+
+    public MainUIRoot MainUIRoot => NativeMember.Object<GameManager, MainUIRoot>(this, "get_MainUIRoot", "MainUIRoot");
+}
