@@ -85,4 +85,8 @@ public abstract partial class GamePopupPresenter
     protected bool IsOpened => NativeMember.Unbox<bool>(Call("get_IsOpened", "System.Boolean"));
 
     protected Cysharp.Threading.Tasks.UniTask BackAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("BackAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    /// <summary>The native OnNavOutOfBounds: what a popup does when the gamepad moves past the edge of its buttons
+    /// (WeaponRepairPopupPresenter and DialogPopupPresenter override it).</summary>
+    protected virtual unsafe void OnNavOutOfBounds(ENavDir navDir) => Call("OnNavOutOfBounds", "System.Void", new[] { "ENavDir" }, (System.IntPtr)(&navDir));
 }

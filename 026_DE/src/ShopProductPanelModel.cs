@@ -9,7 +9,7 @@ using DE.Scenes.MVP_Base;
 /// Managed proxy over a native game object; every member reads or writes the native instance, so no
 /// state is held on the managed side.
 /// </summary>
-public class ShopProductPanelModel : BasePanelModel
+public partial class ShopProductPanelModel : BasePanelModel
 {
 	private static readonly IntPtr NativeFieldInfoPtr_ShopProductGroupId;
 

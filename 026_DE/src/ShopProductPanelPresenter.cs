@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Cysharp.Threading.Tasks;
 using DG.Tweening;
+using De.Data;
 using De.Input;
 using Febucci.UI;
 using EnhancedUI.EnhancedScroller;

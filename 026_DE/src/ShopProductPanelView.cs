@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class ShopProductPanelView : MibeVik.Mvp.View
+public partial class ShopProductPanelView : MibeVik.Mvp.View
 {
 	private static readonly nint NativeFieldInfoPtr_goodsTooltip;
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using De.Scenes;
 
-public class ShopProductScrollerModel : BaseScrollerModel<ShopProductSlotModel>
+public partial class ShopProductScrollerModel : BaseScrollerModel<ShopProductSlotModel>
 {
 	private static readonly IntPtr NativeFieldInfoPtr_ShopProductGroupId;
 

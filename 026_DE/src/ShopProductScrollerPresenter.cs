@@ -11,7 +11,7 @@ using De.Scenes;
 /// member forwards to the native object, so state lives on the native side and this wrapper only
 /// holds a pointer to it.
 /// </summary>
-public class ShopProductScrollerPresenter : VerticalScrollerPresenter<ShopProductSlotModel>
+public partial class ShopProductScrollerPresenter : VerticalScrollerPresenter<ShopProductSlotModel>
 {
     public override unsafe BaseScrollerModel<ShopProductSlotModel> ScrollerModel
     {

@@ -34,4 +34,12 @@ public unsafe partial class ShopProductSlotPresenter
     private void SetPositionIndex(int index) => NativeMember.Call(Method("SetPositionIndex", "System.Int32"), this, (IntPtr)(&index));
 
     private void SetSelectState(bool selected) => NativeMember.Call(Method("SetSelectState", "System.Boolean"), this, (IntPtr)(&selected));
+
+    /// <summary>What ShopProductPanelPresenter reads on each slot presenter (native getters, looked up by name): the slot's view
+    /// under both its names and its model.</summary>
+    public ShopProductSlotView SlotView => NativeMember.Wrap<ShopProductSlotView>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_SlotView", "ShopProductSlotView"), this));
+
+    public ShopProductSlotView ProductSlotView => NativeMember.Wrap<ShopProductSlotView>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_ProductSlotView", "ShopProductSlotView"), this));
+
+    public new ShopProductSlotModel Model => NativeMember.Wrap<ShopProductSlotModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_Model", "ShopProductSlotModel"), this));
 }

@@ -16,6 +16,10 @@ public unsafe partial class ShopProductSlotView
     private static readonly IntPtr NativeFieldInfoPtr__productNameText;
     private static readonly IntPtr NativeFieldInfoPtr__productId;
     private static readonly IntPtr NativeFieldInfoPtr__onProductDataChanged;
+    private static readonly IntPtr NativeFieldInfoPtr_PurchasableComp;
+    private static readonly IntPtr NativeFieldInfoPtr_SellableComp;
+    private static readonly IntPtr NativeFieldInfoPtr_PurchasableEffect;
+    private static readonly IntPtr NativeFieldInfoPtr_SellableEffect;
 
     static ShopProductSlotView()
     {
@@ -27,6 +31,10 @@ public unsafe partial class ShopProductSlotView
         NativeFieldInfoPtr__productNameText = IL2CPP.GetIl2CppField(klass, "_productNameText");
         NativeFieldInfoPtr__productId = IL2CPP.GetIl2CppField(klass, "_productId");
         NativeFieldInfoPtr__onProductDataChanged = IL2CPP.GetIl2CppField(klass, "_onProductDataChanged");
+        NativeFieldInfoPtr_PurchasableComp = IL2CPP.GetIl2CppField(klass, "PurchasableComp");
+        NativeFieldInfoPtr_SellableComp = IL2CPP.GetIl2CppField(klass, "SellableComp");
+        NativeFieldInfoPtr_PurchasableEffect = IL2CPP.GetIl2CppField(klass, "PurchasableEffect");
+        NativeFieldInfoPtr_SellableEffect = IL2CPP.GetIl2CppField(klass, "SellableEffect");
     }
 
     public ShopProductSlotView(IntPtr pointer) : base(pointer)
@@ -68,4 +76,13 @@ public unsafe partial class ShopProductSlotView
 
     private static IntPtr Method(string name, string returnType, params string[] argTypes) =>
         IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotView>.NativeClassPtr, false, name, returnType, argTypes);
+
+    /// <summary>The highlight components and effect materials ShopProductPanelPresenter fades in (native fields, by name).</summary>
+    public UnityEngine.Behaviour PurchasableComp => NativeMember.Object<UnityEngine.Behaviour>(this, NativeFieldInfoPtr_PurchasableComp);
+
+    public UnityEngine.Behaviour SellableComp => NativeMember.Object<UnityEngine.Behaviour>(this, NativeFieldInfoPtr_SellableComp);
+
+    public UnityEngine.Material PurchasableEffect => NativeMember.Object<UnityEngine.Material>(this, NativeFieldInfoPtr_PurchasableEffect);
+
+    public UnityEngine.Material SellableEffect => NativeMember.Object<UnityEngine.Material>(this, NativeFieldInfoPtr_SellableEffect);
 }

@@ -135,5 +135,14 @@ namespace DG.Tweening
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
             return Invoke<T>(NativeGenericCall.Close<T>(NativeMethodInfoPtr_SetTarget_Public_Static_T_T_Object_0, NativeClassPtr), args);
         }
+
+        /// <summary>Adds a wait of the given seconds to the end of the sequence (looked up by name; ShopProductPanelPresenter staggers its effects with it).</summary>
+        public static unsafe Sequence AppendInterval(this Sequence s, float interval)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
+            args[1] = (IntPtr)(&interval);
+            return Invoke<Sequence>(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions"), false, "AppendInterval", "DG.Tweening.Sequence", "DG.Tweening.Sequence", "System.Single"), args);
+        }
     }
 }

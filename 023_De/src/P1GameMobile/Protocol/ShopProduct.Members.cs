@@ -19,4 +19,7 @@ public partial class ShopProduct
 
     public Il2CppSystem.Collections.Generic.List<GameCommon.Data.Goods> Goods =>
         NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<GameCommon.Data.Goods>>(NativeMember.Call(Getter("get_Goods", "System.Collections.Generic.List<GameCommon.Data.Goods>"), this));
+
+    /// <summary>The product's master id (ShopProductPanelPresenter logs it).</summary>
+    public int MstProductId => NativeMember.Unbox<int>(NativeMember.Call(Getter("get_MstProductId", "System.Int32"), this));
 }

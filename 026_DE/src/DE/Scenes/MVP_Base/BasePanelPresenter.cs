@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace DE.Scenes.MVP_Base
 {
-    public class BasePanelPresenter : MibeVik.Mvp.Presenter
+    public partial class BasePanelPresenter : MibeVik.Mvp.Presenter
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_PanelModel_Protected_Virtual_get_BasePanelModel_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0;

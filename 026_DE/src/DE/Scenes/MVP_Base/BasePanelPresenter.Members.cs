@@ -1,0 +1,25 @@
+// The members of De.Scenes.dll's BasePanelPresenter that ShopProductPanelPresenter calls on its base and no copy holds
+// (native, looked up by name): the panel's cancellation source and CloseAsync.
+using System;
+using Cysharp.Threading.Tasks;
+using Il2CppInterop.Runtime;
+
+namespace DE.Scenes.MVP_Base
+{
+    public partial class BasePanelPresenter
+    {
+        // Looked up with the class (a static initialiser runs before the static constructor), before any object is laid out.
+        private static readonly IntPtr NativeFieldInfoPtr_cancellationTokenSource = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes.MVP_Base", "BasePanelPresenter"), "cancellationTokenSource");
+
+        protected Il2CppSystem.Threading.CancellationTokenSource cancellationTokenSource =>
+            NativeMember.Object<Il2CppSystem.Threading.CancellationTokenSource>(this, NativeFieldInfoPtr_cancellationTokenSource);
+
+        /// <summary>The native CloseAsync; it runs to its end here, so the task handed back is complete.</summary>
+        protected UniTask CloseAsync(Il2CppSystem.Threading.CancellationToken token)
+        {
+            NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BasePanelPresenter>.NativeClassPtr, false, "CloseAsync", "Cysharp.Threading.Tasks.UniTask", "System.Threading.CancellationToken"), this,
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token)));
+            return default;
+        }
+    }
+}
