@@ -89,4 +89,8 @@ public abstract partial class GamePopupPresenter
     /// <summary>The native OnNavOutOfBounds: what a popup does when the gamepad moves past the edge of its buttons
     /// (WeaponRepairPopupPresenter and DialogPopupPresenter override it).</summary>
     protected virtual unsafe void OnNavOutOfBounds(ENavDir navDir) => Call("OnNavOutOfBounds", "System.Void", new[] { "ENavDir" }, (System.IntPtr)(&navDir));
+
+    /// <summary>The native GameInputManager getter (looked up by name): the input manager as the base holds it
+    /// (CampaignPopupPresenter casts it to the game's).</summary>
+    protected MibeVik.Popup.InputManager GameInputManager => NativeMember.Wrap<MibeVik.Popup.InputManager>(Call("get_GameInputManager", "MibeVik.Popup.InputManager"));
 }
