@@ -78,3 +78,10 @@ public partial class GameManager
 {
     public DetailDialogManager DetailDialogManager => NativeMember.Object<GameManager, DetailDialogManager>(this, "get_DetailDialogManager", "DetailDialogManager");
 }
+
+// The member LootingInventoryPanelPresenter awaits: the game model once it is ready (a native getter, looked up by name).
+public partial class GameManager
+{
+    public Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel> GameModelReady =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel>>(NativeMember.Call<GameManager>(this, "get_GameModelReady", "Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel>"));
+}

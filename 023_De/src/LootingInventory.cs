@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using GameCommon.Enum;
 using UnityEngine;
 
-public class LootingInventory : MonoBehaviour
+public partial class LootingInventory : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_IsDead;
 	private static readonly IntPtr NativeFieldInfoPtr_ClientId;

@@ -11,3 +11,11 @@ public partial class Managers
 
     public static PlayerManager Player => NativeMember.Wrap<PlayerManager>(NativeMember.Call(NativeMethodInfoPtr_get_Player, null));
 }
+
+// The managers a panel model hands its presenter (LootingInventoryPanelPresenter): native getters, looked up by name.
+public partial class Managers
+{
+    public PlayerManager PlayerManager => NativeMember.Object<Managers, PlayerManager>(this, "get_PlayerManager", "PlayerManager");
+
+    public GameManager GameManager => NativeMember.Object<Managers, GameManager>(this, "get_GameManager", "GameManager");
+}

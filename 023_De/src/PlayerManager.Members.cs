@@ -216,3 +216,13 @@ public partial class PlayerManager
 {
     public UniRx.ReactiveProperty<Playerdata> Player => NativeMember.Object<PlayerManager, UniRx.ReactiveProperty<Playerdata>>(this, "get_Player", "UniRx.ReactiveProperty<Playerdata>");
 }
+
+// The members LootingInventoryPanelPresenter reads: the player's action masks and the player model once it is ready
+// (native getters, looked up by name).
+public partial class PlayerManager
+{
+    public PlayerActionMasks ActionMasks => NativeMember.Object<PlayerManager, PlayerActionMasks>(this, "get_ActionMasks", "PlayerActionMasks");
+
+    public Cysharp.Threading.Tasks.UniTask<PlayerModel> PlayerModelReady =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<PlayerModel>>(NativeMember.Call<PlayerManager>(this, "get_PlayerModelReady", "Cysharp.Threading.Tasks.UniTask<PlayerModel>"));
+}

@@ -18,3 +18,18 @@ public partial class GoodsSlotModel
 
     public Sprite BonusIcon;
 }
+
+// What LootingInventoryPanelPresenter reads of the model an inventory slot shows: whether it is empty or locked, and its
+// goods slot (plain fields, as the model's others are), and the pointer constructor the native getter wraps it through.
+public partial class GoodsSlotModel
+{
+    public UniRx.ReactiveProperty<bool> IsEmpty;
+
+    public UniRx.ReactiveProperty<bool> IsLocked;
+
+    public GoodsSlot Slot;
+
+    public GoodsSlotModel(System.IntPtr pointer) : base(pointer)
+    {
+    }
+}

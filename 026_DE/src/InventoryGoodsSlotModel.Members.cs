@@ -40,3 +40,9 @@ public unsafe partial class InventoryGoodsSlotModel
 
     public int _id => NativeMember.Value<int>(this, NativeFieldInfoPtr__id);
 }
+
+// The member LootingInventoryPanelPresenter reads: the goods slot model the slot shows (the native getter).
+public partial class InventoryGoodsSlotModel
+{
+    public GoodsSlotModel Model => NativeMember.Object<InventoryGoodsSlotModel, GoodsSlotModel>(this, "get_Model", "GoodsSlotModel");
+}

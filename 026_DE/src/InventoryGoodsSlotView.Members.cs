@@ -32,3 +32,16 @@ public partial class InventoryGoodsSlotView
   public Animator revealingAnimator;
   public Animator RevealingAnimator => revealingAnimator;
 }
+
+// The slot's pointer events that LootingInventoryPanelPresenter listens to, each handing on the slot's model; plain events,
+// as the view's other parts are plain members.
+public partial class InventoryGoodsSlotView
+{
+  public event System.Action<InventoryGoodsSlotModel> OnClick;
+  public event System.Action<InventoryGoodsSlotModel> OnLeftClick;
+  public event System.Action<InventoryGoodsSlotModel> OnRightClick;
+  public event System.Action<InventoryGoodsSlotModel> OnEnter;
+  public event System.Action<InventoryGoodsSlotModel> OnExit;
+  public event System.Action<InventoryGoodsSlotModel> OnDrag;
+  public event System.Action<InventoryGoodsSlotModel> OnEndDrag;
+}

@@ -3,7 +3,7 @@ using DE.Scenes.MVP_Base;
 /// Every property reads or writes the native field directly, so values are live game state, not
 /// copies taken at construction.
 /// </summary>
-public class LootingInventoryPanelModel : BasePanelModel
+public partial class LootingInventoryPanelModel : BasePanelModel
 {
     private static readonly nint NativeFieldInfoPtr_LootingInventory;
 

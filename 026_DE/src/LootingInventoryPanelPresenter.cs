@@ -169,7 +169,7 @@ public partial class LootingInventoryPanelPresenter : BasePanelPresenter
 	private InventoryGoodsSlotPresenter.ELayout GetSlotLayout(GoodsSlot slot)
 	{
 		// 일반 슬롯은 크고, 갑옷 슬롯은 작고.
-		return slot.SlotType.Value == GoodsSlot.ESlotType.Normal ? InventoryGoodsSlotPresenter.ELayout.Large : InventoryGoodsSlotPresenter.ELayout.Normal;
+		return slot.SlotType == GoodsSlot.ESlotType.Normal ? InventoryGoodsSlotPresenter.ELayout.Large : InventoryGoodsSlotPresenter.ELayout.Normal;
 	}
 
 	private void OnSlotClick(InventoryGoodsSlotModel slotModel)
@@ -184,7 +184,7 @@ public partial class LootingInventoryPanelPresenter : BasePanelPresenter
 			var source = slotModel.Model.Slot;
 
 			// A locked slot plays no sound and moves nothing, but its state is still saved below.
-			if (!source.IsLocked.Value)
+			if (!source.IsLocked)
 			{
 				this.gameObject.FindComponent<PlayerController>("Player(Clone)").PlaySfx(Sfx.signal_div_1);
 
@@ -212,7 +212,7 @@ public partial class LootingInventoryPanelPresenter : BasePanelPresenter
 			var chestInventory = model.Get<LootingInventoryPanelModel>(ModelOwnerType.Unique).CurrentOpeningChest.Inventory;
 			var source = slotModel.Model.Slot;
 
-			if (!source.IsLocked.Value)
+			if (!source.IsLocked)
 			{
 				this.gameObject.FindComponent<PlayerController>("Player(Clone)").PlaySfx(Sfx.signal_div_1);
 
@@ -241,11 +241,11 @@ public partial class LootingInventoryPanelPresenter : BasePanelPresenter
 			var source = slotModel.Model.Slot;
 			// The item is taken only if the player has an empty slot of the same type. A null
 			// target skips the sound, the animation and the move.
-			var target = playerInventory.GoodsSlots.GetEmptySlots(source.SlotType.Value).FirstOrDefault();
+			var target = playerInventory.GoodsSlots.GetEmptySlots(source.SlotType).FirstOrDefault();
 
-			Debug.Log($"{source.SlotType.Value}, {target?.SlotType.Value}");
+			Debug.Log($"{source.SlotType}, {target?.SlotType}");
 
-			if (!source.IsLocked.Value && !target.IsNull())
+			if (!source.IsLocked && !target.IsNull())
 			{
 				var player = this.gameObject.FindComponent<PlayerController>("Player(Clone)");
 
@@ -281,7 +281,7 @@ public partial class LootingInventoryPanelPresenter : BasePanelPresenter
 
 			// The equipped item of the hovered slot's type becomes the comparison target.
 			// OnSlotExit clears it again.
-			model.ComparisonSlot = model.Inventory.GoodsSlots.GetEquippedSlot(slotModel.Model.Slot.SlotType.Value);
+			model.ComparisonSlot = model.Inventory.GoodsSlots.GetEquippedSlot(slotModel.Model.Slot.SlotType);
 		});
 	}
 

@@ -13,7 +13,7 @@ using UnityEngine.UI;
 /// Managed wrapper over the native looting panel view; every member reads or calls into the native
 /// object, so no state is held on the managed side beyond the pointer.
 /// </summary>
-public class LootingInventoryPanelView : View
+public partial class LootingInventoryPanelView : View
 {
 	/// <summary>
 	/// The lower-case properties read and write the native backing fields directly, while the

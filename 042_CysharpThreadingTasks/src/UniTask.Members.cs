@@ -19,4 +19,10 @@ public sealed partial class UniTask
     /// <summary>A task that completes once every given task has completed.</summary>
     public static UniTask WhenAll(params UniTask[] tasks) =>
         NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_WhenAll_Public_Static_UniTask_Il2CppReferenceArray_1_UniTask_0, null, IL2CPP.Il2CppObjectBaseToPtr(tasks == null ? null : new Il2CppReferenceArray<UniTask>(tasks))));
+
+    /// <summary>A task that runs the given asynchronous function (LootingInventoryPanelPresenter's slot handlers); the
+    /// function goes over as a native Func&lt;UniTask&gt;.</summary>
+    public static UniTask Create(Func<UniTask> factory) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTask"), false, "Create", "Cysharp.Threading.Tasks.UniTask", "System.Func<Cysharp.Threading.Tasks.UniTask>"), null,
+            IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<UniTask>>(factory))));
 }

@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class Define : Il2CppSystem.Object
+public partial class Define : Il2CppSystem.Object
 {
     static Define()
     {

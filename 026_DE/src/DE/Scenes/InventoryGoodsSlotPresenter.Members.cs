@@ -21,3 +21,25 @@ namespace De.Scenes
         public void UpdateUI() => NativeMember.Call(NativeMethodInfoPtr_UpdateUI, this);
     }
 }
+
+namespace De.Scenes
+{
+    // The members LootingInventoryPanelPresenter calls: the constructor over a slot UI, the task of its model, its view
+    // and its model (native members, looked up by name).
+    public partial class InventoryGoodsSlotPresenter
+    {
+        public unsafe InventoryGoodsSlotPresenter(InventoryGoodsSlotUI slotUI, ELayout layout, GameManager gameManager)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryGoodsSlotPresenter>.NativeClassPtr))
+        {
+            NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotPresenter>.NativeClassPtr, false, ".ctor", "System.Void", "InventoryGoodsSlotUI", "De.Scenes.InventoryGoodsSlotPresenter+ELayout", "GameManager"), this,
+                IL2CPP.Il2CppObjectBaseToPtr(slotUI), (IntPtr)(&layout), IL2CPP.Il2CppObjectBaseToPtr(gameManager));
+        }
+
+        public Cysharp.Threading.Tasks.UniTask PanelModelReady => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(NativeMember.Call<InventoryGoodsSlotPresenter>(this, "get_PanelModelReady", "Cysharp.Threading.Tasks.UniTask"));
+
+        public InventoryGoodsSlotView View => NativeMember.Object<InventoryGoodsSlotPresenter, InventoryGoodsSlotView>(this, "get_View", "InventoryGoodsSlotView");
+
+        /// <summary>The slot's model, as the slot's own type.</summary>
+        public new InventoryGoodsSlotModel Model => NativeMember.Object<InventoryGoodsSlotPresenter, InventoryGoodsSlotModel>(this, "get_Model", "InventoryGoodsSlotModel");
+    }
+}

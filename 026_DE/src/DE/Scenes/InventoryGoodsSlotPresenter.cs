@@ -80,6 +80,7 @@ namespace De.Scenes
             Locked,
             Unrevealed,
             Revealing,
+            Large,
         }
 
         public override void Start()

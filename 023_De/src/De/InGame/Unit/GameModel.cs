@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace De.InGame.Unit;
 
-public class GameModel : Il2CppSystem.Object
+public partial class GameModel : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_CurrentMode;
 
