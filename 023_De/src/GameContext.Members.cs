@@ -30,3 +30,15 @@ public partial class GameContext
     /// <summary>The player's saved data (InteriorSlotPresenter).</summary>
     public PlayerData PlayerData => NativeMember.Object<GameContext, PlayerData>(this, "get_PlayerData", "PlayerData");
 }
+
+/// <summary>The gauges and exit records ExitHudPresenter reads (native getters looked up by name).</summary>
+public partial class GameContext
+{
+    public EscapeGauge EscapeGauge => NativeMember.Object<GameContext, EscapeGauge>(this, "get_EscapeGauge", "EscapeGauge");
+
+    public ExitGauge ExitGauge => NativeMember.Object<GameContext, ExitGauge>(this, "get_ExitGauge", "ExitGauge");
+
+    public static MinigameRecord MinigameRecord => NativeMember.Object<GameContext, MinigameRecord>(null, "get_MinigameRecord", "MinigameRecord");
+
+    public static ExitInfo ExitInfo => NativeMember.Object<GameContext, ExitInfo>(null, "get_ExitInfo", "ExitInfo");
+}
