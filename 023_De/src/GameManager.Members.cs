@@ -94,6 +94,13 @@ public partial class GameManager
     public GameObjectManager GameObjectManager => NativeMember.Object<GameManager, GameObjectManager>(this, "get_GameObjectManager", "GameObjectManager");
 }
 
+// The member LootingInventoryPanelPresenter awaits: the game model once it is ready (a native getter, looked up by name).
+public partial class GameManager
+{
+    public Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel> GameModelReady =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel>>(NativeMember.Call<GameManager>(this, "get_GameModelReady", "Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel>"));
+}
+
 /// <summary>The managers ExitHudPresenter reads (native getters looked up by name).</summary>
 public partial class GameManager
 {
