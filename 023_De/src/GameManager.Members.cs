@@ -84,6 +84,26 @@ public partial class GameManager
     public RPCController GetRPCController() => NativeMember.Object<GameManager, RPCController>(this, "GetRPCController", "RPCController");
 }
 
+// The members of GameManager that ItemInfoPanelPresenter calls and no copy holds: its three inventory slots and its game
+// object manager (native getters looked up by name).
+public partial class GameManager
+{
+    public InventorySlot InventorySlot1 => NativeMember.Object<GameManager, InventorySlot>(this, "get_InventorySlot1", "InventorySlot");
+
+    public InventorySlot InventorySlot2 => NativeMember.Object<GameManager, InventorySlot>(this, "get_InventorySlot2", "InventorySlot");
+
+    public InventorySlot InventorySlot3 => NativeMember.Object<GameManager, InventorySlot>(this, "get_InventorySlot3", "InventorySlot");
+
+    public GameObjectManager GameObjectManager => NativeMember.Object<GameManager, GameObjectManager>(this, "get_GameObjectManager", "GameObjectManager");
+}
+
+// The member LootingInventoryPanelPresenter awaits: the game model once it is ready (a native getter, looked up by name).
+public partial class GameManager
+{
+    public Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel> GameModelReady =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel>>(NativeMember.Call<GameManager>(this, "get_GameModelReady", "Cysharp.Threading.Tasks.UniTask<De.InGame.Unit.GameModel>"));
+}
+
 /// <summary>The managers ExitHudPresenter reads (native getters looked up by name).</summary>
 public partial class GameManager
 {

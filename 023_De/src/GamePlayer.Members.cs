@@ -64,3 +64,11 @@ public partial class GamePlayer
         remove => NativeMember.Accessor<GamePlayer>(this, "remove_OnTalentUpdatedEvent", "System.Action", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
     }
 }
+
+// The member of GamePlayer that ItemInfoPanelPresenter calls and no copy holds: adding a data component to the player
+// entity (native method looked up by name).
+public partial class GamePlayer
+{
+    public void AddComponent(ItemPlayerData component) =>
+        NativeMember.Call(Method("AddComponent", "System.Void", "ItemPlayerData"), this, IL2CPP.Il2CppObjectBaseToPtr(component));
+}

@@ -73,3 +73,9 @@ public unsafe partial class InventoryGoodsSlotModel
         remove => NativeMember.Accessor<InventoryGoodsSlotModel>(this, "remove_OnSlotExitEvent", "System.Action<InventoryGoodsSlotModel>", DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value));
     }
 }
+
+// The member LootingInventoryPanelPresenter reads: the goods slot model the slot shows (the native getter).
+public partial class InventoryGoodsSlotModel
+{
+    public GoodsSlotModel Model => NativeMember.Object<InventoryGoodsSlotModel, GoodsSlotModel>(this, "get_Model", "GoodsSlotModel");
+}
