@@ -12,3 +12,14 @@ public partial class GameChannel
     public void Broadcast(GameEvent gameEvent) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "Broadcast", "System.Void", "GameEvent"), this, IL2CPP.Il2CppObjectBaseToPtr(gameEvent));
 }
+
+// The member BossMonsterHudPresenter calls: GetChannel, the channel of a number (the native method looked up by name).
+public partial class GameChannel
+{
+    public unsafe GameChannel GetChannel(int index)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &index;
+        return NativeMember.Object<GameChannel, GameChannel>(this, "GetChannel", "GameChannel", args, "System.Int32");
+    }
+}

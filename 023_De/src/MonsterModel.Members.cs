@@ -16,3 +16,13 @@ public partial class MonsterModel
 
 	public UnitParam _param => NativeMember.Object<UnitParam>(this, NativeFieldInfoPtr__param);
 }
+
+// The members BossMonsterHudPresenter reads: the unit's data (native field unitData) and its root collider (getter), by name.
+public partial class MonsterModel
+{
+	private static readonly IntPtr NativeFieldInfoPtr_unitData = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "MonsterModel"), "unitData");
+
+	public UnitData unitData => NativeMember.Object<UnitData>(this, NativeFieldInfoPtr_unitData);
+
+	public UnityEngine.Collider RootCollider => NativeMember.Object<MonsterModel, UnityEngine.Collider>(this, "get_RootCollider", "UnityEngine.Collider");
+}

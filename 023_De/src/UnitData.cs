@@ -5,7 +5,7 @@ using GameCommon.Table;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class UnitData : Il2CppSystem.Object
+public partial class UnitData : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_Character;
 

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class UnitStatus : Il2CppSystem.Object
+public partial class UnitStatus : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetCcStatusEffectTags_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetStatusEffectTags_1;

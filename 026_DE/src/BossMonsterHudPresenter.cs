@@ -2,7 +2,9 @@ using System;
 using Cysharp.Text;
 using DG.Tweening;
 using Febucci.UI;
+using De.InGame;
 using De.InGame.Unit;
+using GameCommon.Enum;
 using MibeVik.Log;
 using UniRx;
 using UnityEngine;
@@ -95,7 +97,7 @@ public partial class BossMonsterHudPresenter : BaseUnitHudPresenter
         TextMeshProUGUI unitNameText = _view.UnitNameText;
         SetWalkingText(currWalkingText, pointerEnter, pointerExit, unitNameText, UpdateHpGauge);
         MonsterView.DebuffBase.SetPositionViewColor(0, AggroType.Aggressive, 0, true, null);
-        DataStoreExtentionsForUnitEntityController.ObserveReceived(_gameChannel.GetChannel(0), false).Where((NtfUnitMonologueText _) => _monsterModel.isAlive).Subscribe(delegate(NtfUnitMonologueText monologue)
+        DataStoreExtentionsForUnitEntityController.ObserveReceived<NtfUnitMonologueText>(_gameChannel.GetChannel(0), false).Where((NtfUnitMonologueText _) => _monsterModel.isAlive).Subscribe(delegate(NtfUnitMonologueText monologue)
         {
             // The Where filter was checked when the message arrived. Liveness is checked again
             // here, and a boss in Peace aggro has its position colour reset instead of showing the
@@ -122,7 +124,7 @@ public partial class BossMonsterHudPresenter : BaseUnitHudPresenter
         }).AddTo(_disposable);
         // Bubble lines follow the same liveness and Peace rules as monologue lines, but they leave
         // the monologue alpha unchanged.
-        DataStoreExtentionsForUnitEntityController.ObserveReceived(_gameChannel.GetChannel(1), false).Where((NtfUnitBubbleText _) => _monsterModel.isAlive).Subscribe(delegate(NtfUnitBubbleText bubble)
+        DataStoreExtentionsForUnitEntityController.ObserveReceived<NtfUnitBubbleText>(_gameChannel.GetChannel(1), false).Where((NtfUnitBubbleText _) => _monsterModel.isAlive).Subscribe(delegate(NtfUnitBubbleText bubble)
         {
             if (!_monsterModel.isAlive || ((IHudPresenter<Unit>)this).Owner.UnitAggroType.Value == AggroType.Peace)
             {

@@ -13,7 +13,7 @@ using UnityEngine.UI;
 /// lowerCamelCase property reads or writes the backing native field directly, skipping any logic in
 /// that getter.
 /// </summary>
-public class BossMonsterHudView : global::MibeVik.Mvp.View
+public partial class BossMonsterHudView : global::MibeVik.Mvp.View
 {
 	public unsafe GameObject HpGauge
 	{

@@ -52,4 +52,18 @@ public partial class TMP_Text
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceMeshUpdate, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_alpha = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text"), false, "set_alpha", "System.Void", "System.Single");
+
+    /// <summary>The text's alpha (BossMonsterHudPresenter sets it).</summary>
+    public unsafe float alpha
+    {
+        set
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_alpha, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
 }

@@ -120,7 +120,7 @@ public class NtfStageResultLocalInfo : BaseMessage
 /// Managed proxy for a notification that shows a speech-bubble text, named by a text key, above the
 /// networked unit with the given id.
 /// </summary>
-public class NtfUnitBubbleText : BaseMessage
+public partial class NtfUnitBubbleText : BaseMessage
 {
 	private static readonly nint NativeFieldInfoPtr__NetworkObjectId_k__BackingField;
 

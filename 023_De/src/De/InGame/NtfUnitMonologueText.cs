@@ -15,7 +15,7 @@ using Il2CppSystem.Reflection;
 
 namespace De.InGame;
 
-public class NtfUnitMonologueText : BaseMessage
+public partial class NtfUnitMonologueText : BaseMessage
 {
     private static readonly IntPtr NativeFieldInfoPtr__NetworkObjectId_k__BackingField;
 

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 
 namespace De.InGame.Unit;
 
-public class MonsterView : UnitView
+public partial class MonsterView : UnitView
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetAggroAnimation_Public_Virtual_New_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetReceiveAggroSpreadAnimation_Public_Virtual_New_String_0;
