@@ -72,3 +72,14 @@ public partial class GamePlayer
     public void AddComponent(ItemPlayerData component) =>
         NativeMember.Call(Method("AddComponent", "System.Void", "ItemPlayerData"), this, IL2CPP.Il2CppObjectBaseToPtr(component));
 }
+
+// The members SquadPageJoinedPanelPresenter reads (native fields looked up by name).
+public partial class GamePlayer
+{
+    // Looked up with the class, before any object is laid out.
+    private static readonly IntPtr NativeFieldInfoPtr__IsLocal = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GamePlayer"), "_IsLocal");
+    private static readonly IntPtr NativeFieldInfoPtr__IsLeader = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GamePlayer"), "_IsLeader");
+
+    public bool _IsLocal => NativeMember.Value<bool>(this, NativeFieldInfoPtr__IsLocal);
+    public bool _IsLeader => NativeMember.Value<bool>(this, NativeFieldInfoPtr__IsLeader);
+}

@@ -33,6 +33,9 @@ public partial class IRoomMatchmaker
 
     public Cysharp.Threading.Tasks.UniTask<int> IsInLobbyAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<int>>(CallOverride("IsInLobbyAsync", "Cysharp.Threading.Tasks.UniTask<System.Int32>"));
 
+    /// <summary>The native JoinRoom (SquadPageJoinedPanelPresenter), its override looked up by name.</summary>
+    public void JoinRoom() => CallOverride("JoinRoom", "System.Void");
+
     private IntPtr CallOverride(string name, string returnType, string[] argTypes = null, params IntPtr[] args) =>
         NativeMember.Call(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRoomMatchmaker>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0])), this, args);
 }

@@ -234,3 +234,11 @@ public partial class PlayerManager
     public Cysharp.Threading.Tasks.UniTask<PlayerModel> PlayerModelReady =>
         NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<PlayerModel>>(NativeMember.Call<PlayerManager>(this, "get_PlayerModelReady", "Cysharp.Threading.Tasks.UniTask<PlayerModel>"));
 }
+
+// The members SquadPageJoinedPanelPresenter reads (native getters looked up by name).
+public partial class PlayerManager
+{
+    public UniRx.ReactiveDictionary<ulong, GamePlayer> dictPlayersByPeerId => NativeMember.Object<PlayerManager, UniRx.ReactiveDictionary<ulong, GamePlayer>>(this, "get_dictPlayersByPeerId", "UniRx.ReactiveDictionary<System.UInt64,GamePlayer>");
+
+    public GamePlayer LocalPlayer => NativeMember.Object<PlayerManager, GamePlayer>(this, "get_LocalPlayer", "GamePlayer");
+}

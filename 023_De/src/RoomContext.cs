@@ -7,7 +7,7 @@ using UniRx;
 using Unity.Netcode;
 using MibeVik.Log;
 
-public class RoomContext : NativeBase
+public partial class RoomContext : NativeBase
 {
 	private static readonly IntPtr NativeFieldInfoPtr__networkManager;
 

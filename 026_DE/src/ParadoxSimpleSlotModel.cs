@@ -8,7 +8,7 @@ using De.Scenes;
 /// Managed wrapper over a native slot model; both fields are value types stored inline in the
 /// native object.
 /// </summary>
-public class ParadoxSimpleSlotModel : BaseSlotModel<ParadoxSimpleSlotModel>
+public partial class ParadoxSimpleSlotModel : BaseSlotModel<ParadoxSimpleSlotModel>
 {
     public unsafe int ParadoxId
     {

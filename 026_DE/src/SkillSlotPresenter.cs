@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using DG.Tweening;
 using De.Scenes;
 
-public class SkillSlotModel : BaseSlotModel<SkillSlotModel>
+public partial class SkillSlotModel : BaseSlotModel<SkillSlotModel>
 {
     public int SlotIndex;
     public ESkillSlotType SlotType;

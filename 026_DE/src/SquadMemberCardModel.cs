@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using DE.Scenes.MVP_Base;
 
-public class SquadMemberCardModel : BasePanelModel
+public partial class SquadMemberCardModel : BasePanelModel
 {
 	private static readonly nint NativeFieldInfoPtr_Index;
 

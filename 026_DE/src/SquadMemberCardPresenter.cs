@@ -15,7 +15,7 @@ using De.Scenes;
 /// object through the runtime, so state lives only on the native side. A managed instance is just a
 /// handle to it and holds no copy of the data.
 /// </summary>
-public class SquadMemberCardPresenter : BasePanelPresenter
+public partial class SquadMemberCardPresenter : BasePanelPresenter
 {
     /// <summary>
     /// Field handles are resolved once in the static constructor, by name. A renamed native field
@@ -1029,6 +1029,9 @@ public class SquadMemberCardPresenter : BasePanelPresenter
         Base,
         Empty,
         PositiveParadox,
-        NegativeParadox
+        NegativeParadox,
+        // Added after the existing members (SquadPageJoinedPanelPresenter uses them): the native values past these.
+        Left,
+        Right
     }
 }

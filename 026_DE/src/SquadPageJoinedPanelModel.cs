@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DE.Scenes.MVP_Base;
 
-public class SquadPageJoinedPanelModel : BasePanelModel
+public partial class SquadPageJoinedPanelModel : BasePanelModel
 {
 	private static readonly nint NativeFieldInfoPtr_IsHost;
 

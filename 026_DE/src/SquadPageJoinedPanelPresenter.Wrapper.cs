@@ -1,12 +1,11 @@
-// Stand-in for SquadPageJoinedPanelPresenter of the game's De.Scenes assembly, in the form its callers use: a native panel whose nested EFocusPanel SquadPageJoinedPanelModel's FocusPanel field holds. SquadPageJoinedPanelPresenter.cs, the class's only copy, is out of the build: it is written against members that no part holds (see .scratch/slices/26-6.leftout.md).
-// Only the members the parts call; EFocusPanel as SquadPageJoinedPanelPresenter.cs declares it.
+// Stand-in for what SquadPageJoinedPanelPresenter.cs (the class's only copy) lacks as a native wrapper: its class pointer, the pointer
+// constructor its native callers need, and the native handlers OnGamePlayerAdded/OnGamePlayerRemoved that it subscribes but does not
+// declare (looked up by name).
 using System;
 using Il2CppInterop.Runtime;
 
-public class SquadPageJoinedPanelPresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public partial class SquadPageJoinedPanelPresenter
 {
-    public enum EFocusPanel { None, Base, Cards }
-
     static SquadPageJoinedPanelPresenter()
     {
         Il2CppClassPointerStore<SquadPageJoinedPanelPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "SquadPageJoinedPanelPresenter");
@@ -16,4 +15,10 @@ public class SquadPageJoinedPanelPresenter : DE.Scenes.MVP_Base.BasePanelPresent
         : base(pointer)
     {
     }
+
+    private void OnGamePlayerAdded(UniRx.DictionaryAddEvent<ulong, GamePlayer> e) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquadPageJoinedPanelPresenter>.NativeClassPtr, false, "OnGamePlayerAdded", "System.Void", "UniRx.DictionaryAddEvent<System.UInt64,GamePlayer>"), this, IL2CPP.Il2CppObjectBaseToPtr(e));
+
+    private void OnGamePlayerRemoved(UniRx.DictionaryRemoveEvent<ulong, GamePlayer> e) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquadPageJoinedPanelPresenter>.NativeClassPtr, false, "OnGamePlayerRemoved", "System.Void", "UniRx.DictionaryRemoveEvent<System.UInt64,GamePlayer>"), this, IL2CPP.Il2CppObjectBaseToPtr(e));
 }

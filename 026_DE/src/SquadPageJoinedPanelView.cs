@@ -13,7 +13,7 @@ using MibeVik.Mvp;
 /// each lowercase property reads or writes the native field directly. Every member needs a live
 /// native instance behind this wrapper.
 /// </summary>
-public unsafe class SquadPageJoinedPanelView : MibeVik.Mvp.View
+public unsafe partial class SquadPageJoinedPanelView : MibeVik.Mvp.View
 {
 	private static readonly nint NativeFieldInfoPtr_cardGroup;
 	private static readonly nint NativeFieldInfoPtr_cards;

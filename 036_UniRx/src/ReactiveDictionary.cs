@@ -11,7 +11,7 @@ namespace UniRx;
 /// <summary>
 /// Managed view of the native ReactiveDictionary; its state lives in the native object.
 /// </summary>
-public class ReactiveDictionary<TKey, TValue> : Il2CppSystem.Object, IDictionary<TKey, TValue>, IReadOnlyDictionary<TKey, TValue>
+public partial class ReactiveDictionary<TKey, TValue> : Il2CppSystem.Object, IDictionary<TKey, TValue>, IReadOnlyDictionary<TKey, TValue>
 {
 	static ReactiveDictionary()
 	{

@@ -49,6 +49,9 @@ public class Debug : Il2CppSystem.Object
 
     public static void Log(Il2CppSystem.Object message) => LogMessage(NativeMethodInfoPtr_Log_Public_Static_Void_Object_0, message);
 
+    /// <summary>Log(object) with a number (SquadPageJoinedPanelPresenter logs a lobby id): the engine logs its text.</summary>
+    public static void Log(ulong message) => Log(message.ToString());
+
     public static void LogWarning(Il2CppSystem.Object message) => LogMessage(NativeMethodInfoPtr_LogWarning_Public_Static_Void_Object_0, message);
 
     public static void LogError(Il2CppSystem.Object message) => LogMessage(NativeMethodInfoPtr_LogError_Public_Static_Void_Object_0, message);

@@ -75,4 +75,8 @@ public partial class PopupManager
     /// and the setting, looked up by name); what it gives back, as the caller's TResult.</summary>
     public TResult Show<TPresenter, TSetting, TResult>(TSetting setting) =>
         NativeMember.Wrap<TResult>(NativeMember.Call(NativeGeneric.Close<TPresenter, TSetting>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "Show", "TResult", "TSetting"), this, IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)setting)));
+
+    /// <summary>The builder of a T popup in that group (the native generic Get&lt;T&gt;, looked up by name).</summary>
+    public unsafe PopupBuilder Get<T>(EPopupViewGroup group) =>
+        NativeMember.Wrap<PopupBuilder>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "Get", "MibeVik.Popup.PopupBuilder`1<T>", "MibeVik.Popup.EPopupViewGroup"), this, (IntPtr)(&group)));
 }

@@ -14,4 +14,12 @@ public class UnityEventBase : Il2CppSystem.Object
     public UnityEventBase(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The native RemoveAllListeners (SquadPageJoinedPanelPresenter), looked up by name.</summary>
+    public unsafe void RemoveAllListeners()
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventBase>.NativeClassPtr, false, "RemoveAllListeners", "System.Void");
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

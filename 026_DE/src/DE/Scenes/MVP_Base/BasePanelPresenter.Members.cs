@@ -21,5 +21,13 @@ namespace DE.Scenes.MVP_Base
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token)));
             return default;
         }
+
+        // The panel's navigatee and view (SquadPageJoinedPanelPresenter), native fields looked up by name.
+        private static readonly IntPtr NativeFieldInfoPtr__panelNav = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes.MVP_Base", "BasePanelPresenter"), "_panelNav");
+        private static readonly IntPtr NativeFieldInfoPtr__panelView = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes.MVP_Base", "BasePanelPresenter"), "_panelView");
+
+        protected KBPanelNavigatee _panelNav => NativeMember.Object<KBPanelNavigatee>(this, NativeFieldInfoPtr__panelNav);
+
+        protected BasePanelView _panelView => NativeMember.Object<BasePanelView>(this, NativeFieldInfoPtr__panelView);
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for mscorlib's List`1 as the interop layer wraps it (the rest of List_1.cs): the indexer's getter that
-// TextSlotScrollerPresenter reads, the native get_Item looked up by name.
+// TextSlotScrollerPresenter reads, the native get_Item looked up by name; Insert (SquadPageJoinedPanelPresenter).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,5 +18,15 @@ public partial class List<T>
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
+    }
+
+    public unsafe void Insert(int index, T item)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>>.NativeClassPtr, false, "Insert", "System.Void", "System.Int32", "T");
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&index);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)item);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

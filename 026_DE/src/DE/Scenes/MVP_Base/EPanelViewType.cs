@@ -1,0 +1,8 @@
+// Stand-in for EPanelViewType of the game's De.Scenes assembly (no part holds it): only the member the parts use.
+namespace DE.Scenes.MVP_Base
+{
+    public enum EPanelViewType
+    {
+        Content,
+    }
+}
