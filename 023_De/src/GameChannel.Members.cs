@@ -12,3 +12,12 @@ public partial class GameChannel
     public void Broadcast(GameEvent gameEvent) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "Broadcast", "System.Void", "GameEvent"), this, IL2CPP.Il2CppObjectBaseToPtr(gameEvent));
 }
+
+/// <summary>Sells an artifact (ArtifactShopPopupPresenter): the native RequestSellArtifactAsync looked up by name; the task
+/// ends with the server's result and, on an answer, its values.</summary>
+public partial class GameChannel
+{
+    public unsafe Cysharp.Threading.Tasks.UniTask<(EResult, (int, long)?)> RequestSellArtifactAsync(int index) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<(EResult, (int, long)?)>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "RequestSellArtifactAsync",
+            "Cysharp.Threading.Tasks.UniTask<System.ValueTuple<EResult,System.Nullable<System.ValueTuple<System.Int32,System.Int64>>>>", "System.Int32"), this, (System.IntPtr)(&index)));
+}

@@ -92,3 +92,20 @@ public partial class GameManager
 
     public MainUIRoot MainUIRoot => NativeMember.Object<GameManager, MainUIRoot>(this, "get_MainUIRoot", "MainUIRoot");
 }
+
+/// <summary>What ArtifactShopPopupPresenter reads: the static I (a native static field) and the service locator its
+/// services are awaited from (native getter), looked up by name.</summary>
+public partial class GameManager
+{
+    public static unsafe GameManager I
+    {
+        get
+        {
+            System.IntPtr value = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "I"), &value);
+            return NativeMember.Wrap<GameManager>(value);
+        }
+    }
+
+    public ServiceLocator Services => NativeMember.Object<GameManager, ServiceLocator>(this, "get_Services", "ServiceLocator");
+}

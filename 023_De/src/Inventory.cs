@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Managed view of the native Inventory component. Every member forwards to native code or reads
 /// native fields by offset, so no inventory state is kept on the managed side.
 /// </summary>
-public class Inventory : MonoBase
+public partial class Inventory : MonoBase
 {
 	/// <summary>
 	/// Holds the shared instance and cached delegates for Inventory's stateless slot and goods

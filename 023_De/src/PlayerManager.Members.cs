@@ -216,3 +216,14 @@ public partial class PlayerManager
 {
     public UniRx.ReactiveProperty<Playerdata> Player => NativeMember.Object<PlayerManager, UniRx.ReactiveProperty<Playerdata>>(this, "get_Player", "UniRx.ReactiveProperty<Playerdata>");
 }
+
+/// <summary>What ArtifactShopPopupPresenter reads (native members looked up by name): the player's data handle (its
+/// inventory) and an item's DB row by its index, as the column-to-value map the runtime hands back.</summary>
+public partial class PlayerManager
+{
+    public PlayerDataHandle PlayerDataHandle => NativeMember.Object<PlayerManager, PlayerDataHandle>(this, "get_PlayerDataHandle", "PlayerDataHandle");
+
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> GetDbInfo(int index) =>
+        NativeMember.Wrap<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "GetDbInfo",
+            "System.Collections.Generic.Dictionary<System.String,System.Int32>", "System.Int32"), this, (IntPtr)(&index)));
+}

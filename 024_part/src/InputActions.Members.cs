@@ -27,6 +27,9 @@ public partial class InputActions
 
 		public InputAction ScrollWheel => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_ScrollWheel");
 
+		/// <summary>The Option action ArtifactShopPopupPresenter sends home with.</summary>
+		public InputAction Option => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Option");
+
 		public UnityEvent<InputAction.CallbackContext> OnAction => UiNavigation.Event(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr);
 	}
 

@@ -7,7 +7,7 @@ using De.Scenes;
 /// Holds the popup's scene-assigned parts and exposes each read-only, so the presenter can use them
 /// but never reassign them; every field stays null until assigned in the editor.
 /// </summary>
-public class ArtifactShopPopupView : View
+public partial class ArtifactShopPopupView : View
 {
     [SerializeField] private Button background;
     [SerializeField] private GameObject content;

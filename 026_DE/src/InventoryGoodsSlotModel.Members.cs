@@ -40,3 +40,11 @@ public unsafe partial class InventoryGoodsSlotModel
 
     public int _id => NativeMember.Value<int>(this, NativeFieldInfoPtr__id);
 }
+
+/// <summary>What ArtifactShopPopupPresenter reads: the slot's goods (Info) and its click button (native getters, looked up by name).</summary>
+public partial class InventoryGoodsSlotModel
+{
+    public GameCommon.Data.Goods Info => NativeMember.Object<InventoryGoodsSlotModel, GameCommon.Data.Goods>(this, "get_Info", "GameCommon.Data.Goods");
+
+    public PointButton PointButton => NativeMember.Object<InventoryGoodsSlotModel, PointButton>(this, "get_PointButton", "PointButton");
+}

@@ -19,3 +19,15 @@ public unsafe partial class PlayerInventoryPanelModel
     public Il2CppSystem.Collections.Generic.List<InventoryGoodsSlotModel> ItemSlots =>
         NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<InventoryGoodsSlotModel>>(NativeMember.Call(Method("get_ItemSlots", "System.Collections.Generic.List<InventoryGoodsSlotModel>"), this));
 }
+
+/// <summary>What ArtifactShopPopupPresenter calls: the constructor over an inventory and the goods type it lists, the
+/// slots' click button and the equipment slot (native members, looked up by name).</summary>
+public unsafe partial class PlayerInventoryPanelModel
+{
+    public PlayerInventoryPanelModel(Inventory inventory, InventoryGoodsType goodsType) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerInventoryPanelModel>.NativeClassPtr)) =>
+        NativeMember.Call(Method(".ctor", "System.Void", "Inventory", "InventoryGoodsType"), this, IL2CPP.Il2CppObjectBaseToPtr(inventory), (IntPtr)(&goodsType));
+
+    public PointButton PointButton => NativeMember.Object<PlayerInventoryPanelModel, PointButton>(this, "get_PointButton", "PointButton");
+
+    public InventoryGoodsSlotModel EquipmentSlot => NativeMember.Object<PlayerInventoryPanelModel, InventoryGoodsSlotModel>(this, "get_EquipmentSlot", "InventoryGoodsSlotModel");
+}

@@ -21,6 +21,11 @@ public class ServiceLocator : Il2CppSystem.Object
 
     public T GetService<T>() where T : Il2CppObjectBase =>
         NativeMember.Wrap<T>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServiceLocator>.NativeClassPtr, false, "GetService", "System.Object", "System.Type"), this, IL2CPP.Il2CppObjectBaseToPtr(Il2CppType.Of<T>())));
+
+    /// <summary>The task that ends with the service once it is registered (the native generic WaitForServiceAsync&lt;T&gt;,
+    /// closed over T; ArtifactShopPopupPresenter awaits its managers through it).</summary>
+    public Cysharp.Threading.Tasks.UniTask<T> WaitForServiceAsync<T>() where T : Il2CppObjectBase =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<ServiceLocator>.NativeClassPtr, "WaitForServiceAsync", "Cysharp.Threading.Tasks.UniTask<T>"), this));
 }
 
 public class IUIContext : Il2CppObjectBase

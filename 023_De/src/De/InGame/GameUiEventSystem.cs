@@ -13,7 +13,7 @@ namespace De.InGame;
 /// <summary>
 /// 所有游戏中的UI，都从这里获取数据/发送信号
 /// </summary>
-public class GameUiEventSystem : MonoBase
+public partial class GameUiEventSystem : MonoBase
 {
     public int Level { get; private set; }
     public long Exp { get; private set; }

@@ -75,4 +75,17 @@ public partial class PopupManager
     /// and the setting, looked up by name); what it gives back, as the caller's TResult.</summary>
     public TResult Show<TPresenter, TSetting, TResult>(TSetting setting) =>
         NativeMember.Wrap<TResult>(NativeMember.Call(NativeGeneric.Close<TPresenter, TSetting>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "Show", "TResult", "TSetting"), this, IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)setting)));
+
+    /// <summary>The popups ArtifactShopPopupPresenter asks for (native methods looked up by name): a content select popup
+    /// with its title, exp and price, whose task ends with the choice (null: none), and an alert with its text.</summary>
+    public unsafe UniTask<bool?> NextContentSelectPopupAsync(string title, long exp, int price) =>
+        NativeMember.Wrap<UniTask<bool?>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "NextContentSelectPopupAsync", "Cysharp.Threading.Tasks.UniTask<System.Nullable<System.Boolean>>", "System.String", "System.Int64", "System.Int32"),
+            this, IL2CPP.ManagedStringToIl2Cpp(title), (IntPtr)(&exp), (IntPtr)(&price)));
+
+    /// <summary>The native NextAlertPopupAsync; it runs to its end here, so the task handed back is complete.</summary>
+    public UniTask NextAlertPopupAsync(string text)
+    {
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "NextAlertPopupAsync", "Cysharp.Threading.Tasks.UniTask", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(text));
+        return default;
+    }
 }

@@ -56,3 +56,28 @@ public partial class Goods
         }
     }
 }
+
+// Index, RItemCount and LPart, which ArtifactShopPopupPresenter reads (native getters looked up by name), and the equip
+// parts it tells artifacts apart by (the native nested enum; the members it names).
+public partial class Goods
+{
+    public int Index => GetInt32("get_Index");
+
+    public int RItemCount => GetInt32("get_RItemCount");
+
+    public int LPart => GetInt32("get_LPart");
+
+    private unsafe int GetInt32(string getter)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, getter, "System.Int32");
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? default : *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public enum EEquipPart
+    {
+        Artifact_RH,
+        Artifact_LH,
+    }
+}

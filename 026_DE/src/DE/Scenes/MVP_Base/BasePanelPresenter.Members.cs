@@ -23,3 +23,13 @@ namespace DE.Scenes.MVP_Base
         }
     }
 }
+
+namespace DE.Scenes.MVP_Base
+{
+    /// <summary>BindModel, which ArtifactShopPopupPresenter calls on its inventory and stash panels (native, looked up by name).</summary>
+    public partial class BasePanelPresenter
+    {
+        public void BindModel(BasePanelModel model) =>
+            NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BasePanelPresenter>.NativeClassPtr, false, "BindModel", "System.Void", "De.Scenes.MVP_Base.BasePanelModel"), this, IL2CPP.Il2CppObjectBaseToPtr(model));
+    }
+}
