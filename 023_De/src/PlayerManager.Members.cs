@@ -227,3 +227,21 @@ public partial class PlayerManager
         NativeMember.Wrap<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "GetDbInfo",
             "System.Collections.Generic.Dictionary<System.String,System.Int32>", "System.Int32"), this, (IntPtr)(&index)));
 }
+
+// The member of PlayerManager that ItemInfoPanelPresenter calls and no copy holds: the player entity of a kind (native
+// method looked up by name).
+public partial class PlayerManager
+{
+    public unsafe GamePlayer GetPlayerEntity(PlayerType type) =>
+        NativeMember.Wrap<GamePlayer>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "GetPlayerEntity", "GamePlayer", "PlayerType"), this, (IntPtr)(&type)));
+}
+
+// The members LootingInventoryPanelPresenter reads: the player's action masks and the player model once it is ready
+// (native getters, looked up by name).
+public partial class PlayerManager
+{
+    public PlayerActionMasks ActionMasks => NativeMember.Object<PlayerManager, PlayerActionMasks>(this, "get_ActionMasks", "PlayerActionMasks");
+
+    public Cysharp.Threading.Tasks.UniTask<PlayerModel> PlayerModelReady =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<PlayerModel>>(NativeMember.Call<PlayerManager>(this, "get_PlayerModelReady", "Cysharp.Threading.Tasks.UniTask<PlayerModel>"));
+}

@@ -48,3 +48,9 @@ public partial class InventoryGoodsSlotModel
 
     public PointButton PointButton => NativeMember.Object<InventoryGoodsSlotModel, PointButton>(this, "get_PointButton", "PointButton");
 }
+
+// The member LootingInventoryPanelPresenter reads: the goods slot model the slot shows (the native getter).
+public partial class InventoryGoodsSlotModel
+{
+    public GoodsSlotModel Model => NativeMember.Object<InventoryGoodsSlotModel, GoodsSlotModel>(this, "get_Model", "GoodsSlotModel");
+}
