@@ -14,7 +14,7 @@ public partial class PlayerController
 // return to idle (native methods, looked up by name).
 public partial class PlayerController
 {
-    public unsafe void PlaySfx(Sfx sfx) =>
+    public unsafe void PlaySfx(De.Scenes.Sfx sfx) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, false, "PlaySfx", "System.Void", "Sfx"), this, (IntPtr)(&sfx));
 
     public unsafe void PlayAnimation(string animationName, bool loop, Action onComplete) =>

@@ -8,17 +8,21 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public static class Sfx
+namespace De.InGame
 {
-    public static class Common
+    // In De.InGame (which the presenter imports), apart from LootingInventoryPanelPresenter's Sfx enum in De.Scenes.
+    public static class Sfx
     {
-        public static unsafe string SFX_UI_POPUP_OPEN
+        public static class Common
         {
-            get
+            public static unsafe string SFX_UI_POPUP_OPEN
             {
-                IntPtr value = IntPtr.Zero;
-                IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "Sfx"), "Common"), "SFX_UI_POPUP_OPEN"), &value);
-                return IL2CPP.Il2CppStringToManaged(value);
+                get
+                {
+                    IntPtr value = IntPtr.Zero;
+                    IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame", "Sfx"), "Common"), "SFX_UI_POPUP_OPEN"), &value);
+                    return IL2CPP.Il2CppStringToManaged(value);
+                }
             }
         }
     }

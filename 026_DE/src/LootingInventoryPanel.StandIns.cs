@@ -133,10 +133,14 @@ public class MaterializeGoodsSystem : Il2CppSystem.Object
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterializeGoodsSystem>.NativeClassPtr, false, "SaveState", "System.Void", "PlayerModel"), null, IL2CPP.Il2CppObjectBaseToPtr(model));
 }
 
-/// <summary>The sounds the player plays.</summary>
-public enum Sfx
+// In De.Scenes (which its caller imports), apart from ArtifactShopPopupPresenter's Sfx class in De.InGame.
+namespace De.Scenes
 {
-    signal_div_1,
+    /// <summary>The sounds the player plays.</summary>
+    public enum Sfx
+    {
+        signal_div_1,
+    }
 }
 
 public static class LootingTaskExtensions
