@@ -45,16 +45,7 @@ public partial class Goods
         }
     }
 
-    public unsafe int ItemCount
-    {
-        get
-        {
-            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_ItemCount", "System.Int32");
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? default : *(int*)IL2CPP.il2cpp_object_unbox(result);
-        }
-    }
+    public int ItemCount => GetInt32("get_ItemCount");
 }
 
 // Index, RItemCount and LPart, which ArtifactShopPopupPresenter reads (native getters looked up by name), and the equip
