@@ -21,3 +21,14 @@ public partial class GameChannel
         NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<(EResult, (int, long)?)>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "RequestSellArtifactAsync",
             "Cysharp.Threading.Tasks.UniTask<System.ValueTuple<EResult,System.Nullable<System.ValueTuple<System.Int32,System.Int64>>>>", "System.Int32"), this, (System.IntPtr)(&index)));
 }
+
+// The member BossMonsterHudPresenter calls: GetChannel, the channel of a number (the native method looked up by name).
+public partial class GameChannel
+{
+    public unsafe GameChannel GetChannel(int index)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &index;
+        return NativeMember.Object<GameChannel, GameChannel>(this, "GetChannel", "GameChannel", args, "System.Int32");
+    }
+}
