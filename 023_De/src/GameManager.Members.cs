@@ -111,4 +111,12 @@ public partial class GameManager
     public GoodsInventory GoodsInventory => NativeMember.Object<GameManager, GoodsInventory>(this, "get_GoodsInventory", "GoodsInventory");
 
     public MainUIRoot MainUIRoot => NativeMember.Object<GameManager, MainUIRoot>(this, "get_MainUIRoot", "MainUIRoot");
+    /// <summary>The members WeaponRepairPopupPresenter calls (native, looked up by name): the session's channel and player
+    /// manager, and a request sent to the server with the task of its answer.</summary>
+    public GameChannel GetGameChannel() => NativeMember.Object<GameManager, GameChannel>(this, "GetGameChannel", "GameChannel");
+
+    public PlayerManager GetPlayerManager() => NativeMember.Object<GameManager, PlayerManager>(this, "GetPlayerManager", "PlayerManager");
+
+    public Cysharp.Threading.Tasks.UniTask<T> RequestMessageAsync<T>(BaseMessage request) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "RequestMessageAsync", "Cysharp.Threading.Tasks.UniTask<T>", "BaseMessage"), this, IL2CPP.Il2CppObjectBaseToPtr(request)));
 }

@@ -43,4 +43,6 @@ public partial class GamePlayer
 {
     public void AddComponent(ItemPlayerData component) =>
         NativeMember.Call(Method("AddComponent", "System.Void", "ItemPlayerData"), this, IL2CPP.Il2CppObjectBaseToPtr(component));
+    /// <summary>The player's goods by package (WeaponRepairPopupPresenter), the native getter looked up by name.</summary>
+    public GoodsInventory GoodsInventory => NativeMember.Object<GamePlayer, GoodsInventory>(this, "get_GoodsInventory", "GoodsInventory");
 }

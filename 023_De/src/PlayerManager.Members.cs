@@ -233,4 +233,6 @@ public partial class PlayerManager
 
     public Cysharp.Threading.Tasks.UniTask<PlayerModel> PlayerModelReady =>
         NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<PlayerModel>>(NativeMember.Call<PlayerManager>(this, "get_PlayerModelReady", "Cysharp.Threading.Tasks.UniTask<PlayerModel>"));
+    /// <summary>The player playing now (WeaponRepairPopupPresenter), the native GetCurrentPlayer looked up by name.</summary>
+    public GamePlayer GetCurrentPlayer() => NativeMember.Object<PlayerManager, GamePlayer>(this, "GetCurrentPlayer", "GamePlayer");
 }

@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
-public class ReqRepairAllGoods : BaseMessage
+public partial class ReqRepairAllGoods : BaseMessage
 {
     private static readonly nint NativeFieldInfoPtr__Sequence_k__BackingField;
 

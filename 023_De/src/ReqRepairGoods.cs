@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime;
 /// Managed wrapper over a native request to repair goods in one equipment slot; the slot is named
 /// by a category and an index within it.
 /// </summary>
-public class ReqRepairGoods : BaseMessage
+public partial class ReqRepairGoods : BaseMessage
 {
 	public override unsafe int Sequence
 	{

@@ -155,6 +155,10 @@ public class GoodsInventory : Il2CppSystem.Object
 
     public Il2CppSystem.Collections.Generic.List<GoodsInventorySlot> InventoryGoodsValue =>
         NativeMember.Object<GoodsInventory, Il2CppSystem.Collections.Generic.List<GoodsInventorySlot>>(this, "get_InventoryGoodsValue", "System.Collections.Generic.List<GoodsInventorySlot>");
+
+    /// <summary>The goods packages by category (WeaponRepairPopupPresenter).</summary>
+    public Il2CppSystem.Collections.Generic.Dictionary<int, GoodsPackage> Packages =>
+        NativeMember.Object<GoodsInventory, Il2CppSystem.Collections.Generic.Dictionary<int, GoodsPackage>>(this, "get_Packages", "System.Collections.Generic.Dictionary<System.Int32,GoodsPackage>");
 }
 
 public class GoodsInventorySlot : Il2CppSystem.Object

@@ -93,4 +93,11 @@ public abstract partial class GamePopupPresenter
     /// <summary>The native GameInputManager getter (looked up by name): the input manager as the base holds it
     /// (CampaignPopupPresenter casts it to the game's).</summary>
     protected MibeVik.Popup.InputManager GameInputManager => NativeMember.Wrap<MibeVik.Popup.InputManager>(Call("get_GameInputManager", "MibeVik.Popup.InputManager"));
+    /// <summary>The members WeaponRepairPopupPresenter calls on its base and on the confirm popup it opens (native, looked up
+    /// by name): the delayed touch-focus check and the popup's result.</summary>
+    protected Cysharp.Threading.Tasks.UniTask DelayForceTouchFocusAsync() =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("DelayForceTouchFocusAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    public Cysharp.Threading.Tasks.UniTask<T> GetResultAsync<T>() =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "GetResultAsync", "Cysharp.Threading.Tasks.UniTask<T>"), this));
 }

@@ -45,4 +45,14 @@ public unsafe partial class InventoryGoodsSlotModel
 public partial class InventoryGoodsSlotModel
 {
     public GoodsSlotModel Model => NativeMember.Object<InventoryGoodsSlotModel, GoodsSlotModel>(this, "get_Model", "GoodsSlotModel");
+
+    // The members WeaponRepairPopupPresenter calls (native, looked up by name): the goods of one item, whether its
+    // durability can be repaired, and the cost of the repair.
+    public UniRx.ReactiveProperty<GoodsDataModel> GoodsByOne =>
+        NativeMember.Object<InventoryGoodsSlotModel, UniRx.ReactiveProperty<GoodsDataModel>>(this, "get_GoodsByOne", "UniRx.ReactiveProperty<GoodsDataModel>");
+
+    public UniRx.ReactiveProperty<bool> IsDurabilityCanRepair =>
+        NativeMember.Object<InventoryGoodsSlotModel, UniRx.ReactiveProperty<bool>>(this, "get_IsDurabilityCanRepair", "UniRx.ReactiveProperty<System.Boolean>");
+
+    public int GetRepairCost() => NativeMember.Value<InventoryGoodsSlotModel, int>(this, "GetRepairCost", "System.Int32");
 }

@@ -137,6 +137,7 @@ public class MaterializeGoodsSystem : Il2CppSystem.Object
 public enum Sfx
 {
     signal_div_1,
+    System,
 }
 
 public static class LootingTaskExtensions

@@ -18,4 +18,41 @@ public unsafe partial class PlayerInventoryPanelModel
 
     public Il2CppSystem.Collections.Generic.List<InventoryGoodsSlotModel> ItemSlots =>
         NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<InventoryGoodsSlotModel>>(NativeMember.Call(Method("get_ItemSlots", "System.Collections.Generic.List<InventoryGoodsSlotModel>"), this));
+
+    // The members WeaponRepairPopupPresenter calls (native, looked up by name).
+    public UniRx.ReactiveProperty<GameCommon.Enum.EGoodsSlotCategory> CurrentEquipmentCategoryType =>
+        NativeMember.Wrap<UniRx.ReactiveProperty<GameCommon.Enum.EGoodsSlotCategory>>(NativeMember.Call(Method("get_CurrentEquipmentCategoryType", "UniRx.ReactiveProperty<GameCommon.Enum.EGoodsSlotCategory>"), this));
+
+    public UniRx.ReactiveProperty<bool> IsFocus => NativeMember.Wrap<UniRx.ReactiveProperty<bool>>(NativeMember.Call(Method("get_IsFocus", "UniRx.ReactiveProperty<System.Boolean>"), this));
+
+    public UniRx.ReactiveProperty<int> CurrentSelectionSlotIndex =>
+        NativeMember.Wrap<UniRx.ReactiveProperty<int>>(NativeMember.Call(Method("get_CurrentSelectionSlotIndex", "UniRx.ReactiveProperty<System.Int32>"), this));
+
+    public Il2CppSystem.Collections.Generic.List<InventoryGoodsSlotModel> InventoryGoodsList =>
+        NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<InventoryGoodsSlotModel>>(NativeMember.Call(Method("get_InventoryGoodsList", "System.Collections.Generic.List<InventoryGoodsSlotModel>"), this));
+
+    public void UpdateGoodsList() => NativeMember.Call(Method("UpdateGoodsList", "System.Void"), this);
+
+    public void UpdateMaxCount() => NativeMember.Call(Method("UpdateMaxCount", "System.Void"), this);
+
+    public void ApplyEffectGoods(int goodsCode) => NativeMember.Call(Method("ApplyEffectGoods", "System.Void", "System.Int32"), this, (IntPtr)(&goodsCode));
+
+    public void SelectSlot(int index) => NativeMember.Call(Method("SelectSlot", "System.Void", "System.Int32"), this, (IntPtr)(&index));
+
+    public Action<InventoryGoodsSlotModel> OnOneClick
+    {
+        set => NativeMember.Call(Method("set_OnOneClick", "System.Void", "System.Action<InventoryGoodsSlotModel>"), this, IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value)));
+    }
+
+    public event Action<System.Collections.Generic.IList<GoodsSlotChangeData>> OnSlotChanged
+    {
+        add => NativeMember.Accessor<PlayerInventoryPanelModel>(this, "add_OnSlotChanged", "System.Action<System.Collections.Generic.IList<GoodsSlotChangeData>>", Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<System.Collections.Generic.IList<GoodsSlotChangeData>>>(value));
+        remove => NativeMember.Accessor<PlayerInventoryPanelModel>(this, "remove_OnSlotChanged", "System.Action<System.Collections.Generic.IList<GoodsSlotChangeData>>", Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<System.Collections.Generic.IList<GoodsSlotChangeData>>>(value));
+    }
+
+    public event Action<InventoryGoodsSlotModel> OnGoodsButtonBind
+    {
+        add => NativeMember.Accessor<PlayerInventoryPanelModel>(this, "add_OnGoodsButtonBind", "System.Action<InventoryGoodsSlotModel>", Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value));
+        remove => NativeMember.Accessor<PlayerInventoryPanelModel>(this, "remove_OnGoodsButtonBind", "System.Action<InventoryGoodsSlotModel>", Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<InventoryGoodsSlotModel>>(value));
+    }
 }

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik;
 using UnityEngine.InputSystem;
 
-public class RepairConfirmPopupPresenter : GamePopupPresenter
+public partial class RepairConfirmPopupPresenter : GamePopupPresenter
 {
 	public unsafe GameInputManager GameInputManager
 	{

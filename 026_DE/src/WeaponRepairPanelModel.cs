@@ -2,7 +2,7 @@ using GameCommon.Data;
 using UniRx;
 using DE.Scenes.MVP_Base;
 
-public class WeaponRepairPanelModel : BasePanelModel
+public partial class WeaponRepairPanelModel : BasePanelModel
 {
     public ReactiveProperty<Goods> RxSelectedGoods { get; set; }
 

@@ -9,6 +9,7 @@ using MibeVik.Popup;
 using GameCommon.Data;
 using GameCommon.Enum;
 using MibeVik;
+using De.InGame;
 
 // 장비 수리 팝업 프레젠터
 public class WeaponRepairPopupPresenter : GamePopupPresenter

@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// and the lowercase ones read and write the backing fields in place. All state lives in the native
 /// object, so two wrappers for the same pointer see the same values.
 /// </summary>
-public class WeaponRepairPopupView : View
+public partial class WeaponRepairPopupView : View
 {
 	static WeaponRepairPopupView()
 	{

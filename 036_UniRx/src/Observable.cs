@@ -133,6 +133,26 @@ namespace UniRx
             internal static IntPtr Pointer = MakeGeneric<T>(NativeMethodInfoPtr_TakeUntilDestroy_Public_Static_IObservable_1_T_IObservable_1_T_Component_0);
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_IObservable_1_T_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), true, "AsObservable", "System.IObservable<T>", "System.IObservable<T>");
+
+        /// <summary>The source's values, hidden behind a plain observable (WeaponRepairPopupPresenter).</summary>
+        public static unsafe Il2CppSystem.IObservable<T> AsObservable<T>(this Il2CppSystem.IObservable<T> source)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AsObservable<T>.Pointer, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IObservable<T>>(result);
+        }
+
+        /// <summary>AsObservable, for a wrapper that is a managed observable (a subject, a reactive property): the same native object.</summary>
+        public static Il2CppSystem.IObservable<T> AsObservable<T>(this IObservable<T> source) => AsNative(source).AsObservable();
+
+        private sealed class MethodInfoStoreGeneric_AsObservable<T>
+        {
+            internal static IntPtr Pointer = MakeGeneric<T>(NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_IObservable_1_T_0);
+        }
+
         private sealed class MethodInfoStoreGeneric_Where<T>
         {
             internal static IntPtr Pointer = MakeGeneric<T>(NativeMethodInfoPtr_Where_Public_Static_IObservable_1_T_IObservable_1_T_Func_2_T_Boolean_0);

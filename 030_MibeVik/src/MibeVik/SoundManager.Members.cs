@@ -19,4 +19,12 @@ public partial class SoundManager
     }
 
     public void SlotSelect() => NativeMember.Call<SoundManager>(this, "SlotSelect", "System.Void");
+    /// <summary>The native PlaySfx of a sound and its variation (WeaponRepairPopupPresenter), looked up by name.</summary>
+    public unsafe void PlaySfx(Sfx sfx, SystemSfxVariation variation)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &sfx;
+        args[1] = &variation;
+        NativeMember.Call<SoundManager>(this, "PlaySfx", "System.Void", args, "Sfx", "SystemSfxVariation");
+    }
 }

@@ -23,4 +23,17 @@ public class ValueTuple<T1, T2> : Il2CppSystem.ValueType
     public ValueTuple(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>The second element, read from the boxed pair (the native field looked up by name).</summary>
+    public T2 Item2 => IL2CPP.PointerToValueGeneric<T2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item2")), true, false);
+
+    /// <summary>A new boxed pair of the two values (the native .ctor, looked up by name).</summary>
+    public unsafe ValueTuple(T1 item1, T2 item2) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = typeof(T1).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref item1) : IL2CPP.Il2CppObjectBaseToPtr((object)item1);
+        args[1] = typeof(T2).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref item2) : IL2CPP.Il2CppObjectBaseToPtr((object)item2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void", "T1", "T2"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

@@ -75,4 +75,12 @@ public partial class PopupManager
     /// and the setting, looked up by name); what it gives back, as the caller's TResult.</summary>
     public TResult Show<TPresenter, TSetting, TResult>(TSetting setting) =>
         NativeMember.Wrap<TResult>(NativeMember.Call(NativeGeneric.Close<TPresenter, TSetting>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "Show", "TResult", "TSetting"), this, IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)setting)));
+    /// <summary>The native generic OpenPopup, closed over the popup's type (WeaponRepairPopupPresenter): opens it on the layer
+    /// with its data; the task gives back the popup opened.</summary>
+    public unsafe UniTask<T> OpenPopup<T>(EPopupLayer layer, Il2CppSystem.Object data) =>
+        NativeMember.Wrap<UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "OpenPopup", "Cysharp.Threading.Tasks.UniTask<T>", "MibeVik.Popup.EPopupLayer", "System.Object"), this, (IntPtr)(&layer), IL2CPP.Il2CppObjectBaseToPtr(data)));
+
+    /// <summary>The native ClosePopup of a popup (looked up by name).</summary>
+    public UniTask ClosePopup(BasePopupPresenter popup) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "ClosePopup", "Cysharp.Threading.Tasks.UniTask", "MibeVik.Popup.BasePopupPresenter"), this, IL2CPP.Il2CppObjectBaseToPtr(popup)));
 }

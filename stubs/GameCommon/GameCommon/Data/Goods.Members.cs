@@ -55,4 +55,16 @@ public partial class Goods
             return result == IntPtr.Zero ? default : *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    /// <summary>The goods' code (the native getter); WeaponRepairPopupPresenter sends it in a repair request.</summary>
+    public unsafe int GoodsCode
+    {
+        get
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_GoodsCode", "System.Int32");
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? 0 : *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

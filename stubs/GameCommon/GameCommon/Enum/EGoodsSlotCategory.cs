@@ -5,4 +5,5 @@ namespace GameCommon.Enum;
 public enum EGoodsSlotCategory
 {
     None,
+    Weapon,
 }

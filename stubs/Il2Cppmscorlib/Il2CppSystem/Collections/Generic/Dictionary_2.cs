@@ -24,6 +24,13 @@ public class Dictionary<T1, T2> : Il2CppSystem.Object, System.Collections.Generi
     {
     }
 
+    /// <summary>A new empty native dictionary (the native .ctor, looked up by name).</summary>
+    public unsafe Dictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<T1, T2>>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Dictionary<T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_ContainsKey_Public_Virtual_Final_New_Boolean_TKey_0;
     private static readonly IntPtr NativeMethodInfoPtr_TryGetValue_Public_Virtual_Final_New_Boolean_TKey_byref_TValue_0;
@@ -147,6 +154,14 @@ public class Dictionary<T1, T2> : Il2CppSystem.Object, System.Collections.Generi
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TValue_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T2>(result, false, true);
+        }
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = Argument(ref key);
+            args[1] = typeof(T2).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((object)value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Dictionary<T1, T2>>.NativeClassPtr, false, "set_Item", "System.Void", "TKey", "TValue"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 

@@ -1,5 +1,6 @@
 // Stand-in for mscorlib's List`1 as the interop layer wraps it (the rest of List_1.cs): the indexer's getter that
-// TextSlotScrollerPresenter reads, the native get_Item looked up by name.
+// TextSlotScrollerPresenter reads, the native get_Item looked up by name; AddRange, which
+// WeaponRepairPopupPresenter calls.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,5 +19,14 @@ public partial class List<T>
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
+    }
+    /// <summary>The native AddRange: appends the items of another list.</summary>
+    public unsafe void AddRange(List<T> collection)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<List<T>>.NativeClassPtr, false, "AddRange", "System.Void", "System.Collections.Generic.IEnumerable<T>");
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(collection);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
