@@ -140,6 +140,7 @@ namespace De.Scenes
     public enum Sfx
     {
         signal_div_1,
+        System,
     }
 }
 
