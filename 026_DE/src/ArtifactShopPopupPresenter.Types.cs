@@ -8,9 +8,9 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-namespace De.InGame
+namespace De.Sound
 {
-    // In De.InGame (which the presenter imports), apart from LootingInventoryPanelPresenter's Sfx enum in De.Scenes.
+    // In a namespace of its own (the presenter imports it), apart from the Sfx enum in De.Scenes that other callers import.
     public static class Sfx
     {
         public static class Common
@@ -20,7 +20,7 @@ namespace De.InGame
                 get
                 {
                     IntPtr value = IntPtr.Zero;
-                    IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame", "Sfx"), "Common"), "SFX_UI_POPUP_OPEN"), &value);
+                    IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Sound", "Sfx"), "Common"), "SFX_UI_POPUP_OPEN"), &value);
                     return IL2CPP.Il2CppStringToManaged(value);
                 }
             }

@@ -10,6 +10,7 @@ using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
 using MibeVik;
 using De.InGame;
+using De.Sound;
 
 public class ArtifactShopPopupPresenter : GamePopupPresenter
 {

@@ -133,7 +133,7 @@ public class MaterializeGoodsSystem : Il2CppSystem.Object
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MaterializeGoodsSystem>.NativeClassPtr, false, "SaveState", "System.Void", "PlayerModel"), null, IL2CPP.Il2CppObjectBaseToPtr(model));
 }
 
-// In De.Scenes (which its caller imports), apart from ArtifactShopPopupPresenter's Sfx class in De.InGame.
+// In De.Scenes (which its callers import), apart from ArtifactShopPopupPresenter's Sfx class in De.Sound.
 namespace De.Scenes
 {
     /// <summary>The sounds the player plays.</summary>

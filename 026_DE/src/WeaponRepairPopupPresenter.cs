@@ -10,6 +10,7 @@ using GameCommon.Data;
 using GameCommon.Enum;
 using MibeVik;
 using De.InGame;
+using De.Scenes;
 
 // 장비 수리 팝업 프레젠터
 public class WeaponRepairPopupPresenter : GamePopupPresenter

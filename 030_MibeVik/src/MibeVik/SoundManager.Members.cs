@@ -20,7 +20,7 @@ public partial class SoundManager
 
     public void SlotSelect() => NativeMember.Call<SoundManager>(this, "SlotSelect", "System.Void");
     /// <summary>The native PlaySfx of a sound and its variation (WeaponRepairPopupPresenter), looked up by name.</summary>
-    public unsafe void PlaySfx(Sfx sfx, SystemSfxVariation variation)
+    public unsafe void PlaySfx(De.Scenes.Sfx sfx, SystemSfxVariation variation)
     {
         void** args = stackalloc void*[2];
         args[0] = &sfx;
