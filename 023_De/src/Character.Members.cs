@@ -21,3 +21,9 @@ public partial class Character
 {
     public CharacterModel Model => NativeMember.Object<Character, CharacterModel>(this, "get_Model", "CharacterModel");
 }
+
+/// <summary>The character's level, which SkillSelectPopupPresenter reads (the native getter looked up by name).</summary>
+public partial class Character
+{
+    public CharacterLevel CharacterLevel => NativeMember.Object<Character, CharacterLevel>(this, "get_CharacterLevel", "CharacterLevel");
+}

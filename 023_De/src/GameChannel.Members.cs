@@ -12,3 +12,22 @@ public partial class GameChannel
     public void Broadcast(GameEvent gameEvent) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "Broadcast", "System.Void", "GameEvent"), this, IL2CPP.Il2CppObjectBaseToPtr(gameEvent));
 }
+
+/// <summary>The status event SkillSelectPopupPresenter publishes (native, looked up by name): the event of a player's
+/// changed status and publishing it.</summary>
+public partial class GameChannel
+{
+    public void PublishPlayerStatusChanged(PlayerStatusEvent statusEvent) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, false, "PublishPlayerStatusChanged", "System.Void", "GameChannel/PlayerStatusEvent"), this, IL2CPP.Il2CppObjectBaseToPtr(statusEvent));
+
+    public class PlayerStatusEvent : Il2CppSystem.Object
+    {
+        static PlayerStatusEvent() => Il2CppClassPointerStore<PlayerStatusEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameChannel>.NativeClassPtr, "PlayerStatusEvent");
+
+        public PlayerStatusEvent(System.IntPtr pointer) : base(pointer) { }
+
+        public unsafe PlayerStatusEvent(GamePlayer player, PlayerStatusEnum status)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerStatusEvent>.NativeClassPtr)) =>
+            NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusEvent>.NativeClassPtr, false, ".ctor", "System.Void", "GamePlayer", "PlayerStatusEnum"), this, IL2CPP.Il2CppObjectBaseToPtr(player), (System.IntPtr)(&status));
+    }
+}

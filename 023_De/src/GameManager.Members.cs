@@ -112,3 +112,16 @@ public partial class GameManager
 
     public MainUIRoot MainUIRoot => NativeMember.Object<GameManager, MainUIRoot>(this, "get_MainUIRoot", "MainUIRoot");
 }
+
+/// <summary>The members SkillSelectPopupPresenter calls (native, looked up by name): the table and text databases,
+/// the game's state and saving the settings.</summary>
+public partial class GameManager
+{
+    public Database Database => NativeMember.Object<GameManager, Database>(this, "get_Database", "Database");
+
+    public LanguageDatabase LanguageDatabase => NativeMember.Object<GameManager, LanguageDatabase>(this, "get_LanguageDatabase", "LanguageDatabase");
+
+    public GameState CurrentGameState => NativeMember.Value<GameManager, GameState>(this, "get_CurrentGameState", "GameState");
+
+    public void SaveSetting() => NativeMember.Call<GameManager>(this, "SaveSetting", "System.Void");
+}

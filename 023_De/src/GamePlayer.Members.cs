@@ -44,3 +44,14 @@ public partial class GamePlayer
     public void AddComponent(ItemPlayerData component) =>
         NativeMember.Call(Method("AddComponent", "System.Void", "ItemPlayerData"), this, IL2CPP.Il2CppObjectBaseToPtr(component));
 }
+
+// The members SkillSelectPopupPresenter reads (native getters looked up by name): the first skill slot's number, how
+// many skill slots are active, and the player's skills.
+public partial class GamePlayer
+{
+    public int StartSkillNumber => NativeMember.Unbox<int>(NativeMember.Call(Method("get_StartSkillNumber", "System.Int32"), this));
+
+    public int ActiveSkillSlotCount => NativeMember.Unbox<int>(NativeMember.Call(Method("get_ActiveSkillSlotCount", "System.Int32"), this));
+
+    public PlayerSkill PlayerSkill => NativeMember.Wrap<PlayerSkill>(NativeMember.Call(Method("get_PlayerSkill", "PlayerSkill"), this));
+}

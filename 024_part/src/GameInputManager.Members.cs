@@ -162,3 +162,9 @@ public partial class GameInputManager
     /// <summary>The native PlayerInputActionManager getter (looked up by name): where CampaignPopupPresenter reads its maps.</summary>
     public PlayerInputActionManager PlayerInputActionManager => NativeMember.Wrap<PlayerInputActionManager>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, false, "get_PlayerInputActionManager", "PlayerInputActionManager"), this));
 }
+
+/// <summary>Whether the UI input actions are on, which SkillSelectPopupPresenter asks (the native getter looked up by name).</summary>
+public partial class GameInputManager
+{
+    public bool IsUIInputActionsEnabled => NativeMember.Value<GameInputManager, bool>(this, "get_IsUIInputActionsEnabled", "System.Boolean");
+}

@@ -79,5 +79,14 @@ public partial class InputActions
 		public InputAction LeftTriggerButton => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_LeftTriggerButton");
 
 		public InputAction RightTriggerButton => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_RightTriggerButton");
+
+		// The moves SkillSelectPopupPresenter's input handler compares against (native getters looked up by name).
+		public InputAction Left => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Left");
+
+		public InputAction Right => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Right");
+
+		public InputAction Up => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Up");
+
+		public InputAction Down => UiNavigation.Action(this, Il2CppClassPointerStore<UiActions>.NativeClassPtr, "get_Down");
 	}
 }

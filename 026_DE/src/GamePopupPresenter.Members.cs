@@ -93,4 +93,27 @@ public abstract partial class GamePopupPresenter
     /// <summary>The native GameInputManager getter (looked up by name): the input manager as the base holds it
     /// (CampaignPopupPresenter casts it to the game's).</summary>
     protected MibeVik.Popup.InputManager GameInputManager => NativeMember.Wrap<MibeVik.Popup.InputManager>(Call("get_GameInputManager", "MibeVik.Popup.InputManager"));
+
+    /// <summary>The members SkillSelectPopupPresenter calls on its base (native, looked up by name): a service of the popup's
+    /// scope (the generic method closed over T), the game manager, a sound, the view manager field, the closing and saving
+    /// calls, and the input event its handler joins.</summary>
+    protected T Get<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "Get", "T"), this));
+
+    protected GameManager GameManager => NativeMember.Wrap<GameManager>(Call("get_GameManager", "GameManager"));
+
+    protected void PlaySound(string name) => Call("PlaySound", "System.Void", new[] { "System.String" }, IL2CPP.ManagedStringToIl2Cpp(name));
+
+    protected MibeVik.Mvp.View _viewManager => NativeMember.Object<MibeVik.Mvp.View>(this, NativeFieldInfoPtr__viewManager);
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__viewManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GamePopupPresenter"), "_viewManager");
+
+    protected void CloseAfterClearCommands() => Call("CloseAfterClearCommands", "System.Void");
+
+    protected void SaveSkillTransfer() => Call("SaveSkillTransfer", "System.Void");
+
+    protected event System.Action<UnityEngine.InputSystem.InputAction.CallbackContext> Action
+    {
+        add => Call("add_Action", "System.Void", new[] { "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>" }, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>>(value)));
+        remove => Call("remove_Action", "System.Void", new[] { "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>" }, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>>(value)));
+    }
 }

@@ -13,7 +13,7 @@ using De.Scenes;
 /// Data for one list entry: skill id, trial slot and equipped slot. The values live in native
 /// memory and are read and written in place.
 /// </summary>
-public class SkillSelectInfoSlotModel : BaseSlotModel<SkillSelectInfoSlotModel>
+public partial class SkillSelectInfoSlotModel : BaseSlotModel<SkillSelectInfoSlotModel>
 {
     private static readonly IntPtr NativeFieldInfoPtr_SkillId;
 

@@ -14,7 +14,7 @@ using UnityEngine.UI;
 /// lowercase properties read and write the backing fields directly at their native offsets and skip
 /// whatever the getters do.
 /// </summary>
-public class SkillSelectPopupView : View
+public partial class SkillSelectPopupView : View
 {
     /// <summary>
     /// Native field handles, filled by the static constructor. They give field offsets for the

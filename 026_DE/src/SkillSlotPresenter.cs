@@ -9,7 +9,7 @@ using De.Scenes;
 public class SkillSlotModel : BaseSlotModel<SkillSlotModel>
 {
     public int SlotIndex;
-    public ESkillSlotType SlotType;
+    public SkillSlotType SlotType;
     public bool ShowLockIcon;
     /// <summary>
     /// Holds the skill in this slot; subscribers are notified when the skill changes.

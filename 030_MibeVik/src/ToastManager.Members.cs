@@ -24,6 +24,10 @@ public partial class ToastManager
     public static void ShowToast(string message) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "ShowToast", "System.Void", "System.String"), null, IL2CPP.ManagedStringToIl2Cpp(message));
 
+    /// <summary>Shows a toast of that text (SkillSelectPopupPresenter; the native one-argument Show).</summary>
+    public void Show(string text) =>
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "Show", "System.Void", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(text));
+
     public unsafe void Show(string text, int value) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "Show", "System.Void", "System.String", "System.Int32"), this, IL2CPP.ManagedStringToIl2Cpp(text), (System.IntPtr)(&value));
     /// <summary>Shows a toast of that message in that frame.</summary>

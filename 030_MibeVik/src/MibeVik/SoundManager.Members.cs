@@ -20,3 +20,14 @@ public partial class SoundManager
 
     public void SlotSelect() => NativeMember.Call<SoundManager>(this, "SlotSelect", "System.Void");
 }
+
+/// <summary>The one-shot effect SkillSelectPopupPresenter plays (the native method looked up by name).</summary>
+public partial class SoundManager
+{
+    public unsafe void PlaySfxOneShot(string name)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+        NativeMember.Call<SoundManager>(this, "PlaySfxOneShot", "System.Void", args, "System.String");
+    }
+}

@@ -38,4 +38,29 @@ public partial class SkillSelectScrollerModel
         add => NativeMember.Call(Method("add_ClickSkillSelectInfoSlotEvent", "System.Void", "System.Action<SkillSelectInfoSlotModel>"), this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<SkillSelectInfoSlotModel>>(value)));
         remove => NativeMember.Call(Method("remove_ClickSkillSelectInfoSlotEvent", "System.Void", "System.Action<SkillSelectInfoSlotModel>"), this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<SkillSelectInfoSlotModel>>(value)));
     }
+
+    // The members SkillSelectPopupPresenter calls (native, looked up by name): refreshing the list and its slots, the
+    // tab and click streams, the focus, the slot cells and the focused cell's index.
+    public void Refresh() => NativeMember.Call(Method("Refresh", "System.Void"), this);
+
+    public Il2CppSystem.IObservable<int> OnTab => NativeMember.Wrap<Il2CppSystem.IObservable<int>>(NativeMember.Call(Method("get_OnTab", "System.IObservable<System.Int32>"), this));
+
+    public Il2CppSystem.IObservable<int> OnClick => NativeMember.Wrap<Il2CppSystem.IObservable<int>>(NativeMember.Call(Method("get_OnClick", "System.IObservable<System.Int32>"), this));
+
+    public void SetFocus(SkillSlotModel slot) => NativeMember.Call(Method("SetFocus", "System.Void", "SkillSlotModel"), this, IL2CPP.Il2CppObjectBaseToPtr(slot));
+
+    public void RefreshSlots(Character character) => NativeMember.Call(Method("RefreshSlots", "System.Void", "Character"), this, IL2CPP.Il2CppObjectBaseToPtr(character));
+
+    public System.Collections.Generic.List<SkillSlotModel> GetMyCells()
+    {
+        var cells = NativeMember.Wrap<Il2CppSystem.Collections.Generic.List<SkillSlotModel>>(NativeMember.Call(Method("GetMyCells", "System.Collections.Generic.List<SkillSlotModel>"), this));
+        var result = new System.Collections.Generic.List<SkillSlotModel>();
+        for (int i = 0; cells != null && i < cells.Count; i++)
+            result.Add(cells[i]);
+        return result;
+    }
+
+    public int GetFocusedCellIndex() => NativeMember.Unbox<int>(NativeMember.Call(Method("GetFocusedCellIndex", "System.Int32"), this));
+
+    public void RefreshActivateSkillTxt() => NativeMember.Call(Method("RefreshActivateSkillTxt", "System.Void"), this);
 }
