@@ -31,3 +31,14 @@ public partial class GameChannel
             NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusEvent>.NativeClassPtr, false, ".ctor", "System.Void", "GamePlayer", "PlayerStatusEnum"), this, IL2CPP.Il2CppObjectBaseToPtr(player), (System.IntPtr)(&status));
     }
 }
+
+// The member BossMonsterHudPresenter calls: GetChannel, the channel of a number (the native method looked up by name).
+public partial class GameChannel
+{
+    public unsafe GameChannel GetChannel(int index)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &index;
+        return NativeMember.Object<GameChannel, GameChannel>(this, "GetChannel", "GameChannel", args, "System.Int32");
+    }
+}
