@@ -116,4 +116,12 @@ public abstract partial class GamePopupPresenter
         add => Call("add_Action", "System.Void", new[] { "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>" }, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>>(value)));
         remove => Call("remove_Action", "System.Void", new[] { "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>" }, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>>(value)));
     }
+
+    /// <summary>The members WeaponRepairPopupPresenter calls on its base and on the confirm popup it opens (native, looked up
+    /// by name): the delayed touch-focus check and the popup's result.</summary>
+    protected Cysharp.Threading.Tasks.UniTask DelayForceTouchFocusAsync() =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(Call("DelayForceTouchFocusAsync", "Cysharp.Threading.Tasks.UniTask"));
+
+    public Cysharp.Threading.Tasks.UniTask<T> GetResultAsync<T>() =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "GetResultAsync", "Cysharp.Threading.Tasks.UniTask<T>"), this));
 }
