@@ -28,3 +28,14 @@ public partial class SoundManager
         NativeMember.Call<SoundManager>(this, "PlaySfx", "System.Void", args, "Sfx", "SystemSfxVariation");
     }
 }
+
+/// <summary>The one-shot effect SkillSelectPopupPresenter plays (the native method looked up by name).</summary>
+public partial class SoundManager
+{
+    public unsafe void PlaySfxOneShot(string name)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+        NativeMember.Call<SoundManager>(this, "PlaySfxOneShot", "System.Void", args, "System.String");
+    }
+}
