@@ -34,7 +34,7 @@ public unsafe class WeaponRepairPopupPresenterTests
         Answer<ReactiveProperty<bool>>("set_Value", "System.Void", (self, args) => Record(calls, names.TryGetValue(self, out var name) ? $"{name} focus {*(bool*)args[0]}" : null), "T");
         Answer<PlayerInventoryPanelModel>("SelectSlot", "System.Void", (self, args) => Record(calls, self == inventory.Pointer ? $"select {*(int*)args[0]}" : null), "System.Int32");
         Answer<WeaponRepairPopupView>("SetRepairAllFocus", "System.Void", (self, args) => Record(calls, self == view.Pointer ? $"repair-all focus {*(bool*)args[0]}" : null), "System.Boolean");
-        Answer<SoundManager>("PlaySfx", "System.Void", (self, args) => Record(calls, self == sound.Pointer ? $"sfx {*(Sfx*)args[0]} {*(SystemSfxVariation*)args[1]}" : null), "Sfx", "SystemSfxVariation");
+        Answer<SoundManager>("PlaySfx", "System.Void", (self, args) => Record(calls, self == sound.Pointer ? $"sfx {*(De.Scenes.Sfx*)args[0]} {*(SystemSfxVariation*)args[1]}" : null), "Sfx", "SystemSfxVariation");
         var type = typeof(WeaponRepairPopupPresenter);
         foreach (var (field, value) in new (string, object)[] { ("_inventoryPanelModel", inventory), ("_repairPanelModel", repair), ("_view", view), ("_soundManager", sound) })
             type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
