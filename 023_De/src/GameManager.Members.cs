@@ -114,4 +114,42 @@ public partial class GameManager
     public GoodsInventory GoodsInventory => NativeMember.Object<GameManager, GoodsInventory>(this, "get_GoodsInventory", "GoodsInventory");
 
     public MainUIRoot MainUIRoot => NativeMember.Object<GameManager, MainUIRoot>(this, "get_MainUIRoot", "MainUIRoot");
+    /// <summary>The members WeaponRepairPopupPresenter calls (native, looked up by name): the session's channel and player
+    /// manager, and a request sent to the server with the task of its answer.</summary>
+    public GameChannel GetGameChannel() => NativeMember.Object<GameManager, GameChannel>(this, "GetGameChannel", "GameChannel");
+
+    public PlayerManager GetPlayerManager() => NativeMember.Object<GameManager, PlayerManager>(this, "GetPlayerManager", "PlayerManager");
+
+    public Cysharp.Threading.Tasks.UniTask<T> RequestMessageAsync<T>(BaseMessage request) =>
+        NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "RequestMessageAsync", "Cysharp.Threading.Tasks.UniTask<T>", "BaseMessage"), this, IL2CPP.Il2CppObjectBaseToPtr(request)));
+}
+
+/// <summary>What ArtifactShopPopupPresenter reads: the static I (a native static field) and the service locator its
+/// services are awaited from (native getter), looked up by name.</summary>
+public partial class GameManager
+{
+    public static unsafe GameManager I
+    {
+        get
+        {
+            System.IntPtr value = System.IntPtr.Zero;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "I"), &value);
+            return NativeMember.Wrap<GameManager>(value);
+        }
+    }
+
+    public ServiceLocator Services => NativeMember.Object<GameManager, ServiceLocator>(this, "get_Services", "ServiceLocator");
+}
+
+/// <summary>The members SkillSelectPopupPresenter calls (native, looked up by name): the table and text databases,
+/// the game's state and saving the settings.</summary>
+public partial class GameManager
+{
+    public Database Database => NativeMember.Object<GameManager, Database>(this, "get_Database", "Database");
+
+    public LanguageDatabase LanguageDatabase => NativeMember.Object<GameManager, LanguageDatabase>(this, "get_LanguageDatabase", "LanguageDatabase");
+
+    public GameState CurrentGameState => NativeMember.Value<GameManager, GameState>(this, "get_CurrentGameState", "GameState");
+
+    public void SaveSetting() => NativeMember.Call<GameManager>(this, "SaveSetting", "System.Void");
 }

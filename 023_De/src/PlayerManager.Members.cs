@@ -217,6 +217,17 @@ public partial class PlayerManager
     public UniRx.ReactiveProperty<Playerdata> Player => NativeMember.Object<PlayerManager, UniRx.ReactiveProperty<Playerdata>>(this, "get_Player", "UniRx.ReactiveProperty<Playerdata>");
 }
 
+/// <summary>What ArtifactShopPopupPresenter reads (native members looked up by name): the player's data handle (its
+/// inventory) and an item's DB row by its index, as the column-to-value map the runtime hands back.</summary>
+public partial class PlayerManager
+{
+    public PlayerDataHandle PlayerDataHandle => NativeMember.Object<PlayerManager, PlayerDataHandle>(this, "get_PlayerDataHandle", "PlayerDataHandle");
+
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> GetDbInfo(int index) =>
+        NativeMember.Wrap<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "GetDbInfo",
+            "System.Collections.Generic.Dictionary<System.String,System.Int32>", "System.Int32"), this, (IntPtr)(&index)));
+}
+
 // The member of PlayerManager that ItemInfoPanelPresenter calls and no copy holds: the player entity of a kind (native
 // method looked up by name).
 public partial class PlayerManager
@@ -233,6 +244,8 @@ public partial class PlayerManager
 
     public Cysharp.Threading.Tasks.UniTask<PlayerModel> PlayerModelReady =>
         NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask<PlayerModel>>(NativeMember.Call<PlayerManager>(this, "get_PlayerModelReady", "Cysharp.Threading.Tasks.UniTask<PlayerModel>"));
+    /// <summary>The player playing now (WeaponRepairPopupPresenter), the native GetCurrentPlayer looked up by name.</summary>
+    public GamePlayer GetCurrentPlayer() => NativeMember.Object<PlayerManager, GamePlayer>(this, "GetCurrentPlayer", "GamePlayer");
 }
 
 // The members SquadPageJoinedPanelPresenter reads (native getters looked up by name).

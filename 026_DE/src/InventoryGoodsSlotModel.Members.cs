@@ -74,8 +74,26 @@ public unsafe partial class InventoryGoodsSlotModel
     }
 }
 
+/// <summary>What ArtifactShopPopupPresenter reads: the slot's goods (Info) and its click button (native getters, looked up by name).</summary>
+public partial class InventoryGoodsSlotModel
+{
+    public GameCommon.Data.Goods Info => NativeMember.Object<InventoryGoodsSlotModel, GameCommon.Data.Goods>(this, "get_Info", "GameCommon.Data.Goods");
+
+    public PointButton PointButton => NativeMember.Object<InventoryGoodsSlotModel, PointButton>(this, "get_PointButton", "PointButton");
+}
+
 // The member LootingInventoryPanelPresenter reads: the goods slot model the slot shows (the native getter).
 public partial class InventoryGoodsSlotModel
 {
     public GoodsSlotModel Model => NativeMember.Object<InventoryGoodsSlotModel, GoodsSlotModel>(this, "get_Model", "GoodsSlotModel");
+
+    // The members WeaponRepairPopupPresenter calls (native, looked up by name): the goods of one item, whether its
+    // durability can be repaired, and the cost of the repair.
+    public UniRx.ReactiveProperty<GoodsDataModel> GoodsByOne =>
+        NativeMember.Object<InventoryGoodsSlotModel, UniRx.ReactiveProperty<GoodsDataModel>>(this, "get_GoodsByOne", "UniRx.ReactiveProperty<GoodsDataModel>");
+
+    public UniRx.ReactiveProperty<bool> IsDurabilityCanRepair =>
+        NativeMember.Object<InventoryGoodsSlotModel, UniRx.ReactiveProperty<bool>>(this, "get_IsDurabilityCanRepair", "UniRx.ReactiveProperty<System.Boolean>");
+
+    public int GetRepairCost() => NativeMember.Value<InventoryGoodsSlotModel, int>(this, "GetRepairCost", "System.Int32");
 }

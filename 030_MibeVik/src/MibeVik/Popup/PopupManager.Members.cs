@@ -79,4 +79,26 @@ public partial class PopupManager
     /// <summary>The builder of a T popup in that group (the native generic Get&lt;T&gt;, looked up by name).</summary>
     public unsafe PopupBuilder Get<T>(EPopupViewGroup group) =>
         NativeMember.Wrap<PopupBuilder>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "Get", "MibeVik.Popup.PopupBuilder`1<T>", "MibeVik.Popup.EPopupViewGroup"), this, (IntPtr)(&group)));
+
+    /// <summary>The popups ArtifactShopPopupPresenter asks for (native methods looked up by name): a content select popup
+    /// with its title, exp and price, whose task ends with the choice (null: none), and an alert with its text.</summary>
+    public unsafe UniTask<bool?> NextContentSelectPopupAsync(string title, long exp, int price) =>
+        NativeMember.Wrap<UniTask<bool?>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "NextContentSelectPopupAsync", "Cysharp.Threading.Tasks.UniTask<System.Nullable<System.Boolean>>", "System.String", "System.Int64", "System.Int32"),
+            this, IL2CPP.ManagedStringToIl2Cpp(title), (IntPtr)(&exp), (IntPtr)(&price)));
+
+    /// <summary>The native NextAlertPopupAsync; it runs to its end here, so the task handed back is complete.</summary>
+    public UniTask NextAlertPopupAsync(string text)
+    {
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "NextAlertPopupAsync", "Cysharp.Threading.Tasks.UniTask", "System.String"), this, IL2CPP.ManagedStringToIl2Cpp(text));
+        return default;
+    }
+
+    /// <summary>The native generic OpenPopup, closed over the popup's type (WeaponRepairPopupPresenter): opens it on the layer
+    /// with its data; the task gives back the popup opened.</summary>
+    public unsafe UniTask<T> OpenPopup<T>(EPopupLayer layer, Il2CppSystem.Object data) =>
+        NativeMember.Wrap<UniTask<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, "OpenPopup", "Cysharp.Threading.Tasks.UniTask<T>", "MibeVik.Popup.EPopupLayer", "System.Object"), this, (IntPtr)(&layer), IL2CPP.Il2CppObjectBaseToPtr(data)));
+
+    /// <summary>The native ClosePopup of a popup (looked up by name).</summary>
+    public UniTask ClosePopup(BasePopupPresenter popup) =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "ClosePopup", "Cysharp.Threading.Tasks.UniTask", "MibeVik.Popup.BasePopupPresenter"), this, IL2CPP.Il2CppObjectBaseToPtr(popup)));
 }

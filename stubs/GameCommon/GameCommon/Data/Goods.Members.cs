@@ -45,14 +45,42 @@ public partial class Goods
         }
     }
 
-    public unsafe int ItemCount
+    public int ItemCount => GetInt32("get_ItemCount");
+}
+
+// Index, RItemCount and LPart, which ArtifactShopPopupPresenter reads (native getters looked up by name), and the equip
+// parts it tells artifacts apart by (the native nested enum; the members it names).
+public partial class Goods
+{
+    public int Index => GetInt32("get_Index");
+
+    public int RItemCount => GetInt32("get_RItemCount");
+
+    public int LPart => GetInt32("get_LPart");
+
+    private unsafe int GetInt32(string getter)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, getter, "System.Int32");
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? default : *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public enum EEquipPart
+    {
+        Artifact_RH,
+        Artifact_LH,
+    }
+
+    /// <summary>The goods' code (the native getter); WeaponRepairPopupPresenter sends it in a repair request.</summary>
+    public unsafe int GoodsCode
     {
         get
         {
-            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_ItemCount", "System.Int32");
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Goods>.NativeClassPtr, false, "get_GoodsCode", "System.Int32");
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? default : *(int*)IL2CPP.il2cpp_object_unbox(result);
+            return result == IntPtr.Zero ? 0 : *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }
