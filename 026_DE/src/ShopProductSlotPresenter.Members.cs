@@ -1,6 +1,6 @@
 // What De.Scenes.dll's ShopProductSlotPresenter lacks in its first-commit file: its native class, the pointer
-// constructor, the native fields m_root and m_button, and OnButtonLayoutChanged, SetPositionIndex and SetSelectState
-// (native methods), looked up by name.
+// constructor, the native fields m_root and m_button and OnButtonLayoutChanged (native, looked up by name), and
+// SetPositionIndex and SetSelectState, written on the slot's transform and button.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -31,10 +31,6 @@ public unsafe partial class ShopProductSlotPresenter
 
     private void OnButtonLayoutChanged() => NativeMember.Call(Method("OnButtonLayoutChanged"), this);
 
-    private void SetPositionIndex(int index) => NativeMember.Call(Method("SetPositionIndex", "System.Int32"), this, (IntPtr)(&index));
-
-    private void SetSelectState(bool selected) => NativeMember.Call(Method("SetSelectState", "System.Boolean"), this, (IntPtr)(&selected));
-
     /// <summary>What ShopProductPanelPresenter reads on each slot presenter (native getters, looked up by name): the slot's view
     /// under both its names and its model.</summary>
     public ShopProductSlotView SlotView => NativeMember.Wrap<ShopProductSlotView>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_SlotView", "ShopProductSlotView"), this));
@@ -42,4 +38,14 @@ public unsafe partial class ShopProductSlotPresenter
     public ShopProductSlotView ProductSlotView => NativeMember.Wrap<ShopProductSlotView>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_ProductSlotView", "ShopProductSlotView"), this));
 
     public new ShopProductSlotModel Model => NativeMember.Wrap<ShopProductSlotModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_Model", "ShopProductSlotModel"), this));
+
+    /// <summary>The slot's place among its column's siblings: 0 for the first of each column, 1 for the others.</summary>
+    private void SetPositionIndex(int index) => transform.SetSiblingIndex(index);
+
+    /// <summary>A selected slot's button takes the UI focus; an unselected one leaves the focus where it is.</summary>
+    private void SetSelectState(bool selected)
+    {
+        if (selected)
+            SetSelectable(m_button);
+    }
 }

@@ -56,8 +56,11 @@ public class GoodsPackage : Il2CppSystem.Object
     public Il2CppSystem.Collections.Generic.List<GoodsSlotData> Slots =>
         NativeMember.Object<GoodsPackage, Il2CppSystem.Collections.Generic.List<GoodsSlotData>>(this, "get_Slots", "System.Collections.Generic.List<GoodsSlotData>");
 
-    public unsafe GoodsSlotData GetSlotData(int category) =>
-        NativeMember.Object<GoodsPackage, GoodsSlotData>(this, "GetSlotData", "GoodsSlotData", (void**)&category, "System.Int32");
+    public unsafe GoodsSlotData GetSlotData(int category)
+    {
+        void* a = &category;
+        return NativeMember.Object<GoodsPackage, GoodsSlotData>(this, "GetSlotData", "GoodsSlotData", (void**)&a, "System.Int32");
+    }
 
     public unsafe GoodsSlotData GetSlotData(int category, int index)
     {

@@ -1,5 +1,6 @@
 // The members that De.Scenes.StashPanelPresenter calls on itself and that no copy of it (nor its base) declares:
-// native members of its class, looked up by name.
+// the base's view transform and open state (native members of its class, looked up by name), and its own outline and
+// selection refreshes, written on its cached selected slot.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -17,7 +18,10 @@ public partial class StashPanelPresenter
 
     private bool IsInded => NativeMember.Unbox<bool>(NativeMember.Call(Method("get_IsInded", "System.Boolean"), this));
 
-    private void SetOutline() => NativeMember.Call(Method("SetOutline", "System.Void"), this);
+    /// <summary>The outline (the slot's highlight) goes back to the slot that last took focus, as the stash scroller gives
+    /// it back to the selected slot when the pointer leaves; before any slot took focus there is none to outline.</summary>
+    private void SetOutline() => _cachedSelectedSlot?.SetHighlighted(true);
 
-    private void UpdateSelectedSlot() => NativeMember.Call(Method("UpdateSelectedSlot", "System.Void"), this);
+    /// <summary>The slot that last took focus shows as selected again once the counts are refreshed.</summary>
+    private void UpdateSelectedSlot() => _cachedSelectedSlot?.SetSelected(true);
 }
