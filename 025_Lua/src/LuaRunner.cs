@@ -132,7 +132,7 @@ public class LuaRunner : MonoBase {
        
         // A null args becomes an empty array. Arguments are converted to DynValue once, before the
         // coroutine starts.
-        StartCoroutine(RunLuaCoroutine(coroutine, (args ?? new Il2CppReferenceArray<Il2CppSystem.Object>(0L)).Select(arg => GlobalFunc.FixedWrapToDynValue(arg)).ToArray(),luaKey,functionName).WrapToIl2Cpp());
+        StartCoroutine(RunLuaCoroutine(coroutine, (args ?? new Il2CppReferenceArray<Il2CppSystem.Object>(0)).Select(arg => GlobalFunc.FixedWrapToDynValue(arg)).ToArray(),luaKey,functionName).WrapToIl2Cpp());
         
    
     }

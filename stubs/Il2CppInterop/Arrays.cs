@@ -103,6 +103,11 @@ public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObject
     {
     }
 
+    /// <summary>An int size makes an array too (without this it binds to the pointer constructor).</summary>
+    public Il2CppReferenceArray(int size) : this((long)size)
+    {
+    }
+
     public Il2CppReferenceArray(T[] array) : this((long)array.Length)
     {
         for (var i = 0; i < array.Length; i++) this[i] = array[i];
@@ -127,6 +132,10 @@ public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     {
     }
 
+    public Il2CppStructArray(int size) : this((long)size)
+    {
+    }
+
     public Il2CppStructArray(T[] array) : this((long)array.Length)
     {
         for (var i = 0; i < array.Length; i++) this[i] = array[i];
@@ -148,6 +157,10 @@ public class Il2CppStringArray : Il2CppArrayBase<string>
     }
 
     public Il2CppStringArray(long size) : base(AllocateArray(Il2CppClassPointerStore<string>.NativeClassPtr, IntPtr.Size, size))
+    {
+    }
+
+    public Il2CppStringArray(int size) : this((long)size)
     {
     }
 

@@ -2,6 +2,7 @@
 // native class get a native object of the nearest native base class.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.Injection;
 
@@ -16,7 +17,13 @@ public static class ClassInjector
         return IL2CPP.il2cpp_object_new(klass);
     }
 
+    /// <summary>Binds the managed object to its native one, so the object pool hands it back for its pointer. An
+    /// object made with no pointer yet (a plain C# class that chains to a wrapper's parameterless constructor) first
+    /// gets a native object of its nearest native class, so that its base classes' fields lie inside it.</summary>
     public static void DerivedConstructorBody(Il2CppObjectBase objectBase)
     {
+        if (objectBase.Pointer == IntPtr.Zero)
+            objectBase.Bind(IL2CPP.il2cpp_object_new(Il2CppRuntimeHost.NearestClass(objectBase.GetType())));
+        Il2CppObjectPool.Bind(objectBase);
     }
 }

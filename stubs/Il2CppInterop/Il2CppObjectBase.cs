@@ -17,6 +17,9 @@ public class Il2CppObjectBase
     /// <summary>The native object this wrapper stands for; zero where it holds none.</summary>
     public IntPtr Pointer => myPointer;
 
+    /// <summary>Gives a wrapper made with no pointer its native object (ClassInjector.DerivedConstructorBody).</summary>
+    internal void Bind(IntPtr pointer) => myPointer = pointer;
+
     /// <summary>The same native object seen through another wrapper type; null where its class is not
     /// that type's class or one derived from it.</summary>
     public T TryCast<T>() where T : Il2CppObjectBase

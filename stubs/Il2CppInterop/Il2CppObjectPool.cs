@@ -10,6 +10,9 @@ public static class Il2CppObjectPool
 {
     private static readonly ConcurrentDictionary<(IntPtr, Type), object> Wrappers = new();
 
+    /// <summary>The managed objects that made their native object themselves (ClassInjector.DerivedConstructorBody).</summary>
+    private static readonly ConcurrentDictionary<IntPtr, WeakReference<Il2CppObjectBase>> Bound = new();
+
     public static T Get<T>(IntPtr ptr)
     {
         if (ptr == IntPtr.Zero) return default;
@@ -20,20 +23,34 @@ public static class Il2CppObjectPool
     {
         if (ptr == IntPtr.Zero) return null;
         if (type == typeof(string)) return IL2CPP.Il2CppStringToManaged(ptr);
+        if (Bound.TryGetValue(ptr, out var bound) && bound.TryGetTarget(out var self) && type.IsInstanceOfType(self))
+            return self;
         if (type.IsInterface)
             // An object seen through an interface is the wrapper of its own class, which implements it.
             type = WrapperOf(ptr, type);
+        else if (ManagedOf(ptr) is { } own && own != type && type.IsAssignableFrom(own) && !own.IsAbstract && own.GetConstructor(new[] { typeof(IntPtr) }) != null)
+            // An object handed out as its base is the wrapper of its own class, so `as` casts it down.
+            type = own;
         return Wrappers.GetOrAdd((ptr, type), key => Activator.CreateInstance(key.Item2, key.Item1));
+    }
+
+    internal static void Bind(Il2CppObjectBase self)
+    {
+        Bound[self.Pointer] = new WeakReference<Il2CppObjectBase>(self);
+    }
+
+    private static Type ManagedOf(IntPtr ptr)
+    {
+        var klass = Il2CppRuntimeHost.ClassOf(ptr);
+        lock (Il2CppRuntimeHost.Gate)
+            return Il2CppRuntimeHost.Classes.TryGetValue(klass, out var info) ? info.Managed : null;
     }
 
     private static Type WrapperOf(IntPtr ptr, Type contract)
     {
-        var klass = Il2CppRuntimeHost.ClassOf(ptr);
-        Type managed;
-        lock (Il2CppRuntimeHost.Gate)
-            managed = Il2CppRuntimeHost.Classes.TryGetValue(klass, out var info) ? info.Managed : null;
+        var managed = ManagedOf(ptr);
         if (managed == null || managed.IsInterface || !contract.IsAssignableFrom(managed))
-            throw new InvalidCastException($"The native class {Il2CppRuntimeHost.ClassName(klass)} has no wrapper that implements {contract}.");
+            throw new InvalidCastException($"The native class {Il2CppRuntimeHost.ClassName(Il2CppRuntimeHost.ClassOf(ptr))} has no wrapper that implements {contract}.");
         return managed;
     }
 }

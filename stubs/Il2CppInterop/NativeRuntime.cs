@@ -251,6 +251,17 @@ public static unsafe class Il2CppRuntimeHost
         return null;
     }
 
+    /// <summary>The native class of the managed type or of its nearest base that has one.</summary>
+    internal static IntPtr NearestClass(Type type)
+    {
+        for (var t = type; t != null; t = t.BaseType)
+        {
+            var handle = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty(nameof(Il2CppClassPointerStore<object>.NativeClassPtr)).GetValue(null);
+            if (handle != IntPtr.Zero) return handle;
+        }
+        throw new InvalidOperationException($"{type} has no native class.");
+    }
+
     /// <summary>Lays out the class's instance fields after its base class's, once; returns the
     /// instance size, header included.</summary>
     internal static int Layout(NativeClass klass)

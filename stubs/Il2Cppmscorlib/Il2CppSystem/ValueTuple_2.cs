@@ -13,9 +13,12 @@ public class ValueTuple<T1, T2> : Il2CppSystem.ValueType
     {
         Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueTuple`2"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
         NativeFieldInfoPtr_Item1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item1");
+        NativeFieldInfoPtr_Item2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item2");
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_Item1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Item2;
 
     /// <summary>The first element, read from the boxed pair.</summary>
     public T1 Item1 => IL2CPP.PointerToValueGeneric<T1>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item1), true, false);
@@ -24,16 +27,20 @@ public class ValueTuple<T1, T2> : Il2CppSystem.ValueType
     {
     }
 
-    /// <summary>The second element, read from the boxed pair (the native field looked up by name).</summary>
-    public T2 Item2 => IL2CPP.PointerToValueGeneric<T2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item2")), true, false);
+    /// <summary>The second element, read from the boxed pair.</summary>
+    public T2 Item2 => IL2CPP.PointerToValueGeneric<T2>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Item2), true, false);
 
-    /// <summary>A new boxed pair of the two values (the native .ctor, looked up by name).</summary>
-    public unsafe ValueTuple(T1 item1, T2 item2) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr))
+    /// <summary>A new boxed pair of the two values, stored in its fields as the native constructor does.</summary>
+    public ValueTuple(T1 item1, T2 item2) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr))
     {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = typeof(T1).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref item1) : IL2CPP.Il2CppObjectBaseToPtr((object)item1);
-        args[1] = typeof(T2).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref item2) : IL2CPP.Il2CppObjectBaseToPtr((object)item2);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void", "T1", "T2"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        Store(NativeFieldInfoPtr_Item1, item1);
+        Store(NativeFieldInfoPtr_Item2, item2);
+    }
+
+    private unsafe void Store<T>(IntPtr field, T value)
+    {
+        IntPtr slot = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+        if (typeof(T).IsValueType) System.Runtime.CompilerServices.Unsafe.Write((void*)slot, value);
+        else *(IntPtr*)slot = IL2CPP.Il2CppObjectBaseToPtr((object)value);
     }
 }

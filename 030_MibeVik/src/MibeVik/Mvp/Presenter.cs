@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 namespace MibeVik.Mvp;
@@ -26,12 +27,14 @@ public partial class Presenter : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Allocates a native presenter and runs its native protected constructor on it (what a
+	/// Allocates a native presenter of the nearest native class of the presenter's own type (so the fields
+	/// of its wrapper base classes lie inside it) and runs its native protected constructor on it (what a
 	/// presenter class that declares no constructor of its own chains to).
 	/// </summary>
 	protected unsafe Presenter()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Presenter>.NativeClassPtr))
+		: this(IntPtr.Zero)
 	{
+		ClassInjector.DerivedConstructorBody(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
