@@ -1,50 +1,90 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
+using Cysharp.Threading.Tasks;
+using GameCommon.Enum;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
-using MibeVik;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UniRx;
 using Xunit;
+using SlotList = Il2CppSystem.Collections.Generic.List<GoodsSlotData>;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The repair popup's gamepad move left from the repair-all button: focus goes back to the equipment slots
-/// (inventory focused, repair panel and repair-all button unfocused), the cursor starts at the first slot when nothing
-/// is selected, and the navigation sound plays.</summary>
+/// <summary>The repair popup opened as the popup manager opens it: the equipped weapon's goods code goes to the
+/// inventory's effect, the view is shown with the two panel models, and the repair-all button shows only while an
+/// equipped item is broken (its durability at zero or below; an empty slot or an intact item counts for nothing).</summary>
 public unsafe class WeaponRepairPopupPresenterTests
 {
-    [Fact]
-    public void LeftFromRepairAllFocusesInventoryAtFirstSlotAndPlaysNavigationSound()
+    [Theory]
+    [InlineData(0f, true)]
+    [InlineData(30f, false)]
+    public void OpenShowsRepairAllOnlyWhileAnEquippedItemIsBroken(float durability, bool shown)
     {
-        var presenter = new WeaponRepairPopupPresenter();
-        var inventory = Native.New<PlayerInventoryPanelModel>();
-        var repair = Native.New<WeaponRepairPanelModel>();
-        var view = Native.New<WeaponRepairPopupView>();
-        var sound = Native.New<SoundManager>();
-        var inventoryFocus = Native.New<ReactiveProperty<bool>>();
-        var repairFocus = Native.New<ReactiveProperty<bool>>();
-        var selection = Native.New<ReactiveProperty<int>>();
         var calls = new List<string>();
-        var names = new Dictionary<IntPtr, string> { [inventoryFocus.Pointer] = "inventory", [repairFocus.Pointer] = "repair" };
-        Answer<PlayerInventoryPanelModel>("get_IsFocus", "UniRx.ReactiveProperty<System.Boolean>", (self, args) => self == inventory.Pointer ? inventoryFocus.Pointer : IntPtr.Zero);
-        Answer<PlayerInventoryPanelModel>("get_CurrentSelectionSlotIndex", "UniRx.ReactiveProperty<System.Int32>", (self, args) => self == inventory.Pointer ? selection.Pointer : IntPtr.Zero);
-        Answer<WeaponRepairPanelModel>("get_IsFocus", "UniRx.ReactiveProperty<System.Boolean>", (self, args) => self == repair.Pointer ? repairFocus.Pointer : IntPtr.Zero);
-        Answer<ReactiveProperty<int>>("get_Value", "T", (self, args) => Il2CppRuntimeHost.Box(self == selection.Pointer ? -1 : 0));
-        Answer<ReactiveProperty<bool>>("set_Value", "System.Void", (self, args) => Record(calls, names.TryGetValue(self, out var name) ? $"{name} focus {*(bool*)args[0]}" : null), "T");
-        Answer<PlayerInventoryPanelModel>("SelectSlot", "System.Void", (self, args) => Record(calls, self == inventory.Pointer ? $"select {*(int*)args[0]}" : null), "System.Int32");
-        Answer<WeaponRepairPopupView>("SetRepairAllFocus", "System.Void", (self, args) => Record(calls, self == view.Pointer ? $"repair-all focus {*(bool*)args[0]}" : null), "System.Boolean");
-        Answer<SoundManager>("PlaySfx", "System.Void", (self, args) => Record(calls, self == sound.Pointer ? $"sfx {*(De.Scenes.Sfx*)args[0]} {*(SystemSfxVariation*)args[1]}" : null), "Sfx", "SystemSfxVariation");
-        var type = typeof(WeaponRepairPopupPresenter);
-        foreach (var (field, value) in new (string, object)[] { ("_inventoryPanelModel", inventory), ("_repairPanelModel", repair), ("_view", view), ("_soundManager", sound) })
-            type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
-        var focusField = type.GetField("_focusPanel", BindingFlags.Instance | BindingFlags.NonPublic);
-        focusField.SetValue(presenter, Enum.Parse(focusField.FieldType, "RepairAll"));
+        var presenter = new WeaponRepairPopupPresenter();
+        var view = Native.New<WeaponRepairPopupView>();
+        var gameManager = Native.New<GameManager>();
+        var playerManager = Native.New<PlayerManager>();
+        var player = Native.New<GamePlayer>();
+        var inventory = Native.New<GoodsInventory>();
+        var packages = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, GoodsPackage>>();
+        var package = Native.New<GoodsPackage>();
+        var stat = Native.New<GoodsStatValue>();
+        var container = Native.New<UnityEngine.Transform>();
+        IntPtr empty = Native.New<GoodsSlotData>().Pointer, weapon = Native.New<GoodsSlotData>().Pointer;
+        var slots = new[] { empty, weapon };
 
-        type.GetMethod("OnNavOutOfBounds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { ENavDir.Left });
+        // The engine's part: every awaited task is already done, the popup's view is its component, the system hands
+        // out its managers, and the player's equipment holds an empty slot and the weapon.
+        Answer<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask", (self, args) => Native.New<UniTask>().Pointer);
+        Answer<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter", (self, args) => Native.New<UniTask.Awaiter>().Pointer);
+        Answer<UniTask.Awaiter>("get_IsCompleted", "System.Boolean", (self, args) => Il2CppRuntimeHost.Box(true));
+        IntPtr component = Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(
+            IL2CPP.GetIl2CppMethod(component, true, "GetComponent", "T"), component)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(
+            new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<WeaponRepairPopupView>.NativeClassPtr)) })))), (self, args) => view.Pointer);
+        Answer<SystemManager>("GetGameManager", "GameManager", (self, args) => gameManager.Pointer);
+        Answer<GameManager>("GetPlayerManager", "PlayerManager", (self, args) => playerManager.Pointer);
+        Answer<PlayerManager>("GetCurrentPlayer", "GamePlayer", (self, args) => player.Pointer);
+        Answer<GamePlayer>("get_GoodsInventory", "GoodsInventory", (self, args) => inventory.Pointer);
+        Answer<GoodsInventory>("get_Packages", "System.Collections.Generic.Dictionary<System.Int32,GoodsPackage>", (self, args) => packages.Pointer);
+        Answer<Il2CppSystem.Collections.Generic.Dictionary<int, GoodsPackage>>("TryGetValue", "System.Boolean", (self, args) =>
+        {
+            *(IntPtr*)args[1] = *(int*)args[0] == (int)GoodsCategory.Equipment ? package.Pointer : IntPtr.Zero;
+            return Il2CppRuntimeHost.Box(*(IntPtr*)args[1] != IntPtr.Zero);
+        }, "TKey", "TValue&");
+        Answer<GoodsPackage>("GetSlotData", "GoodsSlotData", (self, args) => *(int*)args[0] == (int)EGoodsSlotCategory.Weapon ? weapon : empty, "System.Int32");
+        Answer<GoodsPackage>("get_Slots", "System.Collections.Generic.List<GoodsSlotData>", (self, args) => Native.New<SlotList>().Pointer);
+        var place = new Dictionary<IntPtr, int>();
+        Answer<SlotList>("GetEnumerator", "System.Collections.Generic.List`1+Enumerator", (self, args) => Native.New<SlotList.Enumerator>().Pointer);
+        Answer<SlotList.Enumerator>("MoveNext", "System.Boolean", (self, args) => Il2CppRuntimeHost.Box((place[self] = place.GetValueOrDefault(self, -1) + 1) < slots.Length));
+        Answer<SlotList.Enumerator>("get_Current", "T", (self, args) => slots[place[self]]);
+        Answer<GoodsSlotData>("get_GoodsCode", "System.Int32", (self, args) => Il2CppRuntimeHost.Box(self == weapon ? 7 : 0));
+        Answer<GoodsSlotData>("get_SlotStat", "GoodsSlotStat", (self, args) => Native.New<GoodsSlotStat>().Pointer);
+        var stats = Native.New<Il2CppSystem.Collections.Generic.List<GoodsStatValue>>();
+        Answer<GoodsSlotStat>("get_Slots", "System.Collections.Generic.List<GoodsStatValue>", (self, args) => stats.Pointer);
+        Answer<Il2CppSystem.Collections.Generic.List<GoodsStatValue>>("GetEnumerator", "System.Collections.Generic.List`1+Enumerator", (self, args) => Native.New<Il2CppSystem.Collections.Generic.List<GoodsStatValue>.Enumerator>().Pointer);
+        Answer<Il2CppSystem.Collections.Generic.List<GoodsStatValue>.Enumerator>("MoveNext", "System.Boolean", (self, args) => Il2CppRuntimeHost.Box(place.TryAdd(self, 0)));
+        Answer<Il2CppSystem.Collections.Generic.List<GoodsStatValue>.Enumerator>("get_Current", "T", (self, args) => stat.Pointer);
+        Answer<GoodsStatValue>("get_StatType", "GameCommon.Enum.EGoodsSlotStatType", (self, args) => Il2CppRuntimeHost.Box(EGoodsSlotStatType.GoodsDurability));
+        var current = Native.New<ReactiveProperty<float>>();
+        Answer<GoodsStatValue>("get_CurrentValue", "UniRx.ReactiveProperty<System.Single>", (self, args) => current.Pointer);
+        Answer<ReactiveProperty<float>>("get_Value", "T", (self, args) => Il2CppRuntimeHost.Box(self == current.Pointer ? durability : 1f));
+        Answer<PlayerInventoryPanelModel>("get_CurrentEquipmentCategoryType", "UniRx.ReactiveProperty<GameCommon.Enum.EGoodsSlotCategory>", (self, args) => Native.New<ReactiveProperty<EGoodsSlotCategory>>().Pointer);
+        int repairable = 0;
+        Answer<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<EGoodsSlotCategory, int>>>("Add", "System.Void", (self, args) => { repairable++; return IntPtr.Zero; }, "T");
+        Answer<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<EGoodsSlotCategory, int>>>("get_Count", "System.Int32", (self, args) => Il2CppRuntimeHost.Box(repairable));
+        Answer<WeaponRepairPopupView>("get_RepairAllContainer", "UnityEngine.Transform", (self, args) => container.Pointer);
+        Answer<UnityEngine.Component>("get_gameObject", "UnityEngine.GameObject", (self, args) => self == container.Pointer ? Native.New<UnityEngine.GameObject>().Pointer : IntPtr.Zero);
 
-        Assert.Equal(new[] { "inventory focus False", "repair focus False", "repair-all focus False", "inventory focus True", "select 0", "sfx System Navigation" }, calls);
-        Assert.Equal("Inventory", focusField.GetValue(presenter).ToString());
+        Answer<PlayerInventoryPanelModel>("ApplyEffectGoods", "System.Void", (self, args) => Record(calls, $"effect {*(int*)args[0]}"), "System.Int32");
+        Answer<WeaponRepairPopupView>("Show", "System.Void", (self, args) => Record(calls, self == view.Pointer && args[0] != null && args[1] != null ? "show" : null), "PlayerInventoryPanelModel", "WeaponRepairPanelModel");
+        Answer<UnityEngine.GameObject>("SetActive", "System.Void", (self, args) => Record(calls, $"repair-all shown {*(bool*)args[0]}"), "System.Boolean");
+
+        presenter.OpenAsync();
+
+        Assert.Equal(new[] { "effect 7", "show", $"repair-all shown {shown}" }, calls);
     }
 
     private static void Answer<T>(string name, string returnType, Il2CppMethodBody body, params string[] argTypes) =>
