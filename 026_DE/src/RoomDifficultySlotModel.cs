@@ -2,7 +2,7 @@ using GameCommon.Enum;
 using MibeVik.Mvp;
 using UniRx;
 
-public class RoomDifficultySlotModel : Model
+public partial class RoomDifficultySlotModel : Model
 {
     public ERoomDifficulty RoomDifficulty { get; set; }
 
