@@ -7,12 +7,9 @@ namespace MibeVik.Popup;
 
 public partial class PopupManager
 {
-    /// <summary>The native CloseAsync; it runs to its end here, so the task handed back is complete.</summary>
-    public UniTask CloseAsync()
-    {
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "CloseAsync", "Cysharp.Threading.Tasks.UniTask"), this);
-        return default;
-    }
+    /// <summary>The native CloseAsync; the task handed back is the native one.</summary>
+    public UniTask CloseAsync() =>
+        NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "CloseAsync", "Cysharp.Threading.Tasks.UniTask"), this));
 
     public void CloseTopPopup() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopupManager>.NativeClassPtr, false, "CloseTopPopup", "System.Void"), this);
 
