@@ -8,9 +8,12 @@ using UniRx;
 
 public class GameUserData : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_talentCoin;
+
     static GameUserData()
     {
         Il2CppClassPointerStore<GameUserData>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "UserData");
+        NativeFieldInfoPtr_talentCoin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUserData>.NativeClassPtr, "talentCoin");
     }
 
     public GameUserData(IntPtr pointer)
@@ -18,5 +21,5 @@ public class GameUserData : Il2CppSystem.Object
     {
     }
 
-    public Subject<Unit> talentCoin => NativeMember.Object<Subject<Unit>>(this, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameUserData>.NativeClassPtr, "talentCoin"));
+    public Subject<Unit> talentCoin => NativeMember.Object<Subject<Unit>>(this, NativeFieldInfoPtr_talentCoin);
 }

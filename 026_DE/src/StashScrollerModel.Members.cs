@@ -28,16 +28,20 @@ public partial class StashScrollerModel
     /// <summary>The members StashScrollerPresenter reads (native fields and event accessors looked up by name): whether the
     /// stash is empty, the sub types the filter allows (null: no filter), the modal state, the talent that opens slots and
     /// the model's change event.</summary>
-    private static System.IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StashScrollerModel>.NativeClassPtr, name);
+    private static System.IntPtr Field(string name) => IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "StashScrollerModel"), name);
 
-    public ReactiveProperty<bool> isEmpty => NativeMember.Object<ReactiveProperty<bool>>(this, Field("isEmpty"));
+    // Looked up with the class (a static initialiser runs before the static constructor), before any object is laid out.
+    private static readonly System.IntPtr NativeFieldInfoPtr_isEmpty = Field("isEmpty"), NativeFieldInfoPtr_allowedSubTypes = Field("allowedSubTypes"),
+        NativeFieldInfoPtr_isInModalState = Field("isInModalState"), NativeFieldInfoPtr_slotOpenStateSubject = Field("slotOpenStateSubject");
+
+    public ReactiveProperty<bool> isEmpty => NativeMember.Object<ReactiveProperty<bool>>(this, NativeFieldInfoPtr_isEmpty);
 
     public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<GameCommon.Enum.EGoodsType> allowedSubTypes =>
-        NativeMember.Object<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<GameCommon.Enum.EGoodsType>>(this, Field("allowedSubTypes"));
+        NativeMember.Object<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<GameCommon.Enum.EGoodsType>>(this, NativeFieldInfoPtr_allowedSubTypes);
 
-    public bool isInModalState => NativeMember.Value<bool>(this, Field("isInModalState"));
+    public bool isInModalState => NativeMember.Value<bool>(this, NativeFieldInfoPtr_isInModalState);
 
-    public Subject<Talent> slotOpenStateSubject => NativeMember.Object<Subject<Talent>>(this, Field("slotOpenStateSubject"));
+    public Subject<Talent> slotOpenStateSubject => NativeMember.Object<Subject<Talent>>(this, NativeFieldInfoPtr_slotOpenStateSubject);
 
     public event Action onModelChanged
     {
