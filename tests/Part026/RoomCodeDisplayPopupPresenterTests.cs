@@ -9,12 +9,17 @@ using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The room code popup's copy button: the matchmaker's room code goes to the system clipboard and the
-/// localised "copied" text shows as a toast for 1.5 seconds.</summary>
+/// <summary>The room code popup opened as the popup manager opens it, then its copy button clicked: the matchmaker's room
+/// code goes to the system clipboard and the localised "copied" text shows as a toast for 1.5 seconds.</summary>
 public unsafe class RoomCodeDisplayPopupPresenterTests
 {
+    private static IntPtr Method<T>(string name, string returns, params string[] args) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returns, args);
+
+    private static void Returns(IntPtr method, Func<IntPtr> result) => Il2CppRuntimeHost.Register(method, (instance, args) => result());
+
     [Fact]
-    public void CopyPutsTheRoomCodeOnTheClipboardAndToastsTheCopiedText()
+    public void OpenedThenCopyPutsTheRoomCodeOnTheClipboardAndToastsTheCopiedText()
     {
         var presenter = Native.New<RoomCodeDisplayPopupPresenter>();
         var matchmaker = Native.New<IRoomMatchmaker>();
@@ -28,10 +33,28 @@ public unsafe class RoomCodeDisplayPopupPresenterTests
             (instance, args) => IL2CPP.ManagedStringToIl2Cpp("[" + IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) + "]"));
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ToastManager>.NativeClassPtr, false, "ShowToastAsync", "Cysharp.Threading.Tasks.UniTask", "System.String", "System.Single"),
             (instance, args) => { seen.Add($"toast {IL2CPP.Il2CppStringToManaged((IntPtr)args[0])} {*(float*)args[1]}"); return Native.New<UniTask>().Pointer; });
-        foreach (var (field, value) in new (string, object)[] { ("_roomMatchmaker", matchmaker), ("_toastManager", toasts) })
+        var view = new RoomCodeDisplayPopupView { copyButton = Native.New<UnityEngine.UI.Button>(), onOffButton = Native.New<UnityEngine.UI.Button>(), ViewNavigation = Native.New<ViewNavigation>() };
+        foreach (var (field, value) in new (string, object)[] { ("_roomMatchmaker", matchmaker), ("_toastManager", toasts), ("_view", view), ("_popupManager", Native.New<MibeVik.Popup.PopupManager>()) })
             typeof(RoomCodeDisplayPopupPresenter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
 
-        typeof(RoomCodeDisplayPopupPresenter).GetMethod("OnCopyButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+        // The engine's part: every awaited task is already done, the view's code text, the input manager, and a click
+        // stream per button whose handlers are kept.
+        Returns(Method<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
+        Returns(Method<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), () => Native.New<UniTask.Awaiter>().Pointer);
+        Returns(Method<UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
+        Returns(Method<MibeVik.Popup.PopupManager>("CloseAsync", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
+        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr, extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Returns(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponentInChildren", "T"), Il2CppClassPointerStore<AutoplayNumberUI>.NativeClassPtr), () => Native.New<AutoplayNumberUI>().Pointer);
+        Returns(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonMonoBehaviour<GameInputManager>>.NativeClassPtr, false, "get_Instance", "T"), () => Native.New<GameInputManager>().Pointer);
+        var clicks = new Dictionary<IntPtr, IntPtr>();
+        var handlers = new Dictionary<IntPtr, IntPtr>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button"),
+            (instance, args) => clicks[((IntPtr*)args)[0]] = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer);
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
+            (instance, args) => { handlers[((IntPtr*)args)[0]] = ((IntPtr*)args)[1]; return IntPtr.Zero; });
+
+        presenter.OpenAsync();
+        new Il2CppSystem.Action<UniRx.Unit>(handlers[clicks[view.copyButton.Pointer]]).Invoke(default);
 
         Assert.Equal(new[] { "clipboard K7Q2", "toast [room_code_copied] 1.5" }, seen);
     }
