@@ -1,28 +1,40 @@
-using System;
-using Il2CppInterop.Runtime;
+using DG.Tweening;
+using UnityEngine;
 
 /// <summary>
 /// The members of De.InGame.dll's IndicatorVfx that IndicatorVfx.cs calls on itself and no file of
-/// the parts declares (wrapper style, looked up by name on the native class).
+/// the parts declares: the indicator's animation and lifetime, and its early end.
 /// </summary>
 public partial class IndicatorVfx
 {
-    private static readonly IntPtr NativeClass_IndicatorVfx = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "IndicatorVfx");
-    private static readonly IntPtr NativeMethodInfoPtr_SetAnimWith_Private_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(NativeClass_IndicatorVfx, false, "SetAnimWith", "System.Void", "System.Int32", "System.Single");
-    private static readonly IntPtr NativeMethodInfoPtr_ServerCancelToDestroyWork_Private_Void_0 = IL2CPP.GetIl2CppMethod(NativeClass_IndicatorVfx, false, "ServerCancelToDestroyWork", "System.Void");
-
-    public unsafe void SetAnimWith(int animId, float livingTime)
+    /// <summary>
+    /// The indicator's animator plays the state animId. On the host, the synced progress then fills
+    /// from 0 to 1 over livingTime (peers follow it through _Progress); when it is full the hit lands
+    /// and the indicator is destroyed.
+    /// </summary>
+    private void SetAnimWith(int animId, float livingTime)
     {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&animId);
-        args[1] = (IntPtr)(&livingTime);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnimWith_Private_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        GetComponentInChildren<Animator>().Play(animId);
+        if (!IsServer) return;
+
+        DOTween.To(() => _Progress.Value, x => _Progress.Value = x, 1f, livingTime)
+            .SetTarget(this)
+            .OnComplete(() =>
+            {
+                SpawnHitBox();
+                DestroyIndicateVfx();
+            });
     }
 
-    public unsafe void ServerCancelToDestroyWork()
+    /// <summary>
+    /// Host only: the pending fill is cancelled, so its hit never lands, and the indicator is
+    /// destroyed.
+    /// </summary>
+    private void ServerCancelToDestroyWork()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServerCancelToDestroyWork_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        if (!IsServer) return;
+
+        DOTween.Kill(this);
+        Destroy(gameObject);
     }
 }

@@ -1,4 +1,5 @@
-// Members of MonsterCuriousState that MonsterCuriousState.cs uses and does not declare: its unit state machine and game object (native fields) and its timer (a native method), looked up by name.
+// Members of MonsterCuriousState that MonsterCuriousState.cs uses and does not declare: its unit state machine and game
+// object (native fields, looked up by name) and its timer.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -7,7 +8,9 @@ public partial class MonsterCuriousState
 {
 	private static readonly IntPtr NativeFieldInfoPtr_stateMachine = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "MonsterCuriousState"), "stateMachine");
 	private static readonly IntPtr NativeFieldInfoPtr_gameObject = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "MonsterCuriousState"), "gameObject");
-	private static readonly IntPtr NativeMethodInfoPtr_ExecuteTimer = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "MonsterCuriousState"), false, "ExecuteTimer", "System.Void", "System.Single", "System.Action");
+
+	/// <summary>Seconds the timer has run since it last went off.</summary>
+	private float _timerElapsed;
 
 	protected unsafe MonsterUnitStateMachine stateMachine
 	{
@@ -21,12 +24,19 @@ public partial class MonsterCuriousState
 		set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameObject), IL2CPP.Il2CppObjectBaseToPtr(value)); }
 	}
 
-	public unsafe void ExecuteTimer(float time, Action onElapsed)
+	/// <summary>Called every update: counts the frame's time and, once <paramref name="time"/> seconds have run, calls
+	/// <paramref name="onElapsed"/> and starts counting again. A time of 0 sets no timer (the state then ends on its
+	/// animation's callback).</summary>
+	private void ExecuteTimer(float time, Action onElapsed)
 	{
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&time);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(onElapsed));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteTimer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
+		if (time <= 0f)
+			return;
+
+		_timerElapsed += UnityEngine.Time.deltaTime;
+		if (_timerElapsed < time)
+			return;
+
+		_timerElapsed = 0f;
+		onElapsed();
 	}
 }

@@ -1,80 +1,124 @@
-// ParticleSetupTool's members that ParticleSetupTool.cs calls but no file holds: stand-ins that
-// forward to the native methods of the same names (class and methods looked up by name).
-using System;
+// ParticleSetupTool's members that ParticleSetupTool.cs calls but no file holds: its class pointer, the enable and
+// disable handlers (a duration-driven effect replays from its first frame and stops emitting once its duration has
+// passed), and the apply steps that RevertLogic undoes: each backs up what it changes once, then scales by
+// sizeMultiplier and delays by the entry's delay.
 using Il2CppInterop.Runtime;
+using Spine.Unity;
 using UnityEngine;
 
 public partial class ParticleSetupTool
 {
-    private static readonly IntPtr NativeMethodInfoPtr_OnEnableHandler_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_OnDisableHandler_Private_Void_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ApplyScale_Private_Void_Transform_Boolean_Boolean_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ApplyDelayToTransformSkeletonAnims_Private_Void_Transform_Single_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ApplyParticleSystem_Private_Void_ParticleSystem_Boolean_Boolean_Boolean_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_ApplyToAnimator_Private_Void_Animator_SimpleAnimatorDelay_0;
-
     static ParticleSetupTool()
     {
         Il2CppClassPointerStore<ParticleSetupTool>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "ParticleSetupTool");
-        NativeMethodInfoPtr_OnEnableHandler_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSetupTool>.NativeClassPtr, false, "OnEnableHandler", "System.Void");
-        NativeMethodInfoPtr_OnDisableHandler_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSetupTool>.NativeClassPtr, false, "OnDisableHandler", "System.Void");
-        NativeMethodInfoPtr_ApplyScale_Private_Void_Transform_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSetupTool>.NativeClassPtr, false, "ApplyScale", "System.Void", "UnityEngine.Transform", "System.Boolean", "System.Boolean", "System.Boolean");
-        NativeMethodInfoPtr_ApplyDelayToTransformSkeletonAnims_Private_Void_Transform_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSetupTool>.NativeClassPtr, false, "ApplyDelayToTransformSkeletonAnims", "System.Void", "UnityEngine.Transform", "System.Single", "System.Boolean");
-        NativeMethodInfoPtr_ApplyParticleSystem_Private_Void_ParticleSystem_Boolean_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSetupTool>.NativeClassPtr, false, "ApplyParticleSystem", "System.Void", "UnityEngine.ParticleSystem", "System.Boolean", "System.Boolean", "System.Boolean", "System.Boolean");
-        NativeMethodInfoPtr_ApplyToAnimator_Private_Void_Animator_SimpleAnimatorDelay_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSetupTool>.NativeClassPtr, false, "ApplyToAnimator", "System.Void", "UnityEngine.Animator", "SimpleAnimatorDelay");
     }
 
-    private unsafe void OnEnableHandler()
+    private void OnEnableHandler()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnableHandler_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        // Awake and OnEnable both land here, so timers of an earlier pass are stopped first.
+        ClearRuntimeDurationCoroutines();
+        if (!HasRegisteredDurationClips()) return;
+
+        RestartPresentationFromBeginning();
+        ScheduleParticleEmissionDisable(durationSeconds);
     }
 
-    private unsafe void OnDisableHandler()
+    private void OnDisableHandler()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisableHandler_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        ClearRuntimeDurationCoroutines();
     }
 
-    private unsafe void ApplyScale(Transform target, bool lockX, bool lockY, bool lockZ)
+    /// <summary>Scales the locked axes of the target's backed-up scale by sizeMultiplier (the axes RevertLogic restores).</summary>
+    private void ApplyScale(Transform target, bool lockX, bool lockY, bool lockZ)
     {
-        IntPtr* args = stackalloc IntPtr[4];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-        args[1] = (IntPtr)(&lockX);
-        args[2] = (IntPtr)(&lockY);
-        args[3] = (IntPtr)(&lockZ);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyScale_Private_Void_Transform_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        TransformEntry entry = targetTransforms.Find(x => x != null && x.targetTransform == target);
+        if (!entry.hasBackup)
+        {
+            entry.backupScale = target.localScale;
+            entry.hasBackup = true;
+        }
+
+        Vector3 scale = target.localScale;
+        if (lockX) scale.x = entry.backupScale.x * sizeMultiplier;
+        if (lockY) scale.y = entry.backupScale.y * sizeMultiplier;
+        if (lockZ) scale.z = entry.backupScale.z * sizeMultiplier;
+        target.localScale = scale;
     }
 
-    private unsafe void ApplyDelayToTransformSkeletonAnims(Transform target, float delay, bool preview)
+    /// <summary>Each skeleton under the target gets a SimpleDelayAndRevert (added if absent) laid out at sizeMultiplier
+    /// with the delay; a preview lays it out without delaying it.</summary>
+    private void ApplyDelayToTransformSkeletonAnims(Transform target, float delay, bool preview)
     {
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-        args[1] = (IntPtr)(&delay);
-        args[2] = (IntPtr)(&preview);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyDelayToTransformSkeletonAnims_Private_Void_Transform_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        foreach (SkeletonAnimation skelAnim in target.GetComponentsInChildren<SkeletonAnimation>(true))
+        {
+            if (skelAnim == null) continue;
+            var comp = skelAnim.GetComponent<SimpleDelayAndRevert>();
+            if (comp == null) comp = skelAnim.gameObject.AddComponent<SimpleDelayAndRevert>();
+            comp.enableDelay = !preview;
+            comp.SetupLayout(sizeMultiplier, delay, useDuration, durationSeconds);
+        }
     }
 
-    private unsafe void ApplyParticleSystem(ParticleSystem particleSystem, bool ignoreSize, bool lockX, bool lockY, bool lockZ)
+    /// <summary>Backs up the system's size, delay and emission once, then scales its start size by sizeMultiplier
+    /// (only the locked axes of a 3D size; none when ignoreSize), delays its start by the delay of its transform, and
+    /// raises an enabled emission rate by sizeMultiplier.</summary>
+    private void ApplyParticleSystem(ParticleSystem particleSystem, bool ignoreSize, bool lockX, bool lockY, bool lockZ)
     {
-        IntPtr* args = stackalloc IntPtr[5];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(particleSystem);
-        args[1] = (IntPtr)(&ignoreSize);
-        args[2] = (IntPtr)(&lockX);
-        args[3] = (IntPtr)(&lockY);
-        args[4] = (IntPtr)(&lockZ);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyParticleSystem_Private_Void_ParticleSystem_Boolean_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        ParticleEntry entry = particles.Find(x => x != null && x.particleSystem == particleSystem);
+        var main = particleSystem.main;
+        var emission = particleSystem.emission;
+        if (!entry.hasBackup)
+        {
+            entry.was3DSize = main.startSize3D;
+            entry.backupSizeMultiplier = main.startSizeMultiplier;
+            entry.backupSizeXMultiplier = main.startSizeXMultiplier;
+            entry.backupSizeYMultiplier = main.startSizeYMultiplier;
+            entry.backupSizeZMultiplier = main.startSizeZMultiplier;
+            entry.backupStartSize = main.startSize;
+            entry.backupStartSizeX = main.startSizeX;
+            entry.backupStartSizeY = main.startSizeY;
+            entry.backupStartSizeZ = main.startSizeZ;
+            entry.backupDelay = main.startDelay;
+            entry.backupEmissionEnabled = emission.enabled;
+            entry.hasBackup = true;
+        }
+
+        if (!ignoreSize)
+        {
+            if (entry.was3DSize)
+            {
+                if (lockX) main.startSizeX = Scaled(main.startSizeX);
+                if (lockY) main.startSizeY = Scaled(main.startSizeY);
+                if (lockZ) main.startSizeZ = Scaled(main.startSizeZ);
+            }
+            else main.startSize = Scaled(main.startSize);
+        }
+        main.startDelay = entry.backupDelay.constant + GetAdditionalDelayForTransform(particleSystem.transform);
+
+        if (entry.backupEmissionEnabled) emission.rateOverTime = emission.rateOverTime.constant * sizeMultiplier;
     }
 
-    private unsafe void ApplyToAnimator(Animator animator, SimpleAnimatorDelay delayComponent)
+    private ParticleSystem.MinMaxCurve Scaled(ParticleSystem.MinMaxCurve curve)
     {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(animator);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr(delayComponent);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyToAnimator_Private_Void_Animator_SimpleAnimatorDelay_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        ApplySizeMultiplierToCurve(ref curve, sizeMultiplier);
+        return curve;
+    }
+
+    /// <summary>Backs up the delay component's delay and speed multiplier once, then delays it by the delay of the
+    /// animator's transform.</summary>
+    private void ApplyToAnimator(Animator animator, SimpleAnimatorDelay delayComponent)
+    {
+        AnimatorEntry entry = animators.Find(x => x != null && x.animator == animator);
+        if (!entry.hasBackup)
+        {
+            if (delayComponent != null)
+            {
+                entry.backupDelayTime = delayComponent.delayTime;
+                entry.backupSpeedMultiplier = delayComponent.playbackSpeedMultiplier;
+            }
+            entry.hasBackup = true;
+        }
+
+        if (delayComponent != null) delayComponent.delayTime = entry.backupDelayTime + GetAdditionalDelayForTransform(animator.transform);
     }
 }

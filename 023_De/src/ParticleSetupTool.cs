@@ -401,7 +401,7 @@ public partial class ParticleSetupTool : MonoBehaviour
                 if (entry.delayComponent != null)
                 {
                     entry.delayComponent.delayTime = entry.backupDelayTime;
-                    entry.delayComponent.initialSpeedMultiplier = entry.backupSpeedMultiplier;
+                    entry.delayComponent.playbackSpeedMultiplier = entry.backupSpeedMultiplier;
                 }
 
                 // Speed is reset to 1, not to a backed-up value, since AnimatorEntry stores no

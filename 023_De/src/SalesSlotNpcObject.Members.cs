@@ -1,28 +1,37 @@
-// Members of SalesSlotNpcObject that its own file calls and does not hold: looked up by name on the native class
-// (De.InGame.dll, global namespace). The icon and grade effect of an artifact, and the sync from a sales slot, are the
-// native methods'.
-using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
+// Members of SalesSlotNpcObject that its own file calls and does not hold: the artifact icon and grade effect shown for
+// the synced artifact id, and the host's sync of that id from the NPC's sales slot.
+using GameCommon.Enum;
+using GameCommon.Table;
+using MibeVik.AssetManagement;
+using UnityEngine;
 
 public partial class SalesSlotNpcObject
 {
-	private static readonly IntPtr NativeMethodInfoPtr_RefreshArtifactIcon_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SalesSlotNpcObject"), false, "RefreshArtifactIcon", "System.Void", "System.Int32");
-	private static readonly IntPtr NativeMethodInfoPtr_SyncArtifactFromSalesSlot_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SalesSlotNpcObject"), false, "SyncArtifactFromSalesSlot", "System.Void", "System.Int32");
-
-	private unsafe void RefreshArtifactIcon(int artifactId)
+	/// <summary>Shows the artifact's icon and the effect of its grade alone; id 0 (no artifact yet) shows neither.</summary>
+	private void RefreshArtifactIcon(int artifactId)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&artifactId);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshArtifactIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
+		var artifact = artifactId == 0 ? null : MasterDataReader.Find<TArtifact>(artifactId);
+		_artifactIcon.gameObject.SetActive(artifact != null);
+		if (artifact != null)
+		{
+			_assetManager ??= AssetManager.Instance;
+			_artifactIcon.sprite = _assetManager.Load<Sprite>(artifact.IconName);
+		}
+
+		var grade = artifact?.Grade;
+		_gradeVfxRare.SetActive(grade == EGoodsGradeType.Rare);
+		_gradeVfxElite.SetActive(grade == EGoodsGradeType.Elite);
+		_gradeVfxEpic.SetActive(grade == EGoodsGradeType.Epic);
+		_gradeVfxLegend.SetActive(grade == EGoodsGradeType.Legend);
+		_gradeVfxUnique.SetActive(grade == EGoodsGradeType.Unique);
 	}
 
-	private unsafe void SyncArtifactFromSalesSlot(int slotIndex)
+	/// <summary>The synced id is the server's to write: the host syncs the artifact that the NPC's sales slot holds now.</summary>
+	private void SyncArtifactFromSalesSlot(int slotIndex)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&slotIndex);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncArtifactFromSalesSlot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
+		if (!IsServer)
+			return;
+
+		_syncArtifactId.Value = TycoonSystem.Instance.SalesSlots.Items[slotIndex].ArtifactId;
 	}
 }

@@ -18,7 +18,7 @@ public partial class TentacleAnimationController : MonoBehaviour
     
     
     [Serializable]
-    public sealed class StateProfileMapping : Il2CppSystem.ValueType
+    public sealed partial class StateProfileMapping : Il2CppSystem.ValueType
     {
         public StateProfileMapping(IntPtr pointer) : base(pointer)
         {
@@ -30,7 +30,7 @@ public partial class TentacleAnimationController : MonoBehaviour
     }
 
 	[Serializable]
-    public sealed class PhaseConfig : Il2CppSystem.ValueType
+    public sealed partial class PhaseConfig : Il2CppSystem.ValueType
     {
         public PhaseConfig(IntPtr pointer) : base(pointer)
         {

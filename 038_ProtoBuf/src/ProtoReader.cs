@@ -50,6 +50,23 @@ namespace ProtoBuf
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(uint*)IL2CPP.il2cpp_object_unbox(result);
             }
+
+            /// <summary>
+            /// Reads <paramref name="value"/> through the serializer of its base type TBaseType (the
+            /// model's own when none is given): the native generic method closed over TBaseType and T,
+            /// run on this state's unboxed data.
+            /// </summary>
+            public unsafe T ReadBaseType<TBaseType, T>(T value, ProtoBuf.Serializers.ISerializer<TBaseType> serializer = null)
+                where TBaseType : class where T : class, TBaseType
+            {
+                void** args = stackalloc void*[2];
+                args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+                args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeGeneric.Close<TBaseType, T>(Il2CppClassPointerStore<State>.NativeClassPtr, "ReadBaseType", "T", "T", "ProtoBuf.Serializers.ISerializer<TBaseType>"), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+            }
         }
     }
 }

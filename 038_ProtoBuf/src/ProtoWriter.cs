@@ -51,6 +51,21 @@ namespace ProtoBuf
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteUInt32_Public_Void_UInt32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
+
+            /// <summary>
+            /// Writes <paramref name="value"/> through the serializer of the base type T (the model's own
+            /// when none is given): the native generic method closed over T, run on this state's
+            /// unboxed data.
+            /// </summary>
+            public unsafe void WriteBaseType<T>(T value, ProtoBuf.Serializers.ISerializer<T> serializer = null) where T : class
+            {
+                void** args = stackalloc void*[2];
+                args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+                args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
+                IntPtr exc;
+                IL2CPP.il2cpp_runtime_invoke(NativeGeneric.Close<T>(Il2CppClassPointerStore<State>.NativeClassPtr, "WriteBaseType", "System.Void", "T", "ProtoBuf.Serializers.ISerializer<T>"), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
     }
 }

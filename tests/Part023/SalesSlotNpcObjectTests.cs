@@ -3,56 +3,76 @@ using System.Collections.Generic;
 using System.Reflection;
 using Game.Tests.Part030;
 using Game.Tests.Support;
+using GameCommon.Enum;
 using GameCommon.Table;
 using Il2CppInterop.Runtime;
+using MibeVik.AssetManagement;
 using UniRx;
 using Unity.Netcode;
+using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests.Part023;
 
-/// <summary>SalesSlotNpcObject, as the network spawns it: the artifact id synced from the server refreshes the NPC's
-/// artifact icon and grade effect, and once its sales slot index (the first parameter of NPC-function row 1) is known and
-/// the end-of-day NPCs are listed, every replaced sales slot syncs this NPC's artifact from that slot; with no row there
-/// is no such sync. On despawn the synced id's handlers go.</summary>
+/// <summary>SalesSlotNpcObject, as the network spawns it: the artifact id synced from the server shows the artifact's icon
+/// and the effect of its grade alone; once its sales slot index (the first parameter of NPC-function row 1) is known and
+/// the end-of-day NPCs are listed, every replaced sales slot makes the host sync the artifact held by this NPC's slot; with
+/// no row there is no such sync. On despawn the synced id's handlers go.</summary>
 public unsafe class SalesSlotNpcObjectTests
 {
-    private readonly List<(string Call, IntPtr Npc, int Value)> _heard = new();
+    private static void Answer(IntPtr klass, string name, string returnType, Func<IntPtr, IntPtr[], IntPtr> body, params string[] argTypes) =>
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(klass, false, name, returnType, argTypes),
+            (instance, args) => body(instance, argTypes.Length == 0 ? null : new[] { ((IntPtr*)args)[0] }));
 
-    private void Hear<T>(string name, string call) =>
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SalesSlotNpcObject"), false, name, "System.Void", "System.Int32"),
-            (instance, args) => { lock (_heard) _heard.Add((call, instance, *(int*)((IntPtr*)args)[0])); return IntPtr.Zero; });
-
-    private static void Answer(IntPtr klass, string name, string returnType, Func<IntPtr, IntPtr> body) =>
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(klass, false, name, returnType), (instance, args) => body(instance));
+    private static void Generic(IntPtr klass, string name, string returnType, IntPtr argument, Func<IntPtr, IntPtr, IntPtr> body, params string[] argTypes) =>
+        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(klass, IL2CPP.GetIl2CppMethod(klass, true, name, returnType, argTypes), argument),
+            (instance, args) => body(instance, ((IntPtr*)args)[0]));
 
     [Theory]
     [InlineData(true)]
     [InlineData(false)]
-    public void SyncedIdRefreshesTheIconAndReplacedSlotsSyncFromTheNpcsSlot(bool hasFunctionRow)
+    public void SyncedIdShowsTheArtifactAndReplacedSlotsMakeTheHostSyncTheSlotsArtifact(bool hasFunctionRow)
     {
-        Hear<SalesSlotNpcObject>("RefreshArtifactIcon", "icon");
-        Hear<SalesSlotNpcObject>("SyncArtifactFromSalesSlot", "sync");
         var tycoon = Native.New<TycoonSystem>();
         var slots = Native.New<ReactiveCollection<SalesSlot>>();
+        var items = Native.New<Il2CppSystem.Collections.Generic.List<SalesSlot>>();
+        var slot = Native.New<SalesSlot>();
         var endOfDay = Native.New<EndOfDayManager>();
         var npcs = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, NpcObject>>();
         var row = Native.New<TNpcFunction>();
+        var artifact = Native.New<TArtifact>();
+        var assets = Native.New<AssetManager>();
+        var sprite = Native.New<Sprite>();
         var replaced = Native.New<Il2CppSystem.IObservable<CollectionReplaceEvent<SalesSlot>>>();
         var replacedAsUnit = Native.New<Il2CppSystem.IObservable<Unit>>();
-        Answer(Il2CppClassPointerStore<TycoonSystem>.NativeClassPtr, "get_Instance", "TycoonSystem", _ => tycoon.Pointer);
-        Answer(Il2CppClassPointerStore<TycoonSystem>.NativeClassPtr, "get_SalesSlots", "UniRx.ReactiveCollection<SalesSlot>", _ => slots.Pointer);
-        Answer(Il2CppClassPointerStore<TycoonSystem>.NativeClassPtr, "get_EndOfDayManager", "EndOfDayManager", _ => endOfDay.Pointer);
-        Answer(Il2CppClassPointerStore<EndOfDayManager>.NativeClassPtr, "get_NpcByFunction", "System.Collections.Generic.Dictionary<System.Int32,NpcObject>", _ => npcs.Pointer);
-        Answer(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, NpcObject>>.NativeClassPtr, "get_Count", "System.Int32", _ => Il2CppRuntimeHost.Box(1));
-        Answer(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>", self => self == slots.Pointer ? replaced.Pointer : IntPtr.Zero);
-        Answer(Il2CppClassPointerStore<TNpcFunction>.NativeClassPtr, "GetP01AsInt", "System.Int32", self => Il2CppRuntimeHost.Box(self == row.Pointer ? 2 : -1));
+        var active = new Dictionary<IntPtr, bool>();
+        var shown = IntPtr.Zero;
+        var synced = new List<int>();
+        Answer(Il2CppClassPointerStore<TycoonSystem>.NativeClassPtr, "get_Instance", "TycoonSystem", (_, _) => tycoon.Pointer);
+        Answer(Il2CppClassPointerStore<TycoonSystem>.NativeClassPtr, "get_SalesSlots", "UniRx.ReactiveCollection<SalesSlot>", (_, _) => slots.Pointer);
+        Answer(Il2CppClassPointerStore<ReactiveCollection<SalesSlot>>.NativeClassPtr, "get_Items", "System.Collections.Generic.IList<T>", (_, _) => items.Pointer);
+        Answer(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<SalesSlot>>.NativeClassPtr, "get_Item", "T", (_, args) => *(int*)args[0] == 2 ? slot.Pointer : IntPtr.Zero, "System.Int32");
+        Answer(Il2CppClassPointerStore<SalesSlot>.NativeClassPtr, "get_ArtifactId", "System.Int32", (self, _) => Il2CppRuntimeHost.Box(self == slot.Pointer ? 9 : 0));
+        Answer(Il2CppClassPointerStore<TycoonSystem>.NativeClassPtr, "get_EndOfDayManager", "EndOfDayManager", (_, _) => endOfDay.Pointer);
+        Answer(Il2CppClassPointerStore<EndOfDayManager>.NativeClassPtr, "get_NpcByFunction", "System.Collections.Generic.Dictionary<System.Int32,NpcObject>", (_, _) => npcs.Pointer);
+        Answer(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, NpcObject>>.NativeClassPtr, "get_Count", "System.Int32", (_, _) => Il2CppRuntimeHost.Box(1));
+        Answer(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>", (self, _) => self == slots.Pointer ? replaced.Pointer : IntPtr.Zero);
+        Answer(Il2CppClassPointerStore<TNpcFunction>.NativeClassPtr, "GetP01AsInt", "System.Int32", (self, _) => Il2CppRuntimeHost.Box(self == row.Pointer ? 2 : -1));
+        Answer(Il2CppClassPointerStore<TArtifact>.NativeClassPtr, "get_IconName", "System.String", (_, _) => IL2CPP.ManagedStringToIl2Cpp("artifact_icon_7"));
+        Answer(Il2CppClassPointerStore<TArtifact>.NativeClassPtr, "get_Grade", "GameCommon.Enum.EGoodsGradeType", (_, _) => Il2CppRuntimeHost.Box(EGoodsGradeType.Epic));
+        Answer(Il2CppClassPointerStore<AssetManager>.NativeClassPtr, "get_Instance", "MibeVik.AssetManagement.AssetManager", (_, _) => assets.Pointer);
+        Answer(Il2CppClassPointerStore<Component>.NativeClassPtr, "get_gameObject", "UnityEngine.GameObject", (self, _) => self);
+        Answer(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "SetActive", "System.Void", (self, args) => { active[self] = *(bool*)args[0]; return IntPtr.Zero; }, "System.Boolean");
+        Answer(Il2CppClassPointerStore<Image>.NativeClassPtr, "set_sprite", "System.Void", (_, args) => shown = args[0], "UnityEngine.Sprite");
+        Answer(Il2CppClassPointerStore<NetworkBehaviour>.NativeClassPtr, "get_IsServer", "System.Boolean", (_, _) => Il2CppRuntimeHost.Box(true));
+        Answer(Il2CppClassPointerStore<NetworkVariable<int>>.NativeClassPtr, "set_Value", "System.Void", (_, args) => { synced.Add(*(int*)args[0]); return IntPtr.Zero; }, "T");
+        Generic(Il2CppClassPointerStore<AssetManager>.NativeClassPtr, "Load", "T", Il2CppClassPointerStore<Sprite>.NativeClassPtr, (_, key) => IL2CPP.Il2CppStringToManaged(key) == "artifact_icon_7" ? sprite.Pointer : IntPtr.Zero, "System.String");
         var reader = Il2CppClassPointerStore<MasterDataReader>.NativeClassPtr;
-        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(reader, IL2CPP.GetIl2CppMethod(reader, true, "Find", "T", "System.Int32"), Il2CppClassPointerStore<TNpcFunction>.NativeClassPtr),
-            (instance, args) => hasFunctionRow && *(int*)((IntPtr*)args)[0] == 1 ? row.Pointer : IntPtr.Zero);
+        Generic(reader, "Find", "T", Il2CppClassPointerStore<TNpcFunction>.NativeClassPtr, (_, index) => hasFunctionRow && *(int*)index == 1 ? row.Pointer : IntPtr.Zero, "System.Int32");
+        Generic(reader, "Find", "T", Il2CppClassPointerStore<TArtifact>.NativeClassPtr, (_, id) => *(int*)id == 7 ? artifact.Pointer : IntPtr.Zero, "System.Int32");
         var observable = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
-        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(observable, IL2CPP.GetIl2CppMethod(observable, true, "AsUnitObservable", "System.IObservable<UniRx.Unit>", "System.IObservable<T>"), Il2CppClassPointerStore<CollectionReplaceEvent<SalesSlot>>.NativeClassPtr),
-            (instance, args) => ((IntPtr*)args)[0] == replaced.Pointer ? replacedAsUnit.Pointer : IntPtr.Zero);
+        Generic(observable, "AsUnitObservable", "System.IObservable<UniRx.Unit>", Il2CppClassPointerStore<CollectionReplaceEvent<SalesSlot>>.NativeClassPtr, (_, source) => source == replaced.Pointer ? replacedAsUnit.Pointer : IntPtr.Zero, "System.IObservable<T>");
         var onReplaced = IntPtr.Zero;
         var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
         Il2CppRuntimeHost.Register(CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Unit>.NativeClassPtr),
@@ -62,15 +82,23 @@ public unsafe class SalesSlotNpcObjectTests
         foreach (var name in new[] { "RxNpcFunctionIds", "RxNpcState", "OnShowBubbleText", "OnShowMonologueText" })
             Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NpcObject>.NativeClassPtr, $"<{name}>k__BackingField"), IntPtr.Size);
         var npc = new SalesSlotNpcObject();
+        var vfx = new Dictionary<string, GameObject>();
+        foreach (var name in new[] { "Rare", "Elite", "Epic", "Legend", "Unique" })
+            typeof(SalesSlotNpcObject).GetField("_gradeVfx" + name, BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(npc, vfx[name] = Native.New<GameObject>());
+        var icon = Native.New<Image>();
+        typeof(SalesSlotNpcObject).GetField("_artifactIcon", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(npc, icon);
+
         npc.OnNetworkSpawn();
-        var synced = (NetworkVariable<int>)typeof(SalesSlotNpcObject).GetField("_syncArtifactId", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(npc);
-        synced.OnValueChanged(0, 7);
+        var syncedId = (NetworkVariable<int>)typeof(SalesSlotNpcObject).GetField("_syncArtifactId", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(npc);
+        syncedId.OnValueChanged(0, 7);
         if (onReplaced != IntPtr.Zero)
             new Il2CppSystem.Action<Unit>(onReplaced).Invoke(Unit.Default);
         npc.OnNetworkDespawn();
 
-        lock (_heard)
-            Assert.Equal(hasFunctionRow ? new[] { ("icon", npc.Pointer, 7), ("sync", npc.Pointer, 2) } : new[] { ("icon", npc.Pointer, 7) }, _heard.FindAll(h => h.Npc == npc.Pointer));
-        Assert.Null(synced.OnValueChanged);
+        Assert.True(active[icon.Pointer]);
+        Assert.Equal(sprite.Pointer, shown);
+        Assert.Equal(new[] { "Epic" }, new List<string>(vfx.Keys).FindAll(name => active[vfx[name].Pointer]));
+        Assert.Equal(hasFunctionRow ? new[] { 9 } : Array.Empty<int>(), synced);
+        Assert.Null(syncedId.OnValueChanged);
     }
 }

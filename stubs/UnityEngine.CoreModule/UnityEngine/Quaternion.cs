@@ -80,6 +80,45 @@ public struct Quaternion
         return new Quaternion((m02 + m20) / s2, (m12 + m21) / s2, 0.25f * s2, (m10 - m01) / s2);
     }
 
+    public static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
+
+    /// <summary>The angle in degrees between two rotations.</summary>
+    public static float Angle(Quaternion a, Quaternion b)
+    {
+        float dot = Math.Min(Math.Abs(Dot(a, b)), 1f);
+        return dot > 0.999999f ? 0f : (float)(Math.Acos(dot) * 360.0 / Math.PI);
+    }
+
+    /// <summary>The spherical blend from a to b by t, held between 0 and 1, along the shorter way.</summary>
+    public static Quaternion Slerp(Quaternion a, Quaternion b, float t) => SlerpUnclamped(a, b, t < 0f ? 0f : t > 1f ? 1f : t);
+
+    /// <summary>From turned toward to by at most maxDegreesDelta degrees.</summary>
+    public static Quaternion RotateTowards(Quaternion from, Quaternion to, float maxDegreesDelta)
+    {
+        float angle = Angle(from, to);
+        return angle == 0f ? to : SlerpUnclamped(from, to, Math.Min(1f, maxDegreesDelta / angle));
+    }
+
+    private static Quaternion SlerpUnclamped(Quaternion a, Quaternion b, float t)
+    {
+        float dot = Dot(a, b);
+        if (dot < 0f)
+        {
+            b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
+            dot = -dot;
+        }
+        float ka = 1f - t, kb = t;
+        if (dot < 0.9995f)
+        {
+            double theta = Math.Acos(dot), sin = Math.Sin(theta);
+            ka = (float)(Math.Sin((1f - t) * theta) / sin);
+            kb = (float)(Math.Sin(t * theta) / sin);
+        }
+        var q = new Quaternion(ka * a.x + kb * b.x, ka * a.y + kb * b.y, ka * a.z + kb * b.z, ka * a.w + kb * b.w);
+        float length = (float)Math.Sqrt(Dot(q, q));
+        return new Quaternion(q.x / length, q.y / length, q.z / length, q.w / length);
+    }
+
     /// <summary>The rotation as angles in degrees (0..360) about x, y and z, applied z first, then x,
     /// then y, as the engine's are.</summary>
     public Vector3 eulerAngles

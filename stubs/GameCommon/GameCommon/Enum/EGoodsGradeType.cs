@@ -4,4 +4,9 @@ namespace GameCommon.Enum;
 [Il2CppInterop.Common.Attributes.OriginalName("GameCommon.dll", "GameCommon.Enum", "EGoodsGradeType")]
 public enum EGoodsGradeType
 {
+    Rare = 1,
+    Elite,
+    Epic,
+    Legend,
+    Unique,
 }
