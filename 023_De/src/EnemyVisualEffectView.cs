@@ -5,7 +5,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Rendering;
 
-public class EnemyVisualEffectView : UnitVisualEffectView
+public partial class EnemyVisualEffectView : UnitVisualEffectView
 {
     private bool _lightEffectEnable;
     private Tween _lightEffectTween;

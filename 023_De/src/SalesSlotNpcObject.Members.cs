@@ -1,12 +1,24 @@
-// Members of SalesSlotNpcObject that its own file calls and does not hold: the artifact icon and grade effect shown for
-// the synced artifact id, and the host's sync of that id from the NPC's sales slot.
+// Members of SalesSlotNpcObject that its own file calls and does not hold: the class pointer and pointer constructor
+// (the engine makes the NPC as a native object), the artifact icon and grade effect shown for the synced artifact id,
+// and the host's sync of that id from the NPC's sales slot.
+using System;
 using GameCommon.Enum;
 using GameCommon.Table;
+using Il2CppInterop.Runtime;
 using MibeVik.AssetManagement;
 using UnityEngine;
 
 public partial class SalesSlotNpcObject
 {
+	static SalesSlotNpcObject()
+	{
+		Il2CppClassPointerStore<SalesSlotNpcObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SalesSlotNpcObject");
+	}
+
+	public SalesSlotNpcObject(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>Shows the artifact's icon and the effect of its grade alone; id 0 (no artifact yet) shows neither.</summary>
 	private void RefreshArtifactIcon(int artifactId)
 	{

@@ -81,7 +81,7 @@ public unsafe class SalesSlotNpcObjectTests
         // The NPC's backing fields, whose wrapper members go by other names: the host knows their size (references).
         foreach (var name in new[] { "RxNpcFunctionIds", "RxNpcState", "OnShowBubbleText", "OnShowMonologueText" })
             Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NpcObject>.NativeClassPtr, $"<{name}>k__BackingField"), IntPtr.Size);
-        var npc = new SalesSlotNpcObject();
+        var npc = Native.New<SalesSlotNpcObject>();
         var vfx = new Dictionary<string, GameObject>();
         foreach (var name in new[] { "Rare", "Elite", "Epic", "Legend", "Unique" })
             typeof(SalesSlotNpcObject).GetField("_gradeVfx" + name, BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(npc, vfx[name] = Native.New<GameObject>());

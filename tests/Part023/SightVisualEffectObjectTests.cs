@@ -38,7 +38,8 @@ public unsafe class SightVisualEffectObjectTests
         Answer<Renderer>("get_material", "UnityEngine.Material", (_, _) => material.Pointer);
         Answer<Material>("SetFloat", "System.Void", (self, args) => { lock (_written) _written.Add((self, *(int*)args[0], *(float*)args[1])); return IntPtr.Zero; }, "System.Int32", "System.Single");
 
-        var sight = new SightVisualEffectObject { _meshRenderer = renderer, _propertyNameID = 41 };
+        var sight = Native.New<SightVisualEffectObject>();
+        (sight._meshRenderer, sight._propertyNameID) = (renderer, 41);
         typeof(SightVisualEffectObject).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(sight, null);
         typeof(SightVisualEffectObject).GetMethod("LateUpdate", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(sight, null);
 

@@ -59,9 +59,10 @@ public unsafe class UnitVisualEffectViewTests
         Answer(Method(IL2CPP.GetIl2CppClass("SyneTix.dll", "", "SkeletonMaterialOverrider"), "SetStateColors", "System.Void", "UnityEngine.Color", "UnityEngine.Color"),
             (self, args) => { if (self == overrider.Pointer) tinted.Add((*(Color*)args[0], *(Color*)args[1])); return IntPtr.Zero; }, 2);
 
-        UnitVisualEffectView view = enemyView ? new EnemyVisualEffectView() : new UnitVisualEffectView();
+        UnitVisualEffectView view = enemyView ? Native.New<EnemyVisualEffectView>() : Native.New<UnitVisualEffectView>();
         view.SkeletonMaterialOverrider = overrider;
         typeof(UnitVisualEffectView).GetField("_unitModel", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(view, model);
+        view.Awake();
         typeof(UnitVisualEffectView).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view, null);
         new Il2CppSystem.Action<EStatusEffectTag>(onAdded).Invoke(tag);
 
