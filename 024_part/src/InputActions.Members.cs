@@ -1,6 +1,6 @@
 // The actions and maps of InputActions that 026's popups read and the map wrappers do not list (native getters looked
 // up by name; an action is asked of the unboxed map struct, as the listed ones are): UiActions' Cancel (and the
-// ClickOrTouch and DevConsole TycoonCancelConfirmPopupPresenter reads), Confirm, Submit, Navigate, ScrollWheel and OnAction, UiKeyboardActions' Esc, Submit and OnAction, UiPadActions' Tl and Tr,
+// ClickOrTouch and DevConsole TycoonCancelConfirmPopupPresenter reads), Confirm, Submit, Navigate, ScrollWheel and OnAction, UiKeyboardActions' Esc and OnAction, UiPadActions' Tl and Tr,
 // and the UIKeyboard map under the name GoodsQuantityPopupPresenter uses (UI: below).
 using System;
 using Il2CppInterop.Runtime;
@@ -36,8 +36,6 @@ public partial class InputActions
 	public sealed partial class UiKeyboardActions
 	{
 		public InputAction Esc => UiNavigation.Action(this, Il2CppClassPointerStore<UiKeyboardActions>.NativeClassPtr, "get_Esc");
-
-		public InputAction Submit => UiNavigation.Action(this, Il2CppClassPointerStore<UiKeyboardActions>.NativeClassPtr, "get_Submit");
 
 		public UnityEvent<InputAction.CallbackContext> OnAction => UiNavigation.Event(this, Il2CppClassPointerStore<UiKeyboardActions>.NativeClassPtr);
 	}

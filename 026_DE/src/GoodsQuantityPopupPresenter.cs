@@ -65,7 +65,7 @@ public class GoodsQuantityPopupPresenter : GamePopupPresenter
         {
             OnScrollInput(ctx);
         };
-        input.UIKeyboard.Submit.performed += _ =>
+        input.UIKeyboard.Confirm.performed += _ =>
         {
             OnConfirm();
         };
@@ -136,9 +136,9 @@ public class GoodsQuantityPopupPresenter : GamePopupPresenter
             return;
         }
         
-        if (count > _model.Earned)
+        if (count > _model.CountMax)
         {
-            ToastManager.ShowToast($"{_model.Earned}개 이상 사용할 수 없습니다.");
+            ToastManager.ShowToast($"{_model.CountMax}개 이상 사용할 수 없습니다.");
             return;
         }
 

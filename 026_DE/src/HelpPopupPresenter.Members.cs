@@ -1,7 +1,8 @@
-// The members of HelpPopupPresenter (De.Scenes.dll) that HelpPopupPresenter.cs calls and does not declare: its page,
-// input-hint and input calls (native methods of its own class, looked up by name), and the class pointer they need.
+// The members of HelpPopupPresenter that HelpPopupPresenter.cs calls and does not declare: its page, input-hint and
+// input members (written on its own fields and view), and its class pointer.
 using System;
 using Il2CppInterop.Runtime;
+using UniRx;
 
 public partial class HelpPopupPresenter
 {
@@ -10,23 +11,47 @@ public partial class HelpPopupPresenter
         Il2CppClassPointerStore<HelpPopupPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "HelpPopupPresenter");
     }
 
-    private unsafe void SetPage(int pageIndex)
+    /// <summary>Shows the page at the index (kept within 0..11) and hides the others.</summary>
+    private void SetPage(int pageIndex)
     {
-        void** args = stackalloc void*[1];
-        args[0] = &pageIndex;
-        NativeMember.Call<HelpPopupPresenter>(this, "SetPage", "System.Void", args, "System.Int32");
+        _currentPageIndex = ClampPage(pageIndex);
+        var pages = _view.Pages;
+        for (int i = 0; i < pages.Length; i++)
+        {
+            pages[i].SetActive(i == _currentPageIndex);
+        }
+        OnPageChanged(_currentPageIndex);
     }
 
-    private unsafe void SetInputEnabled(bool isEnabled)
+    /// <summary>Turns the popup's input handlers on or off.</summary>
+    private void SetInputEnabled(bool isEnabled)
     {
-        void** args = stackalloc void*[1];
-        args[0] = &isEnabled;
-        NativeMember.Call<HelpPopupPresenter>(this, "SetInputEnabled", "System.Void", args, "System.Boolean");
+        if (isEnabled)
+        {
+            OnInputEnabled();
+            return;
+        }
+        OnInputDisabled();
     }
 
-    private void InitializeInputHint() => NativeMember.Call<HelpPopupPresenter>(this, "InitializeInputHint", "System.Void");
+    /// <summary>The page buttons are the pointer's hint; on a gamepad the tabs turn the pages, so they hide.</summary>
+    private void InitializeInputHint()
+    {
+        _view.PrevPageButton.gameObject.SetActive(!IsGamePad);
+        _view.NextPageButton.gameObject.SetActive(!IsGamePad);
+    }
 
-    private void SubscribeInput() => NativeMember.Call<HelpPopupPresenter>(this, "SubscribeInput", "System.Void");
+    /// <summary>The page buttons turn the pages and the background closes, for as long as the popup is open.</summary>
+    private void SubscribeInput()
+    {
+        _view.PrevPageButton.OnClickAsObservable().Subscribe((Action<Unit>)(_ => TryPrevPage())).AddTo(OpenDisposable);
+        _view.NextPageButton.OnClickAsObservable().Subscribe((Action<Unit>)(_ => TryNextPage())).AddTo(OpenDisposable);
+        _view.Background.OnClickAsObservable().Subscribe((Action<Unit>)(_ => OnDecide())).AddTo(OpenDisposable);
+    }
 
-    private void OnDecide() => NativeMember.Call<HelpPopupPresenter>(this, "OnDecide", "System.Void");
+    /// <summary>Deciding closes the help.</summary>
+    private void OnDecide()
+    {
+        Close();
+    }
 }

@@ -24,16 +24,16 @@ public partial class InGameWavePanelPresenter : Presenter
                 // Calls the handler for the previous wave first and then the current one, so a
                 // non-null current wave is applied last and becomes _currentWave; a null previous
                 // wave only refreshes the alert title.
-                OnCurrentWaveChange(t.prev);
-                OnCurrentWaveChange(t.current);
+                OnCurrentWaveChange(t.Item1);
+                OnCurrentWaveChange(t.Item2);
             })
             .AddTo(_disposable);
 
         _gameManager.class_data.OnExitStateChanged
             .Subscribe((t) =>
             {
-                OnExitStateChanged(t.prev);
-                OnExitStateChanged(t.current);
+                OnExitStateChanged(t.Item1);
+                OnExitStateChanged(t.Item2);
             })
             .AddTo(_disposable);
     }

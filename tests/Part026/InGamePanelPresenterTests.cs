@@ -172,7 +172,7 @@ public unsafe class InGamePanelPresenterTests
     [Theory]
     [InlineData(true)]
     [InlineData(false)]
-    public void WaveChangeShowsTheOneBasedRoundAndTheWavesLeft(bool waveGiven)
+    public void StartedPanelShowsAWaveChangeAsTheOneBasedRoundAndTheWavesLeft(bool waveGiven)
     {
         var view = Native.New<InGameWavePanelView>();
         var alert = Native.New<GameObject>();
@@ -191,11 +191,21 @@ public unsafe class InGamePanelPresenterTests
         Answer<RoundGroupStruct>("set_round_text", "System.Void", (instance, args) => { calls.Add("round " + *(int*)args[0]); return IntPtr.Zero; }, "System.Int32");
         Answer<WaveCountText>("set_Text", "System.Void", (instance, args) => { calls.Add("left " + IL2CPP.Il2CppStringToManaged((IntPtr)args[0])); return IntPtr.Zero; }, "System.String");
         Answer<GameObject>("SetActive", "System.Void", (instance, args) => { calls.Add("guide " + (instance == guide.Pointer) + " " + *(bool*)args[0]); return IntPtr.Zero; }, "System.Boolean");
-        var presenter = new InGameWavePanelPresenter { _view = view, _gameManager = Native.New<GameManager>(), _waveManager = Native.New<GameWaveManager>() };
+        var gameManager = Native.New<GameManager>();
+        var classData = Native.New<GameClassData>();
+        *(IntPtr*)Field<IntPtr, GameManager>(gameManager, "class_data") = classData.Pointer;
+        var waveChanges = Native.New<Il2CppSystem.IObservable<Il2CppSystem.ValueTuple<GameWave, GameWave>>>();
+        Answer<GameClassData>("get_OnCurrentWaveChange", "System.IObservable<System.ValueTuple<GameWave,GameWave>>", (instance, args) => instance == classData.Pointer ? waveChanges.Pointer : IntPtr.Zero);
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        IntPtr onChange = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Il2CppSystem.ValueTuple<GameWave, GameWave>>.NativeClassPtr),
+            (instance, args) => { if ((IntPtr)args[0] == waveChanges.Pointer) onChange = (IntPtr)args[1]; return IntPtr.Zero; });
+        var presenter = new InGameWavePanelPresenter { _view = view, _gameManager = gameManager, _waveManager = Native.New<GameWaveManager>() };
 
-        presenter.OnCurrentWaveChange(wave);
+        presenter.Start();
+        new Il2CppSystem.Action<Il2CppSystem.ValueTuple<GameWave, GameWave>>(onChange).Invoke(new Il2CppSystem.ValueTuple<GameWave, GameWave>(null, wave));
 
-        Assert.Equal(waveGiven ? new[] { "alert True True", "round 3", "left 5", "guide True True" } : new[] { "alert True True" }, calls);
+        Assert.Equal(waveGiven ? new[] { "alert True True", "alert True True", "round 3", "left 5", "guide True True" } : new[] { "alert True True", "alert True True" }, calls);
         Assert.Same(wave, presenter._currentWave);
     }
 

@@ -1,5 +1,6 @@
 // The members of De.Scenes.dll's InventoryGoodsSlotPresenter that its own code calls and its file does not hold: whether
-// the slot is a root slot, and the outline and UI refreshes, native members looked up by name.
+// the slot is a root slot (a native getter looked up by name), and the outline and UI refreshes, written on its own
+// fields, model and view.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -8,17 +9,31 @@ namespace De.Scenes
     public partial class InventoryGoodsSlotPresenter
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_IsRoot = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotPresenter"), false, "get_IsRoot", "System.Boolean");
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateOutline = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotPresenter"), false, "UpdateOutline", "System.Void");
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateUI = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotPresenter"), false, "UpdateUI", "System.Void");
 
         /// <summary>Whether this is the root slot of its list (a root slot caches no managers).</summary>
         public bool IsRoot => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_get_IsRoot, this));
 
-        /// <summary>Shows the selection outline as the slot's state asks.</summary>
-        public void UpdateOutline() => NativeMember.Call(NativeMethodInfoPtr_UpdateOutline, this);
+        /// <summary>Draws the outline in the selected colour while the pointer is over the slot, else in the base colour.</summary>
+        public void UpdateOutline()
+        {
+            _isFocused = IsPointerEntered();
+            _view.Outline.SetOutline(_isFocused ? _outlineSelectedColor : _outlineBaseColor, ConditionalOutline.DepthType.OutsetTop, 3f);
+        }
 
-        /// <summary>Redraws the slot from its model.</summary>
-        public void UpdateUI() => NativeMember.Call(NativeMethodInfoPtr_UpdateUI, this);
+        /// <summary>Shows the layout root of the model's layout (a large slot is laid out as a normal one).</summary>
+        public void UpdateUI()
+        {
+            var layout = _model.Layout;
+            if (layout == ELayout.Normal || layout == ELayout.Large)
+            {
+                SetNormalLayout();
+                return;
+            }
+            _view.NormalLayoutRoot.SetActive(false);
+            _view.LockedLayoutRoot.SetActive(layout == ELayout.Locked);
+            _view.UnrevealedLayoutRoot.SetActive(layout == ELayout.Unrevealed);
+            _view.RevealingLayoutRoot.SetActive(layout == ELayout.Revealing);
+        }
     }
 }
 
