@@ -19,14 +19,20 @@ public unsafe class InputActionsUiMapTests
         "m_UiKeyboard_Confirm", "m_UiKeyboard_Cancel", "m_Cutscene", "m_CutsceneActionsCallbackInterfaces", "m_Cutscene_Skip",
     };
 
-    [Fact]
-    public void UiMapOfTheActionsBecomesTheInputSystemMapTheHostHoldsForIt()
+    /// <summary>The host's sizes of the fields no wrapper member shows, so that an InputActions object can be made.</summary>
+    internal static void RegisterFieldSizes()
     {
         var actionsClass = Il2CppClassPointerStore<InputActions>.NativeClassPtr;
         foreach (var name in ReferenceFieldsWithoutWrapperMember)
             Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(actionsClass, name), IntPtr.Size);
         Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(actionsClass, "m_PCSchemeIndex"), sizeof(int));
         Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(actionsClass, "m_GamePadSchemeIndex"), sizeof(int));
+    }
+
+    [Fact]
+    public void UiMapOfTheActionsBecomesTheInputSystemMapTheHostHoldsForIt()
+    {
+        RegisterFieldSizes();
         var actions = Native.New<InputActions>();
         var uiStruct = Native.New<InputActions.UiActions>();
         var map = Native.New<InputActionMap>();
