@@ -11,11 +11,11 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The goods screens' rules, run as the engine runs them: the quantity popup's slider handler takes a count
-/// from 1 to the most the model allows (CountMax) (the value truncated), writing it to the model, the field and the slider, and refuses
-/// any other with a toast, leaving the count alone; the dragging slot picks its layout from the goods' sprite key (the
-/// two-line layout also writes the name and description) and lays its text, amount and backgrounds out for it; a goods
-/// slot's tap opens the goods' tooltip when the slot is interactive and its goods have a tooltip option, and
-/// otherwise plays the slot sound.</summary>
+/// from 1 to the most the model allows (CountMax; the value truncated), writing it to the model, the field and the
+/// slider, and refuses any other with a toast, leaving the count alone; the dragging slot picks its layout from the goods'
+/// sprite key (the two-line layout also writes the name and description) and lays its text, amount and backgrounds out
+/// for it; a started goods slot's tap (its button's click) opens the goods' tooltip when the slot is interactive and its
+/// goods have a tooltip option, and otherwise plays the slot sound.</summary>
 public unsafe class GoodsPresenterTests
 {
     private readonly List<string> calls = new();
@@ -88,8 +88,15 @@ public unsafe class GoodsPresenterTests
     [InlineData(false, false, new[] { "SlotSelect" })]
     [InlineData(true, true, new[] { "SlotSelect" })]
     [InlineData(true, false, new[] { "ctor 77", "TryOpen True" })]
-    public void GoodsSlotTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, string[] expected)
+    public void StartedGoodsSlotsTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, string[] expected)
     {
+        IntPtr view = Native.New<GoodsSlotView>().Pointer, button = Native.New<Button>().Pointer, clicks = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer, onClick = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Method<GoodsSlotView>("get_Button", "UnityEngine.UI.Button"), (instance, args) => instance == view ? button : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button"),
+            (instance, args) => ((IntPtr*)args)[0] == button ? clicks : IntPtr.Zero);
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
+            (instance, args) => { if (((IntPtr*)args)[0] == clicks) onClick = ((IntPtr*)args)[1]; return IntPtr.Zero; });
         IntPtr goods = Native.New<GoodsSlot>().Pointer, goodsModel = Native.New<GoodsModel>().Pointer, options = Native.New<OptionManager>().Pointer;
         IntPtr table = Native.New<BuildingOptionGoodsTable>().Pointer, task = Native.New<Il2CppSystem.Threading.Tasks.Task<BuildingOptionGoodsTable>>().Pointer, option = Native.New<TooltipOptionUI>().Pointer;
         IntPtr player = Native.New<PlayerManager>().Pointer, popups = Native.New<MibeVik.Popup.PopupManager>().Pointer, sound = Native.New<MibeVik.SoundManager>().Pointer;
@@ -112,10 +119,11 @@ public unsafe class GoodsPresenterTests
         Il2CppRuntimeHost.Register(Method<MibeVik.SoundManager>("SlotSelect", "System.Void"), (instance, args) => { if (instance == sound) calls.Add("SlotSelect"); return IntPtr.Zero; });
         var presenter = Native.New<GoodsSlotPresenter>();
         var model = new GoodsSlotModel((GameCommon.Data.Goods)null) { Model = new Il2CppSystem.Object(goods) };
-        foreach (var (field, value) in new (string, object)[] { ("_model", model), ("_playerManager", new PlayerManager(player)), ("_popupManager", new MibeVik.Popup.PopupManager(popups)) })
+        foreach (var (field, value) in new (string, object)[] { ("_model", model), ("_view", new GoodsSlotView(view)), ("_playerManager", new PlayerManager(player)), ("_popupManager", new MibeVik.Popup.PopupManager(popups)) })
             typeof(GoodsSlotPresenter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
 
-        presenter.OnClick();
+        presenter.Start();
+        new Il2CppSystem.Action<UniRx.Unit>(onClick).Invoke(default);
 
         Assert.Equal(expected, calls);
     }

@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The HUD quest slots' rules, run through their own handlers with the views, models and managers made through
-/// the runtime stand-in and the host answering their native calls.</summary>
+/// <summary>The HUD quest slots' rules, run from the mission row's injection and through the other slots' own handlers,
+/// with the views, models and managers made through the runtime stand-in and the host answering their native calls.</summary>
 public unsafe class HudQuestSlotPresenterTests
 {
     private static void Answer<T>(string name, string returnType, Il2CppMethodBody body, params string[] argTypes) =>
@@ -26,7 +26,7 @@ public unsafe class HudQuestSlotPresenterTests
     [InlineData(5, FontStyles.Bold)]
     [InlineData(8, FontStyles.Normal)]
     [InlineData(-1, null)]
-    public void MissionRowIsBoldOnlyWhileItsMissionIsTheClickedOne(int missionId, FontStyles? expected)
+    public void InjectedMissionRowIsBoldOnlyWhileItsMissionIsTheClickedOne(int missionId, FontStyles? expected)
     {
         var text = Native.New<TextMeshProUGUI>();
         FontStyles? style = null;
@@ -39,9 +39,9 @@ public unsafe class HudQuestSlotPresenterTests
         Answer<ReactiveProperty<int>>("get_Value", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == clicked.Pointer ? 5 : 0));
         var manager = Native.New<GameMissionManager>();
         *(IntPtr*)Field<IntPtr, GameMissionManager>(manager, "OnClickOnDeMissionId") = clicked.Pointer;
-        var presenter = new HudMissionQuestSlotPresenter { _view = view, _model = model, _missionManager = manager };
+        var presenter = new HudMissionQuestSlotPresenter { _view = view, _missionManager = manager };
 
-        Run(presenter, "UpdateUI");
+        Run(presenter, "OnInject", model);
 
         Assert.Equal(expected, style);
     }

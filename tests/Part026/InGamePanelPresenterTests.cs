@@ -31,15 +31,25 @@ public unsafe class InGamePanelPresenterTests
     [Theory]
     [InlineData(true, false)]
     [InlineData(false, true)]
-    public void KeyGuideToggleFlipsTheGuidesOwnFlag(bool shown, bool expected)
+    public void StartedKeyGuideTogglesTheGuidesOwnFlagOnTheKeyGuideAction(bool shown, bool expected)
     {
+        Part024.InputActionsUiMapTests.RegisterFieldSizes();
+        var actions = Native.New<InputActions>();
+        var keyGuide = Native.New<UnityEngine.InputSystem.InputAction>();
+        Answer<GameInputManager>("get_GameInputActions", "InputActions", (instance, args) => actions.Pointer);
+        Il2CppRuntimeHost.Register(Native.Method<InputActions>(100663340), (instance, args) => instance == actions.Pointer ? Native.New<InputActions.InGameActions>().Pointer : IntPtr.Zero);
+        Answer<InputActions.InGameActions>("get_KeyGuide", "UnityEngine.InputSystem.InputAction", (instance, args) => keyGuide.Pointer);
+        IntPtr onKeyGuide = IntPtr.Zero;
+        Answer<UnityEngine.InputSystem.InputAction>("add_performed", "System.Void", (instance, args) => { if (instance == keyGuide.Pointer) onKeyGuide = (IntPtr)args[0]; return IntPtr.Zero; },
+            "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>");
         var guide = Native.New<GameObject>();
         bool? set = null;
         Answer<GameObject>("get_activeSelf", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box(instance == guide.Pointer && shown));
         Answer<GameObject>("SetActive", "System.Void", (instance, args) => { if (instance == guide.Pointer) set = *(bool*)args[0]; return IntPtr.Zero; }, "System.Boolean");
-        var presenter = new InGameKeyGuidePanelPresenter { _view = new InGameKeyGuidePanelView { controlGuide = guide } };
+        var presenter = new InGameKeyGuidePanelPresenter { _view = new InGameKeyGuidePanelView { controlGuide = guide }, _inputManager = Native.New<GameInputManager>() };
 
-        Run(presenter, "ToggleKeyGuide");
+        Run(presenter, "Start");
+        new Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>(onKeyGuide).Invoke(Native.New<UnityEngine.InputSystem.InputAction.CallbackContext>());
 
         Assert.Equal(expected, set);
     }
@@ -56,10 +66,16 @@ public unsafe class InGamePanelPresenterTests
     }
 
     [Fact]
-    public void BossChangeOpensThePanelOfTheFallenBossAndShowsTheLowestLevelWaitingOne()
+    public void StartedBossPanelOnABossChangeOpensThePanelOfTheFallenBossAndShowsTheLowestLevelWaitingOne()
     {
         var view = Native.New<InGameBossStatusPanelView>();
         *(IntPtr*)Field<IntPtr, InGameBossStatusPanelView>(view, "_panelDict") = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, GameObject>>().Pointer;
+        var boss = Native.New<UniRx.ReactiveProperty<MonsterModel>>();
+        *(IntPtr*)Field<IntPtr, InGameBossStatusPanelView>(view, "boss") = boss.Pointer;
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        IntPtr onBossChange = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<MonsterModel>.NativeClassPtr),
+            (instance, args) => { if ((IntPtr)args[0] == boss.Pointer) onBossChange = (IntPtr)args[1]; return IntPtr.Zero; });
         var fallen = Boss(1, false, 9);
         var strong = Boss(2, true, 7);
         var weak = Boss(3, true, 3);
@@ -76,7 +92,8 @@ public unsafe class InGamePanelPresenterTests
         var presenter = new InGameBossStatusPanelPresenter { _view = view, _combatSystem = combat };
         presenter._bosses.AddRange(new[] { fallen, strong, weak });
 
-        Run(presenter, "OnCurrentBossChanged");
+        Run(presenter, "Start");
+        new Il2CppSystem.Action<MonsterModel>(onBossChange).Invoke(weak);
 
         Assert.Equal(new[] { "CreatePanel fallen", "CurrentBossChanged weak" }, calls);
     }
@@ -116,8 +133,8 @@ public unsafe class InGamePanelPresenterTests
 
     [Theory]
     [InlineData(true, true, "", false)]
-    [InlineData(false, false, "4", true)]
-    public void MissionSlotShowsTheClearMarkOrItsOneBasedNumber(bool rewarded, bool clear, string label, bool openIconShown)
+    [InlineData(false, false, "1", true)]
+    public void StartedPanelGivesAnOpenMissionASlotWithTheClearMarkOrItsOneBasedNumber(bool rewarded, bool clear, string label, bool openIconShown)
     {
         var view = Native.New<InGameQuestPanelView>();
         var prefab = Native.New<GameObject>();
@@ -145,23 +162,32 @@ public unsafe class InGamePanelPresenterTests
         bool? shownClear = null;
         Answer<TMPro.TMP_Text>("set_text", "System.Void", (instance, args) => { shownLabel = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; }, "System.String");
         Answer<PanelIcon>("set_IsClear", "System.Void", (instance, args) => { shownClear = *(bool*)args[0]; return IntPtr.Zero; }, "System.Boolean");
-        // Mission 3 of the session, rewarded or not.
+        // The session's one mission, open, rewarded or not; no campaign runs and no lounge quest is acceptable.
         var mission = Native.New<Mission>();
         var isRewarded = Native.New<UniRx.ReactiveProperty<bool>>();
+        var isOpen = Native.New<R3.ReadOnlyReactiveProperty<bool>>();
         *(IntPtr*)Field<IntPtr, Mission>(mission, "IsRewarded") = isRewarded.Pointer;
+        *(IntPtr*)Field<IntPtr, Mission>(mission, "IsOpen") = isOpen.Pointer;
         Answer<UniRx.ReactiveProperty<bool>>("get_Value", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == isRewarded.Pointer && rewarded));
+        Answer<R3.ReadOnlyReactiveProperty<bool>>("get_CurrentValue", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == isOpen.Pointer));
         var missions = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, Mission>>();
+        Il2CppRuntimeHost.Register(Static<Il2CppSystem.Collections.Generic.Dictionary<int, Mission>>("NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0"), (instance, args) => Il2CppRuntimeHost.Box(1));
         Il2CppRuntimeHost.Register(Static<Il2CppSystem.Collections.Generic.Dictionary<int, Mission>>("NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_TValue_TKey_0"),
-            (instance, args) => instance == missions.Pointer && *(int*)args[0] == 3 ? mission.Pointer : IntPtr.Zero);
+            (instance, args) => instance == missions.Pointer && *(int*)args[0] == 0 ? mission.Pointer : IntPtr.Zero);
         var missionManager = Native.New<De.InGame.GameMissionManager>();
+        var campaignManager = Native.New<GameCampaignManager>();
+        *(IntPtr*)Field<IntPtr, GameCampaignManager>(campaignManager, "IsRunning") = Native.New<UniRx.ReactiveProperty<bool>>().Pointer;
         var gameManager = Native.New<GameManager>();
+        Il2CppRuntimeHost.Register(Static<GameContext>("NativeMethodInfoPtr_get_Instance_0"), (instance, args) => Native.New<GameContext>().Pointer);
+        Il2CppRuntimeHost.Register(Static<GameManager>("NativeMethodInfoPtr_get_Instance_0"), (instance, args) => gameManager.Pointer);
+        Il2CppRuntimeHost.Register(Static<GameManager>("NativeMethodInfoPtr_get_CampaignManager_0"), (instance, args) => campaignManager.Pointer);
+        Answer<GameManager>("get_LoungeQuestManager", "GameLoungeQuestManager", (instance, args) => Native.New<GameLoungeQuestManager>().Pointer);
         Answer<GameManager>("get_MissionManager", "De.InGame.GameMissionManager", (instance, args) => missionManager.Pointer);
         missionManager.Missions = missions;
         var presenter = new InGameQuestPanelPresenter();
         Set(presenter, "_view", view);
-        Set(presenter, "_gameManager", gameManager);
 
-        Run(presenter, "AddMissionSlot", 3);
+        Run(presenter, "Start");
 
         Assert.Equal(clear, shownClear);
         Assert.Equal(label, shownLabel);
