@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace MibeVik.Mvp;
 
@@ -19,12 +20,14 @@ public class Model : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
 	/// <summary>
-	/// Allocates a native model and runs its native protected constructor on it (what a plain model
-	/// class that declares no constructor of its own chains to).
+	/// Allocates a native model of the nearest native class of the model's own type, bound to this
+	/// object so that native code hands it back, and runs its native protected constructor on it (what a
+	/// plain model class that declares no constructor of its own chains to).
 	/// </summary>
 	protected unsafe Model()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Model>.NativeClassPtr))
+		: this(IntPtr.Zero)
 	{
+		ClassInjector.DerivedConstructorBody(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
