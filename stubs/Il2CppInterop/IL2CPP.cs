@@ -33,8 +33,8 @@ public static unsafe class IL2CPP
             var field = klass.Fields.FirstOrDefault(f => f.Name == fieldName);
             if (field == null)
             {
-                if (klass.InstanceSize.HasValue)
-                    throw new InvalidOperationException($"{klass.FullName} is laid out already; field {fieldName} comes too late.");
+                // A field asked for after its class is laid out gets no instance offset (il2cpp_field_get_offset
+                // refuses it); as a static field it needs none.
                 field = new NativeField { Handle = Host.NewHandle(), Owner = klass, Name = fieldName };
                 klass.Fields.Add(field);
                 Host.Fields[field.Handle] = field;
@@ -84,7 +84,7 @@ public static unsafe class IL2CPP
         lock (Host.Gate) info = Host.Fields[field];
         Host.Layout(info.Owner);
         if (info.Offset < 0)
-            throw new InvalidOperationException($"Field {info.Owner.FullName}.{info.Name} has no offset.");
+            throw new InvalidOperationException($"Field {info.Owner.FullName}.{info.Name} has no offset: it was looked up after its class was laid out.");
         return (uint)info.Offset;
     }
 
