@@ -31,6 +31,24 @@ public static class XXHash
 
 	private static readonly nint NativeMethodInfoPtr_Hash64_Public_Static_UInt64_0;
 
+	private static readonly nint NativeClassPtr;
+
+	static XXHash()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Netcode.Runtime.dll", "Unity.Netcode", "XXHash");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_Hash32_Public_Static_UInt32_ptr_Byte_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash32", "System.UInt32", "System.Byte*", "System.Int32", "System.UInt32");
+		NativeMethodInfoPtr_Hash64_Public_Static_UInt64_ptr_Byte_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash64", "System.UInt64", "System.Byte*", "System.Int32", "System.UInt32");
+		NativeMethodInfoPtr_Hash32_Public_Static_UInt32_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash32", "System.UInt32", "System.Byte[]");
+		NativeMethodInfoPtr_Hash32_Public_Static_UInt32_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash32", "System.UInt32", "System.String");
+		NativeMethodInfoPtr_Hash32_Public_Static_UInt32_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash32", "System.UInt32", "System.Type");
+		NativeMethodInfoPtr_Hash32_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Hash32", "System.UInt32");
+		NativeMethodInfoPtr_Hash64_Public_Static_UInt64_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash64", "System.UInt64", "System.Byte[]");
+		NativeMethodInfoPtr_Hash64_Public_Static_UInt64_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash64", "System.UInt64", "System.String");
+		NativeMethodInfoPtr_Hash64_Public_Static_UInt64_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Hash64", "System.UInt64", "System.Type");
+		NativeMethodInfoPtr_Hash64_Public_Static_UInt64_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Hash64", "System.UInt64");
+	}
+
 	/// <summary>
 	/// The native exception check runs before the box is read, so a failed call never returns a
 	/// value.
@@ -131,6 +149,11 @@ public static class XXHash
 
 	private sealed class MethodInfoStoreGeneric_Hash32_Public_Static_UInt32_0<T>
 	{
+		static MethodInfoStoreGeneric_Hash32_Public_Static_UInt32_0()
+		{
+			XXHash.MethodInfoStoreGeneric_Hash32_Public_Static_UInt32_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(XXHash.NativeMethodInfoPtr_Hash32_Public_Static_UInt32_0, XXHash.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		/// <summary>
 		/// As a static field of a generic class, one separate value exists for each type argument
 		/// T.
@@ -140,6 +163,11 @@ public static class XXHash
 
 	private sealed class MethodInfoStoreGeneric_Hash64_Public_Static_UInt64_0<T>
 	{
+		static MethodInfoStoreGeneric_Hash64_Public_Static_UInt64_0()
+		{
+			XXHash.MethodInfoStoreGeneric_Hash64_Public_Static_UInt64_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(XXHash.NativeMethodInfoPtr_Hash64_Public_Static_UInt64_0, XXHash.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static nint Pointer;
 	}
 }

@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2CppSystem.Collections.Immutable;
 
 /// <summary>
@@ -11,6 +13,19 @@ public static class ImmutableArray
     private static readonly nint NativeMethodInfoPtr_Create_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0;
     private static readonly nint NativeMethodInfoPtr_ToImmutableArray_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0;
     private static readonly nint NativeMethodInfoPtr_CreateRange_Public_Static_ImmutableArray_1_T_IEnumerable_1_T_0;
+
+    private static readonly nint NativeClassPtr;
+
+    static ImmutableArray()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("System.Collections.Immutable.dll", "System.Collections.Immutable", "ImmutableArray");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeFieldInfoPtr_TwoElementArray = IL2CPP.GetIl2CppField(NativeClassPtr, "TwoElementArray");
+        NativeMethodInfoPtr_Create_Public_Static_ImmutableArray_1_T_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Create", "System.Collections.Immutable.ImmutableArray<T>", "T");
+        NativeMethodInfoPtr_Create_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Create", "System.Collections.Immutable.ImmutableArray<T>", "System.ReadOnlySpan<T>");
+        NativeMethodInfoPtr_ToImmutableArray_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToImmutableArray", "System.Collections.Immutable.ImmutableArray<T>", "System.ReadOnlySpan<T>");
+        NativeMethodInfoPtr_CreateRange_Public_Static_ImmutableArray_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CreateRange", "System.Collections.Immutable.ImmutableArray<T>", "System.Collections.Generic.IEnumerable<T>");
+    }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1732841, XrefRangeEnd = 1732843, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -83,21 +98,41 @@ public static class ImmutableArray
     /// </summary>
     private sealed class MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_T_0<T>
     {
+        static MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_T_0()
+        {
+            ImmutableArray.MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableArray.NativeMethodInfoPtr_Create_Public_Static_ImmutableArray_1_T_T_0, ImmutableArray.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static nint Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0<T>
     {
+        static MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0()
+        {
+            ImmutableArray.MethodInfoStoreGeneric_Create_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableArray.NativeMethodInfoPtr_Create_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0, ImmutableArray.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static nint Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_ToImmutableArray_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0<T>
     {
+        static MethodInfoStoreGeneric_ToImmutableArray_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0()
+        {
+            ImmutableArray.MethodInfoStoreGeneric_ToImmutableArray_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableArray.NativeMethodInfoPtr_ToImmutableArray_Public_Static_ImmutableArray_1_T_ReadOnlySpan_1_T_0, ImmutableArray.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static nint Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableArray_1_T_IEnumerable_1_T_0<T>
     {
+        static MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableArray_1_T_IEnumerable_1_T_0()
+        {
+            ImmutableArray.MethodInfoStoreGeneric_CreateRange_Public_Static_ImmutableArray_1_T_IEnumerable_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableArray.NativeMethodInfoPtr_CreateRange_Public_Static_ImmutableArray_1_T_IEnumerable_1_T_0, ImmutableArray.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static nint Pointer;
     }
 }

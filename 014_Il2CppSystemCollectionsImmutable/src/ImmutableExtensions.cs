@@ -25,6 +25,23 @@ public static class ImmutableExtensions
     private static readonly IntPtr NativeMethodInfoPtr_TryCopyTo_Internal_Static_Boolean_IEnumerable_1_T_Il2CppArrayBase_1_T_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_ToArray_Internal_Static_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0;
 
+    private static readonly IntPtr NativeClassPtr;
+
+    static ImmutableExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("System.Collections.Immutable.dll", "System.Collections.Immutable", "ImmutableExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_IsValueType_Internal_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IsValueType", "System.Boolean");
+        NativeMethodInfoPtr_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsOrderedCollection", "System.Collections.Immutable.IOrderedCollection<T>", "System.Collections.Generic.IEnumerable<T>");
+        NativeMethodInfoPtr_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ClearFastWhenEmpty", "System.Void", "System.Collections.Generic.Stack<T>");
+        NativeMethodInfoPtr_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetEnumerableDisposable", "System.Collections.Immutable.DisposableEnumeratorAdapter<T,TEnumerator>", "System.Collections.Generic.IEnumerable<T>");
+        NativeMethodInfoPtr_TryGetCount_Internal_Static_Boolean_IEnumerable_1_T_byref_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "TryGetCount", "System.Boolean", "System.Collections.Generic.IEnumerable<T>", "System.Int32&");
+        NativeMethodInfoPtr_TryGetCount_Internal_Static_Boolean_IEnumerable_byref_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "TryGetCount", "System.Boolean", "System.Collections.IEnumerable", "System.Int32&");
+        NativeMethodInfoPtr_GetCount_Internal_Static_Int32_byref_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetCount", "System.Int32", "System.Collections.Generic.IEnumerable<T>&");
+        NativeMethodInfoPtr_TryCopyTo_Internal_Static_Boolean_IEnumerable_1_T_Il2CppArrayBase_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "TryCopyTo", "System.Boolean", "System.Collections.Generic.IEnumerable<T>", "T[]", "System.Int32");
+        NativeMethodInfoPtr_ToArray_Internal_Static_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToArray", "T[]", "System.Collections.Generic.IEnumerable<T>", "System.Int32");
+    }
+
     /// <summary>
     /// There are no arguments, so the native call gets an empty argument block and a null instance
     /// because the helper is static.
@@ -95,6 +112,19 @@ public static class ImmutableExtensions
         private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_T_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        static ListOfTWrapper()
+        {
+            Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(ImmutableExtensions.NativeClassPtr, "ListOfTWrapper`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr);
+            NativeFieldInfoPtr__collection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr, "_collection");
+            NativeMethodInfoPtr__ctor_Internal_Void_IList_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Collections.Generic.IList<T>");
+            NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr, false, "get_Count", "System.Int32");
+            NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_T_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr, false, "get_Item", "T", "System.Int32");
+            NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr, false, "GetEnumerator", "System.Collections.Generic.IEnumerator<T>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.ListOfTWrapper<T>>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
+
         /// <summary>
         /// The native object is allocated first through the chained constructor, and only then is
         /// the native constructor run on it, so this has a valid pointer before the invoke.
@@ -186,6 +216,20 @@ public static class ImmutableExtensions
         private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_T_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        static FallbackWrapper()
+        {
+            Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(ImmutableExtensions.NativeClassPtr, "FallbackWrapper`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr);
+            NativeFieldInfoPtr__sequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr, "_sequence");
+            NativeFieldInfoPtr__collection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr, "_collection");
+            NativeMethodInfoPtr__ctor_Internal_Void_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr, false, "get_Count", "System.Int32");
+            NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_T_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr, false, "get_Item", "T", "System.Int32");
+            NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr, false, "GetEnumerator", "System.Collections.Generic.IEnumerator<T>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImmutableExtensions.FallbackWrapper<T>>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
+
         /// <summary>
         /// The object is allocated natively before the native constructor gets the sequence, in the
         /// same order as ListOfTWrapper.
@@ -273,26 +317,51 @@ public static class ImmutableExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_IsValueType_Internal_Static_Boolean_0<T>
     {
+        static MethodInfoStoreGeneric_IsValueType_Internal_Static_Boolean_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_IsValueType_Internal_Static_Boolean_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_IsValueType_Internal_Static_Boolean_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0<T>
     {
+        static MethodInfoStoreGeneric_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_AsOrderedCollection_Internal_Static_IOrderedCollection_1_T_IEnumerable_1_T_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0<T>
     {
+        static MethodInfoStoreGeneric_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_ClearFastWhenEmpty_Internal_Static_Void_Stack_1_T_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0<T, TEnumerator>
     {
+        static MethodInfoStoreGeneric_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0<T, TEnumerator>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_GetEnumerableDisposable_Internal_Static_DisposableEnumeratorAdapter_2_T_TEnumerator_IEnumerable_1_T_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEnumerator>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_TryGetCount_Internal_Static_Boolean_IEnumerable_1_T_byref_Int32_0<T>
     {
+        static MethodInfoStoreGeneric_TryGetCount_Internal_Static_Boolean_IEnumerable_1_T_byref_Int32_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_TryGetCount_Internal_Static_Boolean_IEnumerable_1_T_byref_Int32_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_TryGetCount_Internal_Static_Boolean_IEnumerable_1_T_byref_Int32_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
@@ -301,21 +370,41 @@ public static class ImmutableExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_TryGetCount_Internal_Static_Boolean_IEnumerable_byref_Int32_0<T>
     {
+        static MethodInfoStoreGeneric_TryGetCount_Internal_Static_Boolean_IEnumerable_byref_Int32_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_TryGetCount_Internal_Static_Boolean_IEnumerable_byref_Int32_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_TryGetCount_Internal_Static_Boolean_IEnumerable_byref_Int32_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_GetCount_Internal_Static_Int32_byref_IEnumerable_1_T_0<T>
     {
+        static MethodInfoStoreGeneric_GetCount_Internal_Static_Int32_byref_IEnumerable_1_T_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_GetCount_Internal_Static_Int32_byref_IEnumerable_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_GetCount_Internal_Static_Int32_byref_IEnumerable_1_T_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_TryCopyTo_Internal_Static_Boolean_IEnumerable_1_T_Il2CppArrayBase_1_T_Int32_0<T>
     {
+        static MethodInfoStoreGeneric_TryCopyTo_Internal_Static_Boolean_IEnumerable_1_T_Il2CppArrayBase_1_T_Int32_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_TryCopyTo_Internal_Static_Boolean_IEnumerable_1_T_Il2CppArrayBase_1_T_Int32_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_TryCopyTo_Internal_Static_Boolean_IEnumerable_1_T_Il2CppArrayBase_1_T_Int32_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_ToArray_Internal_Static_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0<T>
     {
+        static MethodInfoStoreGeneric_ToArray_Internal_Static_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0()
+        {
+            ImmutableExtensions.MethodInfoStoreGeneric_ToArray_Internal_Static_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ImmutableExtensions.NativeMethodInfoPtr_ToArray_Internal_Static_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0, ImmutableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static IntPtr Pointer;
     }
 }

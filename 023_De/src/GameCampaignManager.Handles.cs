@@ -14,6 +14,7 @@ public partial class GameCampaignManager
     {
         Il2CppClassPointerStore<GameCampaignManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameCampaignManager");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameCampaignManager>.NativeClassPtr);
+        NativeFieldInfoPtr__CurrentDialogReplayId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameCampaignManager>.NativeClassPtr, "<CurrentDialogReplayId>k__BackingField");
     }
 
     public GameCampaignManager(IntPtr pointer) : base(pointer)

@@ -62,6 +62,32 @@ public partial class InputActions : Il2CppSystem.Object
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_SetCallbacks_Public_Void_IPlayerActions_0;
 
+		static PlayerActions()
+		{
+			Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputActions>.NativeClassPtr, "PlayerActions");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr);
+			NativeFieldInfoPtr_m_Wrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, "m_Wrapper");
+			NativeMethodInfoPtr_get_MovePad_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_MovePad", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_AimMouse_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_AimMouse", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_AimPad_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_AimPad", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_SwapPingEmojiPad_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_SwapPingEmojiPad", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_WheelSelect_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_WheelSelect", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_PingEmojiPad_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_PingEmojiPad", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_EmojiKeyboard_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_EmojiKeyboard", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_PingKeyboard_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_PingKeyboard", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_PointMinimap_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_PointMinimap", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_get_Escape_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_Escape", "UnityEngine.InputSystem.InputAction");
+			NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "Get", "UnityEngine.InputSystem.InputActionMap");
+			NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "Enable", "System.Void");
+			NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "Disable", "System.Void");
+			NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "get_enabled", "System.Boolean");
+			NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_PlayerActions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "op_Implicit", "UnityEngine.InputSystem.InputActionMap", "InputActions+PlayerActions");
+			NativeMethodInfoPtr_AddCallbacks_Public_Void_IPlayerActions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "AddCallbacks", "System.Void", "InputActions+IPlayerActions");
+			NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IPlayerActions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "UnregisterCallbacks", "System.Void", "InputActions+IPlayerActions");
+			NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IPlayerActions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "RemoveCallbacks", "System.Void", "InputActions+IPlayerActions");
+			NativeMethodInfoPtr_SetCallbacks_Public_Void_IPlayerActions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.PlayerActions>.NativeClassPtr, false, "SetCallbacks", "System.Void", "InputActions+IPlayerActions");
+		}
+
 		public unsafe UnityEngine.InputSystem.InputAction MovePad
 		{
 			[CallerCount(4)]

@@ -32,6 +32,19 @@ public partial class ArtifactDealPopupPresenter : GamePopupPresenter
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _OnSlotClick_d__117()
+        {
+            Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ArtifactDealPopupPresenter>.NativeClassPtr, "<OnSlotClick>d__117");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr_slotModel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr, "slotModel");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactDealPopupPresenter._OnSlotClick_d__117>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 693887, RefRangeEnd = 693888, XrefRangeStart = 693820, XrefRangeEnd = 693887, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()

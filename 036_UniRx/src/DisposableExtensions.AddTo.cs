@@ -12,23 +12,10 @@ namespace UniRx
     /// </summary>
     public static partial class DisposableExtensions
     {
-        static DisposableExtensions()
-        {
-            IntPtr klass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
-            NativeMethodInfoPtr_AddTo_Public_Static_T_T_Component_0 = IL2CPP.GetIl2CppMethod(klass, true, "AddTo", "T", "T", "UnityEngine.Component");
-            NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0 = IL2CPP.GetIl2CppMethod(klass, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>");
-        }
-
         /// <summary>Hands the disposable to the component's object and returns it.</summary>
         public static unsafe T AddTo<T>(this T disposable, Component gameObjectComponent) where T : Il2CppSystem.IDisposable
         {
             IntPtr method = MethodInfoStoreGeneric_AddTo_Public_Static_T_T_Component_0<T>.Pointer;
-            if (method == IntPtr.Zero)
-            {
-                IntPtr klass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
-                method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddTo_Public_Static_T_T_Component_0, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-                MethodInfoStoreGeneric_AddTo_Public_Static_T_T_Component_0<T>.Pointer = method;
-            }
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(disposable);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(gameObjectComponent);
@@ -41,12 +28,6 @@ namespace UniRx
         public static unsafe T AddTo<T>(this T disposable, CompositeDisposable container) where T : Il2CppSystem.IDisposable
         {
             IntPtr method = MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0<T>.Pointer;
-            if (method == IntPtr.Zero)
-            {
-                IntPtr klass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
-                method = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0, klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
-                MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0<T>.Pointer = method;
-            }
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(disposable);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(container);

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -18,6 +19,20 @@ namespace UniRx
         private static readonly IntPtr NativeMethodInfoPtr_AddTo_Public_Static_T_T_Component_0;
         private static readonly IntPtr NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0;
         private static readonly IntPtr NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0;
+
+        private static readonly IntPtr NativeClassPtr;
+
+        static DisposableExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_MonitorTriggerHealth_Private_Static_IEnumerator_ObservableDestroyTrigger_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "MonitorTriggerHealth", "System.Collections.IEnumerator", "UniRx.Triggers.ObservableDestroyTrigger", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_Component_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "UnityEngine.Component");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>", "UnityEngine.Component");
+        }
 
         public static unsafe Il2CppSystem.Collections.IEnumerator MonitorTriggerHealth(UniRx.Triggers.ObservableDestroyTrigger trigger, GameObject targetGameObject)
         {
@@ -45,26 +60,51 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0<T>
         {
+            static MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0()
+            {
+                DisposableExtensions.MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_GameObject_0<T>
         {
+            static MethodInfoStoreGeneric_AddTo_Public_Static_T_T_GameObject_0()
+            {
+                DisposableExtensions.MethodInfoStoreGeneric_AddTo_Public_Static_T_T_GameObject_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_GameObject_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_Component_0<T>
         {
+            static MethodInfoStoreGeneric_AddTo_Public_Static_T_T_Component_0()
+            {
+                DisposableExtensions.MethodInfoStoreGeneric_AddTo_Public_Static_T_T_Component_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_Component_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0<T>
         {
+            static MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0()
+            {
+                DisposableExtensions.MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_GameObject_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0<T>
         {
+            static MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0()
+            {
+                DisposableExtensions.MethodInfoStoreGeneric_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DisposableExtensions.NativeMethodInfoPtr_AddTo_Public_Static_T_T_ICollection_1_IDisposable_Component_0, DisposableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static IntPtr Pointer;
         }
     }

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -28,6 +29,19 @@ namespace UniRx
 		private static readonly IntPtr NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0;
+
+		private static readonly IntPtr NativeClassPtr;
+
+		static UnityEventExtensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityEventExtensions");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Unit_UnityEvent_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.Events.UnityEvent");
+			NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<T>", "UnityEngine.Events.UnityEvent<T>");
+			NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<System.Tuple<T0,T1>>", "UnityEngine.Events.UnityEvent<T0,T1>");
+			NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<System.Tuple<T0,T1,T2>>", "UnityEngine.Events.UnityEvent<T0,T1,T2>");
+			NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsObservable", "System.IObservable<System.Tuple<T0,T1,T2,T3>>", "UnityEngine.Events.UnityEvent<T0,T1,T2,T3>");
+		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(8)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1263336, RefRangeEnd = 1263344, XrefRangeStart = 1263298, XrefRangeEnd = 1263336, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -277,6 +291,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__0_0_Internal_UnityAction_Action_0;
+
+			static __c()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c>.NativeClassPtr, "<>9__0_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__0_0_Internal_UnityAction_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c>.NativeClassPtr, false, "<AsObservable>b__0_0", "UnityEngine.Events.UnityAction", "System.Action");
+			}
 		}
 
 		[global::System.Serializable]
@@ -382,6 +406,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__1_0_Internal_UnityAction_1_T_Action_1_T_0;
+
+			static __c__1()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__1<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__1`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__1<T>>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__1<T>>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__1<T>>.NativeClassPtr, "<>9__1_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__1<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__1_0_Internal_UnityAction_1_T_Action_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__1<T>>.NativeClassPtr, false, "<AsObservable>b__1_0", "UnityEngine.Events.UnityAction<T>", "System.Action<T>");
+			}
 		}
 
 		[global::System.Serializable]
@@ -480,6 +514,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__2_0_Internal_UnityAction_2_T0_T1_Action_1_Tuple_2_T0_T1_0;
+
+			static __c__2()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__2<T0, T1>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__2`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__2<T0, T1>>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__2<T0, T1>>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__2<T0, T1>>.NativeClassPtr, "<>9__2_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__2<T0, T1>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__2_0_Internal_UnityAction_2_T0_T1_Action_1_Tuple_2_T0_T1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__2<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__2_0", "UnityEngine.Events.UnityAction<T0,T1>", "System.Action<System.Tuple<T0,T1>>");
+			}
 		}
 
 		[global::System.Serializable]
@@ -578,6 +622,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__3_0_Internal_UnityAction_3_T0_T1_T2_Action_1_Tuple_3_T0_T1_T2_0;
+
+			static __c__3()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__3<T0, T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__3`3"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__3<T0, T1, T2>>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__3<T0, T1, T2>>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__3<T0, T1, T2>>.NativeClassPtr, "<>9__3_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__3<T0, T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__3_0_Internal_UnityAction_3_T0_T1_T2_Action_1_Tuple_3_T0_T1_T2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__3<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__3_0", "UnityEngine.Events.UnityAction<T0,T1,T2>", "System.Action<System.Tuple<T0,T1,T2>>");
+			}
 		}
 
 		[global::System.Serializable]
@@ -676,6 +730,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__4_0_Internal_UnityAction_4_T0_T1_T2_T3_Action_1_Tuple_4_T0_T1_T2_T3_0;
+
+			static __c__4()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__4<T0, T1, T2, T3>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__4`4"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__4<T0, T1, T2, T3>>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__4<T0, T1, T2, T3>>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__4<T0, T1, T2, T3>>.NativeClassPtr, "<>9__4_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__4<T0, T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__4_0_Internal_UnityAction_4_T0_T1_T2_T3_Action_1_Tuple_4_T0_T1_T2_T3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__4<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__4_0", "UnityEngine.Events.UnityAction<T0,T1,T2,T3>", "System.Action<System.Tuple<T0,T1,T2,T3>>");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass0_0")]
@@ -760,6 +824,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_0;
+
+			static __c__DisplayClass0_0()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass0_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass0_0>.NativeClassPtr);
+				NativeFieldInfoPtr_unityEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass0_0>.NativeClassPtr, "unityEvent");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction");
+				NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass1_0`1")]
@@ -834,6 +908,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_1_T_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_1_T_0;
+
+			static __c__DisplayClass1_0()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass1_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass1_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass1_0<T>>.NativeClassPtr);
+				NativeFieldInfoPtr_unityEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass1_0<T>>.NativeClassPtr, "unityEvent");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass1_0<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass1_0<T>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T>");
+				NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass1_0<T>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T>");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass2_0`2")]
@@ -908,6 +992,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_2_T0_T1_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_2_T0_T1_0;
+
+			static __c__DisplayClass2_0()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_0<T0, T1>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass2_0`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_0<T0, T1>>.NativeClassPtr);
+				NativeFieldInfoPtr_unityEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, "unityEvent");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_2_T0_T1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T0,T1>");
+				NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_2_T0_T1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_0<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T0,T1>");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass2_1`2")]
@@ -957,6 +1051,15 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_0;
+
+			static __c__DisplayClass2_1()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_1<T0, T1>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass2_1`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_1<T0, T1>>.NativeClassPtr);
+				NativeFieldInfoPtr_h = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_1<T0, T1>>.NativeClassPtr, "h");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_1<T0, T1>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass2_1<T0, T1>>.NativeClassPtr, false, "<AsObservable>b__3", "System.Void", "T0", "T1");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass3_0`3")]
@@ -1031,6 +1134,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_3_T0_T1_T2_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_3_T0_T1_T2_0;
+
+			static __c__DisplayClass3_0()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass3_0`3"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr);
+				NativeFieldInfoPtr_unityEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, "unityEvent");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_3_T0_T1_T2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2>");
+				NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_3_T0_T1_T2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_0<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2>");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass3_1`3")]
@@ -1079,6 +1192,15 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_T2_0;
+
+			static __c__DisplayClass3_1()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass3_1`3"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr);
+				NativeFieldInfoPtr_h = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr, "h");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_T2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass3_1<T0, T1, T2>>.NativeClassPtr, false, "<AsObservable>b__3", "System.Void", "T0", "T1", "T2");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass4_0`4")]
@@ -1153,6 +1275,16 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_4_T0_T1_T2_T3_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_4_T0_T1_T2_T3_0;
+
+			static __c__DisplayClass4_0()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass4_0`4"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr);
+				NativeFieldInfoPtr_unityEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, "unityEvent");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__1_Internal_Void_UnityAction_4_T0_T1_T2_T3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__1", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2,T3>");
+				NativeMethodInfoPtr__AsObservable_b__2_Internal_Void_UnityAction_4_T0_T1_T2_T3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_0<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__2", "System.Void", "UnityEngine.Events.UnityAction<T0,T1,T2,T3>");
+			}
 		}
 
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UniRx.UnityEventExtensions+<>c__DisplayClass4_1`4")]
@@ -1201,6 +1333,15 @@ namespace UniRx
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_T2_T3_0;
+
+			static __c__DisplayClass4_1()
+			{
+				Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityEventExtensions.NativeClassPtr, "<>c__DisplayClass4_1`4"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr);
+				NativeFieldInfoPtr_h = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr, "h");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__AsObservable_b__3_Internal_Void_T0_T1_T2_T3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEventExtensions.__c__DisplayClass4_1<T0, T1, T2, T3>>.NativeClassPtr, false, "<AsObservable>b__3", "System.Void", "T0", "T1", "T2", "T3");
+			}
 		}
 
 		/// <summary>
@@ -1209,6 +1350,11 @@ namespace UniRx
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0<T>
 		{
+			static MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0()
+			{
+				UnityEventExtensions.MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_T_UnityEvent_1_T_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+			}
+
 			/// <summary>
 			/// Read by AsObservable&lt;T&gt; on every call, so it has to hold the handle for this T
 			/// before that overload runs.
@@ -1221,6 +1367,11 @@ namespace UniRx
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0<T0, T1>
 		{
+			static MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0()
+			{
+				UnityEventExtensions.MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0<T0, T1>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_2_T0_T1_UnityEvent_2_T0_T1_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
+			}
+
 			internal static IntPtr Pointer;
 		}
 
@@ -1229,6 +1380,11 @@ namespace UniRx
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0<T0, T1, T2>
 		{
+			static MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0()
+			{
+				UnityEventExtensions.MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0<T0, T1, T2>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_3_T0_T1_T2_UnityEvent_3_T0_T1_T2_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)) }))));
+			}
+
 			internal static IntPtr Pointer;
 		}
 
@@ -1237,6 +1393,11 @@ namespace UniRx
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0<T0, T1, T2, T3>
 		{
+			static MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0()
+			{
+				UnityEventExtensions.MethodInfoStoreGeneric_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0<T0, T1, T2, T3>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityEventExtensions.NativeMethodInfoPtr_AsObservable_Public_Static_IObservable_1_Tuple_4_T0_T1_T2_T3_UnityEvent_4_T0_T1_T2_T3_0, UnityEventExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)) }))));
+			}
+
 			internal static IntPtr Pointer;
 		}
 	}

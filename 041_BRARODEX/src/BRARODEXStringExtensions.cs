@@ -41,5 +41,12 @@ namespace BRARODEX
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_Fmt_Public_Static_String_String_Il2CppReferenceArray_1_Object_0;
+
+		static BRARODEXStringExtensions()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("DalleDex.BRARODEX.dll", "BRARODEX", "BRARODEXStringExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_Fmt_Public_Static_String_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Fmt", "System.String", "System.String", "System.Object[]");
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 using UnityEngine;
 
@@ -123,6 +124,21 @@ public static class BRARODEXTransformExtensions
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_DestroyChildren_Public_Static_Void_Transform_0;
+
+    private static readonly System.IntPtr NativeClassPtr;
+
+    static BRARODEXTransformExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("DalleDex.BRARODEX.dll", "BRARODEX", "BRARODEXTransformExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_GetChildren_Public_Static_IEnumerable_1_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetChildren", "System.Collections.Generic.IEnumerable<UnityEngine.Transform>", "UnityEngine.Transform");
+        NativeMethodInfoPtr_ResetLocal_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ResetLocal", "System.Void", "UnityEngine.Transform");
+        NativeMethodInfoPtr_CreateChild_Public_Static_GameObject_Transform_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CreateChild", "UnityEngine.GameObject", "UnityEngine.Transform", "System.String");
+        NativeMethodInfoPtr_SetParentMaintainLocals_Public_Static_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetParentMaintainLocals", "System.Void", "UnityEngine.Transform", "UnityEngine.Transform");
+        NativeMethodInfoPtr_SetLocals_Public_Static_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLocals", "System.Void", "UnityEngine.Transform", "UnityEngine.Transform");
+        NativeMethodInfoPtr_Match_Public_Static_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Match", "System.Void", "UnityEngine.Transform", "UnityEngine.Transform");
+        NativeMethodInfoPtr_DestroyChildren_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DestroyChildren", "System.Void", "UnityEngine.Transform");
+    }
 
     /// <summary>
     /// Native iterator object behind GetChildren; its properties read and write the iterator's
@@ -317,6 +333,26 @@ Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr3);
         }
 
         private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        static _GetChildren_d__0()
+        {
+            Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(BRARODEXTransformExtensions.NativeClassPtr, "<GetChildren>d__0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_t = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, "t");
+            NativeFieldInfoPtr___3__t = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, "<>3__t");
+            NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, "<i>5__2");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_Transform__get_Current_Private_Virtual_Final_New_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<UnityEngine.Transform>.get_Current", "UnityEngine.Transform");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_Transform__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<UnityEngine.Transform>.GetEnumerator", "System.Collections.Generic.IEnumerator<UnityEngine.Transform>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BRARODEXTransformExtensions._GetChildren_d__0>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

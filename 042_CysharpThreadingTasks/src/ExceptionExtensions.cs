@@ -12,6 +12,13 @@ public static class ExceptionExtensions
     /// Native method handle for the static IsOperationCanceledException.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_IsOperationCanceledException_Public_Static_Boolean_Exception_0;
+
+    static ExceptionExtensions()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "ExceptionExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_IsOperationCanceledException_Public_Static_Boolean_Exception_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsOperationCanceledException", "System.Boolean", "System.Exception");
+    }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1182111, XrefRangeEnd = 1182112,

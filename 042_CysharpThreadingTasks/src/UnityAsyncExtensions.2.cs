@@ -92,6 +92,28 @@ public static partial class UnityAsyncExtensions
         static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_TryReturn_Private_Boolean_0;
 
+        static AssetBundleCreateRequestConfiguredSource()
+        {
+            Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr = NestedClass("AssetBundleCreateRequestConfiguredSource");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr);
+            NativeFieldInfoPtr_pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, "pool");
+            NativeFieldInfoPtr_nextNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, "nextNode");
+            NativeFieldInfoPtr_asyncOperation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, "asyncOperation");
+            NativeFieldInfoPtr_progress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, "progress");
+            NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, "cancellationToken");
+            NativeFieldInfoPtr_core = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, "core");
+            NativeMethodInfoPtr_get_NextNode_Public_Virtual_Final_New_get_byref_AssetBundleCreateRequestConfiguredSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "get_NextNode", "Cysharp.Threading.Tasks.UnityAsyncExtensions+AssetBundleCreateRequestConfiguredSource&");
+            NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_Create_Public_Static_IUniTaskSource_1_AssetBundle_AssetBundleCreateRequest_PlayerLoopTiming_IProgress_1_Single_CancellationToken_byref_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "Create", "Cysharp.Threading.Tasks.IUniTaskSource<UnityEngine.AssetBundle>", "UnityEngine.AssetBundleCreateRequest", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.IProgress<System.Single>", "System.Threading.CancellationToken", "System.Int16&");
+            NativeMethodInfoPtr_GetResult_Public_Virtual_Final_New_AssetBundle_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "GetResult", "UnityEngine.AssetBundle", "System.Int16");
+            NativeMethodInfoPtr_Cysharp_Threading_Tasks_IUniTaskSource_GetResult_Private_Virtual_Final_New_Void_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "Cysharp.Threading.Tasks.IUniTaskSource.GetResult", "System.Void", "System.Int16");
+            NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_UniTaskStatus_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "GetStatus", "Cysharp.Threading.Tasks.UniTaskStatus", "System.Int16");
+            NativeMethodInfoPtr_UnsafeGetStatus_Public_Virtual_Final_New_UniTaskStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "UnsafeGetStatus", "Cysharp.Threading.Tasks.UniTaskStatus");
+            NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_1_Object_Object_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "OnCompleted", "System.Void", "System.Action<System.Object>", "System.Object", "System.Int16");
+            NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_TryReturn_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource>.NativeClassPtr, false, "TryReturn", "System.Boolean");
+        }
+
         public static TaskPool<Cysharp.Threading.Tasks.UnityAsyncExtensions.AssetBundleCreateRequestConfiguredSource> pool
         {
             set

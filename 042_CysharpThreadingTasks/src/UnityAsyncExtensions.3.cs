@@ -215,6 +215,20 @@ namespace Cysharp.Threading.Tasks
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+			static _WaitAsync_d__33()
+			{
+				Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr = NestedClass("<WaitAsync>d__33");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr_waitTiming = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, "waitTiming");
+				NativeFieldInfoPtr_jobHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, "jobHandle");
+				NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, "cancellationToken");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, "<>u__1");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, false, "MoveNext", "System.Void");
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions._WaitAsync_d__33>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+			}
 		}
 
 		/// <summary>
@@ -223,16 +237,34 @@ namespace Cysharp.Threading.Tasks
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_GetAsyncEventHandler_Public_Static_AsyncUnityEventHandler_1_T_UnityEvent_1_T_CancellationToken_0<T>
 		{
+			static MethodInfoStoreGeneric_GetAsyncEventHandler_Public_Static_AsyncUnityEventHandler_1_T_UnityEvent_1_T_CancellationToken_0()
+			{
+				IntPtr klass = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityAsyncExtensions");
+				UnityAsyncExtensions.MethodInfoStoreGeneric_GetAsyncEventHandler_Public_Static_AsyncUnityEventHandler_1_T_UnityEvent_1_T_CancellationToken_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IL2CPP.GetIl2CppMethod(klass, true, "GetAsyncEventHandler", "Cysharp.Threading.Tasks.AsyncUnityEventHandler<T>", "UnityEngine.Events.UnityEvent<T>", "System.Threading.CancellationToken"), klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+			}
+
 			internal static IntPtr Pointer;
 		}
 
 		private sealed class MethodInfoStoreGeneric_OnInvokeAsync_Public_Static_UniTask_1_T_UnityEvent_1_T_CancellationToken_0<T>
 		{
+			static MethodInfoStoreGeneric_OnInvokeAsync_Public_Static_UniTask_1_T_UnityEvent_1_T_CancellationToken_0()
+			{
+				IntPtr klass = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityAsyncExtensions");
+				UnityAsyncExtensions.MethodInfoStoreGeneric_OnInvokeAsync_Public_Static_UniTask_1_T_UnityEvent_1_T_CancellationToken_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IL2CPP.GetIl2CppMethod(klass, true, "OnInvokeAsync", "Cysharp.Threading.Tasks.UniTask<T>", "UnityEngine.Events.UnityEvent<T>", "System.Threading.CancellationToken"), klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+			}
+
 			internal static IntPtr Pointer;
 		}
 
 		private sealed class MethodInfoStoreGeneric_OnInvokeAsAsyncEnumerable_Public_Static_IUniTaskAsyncEnumerable_1_T_UnityEvent_1_T_CancellationToken_0<T>
 		{
+			static MethodInfoStoreGeneric_OnInvokeAsAsyncEnumerable_Public_Static_IUniTaskAsyncEnumerable_1_T_UnityEvent_1_T_CancellationToken_0()
+			{
+				IntPtr klass = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityAsyncExtensions");
+				UnityAsyncExtensions.MethodInfoStoreGeneric_OnInvokeAsAsyncEnumerable_Public_Static_IUniTaskAsyncEnumerable_1_T_UnityEvent_1_T_CancellationToken_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IL2CPP.GetIl2CppMethod(klass, true, "OnInvokeAsAsyncEnumerable", "Cysharp.Threading.Tasks.IUniTaskAsyncEnumerable<T>", "UnityEngine.Events.UnityEvent<T>", "System.Threading.CancellationToken"), klass)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+			}
+
 			internal static IntPtr Pointer;
 		}
 	}

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -34,6 +35,16 @@ public static class ContainerBuilderExtensions
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__RegisterDisposeCallback_b__20_1_Internal_Void_IObjectResolver_0;
+
+		static __c()
+		{
+			Il2CppClassPointerStore<ContainerBuilderExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ContainerBuilderExtensions.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContainerBuilderExtensions.__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContainerBuilderExtensions.__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__20_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContainerBuilderExtensions.__c>.NativeClassPtr, "<>9__20_1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainerBuilderExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RegisterDisposeCallback_b__20_1_Internal_Void_IObjectResolver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainerBuilderExtensions.__c>.NativeClassPtr, false, "<RegisterDisposeCallback>b__20_1", "System.Void", "VContainer.IObjectResolver");
+		}
 
 		public static unsafe __c __9
 		{
@@ -137,6 +148,15 @@ public static class ContainerBuilderExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr__RegisterDisposeCallback_b__0_Internal_BuilderCallbackDisposable_IObjectResolver_0;
 
+		static __c__DisplayClass20_0()
+		{
+			Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass20_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ContainerBuilderExtensions.NativeClassPtr, "<>c__DisplayClass20_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass20_0>.NativeClassPtr);
+			NativeFieldInfoPtr_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass20_0>.NativeClassPtr, "callback");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass20_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RegisterDisposeCallback_b__0_Internal_BuilderCallbackDisposable_IObjectResolver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass20_0>.NativeClassPtr, false, "<RegisterDisposeCallback>b__0", "VContainer.Internal.BuilderCallbackDisposable", "VContainer.IObjectResolver");
+		}
+
 		[CachedScanResults(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350)]
 		[CallerCount(3842)]
 		public unsafe __c__DisplayClass20_0()
@@ -204,6 +224,15 @@ public static class ContainerBuilderExtensions
 
 		private static readonly IntPtr NativeMethodInfoPtr__Register_b__0_Internal_Object_IObjectResolver_0;
 
+		static __c__DisplayClass6_0()
+		{
+			Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass6_0<TInterface>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(ContainerBuilderExtensions.NativeClassPtr, "<>c__DisplayClass6_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass6_0<TInterface>>.NativeClassPtr);
+			NativeFieldInfoPtr_implementationConfiguration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass6_0<TInterface>>.NativeClassPtr, "implementationConfiguration");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass6_0<TInterface>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__Register_b__0_Internal_Object_IObjectResolver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContainerBuilderExtensions.__c__DisplayClass6_0<TInterface>>.NativeClassPtr, false, "<Register>b__0", "System.Object", "VContainer.IObjectResolver");
+		}
+
 		[CachedScanResults(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350)]
 		[CallerCount(3842)]
 		public unsafe __c__DisplayClass6_0()
@@ -245,91 +274,181 @@ public static class ContainerBuilderExtensions
 	/// </summary>
 	private static class MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<T>
 	{
+		static MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<TInterface, TImplement>
 	{
+		static MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<TInterface, TImplement>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_1, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TImplement>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<TInterface1, TInterface2, TImplement>
 	{
+		static MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<TInterface1, TInterface2, TImplement>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_2, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TImplement>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<TInterface1, TInterface2, TInterface3, TImplement>
 	{
+		static MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0<TInterface1, TInterface2, TInterface3, TImplement>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_3, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface3>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TImplement>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_TInterface_Lifetime_0<TInterface>
 	{
+		static MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_TInterface_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_TInterface_Lifetime_0<TInterface>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_TInterface_Lifetime_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface_0<TInterface>
 	{
+		static MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface_0<TInterface>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0<TInterface1, TInterface2>
 	{
+		static MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0<TInterface1, TInterface2>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface2>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0<TInterface1, TInterface2, TInterface3>
 	{
+		static MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0<TInterface1, TInterface2, TInterface3>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_1, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TInterface3>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_1_T_0<T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_1_T_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_1_T_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_TParam1_T_0<TParam1, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_TParam1_T_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_TParam1_T_0<TParam1, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_TParam1_T_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_3_TParam1_TParam2_T_0<TParam1, TParam2, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_3_TParam1_TParam2_T_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_3_TParam1_TParam2_T_0<TParam1, TParam2, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_3_TParam1_TParam2_T_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_4_TParam1_TParam2_TParam3_T_0<TParam1, TParam2, TParam3, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_4_TParam1_TParam2_TParam3_T_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_4_TParam1_TParam2_TParam3_T_0<TParam1, TParam2, TParam3, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_4_TParam1_TParam2_TParam3_T_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_5_TParam1_TParam2_TParam3_TParam4_T_0<TParam1, TParam2, TParam3, TParam4, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_5_TParam1_TParam2_TParam3_TParam4_T_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_5_TParam1_TParam2_TParam3_TParam4_T_0<TParam1, TParam2, TParam3, TParam4, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_5_TParam1_TParam2_TParam3_TParam4_T_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_1_T_Lifetime_0<T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_1_T_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_1_T_Lifetime_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_1_T_Lifetime_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_2_TParam1_T_Lifetime_0<TParam1, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_2_TParam1_T_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_2_TParam1_T_Lifetime_0<TParam1, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_2_TParam1_T_Lifetime_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_3_TParam1_TParam2_T_Lifetime_0<TParam1, TParam2, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_3_TParam1_TParam2_T_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_3_TParam1_TParam2_T_Lifetime_0<TParam1, TParam2, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_3_TParam1_TParam2_T_Lifetime_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_4_TParam1_TParam2_TParam3_T_Lifetime_0<TParam1, TParam2, TParam3, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_4_TParam1_TParam2_TParam3_T_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_4_TParam1_TParam2_TParam3_T_Lifetime_0<TParam1, TParam2, TParam3, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_4_TParam1_TParam2_TParam3_T_Lifetime_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
 	private static class MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_5_TParam1_TParam2_TParam3_TParam4_T_Lifetime_0<TParam1, TParam2, TParam3, TParam4, T>
 	{
+		static MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_5_TParam1_TParam2_TParam3_TParam4_T_Lifetime_0()
+		{
+			ContainerBuilderExtensions.MethodInfoStoreGeneric_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_5_TParam1_TParam2_TParam3_TParam4_T_Lifetime_0<TParam1, TParam2, TParam3, TParam4, T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ContainerBuilderExtensions.NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_5_TParam1_TParam2_TParam3_TParam4_T_Lifetime_0, ContainerBuilderExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam2>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam3>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TParam4>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		internal static IntPtr Pointer;
 	}
 
@@ -379,6 +498,36 @@ public static class ContainerBuilderExtensions
     private static readonly IntPtr NativeMethodInfoPtr_RegisterDisposeCallback_Public_Static_Void_IContainerBuilder_Action_1_IObjectResolver_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_RegisterContainer_Public_Static_Void_IContainerBuilder_0;
+
+    private static readonly IntPtr NativeClassPtr;
+
+    static ContainerBuilderExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("VContainer.dll", "VContainer", "ContainerBuilderExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Type_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Register", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Type", "VContainer.Lifetime");
+        NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Type_Type_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Register", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Type", "System.Type", "VContainer.Lifetime");
+        NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "VContainer.Lifetime");
+        NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_1 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "VContainer.Lifetime");
+        NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_2 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "VContainer.Lifetime");
+        NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Lifetime_3 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "VContainer.Lifetime");
+        NativeMethodInfoPtr_Register_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_TInterface_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Register", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<VContainer.IObjectResolver,TInterface>", "VContainer.Lifetime");
+        NativeMethodInfoPtr_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterInstance", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "TInterface");
+        NativeMethodInfoPtr_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterInstance", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "TInterface1");
+        NativeMethodInfoPtr_RegisterInstance_Public_Static_RegistrationBuilder_IContainerBuilder_TInterface1_1 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterInstance", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "TInterface1");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<T>");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_TParam1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<TParam1,T>");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_3_TParam1_TParam2_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<TParam1,TParam2,T>");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_4_TParam1_TParam2_TParam3_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<TParam1,TParam2,TParam3,T>");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_5_TParam1_TParam2_TParam3_TParam4_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<TParam1,TParam2,TParam3,TParam4,T>");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_1_T_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<VContainer.IObjectResolver,System.Func<T>>", "VContainer.Lifetime");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_2_TParam1_T_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<VContainer.IObjectResolver,System.Func<TParam1,T>>", "VContainer.Lifetime");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_3_TParam1_TParam2_T_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<VContainer.IObjectResolver,System.Func<TParam1,TParam2,T>>", "VContainer.Lifetime");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_4_TParam1_TParam2_TParam3_T_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<VContainer.IObjectResolver,System.Func<TParam1,TParam2,TParam3,T>>", "VContainer.Lifetime");
+        NativeMethodInfoPtr_RegisterFactory_Public_Static_RegistrationBuilder_IContainerBuilder_Func_2_IObjectResolver_Func_5_TParam1_TParam2_TParam3_TParam4_T_Lifetime_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RegisterFactory", "VContainer.RegistrationBuilder", "VContainer.IContainerBuilder", "System.Func<VContainer.IObjectResolver,System.Func<TParam1,TParam2,TParam3,TParam4,T>>", "VContainer.Lifetime");
+        NativeMethodInfoPtr_RegisterDisposeCallback_Public_Static_Void_IContainerBuilder_Action_1_IObjectResolver_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegisterDisposeCallback", "System.Void", "VContainer.IContainerBuilder", "System.Action<VContainer.IObjectResolver>");
+        NativeMethodInfoPtr_RegisterContainer_Public_Static_Void_IContainerBuilder_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RegisterContainer", "System.Void", "VContainer.IContainerBuilder");
+    }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1742027, XrefRangeEnd = 1742028)]
     [CallerCount(0)]

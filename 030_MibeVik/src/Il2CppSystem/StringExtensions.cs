@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2CppSystem
 {
     public static class StringExtensions
@@ -215,6 +217,22 @@ namespace Il2CppSystem
             private static readonly System.IntPtr NativeMethodInfoPtr__ToPascalCase_b__2_5_Internal_String_Match_0;
             private static readonly System.IntPtr NativeMethodInfoPtr__ToPascalCase_b__2_6_Internal_String_Match_0;
             private static readonly System.IntPtr NativeMethodInfoPtr__ToPascalCase_b__2_7_Internal_String_Match_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(StringExtensions.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__2_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, "<>9__2_4");
+                NativeFieldInfoPtr___9__2_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, "<>9__2_5");
+                NativeFieldInfoPtr___9__2_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, "<>9__2_6");
+                NativeFieldInfoPtr___9__2_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, "<>9__2_7");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ToPascalCase_b__2_4_Internal_String_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, false, "<ToPascalCase>b__2_4", "System.String", "System.Text.RegularExpressions.Match");
+                NativeMethodInfoPtr__ToPascalCase_b__2_5_Internal_String_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, false, "<ToPascalCase>b__2_5", "System.String", "System.Text.RegularExpressions.Match");
+                NativeMethodInfoPtr__ToPascalCase_b__2_6_Internal_String_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, false, "<ToPascalCase>b__2_6", "System.String", "System.Text.RegularExpressions.Match");
+                NativeMethodInfoPtr__ToPascalCase_b__2_7_Internal_String_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c>.NativeClassPtr, false, "<ToPascalCase>b__2_7", "System.String", "System.Text.RegularExpressions.Match");
+            }
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("System.StringExtensions+<>c__DisplayClass2_0")]
@@ -383,6 +401,21 @@ namespace Il2CppSystem
             private static readonly System.IntPtr NativeMethodInfoPtr__ToPascalCase_b__1_Internal_String_String_0;
             private static readonly System.IntPtr NativeMethodInfoPtr__ToPascalCase_b__2_Internal_String_String_0;
             private static readonly System.IntPtr NativeMethodInfoPtr__ToPascalCase_b__3_Internal_String_String_0;
+
+            static __c__DisplayClass2_0()
+            {
+                Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(StringExtensions.NativeClassPtr, "<>c__DisplayClass2_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr);
+                NativeFieldInfoPtr_startsWithLowerCaseChar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, "startsWithLowerCaseChar");
+                NativeFieldInfoPtr_firstCharFollowedByUpperCasesOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, "firstCharFollowedByUpperCasesOnly");
+                NativeFieldInfoPtr_lowerCaseNextToNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, "lowerCaseNextToNumber");
+                NativeFieldInfoPtr_upperCaseInside = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, "upperCaseInside");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ToPascalCase_b__0_Internal_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, false, "<ToPascalCase>b__0", "System.String", "System.String");
+                NativeMethodInfoPtr__ToPascalCase_b__1_Internal_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, false, "<ToPascalCase>b__1", "System.String", "System.String");
+                NativeMethodInfoPtr__ToPascalCase_b__2_Internal_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, false, "<ToPascalCase>b__2", "System.String", "System.String");
+                NativeMethodInfoPtr__ToPascalCase_b__3_Internal_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass2_0>.NativeClassPtr, false, "<ToPascalCase>b__3", "System.String", "System.String");
+            }
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(36)]
@@ -568,32 +601,80 @@ namespace Il2CppSystem
         /// wrapper here calls it.
         /// </summary>
         private static readonly System.IntPtr NativeMethodInfoPtr_WithColor_Public_Static_String_String_Color_0;
+
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static StringExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "System", "StringExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_HasValue_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "HasValue", "System.Boolean", "System.String");
+            NativeMethodInfoPtr_ToFirstLetterLower_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToFirstLetterLower", "System.String", "System.String");
+            NativeMethodInfoPtr_ToPascalCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToPascalCase", "System.String", "System.String");
+            NativeMethodInfoPtr_ToCamelCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToCamelCase", "System.String", "System.String");
+            NativeMethodInfoPtr_ToSnakeCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToSnakeCase", "System.String", "System.String");
+            NativeMethodInfoPtr_IsEquals_Public_Static_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsEquals", "System.Boolean", "System.String", "System.String");
+            NativeMethodInfoPtr_NormalizeForCompare_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "NormalizeForCompare", "System.String", "System.String");
+            NativeMethodInfoPtr_ForEach_Public_Static_Void_Il2CppArrayBase_1_T_Action_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ForEach", "System.Void", "T[]", "System.Action<T>");
+            NativeMethodInfoPtr_Shuffle_Public_Static_IList_1_T_IList_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Shuffle", "System.Collections.Generic.IList<T>", "System.Collections.Generic.IList<T>");
+            NativeMethodInfoPtr_MinBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "MinBy", "T", "System.Collections.Generic.IEnumerable<T>", "System.Func<T,TKey>");
+            NativeMethodInfoPtr_MaxBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "MaxBy", "T", "System.Collections.Generic.IEnumerable<T>", "System.Func<T,TKey>");
+            NativeMethodInfoPtr_IndexOf_Public_Static_Int32_IEnumerable_1_T_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "IndexOf", "System.Int32", "System.Collections.Generic.IEnumerable<T>", "T");
+            NativeMethodInfoPtr_WithColor_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WithColor", "System.String", "System.String", "System.String");
+            NativeMethodInfoPtr_WithColor_Public_Static_String_String_Color_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WithColor", "System.String", "System.String", "UnityEngine.Color");
+        }
+
         /// <summary>
         /// Holds one native method handle per closed generic type, because a static field in a
         /// generic class is separate for each type argument.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_Void_Il2CppArrayBase_1_T_Action_1_T_0<T>
         {
+            static MethodInfoStoreGeneric_ForEach_Public_Static_Void_Il2CppArrayBase_1_T_Action_1_T_0()
+            {
+                StringExtensions.MethodInfoStoreGeneric_ForEach_Public_Static_Void_Il2CppArrayBase_1_T_Action_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(StringExtensions.NativeMethodInfoPtr_ForEach_Public_Static_Void_Il2CppArrayBase_1_T_Action_1_T_0, StringExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static System.IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_IList_1_T_IList_1_T_0<T>
         {
+            static MethodInfoStoreGeneric_Shuffle_Public_Static_IList_1_T_IList_1_T_0()
+            {
+                StringExtensions.MethodInfoStoreGeneric_Shuffle_Public_Static_IList_1_T_IList_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(StringExtensions.NativeMethodInfoPtr_Shuffle_Public_Static_IList_1_T_IList_1_T_0, StringExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static System.IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_MinBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0<T, TKey>
         {
+            static MethodInfoStoreGeneric_MinBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0()
+            {
+                StringExtensions.MethodInfoStoreGeneric_MinBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0<T, TKey>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(StringExtensions.NativeMethodInfoPtr_MinBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0, StringExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
+            }
+
             internal static System.IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_MaxBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0<T, TKey>
         {
+            static MethodInfoStoreGeneric_MaxBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0()
+            {
+                StringExtensions.MethodInfoStoreGeneric_MaxBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0<T, TKey>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(StringExtensions.NativeMethodInfoPtr_MaxBy_Public_Static_T_IEnumerable_1_T_Func_2_T_TKey_0, StringExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
+            }
+
             internal static System.IntPtr Pointer;
         }
 
         private sealed class MethodInfoStoreGeneric_IndexOf_Public_Static_Int32_IEnumerable_1_T_T_0<T>
         {
+            static MethodInfoStoreGeneric_IndexOf_Public_Static_Int32_IEnumerable_1_T_T_0()
+            {
+                StringExtensions.MethodInfoStoreGeneric_IndexOf_Public_Static_Int32_IEnumerable_1_T_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(StringExtensions.NativeMethodInfoPtr_IndexOf_Public_Static_Int32_IEnumerable_1_T_T_0, StringExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static System.IntPtr Pointer;
         }
     }

@@ -28,6 +28,19 @@ public static class BinaryEncodedInt
 
 	private static readonly IntPtr NativeMethodInfoPtr_ReadZigZag7BitEncodedInt_Public_Static_Int32_Stream_0;
 
+	static BinaryEncodedInt()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("JalneDex.Unity.dll", "JalneDex.Utility", "BinaryEncodedInt");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_Write32BitEncodedInt_Public_Static_Void_Stream_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Write32BitEncodedInt", "System.Void", "System.IO.Stream", "System.Int32");
+		NativeMethodInfoPtr_Read32BitEncodedInt_Public_Static_Int32_Stream_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Read32BitEncodedInt", "System.Int32", "System.IO.Stream");
+		NativeMethodInfoPtr_ReadBytes_Public_Static_Il2CppStructArray_1_Byte_Stream_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReadBytes", "System.Byte[]", "System.IO.Stream", "System.Int32");
+		NativeMethodInfoPtr_Write7BitEncodedInt_Public_Static_Void_Stream_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Write7BitEncodedInt", "System.Void", "System.IO.Stream", "System.Int32");
+		NativeMethodInfoPtr_Read7BitEncodedInt_Public_Static_Int32_Stream_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Read7BitEncodedInt", "System.Int32", "System.IO.Stream");
+		NativeMethodInfoPtr_WriteZigZag7BitEncodedInt_Public_Static_Void_Stream_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "WriteZigZag7BitEncodedInt", "System.Void", "System.IO.Stream", "System.Int32");
+		NativeMethodInfoPtr_ReadZigZag7BitEncodedInt_Public_Static_Int32_Stream_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReadZigZag7BitEncodedInt", "System.Int32", "System.IO.Stream");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1771666, XrefRangeEnd = 1771671, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static int Read32BitEncodedInt(this global::Il2CppSystem.IO.Stream stream)

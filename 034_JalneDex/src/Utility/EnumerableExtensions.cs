@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace JalneDex.Utility;
 
 /// <summary>
@@ -100,32 +102,70 @@ public static class EnumerableExtensions
     
     static readonly System.IntPtr NativeMethodInfoPtr_Yield_Public_Static_IEnumerable_1_T_T_0;
 
+    private static readonly System.IntPtr NativeClassPtr;
+
+    static EnumerableExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("JalneDex.Unity.dll", "JalneDex.Utility", "EnumerableExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FindMinBy", "TSource", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>");
+        NativeMethodInfoPtr_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FindMinBy", "TSource", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>", "System.Collections.Generic.IComparer<TKey>");
+        NativeMethodInfoPtr_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FindMaxBy", "TSource", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>");
+        NativeMethodInfoPtr_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FindMaxBy", "TSource", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,TKey>", "System.Collections.Generic.IComparer<TKey>");
+        NativeMethodInfoPtr_Yield_Public_Static_IEnumerable_1_T_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Yield", "System.Collections.Generic.IEnumerable<T>", "T");
+    }
+
     /// <summary>
     /// The generic parameters make the runtime keep a separate Pointer for every type-argument
     /// combination, so instantiations never share a cached method.
     /// </summary>
     private sealed class MethodInfoStoreGeneric_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>
     {
+        static MethodInfoStoreGeneric_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0()
+        {
+            EnumerableExtensions.MethodInfoStoreGeneric_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(EnumerableExtensions.NativeMethodInfoPtr_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
+        }
+
         internal static System.IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>
     {
+        static MethodInfoStoreGeneric_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0()
+        {
+            EnumerableExtensions.MethodInfoStoreGeneric_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(EnumerableExtensions.NativeMethodInfoPtr_FindMinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
+        }
+
         internal static System.IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>
     {
+        static MethodInfoStoreGeneric_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0()
+        {
+            EnumerableExtensions.MethodInfoStoreGeneric_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(EnumerableExtensions.NativeMethodInfoPtr_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
+        }
+
         internal static System.IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>
     {
+        static MethodInfoStoreGeneric_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0()
+        {
+            EnumerableExtensions.MethodInfoStoreGeneric_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(EnumerableExtensions.NativeMethodInfoPtr_FindMaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
+        }
+
         internal static System.IntPtr Pointer;
     }
 
     private sealed class MethodInfoStoreGeneric_Yield_Public_Static_IEnumerable_1_T_T_0<T>
     {
+        static MethodInfoStoreGeneric_Yield_Public_Static_IEnumerable_1_T_T_0()
+        {
+            EnumerableExtensions.MethodInfoStoreGeneric_Yield_Public_Static_IEnumerable_1_T_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(EnumerableExtensions.NativeMethodInfoPtr_Yield_Public_Static_IEnumerable_1_T_T_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
+
         internal static System.IntPtr Pointer;
     }
 
@@ -324,5 +364,24 @@ public static class EnumerableExtensions
         static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0;
         
         static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        static _Yield_d__4()
+        {
+            Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EnumerableExtensions.NativeClassPtr, "<Yield>d__4`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_item = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, "item");
+            NativeFieldInfoPtr___3__item = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, "<>3__item");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<T>.get_Current", "T");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<T>.GetEnumerator", "System.Collections.Generic.IEnumerator<T>");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Yield_d__4<T>>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+        }
     }
 }

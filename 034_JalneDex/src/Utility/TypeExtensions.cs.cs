@@ -12,6 +12,14 @@ namespace JalneDex.Utility
 		private static readonly IntPtr NativeMethodInfoPtr_GetNameWithGenericArguments_Public_Static_String_Type_0;
 		private static readonly IntPtr NativeMethodInfoPtr_GetNameWithoutGenericArguments_Public_Static_String_Type_0;
 
+		static TypeExtensions()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("JalneDex.Unity.dll", "JalneDex.Utility", "TypeExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_GetNameWithGenericArguments_Public_Static_String_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetNameWithGenericArguments", "System.String", "System.Type");
+			NativeMethodInfoPtr_GetNameWithoutGenericArguments_Public_Static_String_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetNameWithoutGenericArguments", "System.String", "System.Type");
+		}
+
 		public static unsafe string GetNameWithoutGenericArguments(this Il2CppSystem.Type t)
 		{
 			IntPtr exception;

@@ -17,6 +17,13 @@ public static class LogEntryExtensions
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0;
 
+	static LogEntryExtensions()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Diagnostics", "LogEntryExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "LogToUnityDebug", "System.IDisposable", "System.IObservable<UniRx.Diagnostics.LogEntry>");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1267560, XrefRangeEnd = 1267568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.IDisposable LogToUnityDebug(this Il2CppSystem.IObservable<LogEntry> source)

@@ -14,6 +14,15 @@ public static class BuffStackEntryExtension
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetCasterStatSum_Public_Static_Single_Il2CppReferenceArray_1_BuffStackEntry_EStatType_0;
 
+	private static readonly IntPtr NativeClassPtr;
+
+	static BuffStackEntryExtension()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "BuffStackEntryExtension");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_GetCasterStatSum_Public_Static_Single_Il2CppReferenceArray_1_BuffStackEntry_EStatType_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetCasterStatSum", "System.Single", "BuffStackEntry[]", "GameCommon.Enum.EStatType");
+	}
+
 	/// <summary>
 	/// Bound to the native nested closure type by its generated name, which must match exactly.
 	/// </summary>
@@ -29,6 +38,17 @@ public static class BuffStackEntryExtension
 		private static readonly IntPtr NativeMethodInfoPtr__GetCasterStatSum_b__0_Internal_Single_BuffStackEntry_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetCasterStatSum_b__1_Internal_Boolean_UnitStat_0;
+
+		static __c__DisplayClass0_0()
+		{
+			Il2CppClassPointerStore<BuffStackEntryExtension.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(BuffStackEntryExtension.NativeClassPtr, "<>c__DisplayClass0_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BuffStackEntryExtension.__c__DisplayClass0_0>.NativeClassPtr);
+			NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuffStackEntryExtension.__c__DisplayClass0_0>.NativeClassPtr, "type");
+			NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuffStackEntryExtension.__c__DisplayClass0_0>.NativeClassPtr, "<>9__1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BuffStackEntryExtension.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__GetCasterStatSum_b__0_Internal_Single_BuffStackEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BuffStackEntryExtension.__c__DisplayClass0_0>.NativeClassPtr, false, "<GetCasterStatSum>b__0", "System.Single", "BuffStackEntry");
+			NativeMethodInfoPtr__GetCasterStatSum_b__1_Internal_Boolean_UnitStat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BuffStackEntryExtension.__c__DisplayClass0_0>.NativeClassPtr, false, "<GetCasterStatSum>b__1", "System.Boolean", "UnitStat");
+		}
 
 		public unsafe GameCommon.Enum.EStatType type
 		{

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 #pragma warning disable 168
 #pragma warning disable 219
 #pragma warning disable 1591
@@ -22,6 +23,20 @@ namespace MibeVik.Popup
         private static readonly System.IntPtr NativeMethodInfoPtr_Notice_Public_Static_Void_ToastManager_String_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_NoticeFail_Public_Static_Void_ToastManager_String_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_PlayerNotice_Public_Static_Void_ToastManager_String_String_0;
+
+        static Extensions()
+        {
+            System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "MibeVik.Popup", "Extensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_ShowTextPopup_Public_Static_Void_PopupManager_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ShowTextPopup", "System.Void", "MibeVik.Popup.PopupManager", "System.String", "System.String");
+            NativeMethodInfoPtr_ShowTextPopupAsync_Public_Static_UniTask_PopupManager_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ShowTextPopupAsync", "Cysharp.Threading.Tasks.UniTask", "MibeVik.Popup.PopupManager", "System.String", "System.String");
+            NativeMethodInfoPtr_ShowConnectionFailPopup_Public_Static_Void_PopupManager_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ShowConnectionFailPopup", "System.Void", "MibeVik.Popup.PopupManager", "System.Int32");
+            NativeMethodInfoPtr_ShowConfirmationTextPopupAsync_Public_Static_UniTask_1_Boolean_PopupManager_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ShowConfirmationTextPopupAsync", "Cysharp.Threading.Tasks.UniTask<System.Boolean>", "MibeVik.Popup.PopupManager", "System.String", "System.String");
+            NativeMethodInfoPtr_Notice_Public_Static_Void_ToastManager_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Notice", "System.Void", "ToastManager", "System.String", "System.String");
+            NativeMethodInfoPtr_NoticeFail_Public_Static_Void_ToastManager_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NoticeFail", "System.Void", "ToastManager", "System.String");
+            NativeMethodInfoPtr_PlayerNotice_Public_Static_Void_ToastManager_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PlayerNotice", "System.Void", "ToastManager", "System.String", "System.String");
+        }
+
         /// <summary>
         /// <para>Called 9 times</para>
         /// </summary>

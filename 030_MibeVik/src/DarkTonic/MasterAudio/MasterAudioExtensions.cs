@@ -14,6 +14,13 @@ namespace DarkTonic.MasterAudio
 		/// Points at the native StopSound method, which takes a single PlaySoundResult argument.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_StopSound_Public_Static_Void_PlaySoundResult_0;
+
+		static MasterAudioExtensions()
+		{
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "DarkTonic.MasterAudio", "MasterAudioExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			NativeMethodInfoPtr_StopSound_Public_Static_Void_PlaySoundResult_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "StopSound", "System.Void", "DarkTonic.MasterAudio.PlaySoundResult");
+		}
 		
 		[CallerCount(7)]
 		[CachedScanResults(RefRangeStart = 1689415, RefRangeEnd = 1689422, XrefRangeStart = 1689413, XrefRangeEnd = 1689415, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -10,6 +10,13 @@ namespace VContainer.Unity;
 public static class Extensions {
     private static readonly IntPtr NativeMethodInfoPtr_InjectFromRootContainer_Public_Static_Void_Object_0;
 
+    static Extensions()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "VContainer.Unity", "Extensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_InjectFromRootContainer_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "InjectFromRootContainer", "System.Void", "System.Object");
+    }
+
     [CallerCount(16)]
     [CachedScanResults(RefRangeStart = 1686635, RefRangeEnd = 1686651, XrefRangeStart = 1686628, XrefRangeEnd = 1686635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void InjectFromRootContainer(this Il2CppSystem.Object obj) {
