@@ -27,4 +27,22 @@ public unsafe class ImmutableStackTests
         Assert.Equal(numbers.Pointer, seen);
         Assert.Equal("top", words.Peek());
     }
+
+    [Fact]
+    public void CreateRangeClosedOverTReachesTheHostWithItsItemsAndGivesBackItsArray()
+    {
+        var klass = IL2CPP.GetIl2CppClass("System.Collections.Immutable.dll", "System.Collections.Immutable", "ImmutableArray");
+        var definition = IL2CPP.GetIl2CppMethod(klass, true, "CreateRange", "System.Collections.Immutable.ImmutableArray<T>", "System.Collections.Generic.IEnumerable<T>");
+        var items = Native.New<Il2CppSystem.Collections.Generic.IEnumerable<int>>();
+        var array = Native.New<ImmutableArray<int>>().Pointer;
+        IntPtr seen = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(klass, definition, Il2CppClassPointerStore<int>.NativeClassPtr), (instance, args) =>
+        {
+            seen = ((IntPtr*)args)[0];
+            return array;
+        });
+
+        Assert.Equal(array, ImmutableArray.CreateRange(items).Pointer);
+        Assert.Equal(items.Pointer, seen);
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
@@ -12,8 +13,10 @@ namespace Game.Tests.Part026;
 /// <summary>The option screens' slot clicks. The pad panel's: the clicked key slot becomes the selected one and is
 /// marked selected, and the navigator's direction is cleared before it is asked to pick a focus target. The option
 /// list's: a click on the slot that holds the focus keeps its item key and submits it; a click on another slot only
-/// moves the focus there from the focused one. The game play panel's pad slider: its 0..1 value is scaled to the
-/// maximum, stored rounded up and kept unrounded in the model, and the high text shows what remains to the maximum.</summary>
+/// moves the focus there from the focused one. The game play panel's inject: each toggle's label shows the saved config,
+/// and the saved pad sensitivity (a 0..1 value) is scaled to the maximum, stored rounded up and kept unrounded in the
+/// model, the high text showing what remains to the maximum; the slider is heard the same way, and a touch on the top or
+/// bottom content makes it the current section.</summary>
 public unsafe class OptionPanelPresenterTests
 {
     private readonly List<string> calls = new();
@@ -62,30 +65,52 @@ public unsafe class OptionPanelPresenterTests
     }
 
     [Fact]
-    public void PadSliderScalesToTheMaximumAndShowsWhatRemains()
+    public void InjectShowsTheSavedPadSensitivityAndHearsTheSliderAndTheSections()
     {
         var presenter = new De.Scenes.OptionGamePlayPanelPresenter { _model = Native.New<De.Scenes.OptionGamePlayPanelModel>(), _view = Native.New<OptionGamePlayPanelView>(), _gamePlaySettings = Native.New<GamePlaySettingService>() };
         int max = 100;
         IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstInGame>.NativeClassPtr, "MAX_PAD_SENSITIVITY"), &max);
-        Put<De.Scenes.OptionGamePlayPanelModel>(presenter._model, "PadSensitivityPercent", Native.New<ReactiveProperty<float>>());
         var names = new Dictionary<IntPtr, string>();
-        foreach (var text in new[] { "PadSensitivityLowText", "PadSensitivityHighText", "PadSensitivityHighText2" })
-            names[Put<OptionGamePlayPanelView>(presenter._view, text, Native.New<TMPro.TextMeshProUGUI>())] = text;
+        foreach (var (owner, type) in new (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase, Type)[] { (presenter._view, typeof(OptionGamePlayPanelView)), (presenter._model, typeof(De.Scenes.OptionGamePlayPanelModel)) })
+            foreach (var field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+                if (field.Name.StartsWith("NativeFieldInfoPtr_") && type.GetProperty(field.Name.Substring(19)) is { } property && property.PropertyType.IsSubclassOf(typeof(Il2CppSystem.Object)))
+                {
+                    IntPtr value = IL2CPP.il2cpp_object_new((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(property.PropertyType).GetProperty("NativeClassPtr").GetValue(null));
+                    *(IntPtr*)(owner.Pointer + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)field.GetValue(null))) = value;
+                    names[value] = property.Name;
+                }
+        Il2CppRuntimeHost.Register((IntPtr)typeof(OptionGamePlayPanelView).GetField("NativeMethodInfoPtr_get_ResetButton_Public_get_Button_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null), (instance, args) => Native.New<Button>().Pointer);
+        void Answer<T>(string name, string returns, Func<IntPtr> result) => Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returns), (instance, args) => result());
+        Answer<GameLauncher>("get_Instance", "GameLauncher", () => Native.New<GameLauncher>().Pointer);
+        Answer<GameLauncher>("get_ConfigDataManager", "ConfigDataManager", () => Native.New<ConfigDataManager>().Pointer);
+        Answer<ConfigDataManager>("get_ConfigData", "ConfigData", () => Native.New<ConfigData>().Pointer);
+        Answer<ConfigData>("get_UserConfig", "UserConfig", () => Native.New<UserConfig>().Pointer);
+        Answer<UserConfig>("GetPadSensitivityOrDefault", "System.Single", () => Il2CppRuntimeHost.Box(0.375f));
+        Answer<UserConfig>("get_IsAimSupportOn", "System.Boolean", () => Il2CppRuntimeHost.Box(true));
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject"), (instance, args) => instance);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean"), (instance, args) => { calls.Add(names[instance] + " " + *(bool*)((IntPtr*)args)[0]); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "LocalizeExtensions"), false, "Localize", "System.String", "System.String"), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("percent"));
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "LocalizeExtensions"), false, "Localize", "System.String", "System.String"), (instance, args) => (IntPtr)args[0]);
         Record<GamePlaySettingService>("SetPadSensitivity", "System.Int32", value => (*(int*)value).ToString());
         Record<ReactiveProperty<float>>("set_Value", "T", value => (*(float*)value).ToString(System.Globalization.CultureInfo.InvariantCulture));
+        Record<ReactiveProperty<int>>("set_Value", "T", value => "section " + *(int*)value);
         Record<TMPro.TMP_Text>("set_text", "System.String", IL2CPP.Il2CppStringToManaged);
+        var handlers = new Dictionary<IntPtr, IntPtr>();
+        IntPtr slider = Native.New<Il2CppSystem.Object>().Pointer, extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityEventExtensions"), observables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnValueChangedAsObservable", "System.IObservable<System.Single>", "UnityEngine.UI.Slider"), (instance, args) => slider);
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "AsObservable", "System.IObservable<T>", "UnityEngine.Events.UnityEvent<T>"), Il2CppClassPointerStore<UnityEngine.EventSystems.BaseEventData>.NativeClassPtr), (instance, args) => (IntPtr)args[0]);
+        var subscribe = IL2CPP.GetIl2CppMethod(observables, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>");
+        foreach (var type in new[] { Il2CppClassPointerStore<float>.NativeClassPtr, Il2CppClassPointerStore<UnityEngine.EventSystems.BaseEventData>.NativeClassPtr })
+            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(observables, subscribe, type), (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
 
-        typeof(De.Scenes.OptionGamePlayPanelPresenter).GetMethod("OnPadSensitivityChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { 0.375f });
+        typeof(De.Scenes.OptionGamePlayPanelPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { presenter._model });
+        var injected = string.Join("|", calls);
+        calls.Clear();
+        new Il2CppSystem.Action<float>(handlers[slider]).Invoke(1f);
+        new Il2CppSystem.Action<UnityEngine.EventSystems.BaseEventData>(handlers[presenter._view.RootBottomContent.Pointer]).Invoke(null);
+        new Il2CppSystem.Action<UnityEngine.EventSystems.BaseEventData>(handlers[presenter._view.RootTopContent.Pointer]).Invoke(null);
 
-        Assert.Equal("SetPadSensitivity 38|set_Value 37.5|PadSensitivityLowText False|PadSensitivityHighText False|PadSensitivityHighText2 True|set_text 62 PERCENT", string.Join("|", calls));
-    }
-
-    private static IntPtr Put<T>(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase owner, string field, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase value)
-    {
-        *(IntPtr*)(owner.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field))) = value.Pointer;
-        return value.Pointer;
+        Assert.Equal("set_text OPTION_STATUS_ON|SetPadSensitivity 38|set_Value 37.5|PadSensitivityLowText False|PadSensitivityHighText False|PadSensitivityHighText2 True|set_text 62 PERCENT"
+            + string.Concat(Enumerable.Repeat("|set_text OPTION_STATUS_OFF", 4)), injected);
+        Assert.Equal("SetPadSensitivity 100|set_Value 100|PadSensitivityLowText False|PadSensitivityHighText True|PadSensitivityHighText2 False|set_text 0 PERCENT|set_Value section 1|set_Value section 0", string.Join("|", calls));
     }
 }
