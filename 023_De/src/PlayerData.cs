@@ -38,19 +38,25 @@ public class Bag : Il2CppSystem.Object
 
 public class CharLocateInfo : Il2CppSystem.Object
 {
-    static CharLocateInfo() => Il2CppClassPointerStore<CharLocateInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "CharLocateInfo");
+    private static readonly IntPtr NativeFieldInfoPtr_MoveStdt;
+    private static readonly IntPtr NativeFieldInfoPtr_MoveFndt;
+
+    static CharLocateInfo()
+    {
+        Il2CppClassPointerStore<CharLocateInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "CharLocateInfo");
+        NativeFieldInfoPtr_MoveStdt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharLocateInfo>.NativeClassPtr, "MoveStdt");
+        NativeFieldInfoPtr_MoveFndt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharLocateInfo>.NativeClassPtr, "MoveFndt");
+    }
 
     public CharLocateInfo(IntPtr pointer) : base(pointer)
     {
     }
 
-    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharLocateInfo>.NativeClassPtr, name);
-
     /// <summary>When the character's move started; negative: none.</summary>
-    public long MoveStdt => NativeMember.Value<long>(this, Field(nameof(MoveStdt)));
+    public long MoveStdt => NativeMember.Value<long>(this, NativeFieldInfoPtr_MoveStdt);
 
     /// <summary>When the character's move finished; negative: not yet.</summary>
-    public long MoveFndt => NativeMember.Value<long>(this, Field(nameof(MoveFndt)));
+    public long MoveFndt => NativeMember.Value<long>(this, NativeFieldInfoPtr_MoveFndt);
 }
 
 public class NpcLevelMgr : Il2CppSystem.Object

@@ -247,9 +247,12 @@ public class HealStatusValue : Il2CppSystem.Object
 
 public class HealStatusValueModel : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr__characterModel;
+
     static HealStatusValueModel()
     {
         Il2CppClassPointerStore<HealStatusValueModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "HealStatusValueModel");
+        NativeFieldInfoPtr__characterModel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HealStatusValueModel>.NativeClassPtr, "_characterModel");
     }
 
     public HealStatusValueModel(IntPtr pointer) : base(pointer)
@@ -257,7 +260,7 @@ public class HealStatusValueModel : Il2CppSystem.Object
     }
 
     public Il2CppSystem.Object _characterModel =>
-        NativeMember.Object<Il2CppSystem.Object>(this, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HealStatusValueModel>.NativeClassPtr, "_characterModel"));
+        NativeMember.Object<Il2CppSystem.Object>(this, NativeFieldInfoPtr__characterModel);
 
     public StatusBuffList StatusBuffs => NativeMember.Object<HealStatusValueModel, StatusBuffList>(this, "get_StatusBuffs", "StatusBuffList");
 }

@@ -8,7 +8,7 @@ using TMPro;
 
 public partial class InteriorSlotView
 {
-    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InteriorSlotView>.NativeClassPtr, name);
+    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Jalnorix.Scenes.dll", "", "InteriorSlotView"), name);
 
     private T Getter<T>(string name, string returnType) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase =>
         NativeMember.Object<InteriorSlotView, T>(this, "get_" + name, returnType);

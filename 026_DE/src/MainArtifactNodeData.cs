@@ -6,9 +6,12 @@ using Il2CppInterop.Runtime;
 
 public class MainArtifactNodeData : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_category;
+
     static MainArtifactNodeData()
     {
         Il2CppClassPointerStore<MainArtifactNodeData>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "MainArtifactNodeData");
+        NativeFieldInfoPtr_category = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MainArtifactNodeData>.NativeClassPtr, "category");
     }
 
     public MainArtifactNodeData(IntPtr pointer)
@@ -16,7 +19,7 @@ public class MainArtifactNodeData : Il2CppSystem.Object
     {
     }
 
-    public EArtifactCategory category => NativeMember.Value<EArtifactCategory>(this, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MainArtifactNodeData>.NativeClassPtr, "category"));
+    public EArtifactCategory category => NativeMember.Value<EArtifactCategory>(this, NativeFieldInfoPtr_category);
 
     public bool IsAvailableEquip => NativeMember.Value<MainArtifactNodeData, bool>(this, "get_IsAvailableEquip", "System.Boolean");
 }

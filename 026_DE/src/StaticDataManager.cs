@@ -70,9 +70,18 @@ public class PlayerTable : Il2CppSystem.Object
 /// <summary>A row of the player table: the members StashScrollerPresenter reads (native fields).</summary>
 public class PlayerTableRow : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_visibleSubTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_artifactCategory;
+    private static readonly IntPtr NativeFieldInfoPtr_consumptionType;
+    private static readonly IntPtr NativeFieldInfoPtr_visibleSubType;
+
     static PlayerTableRow()
     {
         Il2CppClassPointerStore<PlayerTableRow>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "PlayerTableRow");
+        NativeFieldInfoPtr_visibleSubTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerTableRow>.NativeClassPtr, "visibleSubTypes");
+        NativeFieldInfoPtr_artifactCategory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerTableRow>.NativeClassPtr, "artifactCategory");
+        NativeFieldInfoPtr_consumptionType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerTableRow>.NativeClassPtr, "consumptionType");
+        NativeFieldInfoPtr_visibleSubType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerTableRow>.NativeClassPtr, "visibleSubType");
     }
 
     public PlayerTableRow(IntPtr pointer)
@@ -80,15 +89,13 @@ public class PlayerTableRow : Il2CppSystem.Object
     {
     }
 
-    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerTableRow>.NativeClassPtr, name);
+    public Il2CppStructArray<EGoodsType> visibleSubTypes => NativeMember.Object<Il2CppStructArray<EGoodsType>>(this, NativeFieldInfoPtr_visibleSubTypes);
 
-    public Il2CppStructArray<EGoodsType> visibleSubTypes => NativeMember.Object<Il2CppStructArray<EGoodsType>>(this, Field("visibleSubTypes"));
+    public EArtifactCategory artifactCategory => NativeMember.Value<EArtifactCategory>(this, NativeFieldInfoPtr_artifactCategory);
 
-    public EArtifactCategory artifactCategory => NativeMember.Value<EArtifactCategory>(this, Field("artifactCategory"));
+    public EComsumptionType consumptionType => NativeMember.Value<EComsumptionType>(this, NativeFieldInfoPtr_consumptionType);
 
-    public EComsumptionType consumptionType => NativeMember.Value<EComsumptionType>(this, Field("consumptionType"));
-
-    public EGoodsType visibleSubType => NativeMember.Value<EGoodsType>(this, Field("visibleSubType"));
+    public EGoodsType visibleSubType => NativeMember.Value<EGoodsType>(this, NativeFieldInfoPtr_visibleSubType);
 }
 
 /// <summary>The artifact table: the node data of an artifact id (the native method).</summary>

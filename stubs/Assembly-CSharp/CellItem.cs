@@ -8,9 +8,14 @@ using Il2CppInterop.Runtime.Runtime;
 
 public class CellItem : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_cdt;
+    private static readonly IntPtr NativeFieldInfoPtr_id;
+
     static CellItem()
     {
         Il2CppClassPointerStore<CellItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CellItem");
+        NativeFieldInfoPtr_cdt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CellItem>.NativeClassPtr, "cdt");
+        NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CellItem>.NativeClassPtr, "id");
     }
 
     public CellItem(IntPtr pointer)
@@ -18,12 +23,12 @@ public class CellItem : Il2CppSystem.Object
     {
     }
 
-    private unsafe IntPtr FieldAddress(string name) =>
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CellItem>.NativeClassPtr, name));
+    private unsafe IntPtr FieldAddress(IntPtr field) =>
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
 
-    public unsafe EGoodsType cdt => *(EGoodsType*)FieldAddress("cdt");
+    public unsafe EGoodsType cdt => *(EGoodsType*)FieldAddress(NativeFieldInfoPtr_cdt);
 
-    public unsafe int id => *(int*)FieldAddress("id");
+    public unsafe int id => *(int*)FieldAddress(NativeFieldInfoPtr_id);
 
     public unsafe bool IsAvailableEquip
     {

@@ -10,6 +10,7 @@ public partial class GoodsSlot : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_GoodsType;
     private static readonly IntPtr NativeFieldInfoPtr_Id;
     private static readonly IntPtr NativeFieldInfoPtr_Type;
+    private static readonly IntPtr NativeFieldInfoPtr_cellItem;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Goods_0;
 
     static GoodsSlot()
@@ -20,6 +21,7 @@ public partial class GoodsSlot : Il2CppSystem.Object
         NativeFieldInfoPtr_GoodsType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, "GoodsType");
         NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, "Id");
         NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, "Type");
+        NativeFieldInfoPtr_cellItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, "cellItem");
         NativeMethodInfoPtr__ctor_Public_Void_Goods_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, false, ".ctor", "System.Void", "GameCommon.Data.Goods");
     }
 

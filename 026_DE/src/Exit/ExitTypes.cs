@@ -11,9 +11,12 @@ namespace Exit
 {
     public class ExitManager : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr__viewTargetModels;
+
         static ExitManager()
         {
             Il2CppClassPointerStore<ExitManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "Exit", "ExitManager");
+            NativeFieldInfoPtr__viewTargetModels = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitManager>.NativeClassPtr, "_viewTargetModels");
         }
 
         public ExitManager(IntPtr pointer) : base(pointer)
@@ -21,7 +24,7 @@ namespace Exit
         }
 
         public Il2CppSystem.Collections.Generic.List<CharacterModel> _viewTargetModels =>
-            NativeMember.Object<Il2CppSystem.Collections.Generic.List<CharacterModel>>(this, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitManager>.NativeClassPtr, "_viewTargetModels"));
+            NativeMember.Object<Il2CppSystem.Collections.Generic.List<CharacterModel>>(this, NativeFieldInfoPtr__viewTargetModels);
     }
 
     public class ExitUI : Il2CppSystem.Object
@@ -45,22 +48,27 @@ namespace Exit
 
     public class ExitObject : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr__exitManager;
+        private static readonly IntPtr NativeFieldInfoPtr__exitTimer;
+        private static readonly IntPtr NativeFieldInfoPtr__exitUI;
+
         static ExitObject()
         {
             Il2CppClassPointerStore<ExitObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "Exit", "ExitObject");
+            NativeFieldInfoPtr__exitManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitObject>.NativeClassPtr, "_exitManager");
+            NativeFieldInfoPtr__exitTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitObject>.NativeClassPtr, "_exitTimer");
+            NativeFieldInfoPtr__exitUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitObject>.NativeClassPtr, "_exitUI");
         }
 
         public ExitObject(IntPtr pointer) : base(pointer)
         {
         }
 
-        private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExitObject>.NativeClassPtr, name);
+        public ExitManager _exitManager => NativeMember.Object<ExitManager>(this, NativeFieldInfoPtr__exitManager);
 
-        public ExitManager _exitManager => NativeMember.Object<ExitManager>(this, Field("_exitManager"));
+        public TextMeshProUGUI _exitTimer => NativeMember.Object<TextMeshProUGUI>(this, NativeFieldInfoPtr__exitTimer);
 
-        public TextMeshProUGUI _exitTimer => NativeMember.Object<TextMeshProUGUI>(this, Field("_exitTimer"));
-
-        public ExitUI _exitUI => NativeMember.Object<ExitUI>(this, Field("_exitUI"));
+        public ExitUI _exitUI => NativeMember.Object<ExitUI>(this, NativeFieldInfoPtr__exitUI);
 
         public Il2CppSystem.IObservable<EExitState> ExitStateAsObservable() =>
             NativeMember.Object<ExitObject, Il2CppSystem.IObservable<EExitState>>(this, "ExitStateAsObservable", "System.IObservable<GameCommon.ExitStateWatcher.EExitState>");

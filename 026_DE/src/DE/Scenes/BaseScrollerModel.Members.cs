@@ -8,11 +8,13 @@ namespace De.Scenes;
 public partial class BaseScrollerModel<TSlot>
 {
     private static readonly System.IntPtr NativeFieldInfoPtr__cellDatas;
+    private static readonly System.IntPtr NativeFieldInfoPtr_additionalScrollValue;
 
     static BaseScrollerModel()
     {
         Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "BaseScrollerModel`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSlot>.NativeClassPtr)) })).TypeHandle.value);
         NativeFieldInfoPtr__cellDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, "_cellDatas");
+        NativeFieldInfoPtr_additionalScrollValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, "additionalScrollValue");
     }
 
     public Il2CppSystem.Collections.Generic.List<TSlot> _cellDatas => NativeMember.Object<Il2CppSystem.Collections.Generic.List<TSlot>>(this, NativeFieldInfoPtr__cellDatas);
@@ -44,5 +46,5 @@ public partial class BaseScrollerModel<TSlot>
     public unsafe void Refresh(bool resetPosition, bool keepSelection) =>
         NativeMember.Call(Method("Refresh", "System.Void", "System.Boolean", "System.Boolean"), this, (System.IntPtr)(&resetPosition), (System.IntPtr)(&keepSelection));
 
-    public ref float additionalScrollValue => ref NativeMember.Value<float>(this, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseScrollerModel<TSlot>>.NativeClassPtr, "additionalScrollValue"));
+    public ref float additionalScrollValue => ref NativeMember.Value<float>(this, NativeFieldInfoPtr_additionalScrollValue);
 }

@@ -7,18 +7,19 @@ namespace GameCommon.Data;
 
 public class ChapterNumber : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Roman;
+
     static ChapterNumber()
     {
         Il2CppClassPointerStore<ChapterNumber>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Data", "ChapterNumber");
+        NativeFieldInfoPtr_Roman = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChapterNumber>.NativeClassPtr, "Roman");
     }
 
     public ChapterNumber(IntPtr pointer) : base(pointer)
     {
     }
 
-    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChapterNumber>.NativeClassPtr, name);
+    private unsafe IntPtr Slot(IntPtr field) => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
 
-    private unsafe IntPtr Slot(string name) => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Field(name)));
-
-    public string Roman => IL2CPP.Il2CppStringToManaged(Slot(nameof(Roman)));
+    public string Roman => IL2CPP.Il2CppStringToManaged(Slot(NativeFieldInfoPtr_Roman));
 }

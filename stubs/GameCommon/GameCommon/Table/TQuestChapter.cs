@@ -7,18 +7,19 @@ namespace GameCommon.Table;
 
 public class TQuestChapter : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Number;
+
     static TQuestChapter()
     {
         Il2CppClassPointerStore<TQuestChapter>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TQuestChapter");
+        NativeFieldInfoPtr_Number = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TQuestChapter>.NativeClassPtr, "Number");
     }
 
     public TQuestChapter(IntPtr pointer) : base(pointer)
     {
     }
 
-    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TQuestChapter>.NativeClassPtr, name);
+    private unsafe IntPtr Slot(IntPtr field) => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
 
-    private unsafe IntPtr Slot(string name) => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Field(name)));
-
-    public GameCommon.Data.ChapterNumber Number { get { IntPtr value = Slot(nameof(Number)); return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameCommon.Data.ChapterNumber>(value); } }
+    public GameCommon.Data.ChapterNumber Number { get { IntPtr value = Slot(NativeFieldInfoPtr_Number); return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameCommon.Data.ChapterNumber>(value); } }
 }

@@ -7,19 +7,22 @@ namespace GameCommon.Table;
 
 public class TStory : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Index;
+    private static readonly IntPtr NativeFieldInfoPtr_ChapterIndex;
+
     static TStory()
     {
         Il2CppClassPointerStore<TStory>.NativeClassPtr = IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TStory");
+        NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TStory>.NativeClassPtr, "Index");
+        NativeFieldInfoPtr_ChapterIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TStory>.NativeClassPtr, "ChapterIndex");
     }
 
     public TStory(IntPtr pointer) : base(pointer)
     {
     }
 
-    private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TStory>.NativeClassPtr, name);
+    private unsafe IntPtr Slot(IntPtr field) => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
 
-    private unsafe IntPtr Slot(string name) => *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Field(name)));
-
-    public unsafe int Index => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Field(nameof(Index))));
-    public unsafe int ChapterIndex => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Field(nameof(ChapterIndex))));
+    public unsafe int Index => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+    public unsafe int ChapterIndex => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChapterIndex));
 }
