@@ -1,23 +1,34 @@
 using System;
 using GameCommon.Enum;
-using Il2CppInterop.Runtime;
 
-/// <summary>The members of De.Scenes.dll's LoungeFilterPopupPresenter that its file calls and does not write (native
-/// methods looked up by name): the handlers of its toggles.</summary>
+/// <summary>The members of LoungeFilterPopupPresenter that its file calls and does not write: the handlers of its
+/// toggles and slider, which write the choice into the model (RefreshUI shows the model back on the view).</summary>
 public partial class LoungeFilterPopupPresenter
 {
-    private static IntPtr Klass => IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "LoungeFilterPopupPresenter");
+    private void OnBlockOtherAreaToggleChanged(bool on) => _model.IsBlockOtherArea.Value = on;
 
-    private static readonly IntPtr NativeMethodInfoPtr_OnBlockOtherAreaToggleChanged = IL2CPP.GetIl2CppMethod(Klass, false, "OnBlockOtherAreaToggleChanged", "System.Void", "System.Boolean");
-    private static readonly IntPtr NativeMethodInfoPtr_OnDifficultyToggleChanged = IL2CPP.GetIl2CppMethod(Klass, false, "OnDifficultyToggleChanged", "System.Void", "GameCommon.Enum.ERoomDifficulty", "System.Boolean");
-    private static readonly IntPtr NativeMethodInfoPtr_OnPingToggleChanged = IL2CPP.GetIl2CppMethod(Klass, false, "OnPingToggleChanged", "System.Void", "System.Int32", "System.Boolean");
-    private static readonly IntPtr NativeMethodInfoPtr_OnMinHostLevelChanged = IL2CPP.GetIl2CppMethod(Klass, false, "OnMinHostLevelChanged", "System.Void", "System.Single");
+    // The toggles stand in ERoomDifficulty's order; the one turned on is the difficulty kept, one turned off changes nothing.
+    private void OnDifficultyToggleChanged(ERoomDifficulty difficulty, bool on)
+    {
+        if (on)
+            _model.Difficulty.Value = difficulty;
+    }
 
-    private unsafe void OnBlockOtherAreaToggleChanged(bool on) => NativeMember.Call(NativeMethodInfoPtr_OnBlockOtherAreaToggleChanged, this, (IntPtr)(&on));
+    // The ping toggles are the pair that RefreshUI shows through DiffPingToggle: the first keeps hosts of the same
+    // country, the second lets in other countries' (DiffCountry).
+    private void OnPingToggleChanged(int index, bool on)
+    {
+        if (on)
+            _model.DiffCountry.Value = index != 0;
+    }
 
-    private unsafe void OnDifficultyToggleChanged(ERoomDifficulty difficulty, bool on) => NativeMember.Call(NativeMethodInfoPtr_OnDifficultyToggleChanged, this, (IntPtr)(&difficulty), (IntPtr)(&on));
+    // The slider runs 0 to 1 at one hundredth per level, as RefreshUI sets it; the level stays within the bounds of the
+    // level buttons, and the lowest level is kept as -1 ("no limit") as they keep it.
+    private void OnMinHostLevelChanged(float value)
+    {
+        _model.MinHostLevel = Math.Clamp((int)Math.Round(value * 100f), GameDefine.MIN_HOST_LEVEL_MIN, GameDefine.LOUNGE_HOST_LEVEL_MIN);
 
-    private unsafe void OnPingToggleChanged(int index, bool on) => NativeMember.Call(NativeMethodInfoPtr_OnPingToggleChanged, this, (IntPtr)(&index), (IntPtr)(&on));
-
-    private unsafe void OnMinHostLevelChanged(float value) => NativeMember.Call(NativeMethodInfoPtr_OnMinHostLevelChanged, this, (IntPtr)(&value));
+        if (_model.MinHostLevel == GameDefine.MIN_HOST_LEVEL_MIN)
+            _model.MinHostLevel = -1;
+    }
 }

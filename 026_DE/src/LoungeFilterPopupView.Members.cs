@@ -11,6 +11,11 @@ using UnityEngine.UI;
 /// it.</summary>
 public partial class LoungeFilterPopupView
 {
+    static LoungeFilterPopupView()
+    {
+        Il2CppClassPointerStore<LoungeFilterPopupView>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "LoungeFilterPopupView");
+    }
+
     private static IntPtr Klass => IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "LoungeFilterPopupView");
 
     private static IntPtr Field(string name) => IL2CPP.GetIl2CppField(Klass, name);

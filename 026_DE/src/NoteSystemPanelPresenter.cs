@@ -21,4 +21,7 @@ public class NoteSystemPanelPresenter : MibeVik.Mvp.Presenter
     /// is the behaviour's managed one, which has no native form: the native method gets the default token.</summary>
     public Il2CppSystem.IObservable<UniRx.Unit> SetBodyAsync(string key, System.Threading.CancellationToken cancellationToken) =>
         NativeMember.Wrap<Il2CppSystem.IObservable<UniRx.Unit>>(NativeMember.Call(NativeMethodInfoPtr_SetBodyAsync, this, IL2CPP.ManagedStringToIl2Cpp(key), IntPtr.Zero));
+
+    /// <summary>Whether the panel is still loading a note's body (NoteSystemPopupPresenter waits for it before closing).</summary>
+    public bool IsLoading => NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteSystemPanelPresenter>.NativeClassPtr, false, "get_IsLoading", "System.Boolean"), this));
 }

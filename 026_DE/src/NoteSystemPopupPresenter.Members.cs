@@ -1,14 +1,16 @@
-using System;
-using Il2CppInterop.Runtime;
+using Cysharp.Threading.Tasks;
 
-/// <summary>The members of De.Scenes.dll's NoteSystemPopupPresenter that its file calls and does not write (native
-/// methods looked up by name): whether a note is still loading, and the popup's closing callback.</summary>
+/// <summary>The members of NoteSystemPopupPresenter that its file calls and does not write: whether a note is still
+/// loading, and the popup's closing callback.</summary>
 public partial class NoteSystemPopupPresenter
 {
-    private static readonly IntPtr NativeMethodInfoPtr_IsLoading = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "NoteSystemPopupPresenter"), false, "IsLoading", "System.Boolean");
-    private static readonly IntPtr NativeMethodInfoPtr_CallbackAsync = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "NoteSystemPopupPresenter"), false, "CallbackAsync", "Cysharp.Threading.Tasks.UniTask");
+    // A note loads into the panel (SetBodyAsync); while it loads the popup stays open.
+    private bool IsLoading() => this._panelPresenter.IsLoading;
 
-    private bool IsLoading() => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_IsLoading, this));
-
-    private Cysharp.Threading.Tasks.UniTask CallbackAsync() => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(NativeMember.Call(NativeMethodInfoPtr_CallbackAsync, this));
+    // With every note shown, the popup closes.
+    private UniTask CallbackAsync()
+    {
+        this.Close();
+        return UniTask.CompletedTask;
+    }
 }

@@ -1,12 +1,15 @@
-// The members of De.Scenes.dll's PlayerSlotPresenter that PlayerSlotPresenter.cs calls and does not hold (native methods looked up by name).
-using Il2CppInterop.Runtime;
+// The members of PlayerSlotPresenter that PlayerSlotPresenter.cs calls and does not hold: its handlers of the slot
+// index it is given and of the player manager's slot updates.
 
 public partial class PlayerSlotPresenter
 {
-    private unsafe void OnPlayerSlotUpdated(int slotIndex) => InvokeWithIndex("OnPlayerSlotUpdated", slotIndex);
+    // Any slot update may move a player into or out of this slot's index, so the slot is shown again.
+    private void OnPlayerSlotUpdated(int slotIndex) => UpdateUis();
 
-    private unsafe void OnPlayerSlotIndexChanged(int slotIndex) => InvokeWithIndex("OnPlayerSlotIndexChanged", slotIndex);
-
-    private unsafe void InvokeWithIndex(string name, int slotIndex) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "PlayerSlotPresenter"), false, name, "System.Void", "System.Int32"), this, (System.IntPtr)(&slotIndex));
+    // The slot takes its index and shows who holds it.
+    private void OnPlayerSlotIndexChanged(int slotIndex)
+    {
+        _model.PlayerSlotIndex = slotIndex;
+        UpdateUis();
+    }
 }

@@ -1,10 +1,15 @@
-// The member of De.Scenes.dll's RegisterItemUsedPopupPresenter that RegisterItemUsedPopupPresenter.cs calls and does not hold
-// (the native method, looked up by name with the class).
+// The member of RegisterItemUsedPopupPresenter that RegisterItemUsedPopupPresenter.cs calls and does not hold: setting
+// the chosen slot's goods on the register panel.
 using Cysharp.Threading.Tasks;
-using Il2CppInterop.Runtime;
 
 public partial class RegisterItemUsedPopupPresenter
 {
-	private UniTask TrySetGoodsAsync(InventoryGoodsSlotModel slotModel) =>
-		NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "RegisterItemUsedPopupPresenter"), false, "TrySetGoodsAsync", "Cysharp.Threading.Tasks.UniTask", "InventoryGoodsSlotModel"), this, IL2CPP.Il2CppObjectBaseToPtr(slotModel)));
+	// The slot's goods go onto the register panel (its model's RxGoods, which the panel shows) when they are of the kind
+	// the popup registers; other goods leave it as it is.
+	private UniTask TrySetGoodsAsync(InventoryGoodsSlotModel slotModel)
+	{
+		if (slotModel.GoodsType == this._model!.RegisterableType)
+			this._panelModel!.RxGoods.Value = slotModel.Info;
+		return UniTask.CompletedTask;
+	}
 }

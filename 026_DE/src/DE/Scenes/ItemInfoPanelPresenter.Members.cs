@@ -3,20 +3,17 @@ using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
+using UniRx;
 
 namespace De.Scenes
 {
-    /// <summary>The members of De.Scenes.dll's ItemInfoPanelPresenter that its file calls and does not write (native
-    /// fields and methods looked up by name): its input and gamepad navigation, the button hookup, the model's events,
-    /// the exit popup, the note text toggle and the slot icon update.</summary>
+    /// <summary>The members of ItemInfoPanelPresenter that its file calls and does not write: its input and gamepad
+    /// navigation (native fields looked up by name), the button hookup, the model, the exit, the note button and the slot
+    /// icon update.</summary>
     public partial class ItemInfoPanelPresenter
     {
-        private static IntPtr Klass => Il2CppClassPointerStore<ItemInfoPanelPresenter>.NativeClassPtr;
-
         private static readonly IntPtr NativeFieldInfoPtr__inputActionReference = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ItemInfoPanelPresenter"), "_inputActionReference");
         private static readonly IntPtr NativeFieldInfoPtr__buttonNavigate = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ItemInfoPanelPresenter"), "_buttonNavigate");
-
-        private static IntPtr Method(string name, params string[] argTypes) => IL2CPP.GetIl2CppMethod(Klass, false, name, "System.Void", argTypes);
 
         private InputActionReference _inputActionReference
         {
@@ -30,14 +27,27 @@ namespace De.Scenes
             set => NativeMember.Value<IntPtr>(this, NativeFieldInfoPtr__buttonNavigate) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
 
-        private void ButtonAddLogic() => NativeMember.Call(Method("ButtonAddLogic"), this);
+        // The view's back and note buttons run the panel's own click handlers.
+        private void ButtonAddLogic()
+        {
+            ((ItemInfoView)_view).BackButton.onClick.AddListener(OnBackButtonClick);
+            ((ItemInfoView)_view).ShowNoteButton.onClick.AddListener(ShowNoteButtonClick);
+        }
 
-        private void InitModelInEvent(ItemInfoPanelModel model) => NativeMember.Call(Method("InitModelInEvent", "ItemInfoPanelModel"), this, IL2CPP.Il2CppObjectBaseToPtr(model));
+        // The injected model becomes the panel's (PanelModel hands it out); its back event is raised on leaving.
+        private void InitModelInEvent(ItemInfoPanelModel model) => _model = model;
 
-        private void ShowPopupExit() => NativeMember.Call(Method("ShowPopupExit"), this);
+        // The back button leaves the panel: the model's back event tells whoever opened it.
+        private void ShowPopupExit() => _model.OnBack.OnNext(Unit.Default);
 
-        private void OnGuideTextShowState() => NativeMember.Call(Method("OnGuideTextShowState"), this);
+        // The note button acts only while there is an enemy to note (ShowNoteButtonActive).
+        private void OnGuideTextShowState()
+        {
+            if (ShowNoteButtonActive)
+                ShowNoteButtonClick();
+        }
 
-        private void UpdateItemIcon(Image icon, Sprite sprite) => NativeMember.Call(Method("UpdateItemIcon", "UnityEngine.UI.Image", "UnityEngine.Sprite"), this, IL2CPP.Il2CppObjectBaseToPtr(icon), IL2CPP.Il2CppObjectBaseToPtr(sprite));
+        // The slot's icon shows the item's sprite (the engine draws it).
+        private void UpdateItemIcon(Image icon, Sprite sprite) => icon.sprite = sprite;
     }
 }

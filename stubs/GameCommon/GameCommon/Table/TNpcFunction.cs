@@ -25,4 +25,12 @@ public class TNpcFunction : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TNpcFunction"), "Id");
+    private static readonly IntPtr NativeFieldInfoPtr_functionType = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TNpcFunction"), "functionType");
+
+    /// <summary>The row's id (NpcObject lists its functions by these ids) and its kind of function (NpcHudPresenter).</summary>
+    public unsafe int Id => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
+
+    public unsafe GameCommon.Enum.ENpcFunctionType functionType => *(GameCommon.Enum.ENpcFunctionType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_functionType));
 }
