@@ -106,8 +106,11 @@ public class GoodsSlotCollection : Il2CppSystem.Object
     public Subject<IList<GoodsSlotChangeData>> OnInventoryChanged =>
         NativeMember.Object<GoodsSlotCollection, Subject<IList<GoodsSlotChangeData>>>(this, "get_OnInventoryChanged", "UniRx.Subject<System.Collections.Generic.IList<GoodsSlotChangeData>>");
 
-    public unsafe IEnumerable<GoodsSlot> GetEmptySlots(GoodsSlot.ESlotType slotType) =>
-        NativeMember.Object<GoodsSlotCollection, Il2CppReferenceArray<GoodsSlot>>(this, "GetEmptySlots", "GoodsSlot[]", (void**)&slotType, "GoodsSlot+ESlotType") ?? (IEnumerable<GoodsSlot>)Array.Empty<GoodsSlot>();
+    public unsafe IEnumerable<GoodsSlot> GetEmptySlots(GoodsSlot.ESlotType slotType)
+    {
+        void* slot = &slotType;
+        return NativeMember.Object<GoodsSlotCollection, Il2CppReferenceArray<GoodsSlot>>(this, "GetEmptySlots", "GoodsSlot[]", (void**)&slot, "GoodsSlot+ESlotType") ?? (IEnumerable<GoodsSlot>)Array.Empty<GoodsSlot>();
+    }
 
     public unsafe GoodsSlot GetEquippedSlot(GoodsSlot.ESlotType slotType)
     {
