@@ -126,10 +126,14 @@ public unsafe class ItemInfoPanelPresenterTests
         Il2CppRuntimeHost.Register(Generic<GameObject, TextMeshProUGUI>("GetComponentInChildren"), (instance, args) => textOf.TryGetValue(instance, out var text) ? text : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) => { if (names.TryGetValue(instance, out var name)) calls.Add(name + " " + *(bool*)((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<TMP_Text>("set_text", "System.Void", "System.String"), (instance, args) => { if (names.TryGetValue(instance, out var name)) calls.Add(name + " " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(Method<ItemInfoPanelPresenter>("UpdateItemIcon", "System.Void", "UnityEngine.UI.Image", "UnityEngine.Sprite"),
-            (instance, args) => { if (names.TryGetValue(((IntPtr*)args)[0], out var name)) calls.Add(name + (((IntPtr*)args)[1] == sprite.Pointer ? " sword icon" : " other icon")); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<Image>("set_sprite", "System.Void", "UnityEngine.Sprite"),
+            (instance, args) => { if (names.TryGetValue(instance, out var name)) calls.Add(name + (((IntPtr*)args)[0] == sprite.Pointer ? " sword icon" : " other icon")); return IntPtr.Zero; });
+        // The panel's back and note buttons, whose click events take its handlers.
+        Il2CppRuntimeHost.Register(Method<Button>("get_onClick", "UnityEngine.UI.Button+ButtonClickedEvent"), (instance, args) => Native.New<Button.ButtonClickedEvent>().Pointer);
 
         var view = Native.New<ItemInfoView>();
+        SetNative(view, "BackButton", Native.New<Button>().Pointer);
+        SetNative(view, "ShowNoteButton", Native.New<Button>().Pointer);
         SetNative(view, "ListInventoryItemView", new Il2CppReferenceArray<InventoryItemView>(views).Pointer, Il2CppClassPointerStore<ItemInfoPanelView>.NativeClassPtr);
         var playerManager = Native.New<PlayerManager>();
         Il2CppRuntimeHost.Register(Method<PlayerManager>("GetPlayerEntity", "GamePlayer", "PlayerType"), (instance, args) => instance == playerManager.Pointer ? Native.New<GamePlayer>().Pointer : IntPtr.Zero);

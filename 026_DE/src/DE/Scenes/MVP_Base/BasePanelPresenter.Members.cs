@@ -14,13 +14,10 @@ namespace DE.Scenes.MVP_Base
         protected Il2CppSystem.Threading.CancellationTokenSource cancellationTokenSource =>
             NativeMember.Object<Il2CppSystem.Threading.CancellationTokenSource>(this, NativeFieldInfoPtr_cancellationTokenSource);
 
-        /// <summary>The native CloseAsync; it runs to its end here, so the task handed back is complete.</summary>
-        protected UniTask CloseAsync(Il2CppSystem.Threading.CancellationToken token)
-        {
-            NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BasePanelPresenter>.NativeClassPtr, false, "CloseAsync", "Cysharp.Threading.Tasks.UniTask", "System.Threading.CancellationToken"), this,
-                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token)));
-            return default;
-        }
+        /// <summary>The native CloseAsync and the task it hands back.</summary>
+        protected UniTask CloseAsync(Il2CppSystem.Threading.CancellationToken token) =>
+            NativeMember.Wrap<UniTask>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BasePanelPresenter>.NativeClassPtr, false, "CloseAsync", "Cysharp.Threading.Tasks.UniTask", "System.Threading.CancellationToken"), this,
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token))));
 
         // The panel's navigatee and view (SquadPageJoinedPanelPresenter), native fields looked up by name.
         private static readonly IntPtr NativeFieldInfoPtr__panelNav = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes.MVP_Base", "BasePanelPresenter"), "_panelNav");
