@@ -2,5 +2,5 @@
 /// an action's key prompt (a sprite tag the text draws) and its text on the slot.</summary>
 public partial class KeySettingSlotPresenter
 {
-    public void SetPromptAction(string prompt, string text) => _view.Text.text = $"{prompt} {text}";
+    public void SetPromptAction(string prompt, string text) => _view.text.text = $"{prompt} {text}";
 }

@@ -4,5 +4,5 @@ public partial class NewContentPopupPresenter
 {
 	// The notice's content turns on, and with it the engine plays its entrance from the start; OnOpenAsync waits
 	// the view's EnterAnimationTime for it.
-	private void StartedEnterAnimation() => _view.Normal.SetActive(true);
+	private void StartedEnterAnimation() => _view.normal.SetActive(true);
 }

@@ -33,7 +33,13 @@ public unsafe class NewContentPopupPresenterTests
         Returns(Method<UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
         Returns(Method<NewContentPopupView>("get_EnterAnimationTime", "System.Single"), () => Il2CppRuntimeHost.Box(animationTime));
         var seen = "";
-        Returns(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "NewContentPopupPresenter"), false, "StartedEnterAnimation", "System.Void"), () => { seen += ",start"; return IntPtr.Zero; });
+        // The entrance starts with the notice's content turned on.
+        view.normal = Native.New<UnityEngine.GameObject>();
+        Il2CppRuntimeHost.Register(Method<UnityEngine.GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) =>
+        {
+            if (instance == view.normal.Pointer && *(bool*)((IntPtr*)args)[0]) seen += ",start";
+            return IntPtr.Zero;
+        });
         Returns(Method<NewContentPopupView>("InitOnShow", "System.Void"), () => { seen += ",init"; return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<UniTask>("Delay", "Cysharp.Threading.Tasks.UniTask", "System.TimeSpan"), (instance, args) =>
         {

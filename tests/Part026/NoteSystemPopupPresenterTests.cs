@@ -21,12 +21,20 @@ public unsafe class NoteSystemPopupPresenterTests
         var presenter = new NoteSystemPopupPresenter();
         var keys = new Il2CppSystem.Collections.Generic.Queue<string>();
         var queue = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Queue<string>>.NativeClassPtr;
-        var popup = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "NoteSystemPopupPresenter");
         var seen = "";
         Il2CppRuntimeHost.Register(Method(queue, "get_Count", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(queued));
         Il2CppRuntimeHost.Register(Method(queue, "Dequeue", "T"), (instance, args) => { queued--; return IL2CPP.ManagedStringToIl2Cpp("note_2"); });
-        Il2CppRuntimeHost.Register(Method(popup, "IsLoading", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(loading));
-        Il2CppRuntimeHost.Register(Method(popup, "CallbackAsync", "Cysharp.Threading.Tasks.UniTask"), (instance, args) => { seen += "close"; return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method(Il2CppClassPointerStore<NoteSystemPanelPresenter>.NativeClassPtr, "get_IsLoading", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(loading));
+        // The popup's close starts by waiting (on the engine's loop, which does not turn here) for its open to have finished.
+        var task = Il2CppClassPointerStore<Cysharp.Threading.Tasks.UniTask>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(Method(task, "WaitUntil", "Cysharp.Threading.Tasks.UniTask", "System.Func<System.Boolean>"),
+            (instance, args) => { seen += "close"; return IL2CPP.il2cpp_object_new(task); });
+        Il2CppRuntimeHost.Register(Method(task, "GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), (instance, args) => Native.New<Cysharp.Threading.Tasks.UniTask.Awaiter>().Pointer);
+        // The popup's logger writes through the host's Serilog.
+        presenter.Logger = Native.New<MibeVik.Log.SeriLogger>();
+        IntPtr ForContext(IntPtr instance, void** args) => instance != IntPtr.Zero ? instance : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Serilog.ILogger>.NativeClassPtr);
+        Il2CppRuntimeHost.Register(Native.Method<Serilog.Log>(100663564), ForContext);
+        Il2CppRuntimeHost.Register(Native.Method<Serilog.ILogger>(100663482), ForContext);
         Il2CppRuntimeHost.Register(Method(Il2CppClassPointerStore<NoteSystemPanelPresenter>.NativeClassPtr, "SetBodyAsync", "System.IObservable<UniRx.Unit>", "System.String", "System.Threading.CancellationToken"),
             (instance, args) => { seen += "show " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0]); return IntPtr.Zero; });
         foreach (var (field, value) in new (string, object)[] { ("_pendingKeys", keys), ("_panelPresenter", Native.New<NoteSystemPanelPresenter>()) })
