@@ -76,15 +76,15 @@ public static class SMEventManager
 
     public static void ShowTip(string text) => NativeMember.Call(IL2CPP.GetIl2CppMethod(Klass, false, "ShowTip", "System.Void", "System.String"), null, IL2CPP.ManagedStringToIl2Cpp(text));
 
-    /// <summary>The native generic GetLogicManager (looked up by name, as GameInputManager.GetManager is).</summary>
-    public static T GetLogicManager<T>() => NativeMember.Wrap<T>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Klass, true, "GetLogicManager", "T"), null));
+    /// <summary>The native generic GetLogicManager (looked up by name, closed over T).</summary>
+    public static T GetLogicManager<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Klass, "GetLogicManager", "T"), null));
 }
 
 /// <summary>Builds a grid of slots of type T under a root, one per model, each filled by the callback.</summary>
 public static class UIHelper
 {
     public static void CreateGrid<T>(RectTransform root, System.Collections.Generic.List<InventoryGoodsSlotModel> models, Action<Component, InventoryGoodsSlotModel> fill) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "UIHelper"), true, "CreateGrid", "System.Void", "UnityEngine.RectTransform", "InventoryGoodsSlotModel[]", "System.Action<UnityEngine.Component,InventoryGoodsSlotModel>"), null,
+        NativeMember.Call(NativeGeneric.Close<T>(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "UIHelper"), "CreateGrid", "System.Void", "UnityEngine.RectTransform", "InventoryGoodsSlotModel[]", "System.Action<UnityEngine.Component,InventoryGoodsSlotModel>"), null,
             IL2CPP.Il2CppObjectBaseToPtr(root), IL2CPP.Il2CppObjectBaseToPtr(new Il2CppReferenceArray<InventoryGoodsSlotModel>(models.ToArray())), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<Component, InventoryGoodsSlotModel>>(fill)));
 }
 

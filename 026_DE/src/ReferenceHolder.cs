@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime;
 
 public static class ReferenceHolder
 {
-    private static readonly IntPtr NativeMethodInfoPtr_Get = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ReferenceHolder"), true, "Get", "T");
-
-    /// <summary>The registered object of type T.</summary>
-    public static T Get<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeMethodInfoPtr_Get, null));
+    /// <summary>The registered object of type T (the generic method closed over T).</summary>
+    public static T Get<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ReferenceHolder"), "Get", "T"), null));
 }

@@ -9,8 +9,7 @@ namespace Nemo.Extensions
 {
     public static class UniTaskExtension
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Subscribe = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Nemo.dll", "Nemo.Extensions", "UniTaskExtension"), true, "Subscribe", "System.Void", "Cysharp.Threading.Tasks.UniTask<T>");
-
-        public static void Subscribe<T>(UniTask<T> task) => NativeMember.Call(NativeMethodInfoPtr_Subscribe, null, IL2CPP.Il2CppObjectBaseToPtr(task));
+        public static void Subscribe<T>(UniTask<T> task) =>
+            NativeMember.Call(NativeGeneric.Close<T>(IL2CPP.GetIl2CppClass("Nemo.dll", "Nemo.Extensions", "UniTaskExtension"), "Subscribe", "System.Void", "Cysharp.Threading.Tasks.UniTask<T>"), null, IL2CPP.Il2CppObjectBaseToPtr(task));
     }
 }
