@@ -9,7 +9,7 @@ using UnityEngine;
 
 public partial class GameManager : MonoBase
 {
-    public PopupManager _popupManager { get; set; }
+    public PopupManager _popupManager { get => NativeMember.Object<PopupManager>(this, NativeFieldInfoPtr__popupManager); set => NativeMember.Value<System.IntPtr>(this, NativeFieldInfoPtr__popupManager) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value); }
     public ToastManager _toastManager { get; set; }
     public GameEventSystem _eventSystem { get; set; }
     public SceneManager _sceneManager { get; set; }

@@ -39,7 +39,7 @@ public unsafe class PlayerSlotPresenterTests
     [Theory]
     [InlineData(3, "Mira")]
     [InlineData(2, "빈 슬롯")]
-    public void LobbySlotShowsNicknameOfItsIndexOrEmptyLabel(int slotIndex, string shown)
+    public void LobbySlotShowsOnInjectionTheNicknameOfItsIndexOrEmptyLabel(int slotIndex, string shown)
     {
         var presenter = new PlayerSlotPresenter();
         var player = Native.New<PlayerManager>();
@@ -55,13 +55,17 @@ public unsafe class PlayerSlotPresenterTests
         }, "TKey", "TValue&");
         Answer<Playerdata>("get_Nickname", "System.String", (instance, args) => IL2CPP.ManagedStringToIl2Cpp("Mira"));
         Answer<PlayerSlotView>("get_NicknameText", "TMPro.TextMeshProUGUI", (instance, args) => nickname.Pointer);
+        // The lobby scene's player manager, which the slot takes on injection.
+        var lobby = Native.New<LobbyScene>();
+        *(IntPtr*)(lobby.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyScene>.NativeClassPtr, "playerManager"))) = player.Pointer;
+        var service = Native.New<ObjectService>();
+        *(IntPtr*)(service.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectService>.NativeClassPtr, "lobbyScene"))) = lobby.Pointer;
+        Answer<ObjectService>("get_I", "ObjectService", (instance, args) => service.Pointer);
         var model = new PlayerSlotModel();
         model.PlayerSlotIndex = slotIndex;
-        Set<PlayerSlotPresenter>(presenter, "_model", model);
         Set<PlayerSlotPresenter>(presenter, "_view", Native.New<PlayerSlotView>());
-        Set<PlayerSlotPresenter>(presenter, "_playerManager", player);
 
-        UpdateUis(presenter);
+        typeof(PlayerSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { model });
 
         Assert.Equal(shown, texts[nickname.Pointer]);
     }
