@@ -1,47 +1,63 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using De.Scenes;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
 using UniRx;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The buff menu panel, focused: with buffs listed it starts the cursor, first selecting the top buff when
-/// nothing is selected (coming back from the empty panel); with none listed it starts neither.</summary>
+/// <summary>The buff menu panel, injected: when its buff list changes, the empty panel shows in the list's place while
+/// no buff is visible, and the list shows while one is.</summary>
 public unsafe class MenuBuffPanelPresenterTests
 {
-    private static void SetNative(Il2CppSystem.Object owner, string name, IntPtr value) =>
-        *(IntPtr*)(owner.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppRuntimeHost.ClassOf(owner.Pointer), name))) = value;
-
-    private static void Answer(IntPtr klass, string name, string returns, Func<IntPtr, IntPtr> body, params string[] args) =>
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(klass, false, name, returns, args), (instance, slots) => body(args.Length == 0 ? IntPtr.Zero : ((IntPtr*)slots)[0]));
+    private static IntPtr Method<T>(string name, string returns, params string[] args) =>
+        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returns, args);
 
     [Theory]
-    [InlineData(2, -1f, "select 0,cursor")]
-    [InlineData(2, 3f, "cursor")]
-    [InlineData(0, -1f, "")]
-    public void FocusStartsTheCursorOnAListedBuff(int listed, float scrollPosition, string done)
+    [InlineData(0, "empty True,list False")]
+    [InlineData(3, "empty False,list True")]
+    public void AListChangeShowsTheEmptyPanelWhileNoBuffIsVisible(int visible, string shown)
     {
-        var presenter = Native.New<MenuBuffPanelPresenter>();
-        var scroller = Native.New<MenuBuffScrollerModel>();
+        // The scroller model the panel makes gets its buff list from the native constructor; the list tells of its changes.
         var buffs = Native.New<MenuBuffDataList>();
-        var raws = Native.New<Il2CppSystem.Collections.Generic.List<MenuBuffData>>();
-        var cursor = Native.New<Il2CppSystem.IObserver<Unit>>();
-        SetNative(scroller, "BuffDataList", buffs.Pointer);
-        SetNative(scroller, "OnSelectedRequestObserver", cursor.Pointer);
-        scroller.ScrollPosition = scrollPosition;
-        var seen = "";
-        Answer(Il2CppClassPointerStore<MenuBuffDataList>.NativeClassPtr, "get_Raws", "System.Collections.Generic.List<MenuBuffData>", _ => raws.Pointer);
-        Answer(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<MenuBuffData>>.NativeClassPtr, "get_Count", "System.Int32", _ => Il2CppRuntimeHost.Box(listed));
-        Answer(Il2CppClassPointerStore<MenuBuffDataList>.NativeClassPtr, "OnSelected", "System.Void", index => { seen += ",select " + *(int*)index; return IntPtr.Zero; }, "System.Int32");
-        Answer(Il2CppClassPointerStore<Il2CppSystem.IObserver<Unit>>.NativeClassPtr, "OnNext", "System.Void", _ => { seen += ",cursor"; return IntPtr.Zero; }, "T");
-        foreach (var (field, value) in new (string, object)[] { ("_view", Native.New<MenuBuffPanelView>()), ("_model", Native.New<MenuBuffPanelModel>()), ("_scrollerModel", scroller) })
-            typeof(MenuBuffPanelPresenter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
+        var changed = Native.New<Il2CppSystem.Object>();
+        Il2CppRuntimeHost.Register(Native.Method<MenuBuffScrollerModel>(100671344), (instance, args) =>
+        {
+            *(IntPtr*)(instance + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "MenuBuffScrollerModel"), "BuffDataList"))) = buffs.Pointer;
+            return IntPtr.Zero;
+        });
+        Il2CppRuntimeHost.Register(Method<MenuBuffDataList>("get_CollectionChanged", "System.IObservable<UniRx.Unit>"), (instance, args) => changed.Pointer);
+        Il2CppRuntimeHost.Register(Method<MenuBuffDataList>("get_VisibleCount", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(visible));
+        Il2CppRuntimeHost.Register(Method<DataManager>("get_Instance", "DataManager"), (instance, args) => Native.New<DataManager>().Pointer);
+        var handlers = new Dictionary<IntPtr, IntPtr>();
+        var subscribe = (IntPtr)typeof(ObservableExtensions).GetNestedType("MethodInfoStoreGeneric_Subscribe_OnNext`1", BindingFlags.NonPublic).MakeGenericType(typeof(Unit)).GetField("Pointer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        Il2CppRuntimeHost.Register(subscribe, (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        // The view's empty panel and list presenters, each on its game object.
+        var view = Native.New<MenuBuffPanelView>();
+        var objects = new Dictionary<IntPtr, IntPtr>();
+        var names = new Dictionary<IntPtr, string>();
+        foreach (var (field, name, part) in new[] { ("emptyPanel", "empty", new EmptyPanelPresenter().Pointer), ("scroller", "list", Native.New<MenuBuffScrollerPresenter>().Pointer) })
+        {
+            *(IntPtr*)(view.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuBuffPanelView>.NativeClassPtr, field))) = part;
+            names[objects[part] = Native.New<GameObject>().Pointer] = name;
+        }
+        Il2CppRuntimeHost.Register(Method<Component>("get_gameObject", "UnityEngine.GameObject"), (instance, args) => objects.TryGetValue(instance, out var gameObject) ? gameObject : IntPtr.Zero);
+        var seen = new List<string>();
+        Il2CppRuntimeHost.Register(Method<GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) =>
+        {
+            if (names.TryGetValue(instance, out var name)) seen.Add(name + " " + *(bool*)args[0]);
+            return IntPtr.Zero;
+        });
+        var presenter = Native.New<MenuBuffPanelPresenter>();
+        typeof(MenuBuffPanelPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, view);
 
-        presenter.OnInputEnabled();
+        typeof(MenuBuffPanelPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { Native.New<MenuBuffPanelModel>() });
+        new Il2CppSystem.Action<Unit>(handlers[changed.Pointer]).Invoke(Unit.Default);
 
-        Assert.Equal(done, seen.TrimStart(','));
+        Assert.Equal(shown, string.Join(",", seen));
     }
 }

@@ -7,8 +7,8 @@ namespace De.Scenes
         // With no entry visible the empty-state panel shows in the list's place (its showing is what EnableObservable tells).
         private void OnVisibleCountChanged(int visibleCount)
         {
-            _view.EmptyPanel.gameObject.SetActive(visibleCount <= 0);
-            _view.Scroller.gameObject.SetActive(visibleCount > 0);
+            _view.emptyPanel.gameObject.SetActive(visibleCount <= 0);
+            _view.scroller.gameObject.SetActive(visibleCount > 0);
         }
     }
 }

@@ -25,10 +25,12 @@ namespace DE.Scenes.MVP_Base
         {
         }
 
-        /// <summary>A new native presenter and its native protected constructor (what a panel presenter
-        /// that declares no constructor of its own chains to).</summary>
-        protected unsafe BasePanelPresenter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BasePanelPresenter>.NativeClassPtr))
+        /// <summary>A new native presenter of the nearest native class of the presenter's own type (as Presenter()
+        /// makes it) and its native protected constructor (what a panel presenter that declares no constructor of its own
+        /// chains to).</summary>
+        protected unsafe BasePanelPresenter() : this(IntPtr.Zero)
         {
+            Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
