@@ -6,10 +6,9 @@ public partial class RegisterItemUsedPopupPresenter
 {
 	// The slot's goods go onto the register panel (its model's RxGoods, which the panel shows) when they are of the kind
 	// the popup registers; other goods leave it as it is.
-	private UniTask TrySetGoodsAsync(InventoryGoodsSlotModel slotModel)
+	private async UniTask TrySetGoodsAsync(InventoryGoodsSlotModel slotModel)
 	{
 		if (slotModel.GoodsType == this._model!.RegisterableType)
 			this._panelModel!.RxGoods.Value = slotModel.Info;
-		return UniTask.CompletedTask;
 	}
 }

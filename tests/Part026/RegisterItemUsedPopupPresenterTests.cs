@@ -1,40 +1,40 @@
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using Game.Tests.Support;
+using GameCommon.Data;
+using GameCommon.Enum;
 using Il2CppInterop.Runtime;
-using UnityEngine.UI;
+using UniRx;
 using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The register popup's container toggle (its special button) while the item lists hold the focus: from the
-/// stash it turns the stash's navigation off, forces the focus into the inventory and makes the inventory current.</summary>
+/// <summary>The register popup's register slot, clicked with a slot selected: the selected slot's goods go onto the
+/// register panel when they are of the kind the popup registers, and other goods leave the panel as it is.</summary>
 public unsafe class RegisterItemUsedPopupPresenterTests
 {
-    [Fact]
-    public void ToggleFromTheStashFocusesTheInventory()
+    [Theory]
+    [InlineData(EGoodsType.ARTIFACT, true)]
+    [InlineData(EGoodsType.Hp, false)]
+    public void TheRegisterSlotTakesOnlyTheRegistrableGoods(EGoodsType selected, bool taken)
     {
+        var model = Native.New<RegisterItemUsedPopupModel>();
+        *(EGoodsType*)(model.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RegisterItemUsedPopupModel>.NativeClassPtr, "RegisterableType"))) = EGoodsType.ARTIFACT;
+        var slot = Native.New<InventoryGoodsSlotModel>();
+        var goods = Native.New<Goods>();
+        Il2CppRuntimeHost.Register(Native.Method<InventoryGoodsSlotModel>(100672149), (instance, args) => Il2CppRuntimeHost.Box(selected));
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, false, "get_Info", "GameCommon.Data.Goods"), (instance, args) => goods.Pointer);
+        var panel = new RegisterItemUsedPanelModel { RxGoods = Native.New<ReactiveProperty<Goods>>() };
+        IntPtr shown = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReactiveProperty<Goods>>.NativeClassPtr, false, "set_Value", "System.Void", "T"),
+            (instance, args) => { if (instance == panel.RxGoods.Pointer) shown = (IntPtr)args[0]; return IntPtr.Zero; });
         var presenter = new RegisterItemUsedPopupPresenter();
-        var view = Native.New<RegisterItemUsedPopupView>();
-        var stash = Native.New<StashPanelView>();
-        var inventory = new PlayerInventoryPanelView();
-        var controller = Native.New<SelectableController>();
-        var calls = new List<string>();
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RegisterItemUsedPopupView>.NativeClassPtr, false, "get_StashPanelView", "StashPanelView"), (instance, args) => stash.Pointer);
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RegisterItemUsedPopupView>.NativeClassPtr, false, "get_InventoryPanelView", "PlayerInventoryPanelView"), (instance, args) => inventory.Pointer);
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StashPanelView>.NativeClassPtr, false, "get_SelectableController", "SelectableController"), (instance, args) => controller.Pointer);
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SelectableController>.NativeClassPtr, false, "set_Enable", "System.Void", "System.Boolean"),
-            (instance, args) => { calls.Add($"stash navigation {*(bool*)args[0]}"); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "PlayerInventoryPanelView"), false, "FocusForced", "System.Void", "UnityEngine.UI.Selectable"),
-            (instance, args) => { calls.Add(instance == inventory.Pointer ? "inventory focused" : "other focused"); return IntPtr.Zero; });
         var flags = BindingFlags.Instance | BindingFlags.NonPublic;
-        typeof(RegisterItemUsedPopupPresenter).GetField("_view", flags).SetValue(presenter, view);
-        typeof(RegisterItemUsedPopupPresenter).GetField("_itemPanelType", flags).SetValue(presenter, RegisterItemUsedPopupPresenter.EItemPanelType.Stash);
+        foreach (var (field, value) in new (string, object)[] { ("_model", model), ("_panelModel", panel), ("_selectedSlotModel", slot) })
+            typeof(RegisterItemUsedPopupPresenter).GetField(field, flags).SetValue(presenter, value);
 
-        typeof(RegisterItemUsedPopupPresenter).GetMethod("ToggleContainer", flags).Invoke(presenter, null);
+        typeof(RegisterItemUsedPopupPresenter).GetMethod("OnRegisterSlotClicked", flags).Invoke(presenter, null);
 
-        Assert.Equal(new[] { "stash navigation False", "inventory focused" }, calls);
-        Assert.Equal(RegisterItemUsedPopupPresenter.EItemPanelType.Inventory, typeof(RegisterItemUsedPopupPresenter).GetField("_itemPanelType", flags).GetValue(presenter));
+        Assert.Equal(taken ? goods.Pointer : IntPtr.Zero, shown);
     }
 }
