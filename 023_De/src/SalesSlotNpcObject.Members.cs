@@ -1,28 +1,49 @@
-// Members of SalesSlotNpcObject that its own file calls and does not hold: looked up by name on the native class
-// (De.InGame.dll, global namespace). The icon and grade effect of an artifact, and the sync from a sales slot, are the
-// native methods'.
+// Members of SalesSlotNpcObject that its own file calls and does not hold: the class pointer and pointer constructor
+// (the engine makes the NPC as a native object), the artifact icon and grade effect shown for the synced artifact id,
+// and the host's sync of that id from the NPC's sales slot.
 using System;
+using GameCommon.Enum;
+using GameCommon.Table;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
+using MibeVik.AssetManagement;
+using UnityEngine;
 
 public partial class SalesSlotNpcObject
 {
-	private static readonly IntPtr NativeMethodInfoPtr_RefreshArtifactIcon_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SalesSlotNpcObject"), false, "RefreshArtifactIcon", "System.Void", "System.Int32");
-	private static readonly IntPtr NativeMethodInfoPtr_SyncArtifactFromSalesSlot_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SalesSlotNpcObject"), false, "SyncArtifactFromSalesSlot", "System.Void", "System.Int32");
-
-	private unsafe void RefreshArtifactIcon(int artifactId)
+	static SalesSlotNpcObject()
 	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&artifactId);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshArtifactIcon_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
+		Il2CppClassPointerStore<SalesSlotNpcObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "SalesSlotNpcObject");
 	}
 
-	private unsafe void SyncArtifactFromSalesSlot(int slotIndex)
+	public SalesSlotNpcObject(IntPtr pointer) : base(pointer)
 	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&slotIndex);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncArtifactFromSalesSlot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>Shows the artifact's icon and the effect of its grade alone; id 0 (no artifact yet) shows neither.</summary>
+	private void RefreshArtifactIcon(int artifactId)
+	{
+		var artifact = artifactId == 0 ? null : MasterDataReader.Find<TArtifact>(artifactId);
+		_artifactIcon.gameObject.SetActive(artifact != null);
+		if (artifact != null)
+		{
+			_assetManager ??= AssetManager.Instance;
+			_artifactIcon.sprite = _assetManager.Load<Sprite>(artifact.IconName);
+		}
+
+		var grade = artifact?.Grade;
+		_gradeVfxRare.SetActive(grade == EGoodsGradeType.Rare);
+		_gradeVfxElite.SetActive(grade == EGoodsGradeType.Elite);
+		_gradeVfxEpic.SetActive(grade == EGoodsGradeType.Epic);
+		_gradeVfxLegend.SetActive(grade == EGoodsGradeType.Legend);
+		_gradeVfxUnique.SetActive(grade == EGoodsGradeType.Unique);
+	}
+
+	/// <summary>The synced id is the server's to write: the host syncs the artifact that the NPC's sales slot holds now.</summary>
+	private void SyncArtifactFromSalesSlot(int slotIndex)
+	{
+		if (!IsServer)
+			return;
+
+		_syncArtifactId.Value = TycoonSystem.Instance.SalesSlots.Items[slotIndex].ArtifactId;
 	}
 }
