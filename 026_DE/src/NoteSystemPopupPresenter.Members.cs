@@ -8,9 +8,8 @@ public partial class NoteSystemPopupPresenter
     private bool IsLoading() => this._panelPresenter.IsLoading;
 
     // With every note shown, the popup closes.
-    private UniTask CallbackAsync()
+    private async UniTask CallbackAsync()
     {
         this.Close();
-        return UniTask.CompletedTask;
     }
 }
