@@ -29,7 +29,7 @@ public static unsafe class FirstScene
         IntPtr scene = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Scene", "BaseScenePresenter"), view = Il2CppClassPointerStore<SplashSceneView>.NativeClassPtr, assets = Il2CppClassPointerStore<AssetManager>.NativeClassPtr;
         foreach (var (klass, name) in new[] { (scene, "HandleExtensionPoolingAsync"), (view, "ShowAsync"), (view, "RemoveAsync") })
             Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(klass, false, name, "Cysharp.Threading.Tasks.UniTask"), (instance, args) => PlayerLoop.CompletedTask());
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(scene, false, "ChangeScene", "System.Void", "System.Int32"), (instance, args) => { SceneAsked = *(int*)args[0]; return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Scene", "SceneManager"), false, "ChangeScene", "System.Void", "System.Int32"), (instance, args) => { SceneAsked = *(int*)args[0]; return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(AddProcessingTask(), (instance, args) => Load($"processing task {*(AssetAsyncProcessingType*)args[0]}", 0.8));
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(assets, false, "LoadAssetManager", "MibeVik.AssetManagement.AssetManager"), (instance, args) => ((AssetManager)RootScope.Resolve(typeof(AssetManager))).Pointer);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(assets, false, "LoadSceneByNameAsync", "Cysharp.Threading.Tasks.UniTask", "System.String"), (instance, args) => Load($"scene {IL2CPP.Il2CppStringToManaged((IntPtr)args[0])}", 0.3));

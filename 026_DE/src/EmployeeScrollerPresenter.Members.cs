@@ -1,12 +1,14 @@
-// The members of De.Scenes.dll's EmployeeScrollerPresenter that its file reads and no copy holds: Sprites,
-// Localization and RowCellViews (native getters looked up by name).
-using Il2CppInterop.Runtime;
+// The members of De.Scenes.dll's EmployeeScrollerPresenter that its file reads and no copy holds: the sprites and the
+// localization its cards are made with (injected, as its managers are) and the row views its scroller shows.
+using System.Collections.Generic;
+using System.Linq;
 
 public partial class EmployeeScrollerPresenter
 {
-    public Il2CppSystem.Object Sprites => NativeMember.Object<EmployeeScrollerPresenter, Il2CppSystem.Object>(this, "get_Sprites", "Il2CppSystem.Object");
+    public Il2CppSystem.Object Sprites = null!;
 
-    public Il2Cpp.LocalizationManager Localization => NativeMember.Object<EmployeeScrollerPresenter, Il2Cpp.LocalizationManager>(this, "get_Localization", "LocalizationManager");
+    public Il2Cpp.LocalizationManager Localization = null!;
 
-    public Il2CppSystem.Collections.Generic.List<VerticalRowCellView> RowCellViews => NativeMember.Object<EmployeeScrollerPresenter, Il2CppSystem.Collections.Generic.List<VerticalRowCellView>>(this, "get_RowCellViews", "System.Collections.Generic.List<VerticalRowCellView>");
+    /// <summary>The rows the scroller shows now: its active cell views, the row views GetCellView handed out.</summary>
+    public IEnumerable<VerticalRowCellView> RowCellViews => Scroller.activeScrollerCellViews.OfType<VerticalRowCellView>();
 }

@@ -25,7 +25,7 @@ public unsafe class FirstSceneTests
         var scene = IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Scene", "BaseScenePresenter");
         foreach (var (klass, name) in new[] { (scene, "HandleExtensionPoolingAsync"), (Il2CppClassPointerStore<SplashSceneView>.NativeClassPtr, "ShowAsync") })
             Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(klass, false, name, "Cysharp.Threading.Tasks.UniTask"), (instance, args) => PlayerLoop.CompletedTask());
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(scene, false, "ChangeScene", "System.Void", "System.Int32"), (instance, args) => { asked.Add($"scene {*(int*)args[0]} at frame {PlayerLoop.Frames}"); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Scene", "SceneManager"), false, "ChangeScene", "System.Void", "System.Int32"), (instance, args) => { asked.Add($"scene {*(int*)args[0]} at frame {PlayerLoop.Frames}"); return IntPtr.Zero; });
     }
 
     private static T With<T>(T behaviour, string field, object value)

@@ -10,8 +10,8 @@ namespace Game.Tests.Part026;
 
 /// <summary>The inventory slot's injection, as the engine runs OnInject on a pooled root slot: the outline (outset top,
 /// width 3) is drawn in the selected colour when the pointer is over the slot's button (a fresh raycast finds it), else in
-/// the base colour, whatever a previous item left, and the goods root is named after the injected model's link id. The
-/// host answers the asset manager, the base presenter's model, the event system's raycast and the outline.</summary>
+/// the base colour, whatever a previous item left, and the goods root is named after the injected model's link id (the model the base keeps). The
+/// host answers the asset manager, the slot's transform (a root: it has no parent), the event system's raycast and the outline.</summary>
 public unsafe class InventoryGoodsSlotPresenterTests
 {
     private static void Answer<T>(string name, string returnType, Il2CppMethodBody body, params string[] argTypes) =>
@@ -36,9 +36,8 @@ public unsafe class InventoryGoodsSlotPresenterTests
         *(long*)(model.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, "_linkId"))) = 4207;
         var assets = Native.New<MibeVik.AssetManagement.AssetManager>();
         Answer<MibeVik.AssetManagement.AssetManager>("get_Instance", "MibeVik.AssetManagement.AssetManager", (instance, args) => assets.Pointer);
-        Answer<InventoryGoodsSlotPresenter>("get_IsRoot", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box(true));
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes", "BaseSlotPresenter`1"), false, "get_Model", "SlotModel"),
-            (instance, args) => model.Pointer);
+        var slotTransform = Native.New<Transform>();
+        Answer<Component>("get_transform", "UnityEngine.Transform", (instance, args) => slotTransform.Pointer);
         (Color color, ConditionalOutline.DepthType depth, float width)? drawn = null;
         Answer<ConditionalOutline.Outline>("SetOutline", "System.Void", (instance, args) =>
         {

@@ -1,6 +1,5 @@
 // The members of De.Scenes.dll's InventoryGoodsSlotPresenter that its own code calls and its file does not hold: whether
-// the slot is a root slot (a native getter looked up by name), and the outline and UI refreshes, written on its own
-// fields, model and view.
+// the slot is a root slot, and the outline and UI refreshes, written on its own transform, fields, model and view.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -8,10 +7,9 @@ namespace De.Scenes
 {
     public partial class InventoryGoodsSlotPresenter
     {
-        private static readonly IntPtr NativeMethodInfoPtr_get_IsRoot = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotPresenter"), false, "get_IsRoot", "System.Boolean");
-
-        /// <summary>Whether this is the root slot of its list (a root slot caches no managers).</summary>
-        public bool IsRoot => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_get_IsRoot, this));
+        /// <summary>Whether the slot stands at the root of its hierarchy, under no list or view (a root slot caches no
+        /// managers); read before the model is injected, so it asks the slot's transform, not the model.</summary>
+        public bool IsRoot => transform.parent == null;
 
         /// <summary>Draws the outline in the selected colour while the pointer is over the slot, else in the base colour.</summary>
         public void UpdateOutline()

@@ -1,6 +1,7 @@
 // BaseScenePresenter's members that the scenes call on themselves and that no copy of the class holds (026's
-// SplashScene: the pooling the scene waits for before it shows, and the request for the next scene): the native
-// methods of MibeVik.dll's BaseScenePresenter, looked up by name; the task comes back boxed.
+// SplashScene: the pooling the scene waits for before it shows, and the request for the next scene). The request goes
+// to the scene's SceneManager, which changes scenes; the pooling stays the native method of MibeVik.dll's
+// BaseScenePresenter, looked up by name (what it pools, and where, no part holds); the task comes back boxed.
 using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
@@ -11,10 +12,8 @@ namespace MibeVik.Scene
     {
         private static readonly IntPtr NativeMethodInfoPtr_HandleExtensionPoolingAsync_Protected_UniTask_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Scene", "BaseScenePresenter"), false, "HandleExtensionPoolingAsync", "Cysharp.Threading.Tasks.UniTask");
 
-        private static readonly IntPtr NativeMethodInfoPtr_ChangeScene_Protected_Void_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Scene", "BaseScenePresenter"), false, "ChangeScene", "System.Void", "System.Int32");
-
         protected UniTask HandleExtensionPoolingAsync() => NativeMember.Wrap<UniTask>(NativeMember.Call(NativeMethodInfoPtr_HandleExtensionPoolingAsync_Protected_UniTask_0, this));
 
-        protected unsafe void ChangeScene(int scene) => NativeMember.Call(NativeMethodInfoPtr_ChangeScene_Protected_Void_Int32_0, this, (IntPtr)(&scene));
+        protected void ChangeScene(int scene) => SceneManager.ChangeScene(scene);
     }
 }

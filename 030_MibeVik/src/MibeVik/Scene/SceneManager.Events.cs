@@ -6,7 +6,8 @@ namespace MibeVik.Scene
 {
     /// <summary>
     /// The members of MibeVik.dll's SceneManager that the scene presenters call and SceneManager.cs
-    /// does not hold (wrapper style): the scene-change events and whether a change is in progress.
+    /// does not hold (wrapper style): the scene-change events, whether a change is in progress, and the change
+    /// to a scene of an index.
     /// </summary>
     public partial class SceneManager
     {
@@ -37,6 +38,17 @@ namespace MibeVik.Scene
 
         /// <summary>Fires when the first scene change ends.</summary>
         public Il2CppSystem.IObservable<Unit> EventSceneChangeEndFirst => GetEvent(NativeMethodInfoPtr_get_EventSceneChangeEndFirst_Public_get_IObservable_1_Unit_0);
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChangeScene_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClass, false, "ChangeScene", "System.Void", "System.Int32");
+
+        /// <summary>Changes to the scene of that index (BaseScenePresenter.ChangeScene asks so).</summary>
+        public unsafe void ChangeScene(int scene)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&scene);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeScene_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
 
         private unsafe Il2CppSystem.IObservable<Unit> GetEvent(IntPtr getter)
         {

@@ -18,6 +18,23 @@ public class UnityEvent<T> : UnityEventBase
     {
     }
 
+    /// <summary>A new native event with no listeners (its native constructor, looked up by name).</summary>
+    public unsafe UnityEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr, false, ".ctor", "System.Void"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>The native Invoke: runs the listeners with the argument (GoodsSlotPresenter raises its slot-model change so).</summary>
+    public unsafe void Invoke(T arg0)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T>>.NativeClassPtr, false, "Invoke", "System.Void", "T0");
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref arg0) : IL2CPP.Il2CppObjectBaseToPtr(arg0 as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>The native AddListener; the managed handler goes over as a native UnityAction&lt;T&gt;.</summary>
     public unsafe void AddListener(System.Action<T> call)
     {
