@@ -1,11 +1,12 @@
-// The members of De.Scenes.dll's EmployeeScrollerModel that EmployeeScrollerPresenter calls and the class does not hold
-// (wrapper style, native getters and methods looked up by name), the class pointer they are looked up on, and the
-// pointer constructor through which the injected native model is wrapped.
+// The members of EmployeeScrollerModel that EmployeeScrollerPresenter calls and the class does not hold, written on the
+// model's own state: whether the cards can be selected and show their background (values the presenter follows), and a
+// card's click and hover, handed on through the scroller model's slot events; with the class pointer and the pointer
+// constructor through which the injected native model is wrapped.
 using System;
 using Il2CppInterop.Runtime;
 using UniRx;
 
-public unsafe partial class EmployeeScrollerModel
+public partial class EmployeeScrollerModel
 {
     static EmployeeScrollerModel()
     {
@@ -17,21 +18,11 @@ public unsafe partial class EmployeeScrollerModel
     {
     }
 
-    public ReactiveProperty<bool> IsSelectable => NativeMember.Object<EmployeeScrollerModel, ReactiveProperty<bool>>(this, "get_IsSelectable", "UniRx.ReactiveProperty<System.Boolean>");
+    public ReactiveProperty<bool> IsSelectable = new ReactiveProperty<bool>();
 
-    public ReactiveProperty<bool> IsOpenBackground => NativeMember.Object<EmployeeScrollerModel, ReactiveProperty<bool>>(this, "get_IsOpenBackground", "UniRx.ReactiveProperty<System.Boolean>");
+    public ReactiveProperty<bool> IsOpenBackground = new ReactiveProperty<bool>();
 
-    public void OnClick(EmployeeCardModel cardModel)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(cardModel);
-        NativeMember.Call<EmployeeScrollerModel>(this, "OnClick", "System.Void", (void**)args, "EmployeeCardModel");
-    }
+    public void OnClick(EmployeeCardModel cardModel) => OnSlotClick.OnNext(cardModel);
 
-    public void OnEnter(EmployeeCardModel cardModel)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(cardModel);
-        NativeMember.Call<EmployeeScrollerModel>(this, "OnEnter", "System.Void", (void**)args, "EmployeeCardModel");
-    }
+    public void OnEnter(EmployeeCardModel cardModel) => OnSlotEnter.OnNext(cardModel);
 }

@@ -33,3 +33,25 @@ public partial class GoodsSlotPresenter
         NativeMember.Call<GoodsSlotPresenter>(this, "Subscribe", "System.Void", args, "Common.ESignalEventType", "System.Action<T>");
     }
 }
+
+// The members MaterialSlotPresenter calls on its goods slot, written on the slot's model: the goods the slot shows, the
+// unknown mark and the crafting navigation.
+public partial class GoodsSlotPresenter
+{
+    /// <summary>Shows the goods: the model's goods slot becomes a slot of them (its subscribers see the change) and
+    /// the unknown mark goes.</summary>
+    public void SetGoods(GameCommon.Data.Goods goods)
+    {
+        _model.ShowUnknownGoods = false;
+        _model.GoodsSlot = new GoodsSlot(goods);
+    }
+
+    /// <summary>Empties the slot.</summary>
+    public void Clear() => _model.GoodsSlot = null;
+
+    /// <summary>Shows the slot's goods as unknown.</summary>
+    public void SetUnknown() => _model.ShowUnknownGoods = true;
+
+    /// <summary>Asks whoever follows the model's crafting navigation to move to the slot's goods.</summary>
+    public void OnCraftingNavigate() => _model.OnCraftingNavigate.OnNext(_model.GoodsSlot?.Goods);
+}

@@ -49,6 +49,14 @@ public unsafe partial class InventoryGoodsSlotModel
         NativeMember.Call(Method(".ctor", "System.Void", "System.Int32", "GoodsSlot", "System.Int32"), this, (System.IntPtr)(&index), IL2CPP.Il2CppObjectBaseToPtr(goodsSlot), (System.IntPtr)(&layout));
     }
 
+    /// <summary>A slot model of the goods slot in the layout (the native constructor the wrapper looks up), which
+    /// InventoryGoodsSlotPresenter makes over a slot UI.</summary>
+    public InventoryGoodsSlotModel(GoodsSlot goodsSlot, De.Scenes.InventoryGoodsSlotPresenter.ELayout layout)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr))
+    {
+        NativeMember.Call(NativeMethodInfoPtr__ctor_Public_Void_GoodsSlot_ELayout_0, this, IL2CPP.Il2CppObjectBaseToPtr(goodsSlot), (System.IntPtr)(&layout));
+    }
+
     public int Index => NativeMember.Unbox<int>(NativeMember.Call(Method("get_Index", "System.Int32"), this));
 
     public int Quality => NativeMember.Unbox<int>(NativeMember.Call(Method("get_Quality", "System.Int32"), this));

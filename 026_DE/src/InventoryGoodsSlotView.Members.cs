@@ -45,3 +45,17 @@ public partial class InventoryGoodsSlotView
   public event System.Action<InventoryGoodsSlotModel> OnDrag;
   public event System.Action<InventoryGoodsSlotModel> OnEndDrag;
 }
+
+// The view's native class and the pointer constructor through which a view that native code hands back (a slot UI's
+// component) is wrapped, with the parameterless constructor the view had before.
+public partial class InventoryGoodsSlotView
+{
+  static InventoryGoodsSlotView()
+  {
+    Il2CppInterop.Runtime.Il2CppClassPointerStore<InventoryGoodsSlotView>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotView");
+  }
+
+  public InventoryGoodsSlotView() { }
+
+  public InventoryGoodsSlotView(System.IntPtr pointer) : base(pointer) { }
+}

@@ -1,10 +1,13 @@
-// The members of De.Scenes.dll's WeaponRepairPanelModel that WeaponRepairPopupPresenter calls and the class does not
-// list (native, looked up by name), with the class pointer and the pointer constructor a wrapper needs.
+// The members of WeaponRepairPanelModel that WeaponRepairPopupPresenter calls and the class does not list: the selected
+// and current slot models, the focus and the hovered slot's index (reactive values the popup sets and reads; no slot is
+// hovered at first) and the close handler, written on the model's own state; SelectCenterButton and UpdatePanel stay the
+// native methods (looked up by name): they act on the panel's view, which the model does not hold. With the class
+// pointer and the pointer constructor a wrapper needs.
 using System;
 using Il2CppInterop.Runtime;
 using UniRx;
 
-public unsafe partial class WeaponRepairPanelModel
+public partial class WeaponRepairPanelModel
 {
     static WeaponRepairPanelModel()
     {
@@ -15,28 +18,20 @@ public unsafe partial class WeaponRepairPanelModel
     {
     }
 
-    private static IntPtr Method(string name, string returnType, params string[] argTypes) =>
-        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponRepairPanelModel>.NativeClassPtr, false, name, returnType, argTypes);
+    public ReactiveProperty<InventoryGoodsSlotModel> RxSelectedSlotModel { get; } = new ReactiveProperty<InventoryGoodsSlotModel>();
 
-    public ReactiveProperty<InventoryGoodsSlotModel> RxSelectedSlotModel =>
-        NativeMember.Wrap<ReactiveProperty<InventoryGoodsSlotModel>>(NativeMember.Call(Method("get_RxSelectedSlotModel", "UniRx.ReactiveProperty<InventoryGoodsSlotModel>"), this));
+    public ReactiveProperty<InventoryGoodsSlotModel> CurrentSlotModel { get; } = new ReactiveProperty<InventoryGoodsSlotModel>();
 
-    public ReactiveProperty<InventoryGoodsSlotModel> CurrentSlotModel =>
-        NativeMember.Wrap<ReactiveProperty<InventoryGoodsSlotModel>>(NativeMember.Call(Method("get_CurrentSlotModel", "UniRx.ReactiveProperty<InventoryGoodsSlotModel>"), this));
+    public ReactiveProperty<bool> IsFocus { get; } = new ReactiveProperty<bool>();
 
-    public ReactiveProperty<bool> IsFocus => NativeMember.Wrap<ReactiveProperty<bool>>(NativeMember.Call(Method("get_IsFocus", "UniRx.ReactiveProperty<System.Boolean>"), this));
+    public ReactiveProperty<int> CurrentSelectionSlotIndex { get; } = new ReactiveProperty<int>(-1);
 
-    public ReactiveProperty<int> CurrentSelectionSlotIndex =>
-        NativeMember.Wrap<ReactiveProperty<int>>(NativeMember.Call(Method("get_CurrentSelectionSlotIndex", "UniRx.ReactiveProperty<System.Int32>"), this));
+    /// <summary>Hovers the slot at <paramref name="index"/>: it becomes the current selection.</summary>
+    public void HoverSlot(int index) => CurrentSelectionSlotIndex.Value = index;
 
-    public void SelectCenterButton() => NativeMember.Call(Method("SelectCenterButton", "System.Void"), this);
+    public Action OnPopupClose { get; set; }
 
-    public void HoverSlot(int index) => NativeMember.Call(Method("HoverSlot", "System.Void", "System.Int32"), this, (IntPtr)(&index));
+    public void SelectCenterButton() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponRepairPanelModel>.NativeClassPtr, false, "SelectCenterButton", "System.Void"), this);
 
-    public void UpdatePanel() => NativeMember.Call(Method("UpdatePanel", "System.Void"), this);
-
-    public Action OnPopupClose
-    {
-        set => NativeMember.Call(Method("set_OnPopupClose", "System.Void", "System.Action"), this, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
-    }
+    public void UpdatePanel() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponRepairPanelModel>.NativeClassPtr, false, "UpdatePanel", "System.Void"), this);
 }

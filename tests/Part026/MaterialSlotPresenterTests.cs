@@ -10,68 +10,39 @@ using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The material slot's rule, run as the injector runs it (OnInject): no goods clear the goods slot; unknown
-/// goods show the unknown slot and "?"; known goods go to the goods slot and their amount to the count text.</summary>
+/// <summary>The material slot's rule, run as the injector runs it (OnInject) on one goods slot: known goods go to the goods
+/// slot's model (a slot made from them) and their amount to the count; unknown goods mark the slot unknown and count "?";
+/// no goods empty the slot and leave the count.</summary>
 public unsafe class MaterialSlotPresenterTests
 {
-    private readonly List<string> calls = new();
-    private readonly Dictionary<IntPtr, string> texts = new();
-    private readonly GoodsSlotPresenter goodsSlot = Native.New<GoodsSlotPresenter>();
-    private readonly TextMeshProUGUI count = Native.New<TextMeshProUGUI>();
-
-    public MaterialSlotPresenterTests()
+    [Fact]
+    public void TheSlotShowsKnownUnknownAndNoGoods()
     {
-        var slotClass = Il2CppClassPointerStore<GoodsSlotPresenter>.NativeClassPtr;
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(slotClass, false, "Clear", "System.Void"), (instance, args) => { calls.Add("Clear"); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(slotClass, false, "SetUnknown", "System.Void"), (instance, args) => { calls.Add("SetUnknown"); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(slotClass, false, "SetGoods", "System.Void", "GameCommon.Data.Goods"), (instance, args) => { calls.Add("SetGoods " + (IntPtr)args[0]); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String"), (instance, args) => { texts[instance] = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; });
-    }
-
-    private void Inject(Goods goods, bool unknown)
-    {
+        IntPtr slot = IntPtr.Zero, madeFrom = IntPtr.Zero;
+        string count = null;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReactiveProperty<GoodsSlot>>.NativeClassPtr, false, "set_Value", "System.Void", "T"), (instance, args) => slot = (IntPtr)args[0]);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, false, ".ctor", "System.Void", "GameCommon.Data.Goods"), (instance, args) => madeFrom = (IntPtr)args[0]);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String"), (instance, args) => { count = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; });
+        var goodsSlot = Native.New<GoodsSlotPresenter>();
+        var slotModel = new GoodsSlotModel(null);
+        typeof(GoodsSlotPresenter).GetField("_model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(goodsSlot, slotModel);
         var view = new MaterialSlotView();
         typeof(MaterialSlotView).GetField("goodsSlot", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, goodsSlot);
-        typeof(MaterialSlotView).GetField("textCount", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, count);
+        typeof(MaterialSlotView).GetField("textCount", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, Native.New<TextMeshProUGUI>());
         var presenter = new MaterialSlotPresenter { _view = view };
-        var model = new MaterialSlotModel { Goods = goods, IsUnknown = unknown, OnCraftingNavigate = Native.New<Subject<Goods>>() };
-        typeof(MaterialSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { model });
-    }
-
-    private static Goods GoodsOf(int amount)
-    {
+        void Inject(Goods goods, bool unknown) => typeof(MaterialSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(presenter, new object[] { new MaterialSlotModel { Goods = goods, IsUnknown = unknown, OnCraftingNavigate = Native.New<Subject<Goods>>() } });
         var goods = Native.New<Goods>();
-        var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Goods>.NativeClassPtr, "Amount");
-        *(int*)(goods.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)) = amount;
-        return goods;
-    }
-
-    [Fact]
-    public void NoGoodsClearTheSlotAndLeaveTheCount()
-    {
-        Inject(null, unknown: true);
-
-        Assert.Equal(new[] { "Clear" }, calls);
-        Assert.False(texts.ContainsKey(count.Pointer));
-    }
-
-    [Fact]
-    public void UnknownGoodsShowTheUnknownSlotAndAQuestionMark()
-    {
-        Inject(GoodsOf(5), unknown: true);
-
-        Assert.Equal(new[] { "SetUnknown" }, calls);
-        Assert.Equal("?", texts[count.Pointer]);
-    }
-
-    [Fact]
-    public void KnownGoodsGoToTheSlotAndTheirAmountToTheCount()
-    {
-        var goods = GoodsOf(12);
+        *(int*)(goods.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Goods>.NativeClassPtr, "Amount"))) = 12;
 
         Inject(goods, unknown: false);
+        Assert.Equal((goods.Pointer, false, "12"), (madeFrom, slotModel.ShowUnknownGoods, count));
+        Assert.NotEqual(IntPtr.Zero, slot);
 
-        Assert.Equal(new[] { "SetGoods " + goods.Pointer }, calls);
-        Assert.Equal("12", texts[count.Pointer]);
+        Inject(goods, unknown: true);
+        Assert.Equal((true, "?"), (slotModel.ShowUnknownGoods, count));
+
+        Inject(null, unknown: false);
+        Assert.Equal((IntPtr.Zero, "?"), (slot, count));
     }
 }

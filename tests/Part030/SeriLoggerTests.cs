@@ -40,7 +40,7 @@ public unsafe class SeriLoggerTests
     [Fact]
     public void QueuedEntriesWaitForUpdateAndALogWrittenWhileEmittingIsQueuedBehindThem()
     {
-        var logger = new SeriLogger();
+        var logger = new SeriLogger(LogEventLevel.Information, "wave");
         var properties = new Dictionary<string, string>();
         var written = new List<string>();
         IntPtr ForContext(IntPtr instance, void** args)
@@ -53,7 +53,7 @@ public unsafe class SeriLoggerTests
         Il2CppRuntimeHost.Register(Native.Method<ILogger>(100663486), (instance, args) =>
         {
             var message = IL2CPP.Il2CppStringToManaged((IntPtr)args[1]);
-            written.Add($"{*(LogEventLevel*)args[0]} {message} {properties["PATH"]}");
+            written.Add($"{*(LogEventLevel*)args[0]} {message} {properties["PATH"]} {properties["CLASS"]}");
             if (message == "first")
                 logger.Info("from a sink");
             return IntPtr.Zero;
@@ -62,9 +62,10 @@ public unsafe class SeriLoggerTests
 
         logger.EnqueueWarning("first", "Source.cs:1");
         logger.EnqueueError("second");
+        logger.EnqueueDebug("below the logger's level");
         Assert.Empty(written);
         update.Invoke(logger, null);
 
-        Assert.Equal(new[] { "Warning first Source.cs:1", "Error second ", "Information from a sink " }, written);
+        Assert.Equal(new[] { "Warning first Source.cs:1 wave", "Error second  wave", "Information from a sink  wave" }, written);
     }
 }

@@ -1,8 +1,5 @@
 // The members of De.Scenes.dll's InventoryGoodsSlotPresenter that its own code calls and its file does not hold: whether
 // the slot is a root slot, and the outline and UI refreshes, written on its own transform, fields, model and view.
-using System;
-using Il2CppInterop.Runtime;
-
 namespace De.Scenes
 {
     public partial class InventoryGoodsSlotPresenter
@@ -37,22 +34,26 @@ namespace De.Scenes
 
 namespace De.Scenes
 {
-    // The members LootingInventoryPanelPresenter calls: the constructor over a slot UI, the task of its model, its view
-    // and its model (native members, looked up by name).
+    // The members LootingInventoryPanelPresenter calls: the slot presenter it makes over each slot UI of the panel, the
+    // task of the panel's model, and the slot's view and model.
     public partial class InventoryGoodsSlotPresenter
     {
-        public unsafe InventoryGoodsSlotPresenter(InventoryGoodsSlotUI slotUI, ELayout layout, GameManager gameManager)
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryGoodsSlotPresenter>.NativeClassPtr))
+        /// <summary>A slot over one slot UI of a panel: its view is the UI's slot view, its model a slot model of the UI's
+        /// goods slot in <paramref name="layout"/>; the game manager is kept for the panel model's task.</summary>
+        public InventoryGoodsSlotPresenter(InventoryGoodsSlotUI slotUI, ELayout layout, GameManager gameManager)
         {
-            NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InventoryGoodsSlotPresenter>.NativeClassPtr, false, ".ctor", "System.Void", "InventoryGoodsSlotUI", "De.Scenes.InventoryGoodsSlotPresenter+ELayout", "GameManager"), this,
-                IL2CPP.Il2CppObjectBaseToPtr(slotUI), (IntPtr)(&layout), IL2CPP.Il2CppObjectBaseToPtr(gameManager));
+            _view = slotUI.GetComponent<InventoryGoodsSlotView>();
+            _model = new InventoryGoodsSlotModel(slotUI.Slot, layout);
+            _gameManager = gameManager;
         }
 
-        public Cysharp.Threading.Tasks.UniTask PanelModelReady => NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(NativeMember.Call<InventoryGoodsSlotPresenter>(this, "get_PanelModelReady", "Cysharp.Threading.Tasks.UniTask"));
+        /// <summary>The looting panel's model (the player's unique one) once the game model is ready.</summary>
+        public Cysharp.Threading.Tasks.UniTask<LootingInventoryPanelModel> PanelModelReady =>
+            _gameManager.GameModelReady.Then(m => m.PlayerModel.Get<LootingInventoryPanelModel>(ModelOwnerType.Unique));
 
-        public InventoryGoodsSlotView View => NativeMember.Object<InventoryGoodsSlotPresenter, InventoryGoodsSlotView>(this, "get_View", "InventoryGoodsSlotView");
+        public InventoryGoodsSlotView View => _view;
 
         /// <summary>The slot's model, as the slot's own type.</summary>
-        public new InventoryGoodsSlotModel Model => NativeMember.Object<InventoryGoodsSlotPresenter, InventoryGoodsSlotModel>(this, "get_Model", "InventoryGoodsSlotModel");
+        public new InventoryGoodsSlotModel Model => _model;
     }
 }

@@ -1,37 +1,30 @@
 using System;
-using Il2CppInterop.Runtime;
 
 namespace MibeVik.Log
 {
     /// <summary>
-    /// The members of MibeVik.dll's SeriLogger that the game's objects call and no file of this part
-    /// holds (wrapper style, looked up by name): the constructor for a logger of an owner type and
-    /// the LogResource channel.
+    /// The members of SeriLogger that the game's objects call and SeriLogger.cs does not hold: the constructor for a
+    /// logger of an owner type, whose events name that type as their CLASS, and the LogResource channel.
     /// </summary>
     public partial class SeriLogger
     {
-        // Field initializers run before the static constructor sets the class pointer, so the class
-        // is looked up here by name (the same handle).
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Log", "SeriLogger"), false, ".ctor", "System.Void", "System.Type");
-        private static readonly IntPtr NativeMethodInfoPtr_get_LogResource_Public_get_LogResource_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Log", "SeriLogger"), false, "get_LogResource", "LogResource");
+        /// <summary>The name the events give as their CLASS (null: the type of the calling frame).</summary>
+        private readonly string _name;
 
-        /// <summary>A new logger for the owner type; the type goes in as the native type object.</summary>
-        public unsafe SeriLogger(Type type) : this()
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(Il2CppType.From(type));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
+        /// <summary>A new logger for the owner type.</summary>
+        public SeriLogger(Type type) : this() => _name = type.Name;
 
-        public unsafe LogResource LogResource
-        {
-            get
-            {
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LogResource_Public_get_LogResource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<LogResource>(result);
-            }
-        }
+        /// <summary>The channel for resource messages, written through this logger.</summary>
+        public LogResource LogResource => new LogResource(this);
+    }
+
+    /// <summary>A logger's channel for resource messages: Err writes the message as the logger's error.</summary>
+    public class LogResource
+    {
+        private readonly SeriLogger _logger;
+
+        public LogResource(SeriLogger logger) => _logger = logger;
+
+        public void Err(string message) => _logger.Error(message);
     }
 }

@@ -81,10 +81,14 @@ namespace MibeVik.Log
         /// Emits one event. A log written while another is being emitted (by a sink or by an
         /// OnErrorOccured subscriber) is queued for the next Update instead of entering Serilog again.
         /// <paramref name="fromCaller"/> takes the source place from the calling frame; queued entries
-        /// carry their own. Error and Fatal events are also pushed to OnErrorOccured.
+        /// carry their own. Error and Fatal events are also pushed to OnErrorOccured. An event below the
+        /// logger's level is dropped.
         /// </summary>
         private void EmitGuarded(LogEventLevel level, string message, Color? color, string sourceContext, bool fromCaller)
         {
+            if (level < _minimumLevel)
+                return;
+
             if (_isEmitting)
             {
                 EnqueueLog(level, message, sourceContext);
@@ -98,7 +102,7 @@ namespace MibeVik.Log
                 var method = caller?.GetMethod();
                 var logger = Serilog.Log.ForContext("UtcDateTime", DateTime.UtcNow.ToString("O"))
                     .ForContext("HexColor", "#" + GetHexColor(level, color))
-                    .ForContext("CLASS", method?.DeclaringType?.Name ?? string.Empty)
+                    .ForContext("CLASS", _name ?? method?.DeclaringType?.Name ?? string.Empty)
                     .ForContext("FUNCTION", method?.Name ?? string.Empty)
                     .ForContext("LINE", (caller?.GetFileLineNumber() ?? 0).ToString())
                     .ForContext("PATH", sourceContext ?? (fromCaller ? GetSourceContext() : null) ?? string.Empty);
