@@ -1,6 +1,6 @@
 // The rest of ArtifactDealSlotPresenter: its native class and the members its file reads and does not hold: the canvas
-// group of its view, whether its frame is the negative one, and the outline switch (native getter, setter and methods
-// looked up by name; the native task is handed back).
+// group of its view (its own, kept once added), whether its frame is the negative one (native getter looked up by name),
+// and the outline switch, written on its view's two outlines.
 using System;
 using System.Threading;
 using Cysharp.Threading.Tasks;
@@ -14,18 +14,22 @@ public partial class ArtifactDealSlotPresenter
         Il2CppClassPointerStore<ArtifactDealSlotPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ArtifactDealSlotPresenter");
     }
 
-    private CanvasGroup CanvasGroupView
-    {
-        get => NativeMember.Wrap<CanvasGroup>(Call("get_CanvasGroupView", "UnityEngine.CanvasGroup"));
-        set => Call("set_CanvasGroupView", "System.Void", new[] { "UnityEngine.CanvasGroup" }, IL2CPP.Il2CppObjectBaseToPtr(value));
-    }
+    private CanvasGroup CanvasGroupView { get; set; }
 
     private bool IsNegativeFrame => NativeMember.Unbox<bool>(Call("get_IsNegativeFrame", "System.Boolean"));
 
-    private unsafe UniTask SetOutlineAsync(GameObject outline, CancellationToken ct, bool forOff = false) =>
-        NativeMember.Wrap<UniTask>(Call("SetOutlineAsync", "Cysharp.Threading.Tasks.UniTask", new[] { "UnityEngine.GameObject", "System.Threading.CancellationToken", "System.Boolean" },
-            IL2CPP.Il2CppObjectBaseToPtr(outline), (IntPtr)(&ct), (IntPtr)(&forOff)));
-
     private IntPtr Call(string name, string returnType, string[] argTypes = null, params IntPtr[] args) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactDealSlotPresenter>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0]), this, args);
+
+    /// <summary>At most one outline shows: both of the view's outlines go off, then the one given comes on unless
+    /// forOff (so turning the matched one off clears the negative-frame one too). The switch is immediate.</summary>
+    private async UniTask SetOutlineAsync(GameObject outline, CancellationToken ct, bool forOff = false)
+    {
+        _view._matchedOutline.SetActive(false);
+        _view._negativeFramePrefixOutline.SetActive(false);
+        if (!forOff)
+        {
+            outline.SetActive(true);
+        }
+    }
 }

@@ -10,8 +10,8 @@ namespace De.Scenes;
 /// The rest of BaseScrollerPresenter that its subclasses use: its native class (the generic class
 /// closed over TSlot), the bodies of the scroller members (the base class's own native methods, no
 /// virtual lookup, which is what a subclass that does not override them, or calls base, gets), the
-/// orientation and teardown hooks they override, and the constructors the plain and the generated
-/// scrollers chain to.
+/// orientation, teardown, select and deselect hooks they override, and the constructors the plain
+/// and the generated scrollers chain to.
 /// </summary>
 public abstract unsafe partial class BaseScrollerPresenter<TSlot>
 {
@@ -80,22 +80,14 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EnhancedScrollerCellView>(result);
     }
 
+    /// <summary>The select and deselect responses of a cell, which the subclasses supply; the base has none.</summary>
     protected virtual partial void OnSelect(int index)
     {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&index);
-        Invoke("OnSelect", "System.Void", args, "System.Int32");
     }
 
     protected virtual partial void OnDeselect(int index)
     {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&index);
-        Invoke("OnDeselect", "System.Void", args, "System.Int32");
     }
-
-    /// <summary>The native field speed (looked up by name): the speed TextSlotScrollerPresenter scrolls at.</summary>
-    public float speed => NativeMember.Value<float>(this, NativeFieldInfoPtr_speed);
 
     /// <summary>The native ScrollTo (looked up by name): scrolls to the data index with the tween and speed given.</summary>
     public void ScrollTo(int dataIndex, float offset, EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType tweenType, float tweenSpeed)
@@ -149,6 +141,9 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
 
     /// <summary>Hands the cells to the enhanced scroller again.</summary>
     public void SetEnhancedScroller() => Invoke("SetEnhancedScroller", "System.Void", null);
+
+    /// <summary>The native field speed (looked up by name): the speed TextSlotScrollerPresenter scrolls at.</summary>
+    public float speed => NativeMember.Value<float>(this, NativeFieldInfoPtr_speed);
 
     /// <summary>Runs the base class's own native method of that name on this scroller.</summary>
     private unsafe IntPtr Invoke(string name, string returnType, IntPtr* args, params string[] argTypes)

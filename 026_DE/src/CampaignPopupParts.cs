@@ -101,7 +101,11 @@ public class CategoryToggle : MonoBehaviour
     {
     }
 
-    public bool IsOn => NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CategoryToggle>.NativeClassPtr, false, "get_IsOn", "System.Boolean"), this));
+    public unsafe bool IsOn
+    {
+        get => NativeMember.Unbox<bool>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CategoryToggle>.NativeClassPtr, false, "get_IsOn", "System.Boolean"), this));
+        set => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CategoryToggle>.NativeClassPtr, false, "set_IsOn", "System.Void", "System.Boolean"), this, (IntPtr)(&value));
+    }
 }
 
 public class TrashCloset : Il2CppSystem.Object

@@ -1,7 +1,7 @@
 // The rest of CampaignPopupPresenter (its file is one part of a partial class whose other part no file holds): its native
-// class and the members its file calls and does not hold: the category and layout switches, the input switch, the closing
-// and next-frame waits and the trash closet (native methods and field looked up by name; a native task runs to its end
-// here).
+// class and the members its file calls and does not hold: the trash closet (native field looked up by name), and the
+// category and layout switches, the layout's input switch, the closing and the next-frame wait, written on its own
+// fields and view.
 using System;
 using Cysharp.Threading.Tasks;
 using GameCommon.Enum;
@@ -18,25 +18,67 @@ public partial class CampaignPopupPresenter
 
     private TrashCloset _trashCloset => NativeMember.Object<TrashCloset>(this, NativeFieldInfoPtr__trashCloset);
 
-    private unsafe void OnCategoryToggleValueChange(ECampaignCategory category) => CallCampaignPopup("OnCategoryToggleValueChange", "System.Void", "GameCommon.Enum.ECampaignCategory", (IntPtr)(&category));
-
-    private unsafe void SetLayout(ELayout layout) => CallCampaignPopup("SetLayout", "System.Void", "CampaignPopupPresenter+ELayout", (IntPtr)(&layout));
-
-    private unsafe void SetLayoutInputEnabled(bool enabled) => CallCampaignPopup("SetLayoutInputEnabled", "System.Void", "System.Boolean", (IntPtr)(&enabled));
-
-    private UniTask ClosePopupAsync()
+    /// <summary>Picks the category: its button's toggle is the one on (the buttons stand as Story, MainEp1, SubEp1, the
+    /// order the tabs step through), and the list shows its campaigns when it has any.</summary>
+    private void OnCategoryToggleValueChange(ECampaignCategory category)
     {
-        CallCampaignPopup("ClosePopupAsync", "Cysharp.Threading.Tasks.UniTask");
-        return default;
+        _category = category;
+        var on = category == ECampaignCategory.Story ? 0 : category == ECampaignCategory.MainEp1 ? 1 : 2;
+        var buttons = _view._detailPanel._campaignCategoryMenuFrame._categoryButtons;
+        for (int i = 0; i < buttons.Count; i++)
+        {
+            buttons[i]._toggle.IsOn = i == on;
+        }
+
+        var campaigns = _campaignManager.GetCampaignList(category);
+        if (campaigns != null && campaigns.Count > 0)
+        {
+            _view._campaignList.SetCampaignScrollerData(campaigns);
+        }
     }
 
-    private UniTask NextFrame()
+    /// <summary>Shows the list or the detail panel, each with its background; while the popup takes input, the panel
+    /// that goes gives it up and the one that comes takes it.</summary>
+    private void SetLayout(ELayout layout)
     {
-        CallCampaignPopup("NextFrame", "Cysharp.Threading.Tasks.UniTask");
-        return default;
+        if (IsInputEnable)
+        {
+            SetLayoutInputEnabled(false);
+        }
+
+        _layout = layout;
+        var isDetail = layout == ELayout.Detail;
+        _view.CampaignListPanel.gameObject.SetActive(!isDetail);
+        _view.ListBackground.gameObject.SetActive(!isDetail);
+        _view.CampaignDetailPanel.gameObject.SetActive(isDetail);
+        _view.DetailBackground.gameObject.SetActive(isDetail);
+
+        if (IsInputEnable)
+        {
+            SetLayoutInputEnabled(true);
+        }
     }
 
-    private IntPtr CallCampaignPopup(string name, string returnType, string argType = null, IntPtr arg = default) => argType == null
-        ? NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CampaignPopupPresenter>.NativeClassPtr, false, name, returnType), this)
-        : NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CampaignPopupPresenter>.NativeClassPtr, false, name, returnType, argType), this, arg);
+    /// <summary>The detail panel takes input only while it is the layout shown; the list panel takes it on its own when
+    /// its scroller shows (its OnInject).</summary>
+    private void SetLayoutInputEnabled(bool enabled)
+    {
+        if (_layout != ELayout.Detail)
+        {
+            return;
+        }
+
+        if (enabled)
+        {
+            _view.CampaignDetailPanel.OnInputEnabled();
+        }
+        else
+        {
+            _view.CampaignDetailPanel.OnInputDisabled();
+        }
+    }
+
+    private UniTask ClosePopupAsync() => ClosePopup();
+
+    private UniTask NextFrame() => UniTask.NextFrame();
 }

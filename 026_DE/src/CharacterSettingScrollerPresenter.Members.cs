@@ -1,5 +1,5 @@
-// The rest of CharacterSettingScrollerPresenter: its native class and the focus refresh its file calls and does not hold
-// (the native _refreshFocus, looked up by name).
+// The rest of CharacterSettingScrollerPresenter: its native class and the focus refresh its file calls and does not hold,
+// written on its model.
 using Il2CppInterop.Runtime;
 
 public partial class CharacterSettingScrollerPresenter
@@ -9,5 +9,7 @@ public partial class CharacterSettingScrollerPresenter
         Il2CppClassPointerStore<CharacterSettingScrollerPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "CharacterSettingScrollerPresenter");
     }
 
-    private void _refreshFocus() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterSettingScrollerPresenter>.NativeClassPtr, false, "_refreshFocus", "System.Void"), this);
+    /// <summary>Drops the focus the last selection left (id 0 is no character), so the focus is set anew from the
+    /// current selection or a block's.</summary>
+    private void _refreshFocus() => _model.SetFocus(0);
 }

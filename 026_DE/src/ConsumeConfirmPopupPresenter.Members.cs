@@ -1,10 +1,11 @@
 // The members of ConsumeConfirmPopupPresenter (De.Scenes.dll) that ConsumeConfirmPopupPresenter.cs calls and does not
-// declare (native members of its own class, looked up by name): its resolver Container, OnNavigate and UnInputEnabled; and
-// GameCommon, whose IsFocusInputField it reads and no file names. A class GameCommon can't stand in the global
-// namespace beside the namespace GameCommon, so it stands here, where the presenter's reads find it (its native class
-// looked up by name; assembly inferred).
+// declare: its resolver Container (native getter of its own class, looked up by name), and OnNavigate and UnInputEnabled,
+// written on its view and input; and GameCommon, whose IsFocusInputField it reads and no file names. A class GameCommon
+// can't stand in the global namespace beside the namespace GameCommon, so it stands here, where the presenter's reads
+// find it (its native class looked up by name; assembly inferred).
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine.EventSystems;
 using VContainer;
 
 public partial class ConsumeConfirmPopupPresenter
@@ -16,14 +17,27 @@ public partial class ConsumeConfirmPopupPresenter
 
     private IObjectResolver Container => NativeMember.Object<ConsumeConfirmPopupPresenter, IObjectResolver>(this, "get_Container", "VContainer.IObjectResolver");
 
-    private void OnNavigate() => NativeMember.Call<ConsumeConfirmPopupPresenter>(this, "OnNavigate", "System.Void");
-
-    private void UnInputEnabled() => NativeMember.Call<ConsumeConfirmPopupPresenter>(this, "UnInputEnabled", "System.Void");
-
     private static class GameCommon
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_IsFocusInputField = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GameCommon"), false, "get_IsFocusInputField", "System.Boolean");
 
         public static bool IsFocusInputField => NativeMember.Unbox<bool>(NativeMember.Call(NativeMethodInfoPtr_get_IsFocusInputField, null));
+    }
+
+    /// <summary>A navigation press with no control selected lands on the confirm button.</summary>
+    private void OnNavigate()
+    {
+        if (EventSystem.current.currentSelectedGameObject == null)
+        {
+            _view.Confirm_Button.Select();
+        }
+    }
+
+    /// <summary>Stops the UI map that the cancel, submit and navigate handlers hang on, so a press repeated while the
+    /// view acts reaches none of them; the popup takes note that its input is off.</summary>
+    private void UnInputEnabled()
+    {
+        Container.Resolve<GameInputManager>().PlayerInputs.UI.Disable();
+        OnInputDisabled();
     }
 }

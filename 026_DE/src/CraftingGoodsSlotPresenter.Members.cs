@@ -1,6 +1,7 @@
 // The members of CraftingGoodsSlotPresenter (De.Scenes.dll) that CraftingGoodsSlotPresenter.cs calls and does not
-// declare: Content, SetImageColor and OnUpdateUis (native members of its own class, looked up by name, and the class
-// pointer they need); _disposables, read under that name, is the slot's Disposable that BaseSlotPresenter holds.
+// declare: Content (a native getter of its own class, looked up by name, and the class pointer it needs), SetImageColor
+// and OnUpdateUis, written on its view, model and player; _disposables, read under that name, is the slot's Disposable
+// that BaseSlotPresenter holds.
 using Il2CppInterop.Runtime;
 using UniRx;
 using UnityEngine;
@@ -17,13 +18,19 @@ public partial class CraftingGoodsSlotPresenter
 
     private Transform Content => NativeMember.Object<CraftingGoodsSlotPresenter, Transform>(this, "get_Content", "UnityEngine.Transform");
 
-    private void OnUpdateUis() => NativeMember.Call<CraftingGoodsSlotPresenter>(this, "OnUpdateUis", "System.Void");
+    private void SetImageColor(Image image, Color color) => image.color = color;
 
-    private unsafe void SetImageColor(Image image, Color color)
+    /// <summary>Each possession line shows what the player holds of a recipe material against the count the recipe
+    /// needs ("held/needed", e.g. 3/5), red while short of it; a material the player never held counts as zero.</summary>
+    private void OnUpdateUis()
     {
-        void** args = stackalloc void*[2];
-        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(image);
-        args[1] = &color;
-        NativeMember.Call<CraftingGoodsSlotPresenter>(this, "SetImageColor", "System.Void", args, "UnityEngine.UI.Image", "UnityEngine.Color");
+        var lines = new[] { _view.Argument.TextPossession1Sfds, _view.Argument.TextPossession2Sfds };
+        for (int i = 0; i < lines.Length && i < _model.Materials.Count; i++)
+        {
+            var material = _model.Materials[i];
+            var held = _playerManager.Money.GetValueOrDefault(material.MaterialId);
+            lines[i].text = $"{held}/{material.Count}";
+            lines[i].color = held >= material.Count ? Color.white : Color.red;
+        }
     }
 }

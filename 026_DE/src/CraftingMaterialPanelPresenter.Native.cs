@@ -1,6 +1,7 @@
 // The rest of CraftingMaterialPanelPresenter (De.Scenes.dll) that CraftingMaterialPanelPresenter.cs, its only copy, lacks: the native class and the
 // pointer constructor through which CraftingPopupView and CraftingConfirmPopupView wrap it (they name it as the type of a native member).
 using System;
+using System.Linq;
 using Il2CppInterop.Runtime;
 
 public partial class CraftingMaterialPanelPresenter
@@ -17,15 +18,22 @@ public partial class CraftingMaterialPanelPresenter
 }
 
 // The member of CraftingMaterialPanelPresenter that CraftingMaterialPanelPresenter.cs calls and does not declare:
-// NavigateTo (a native method of its own class, looked up by name).
+// NavigateTo, written on its view's material scroller.
 public partial class CraftingMaterialPanelPresenter
 {
-    private unsafe void NavigateTo(UnityEngine.UI.Selectable target, bool playSound, bool scroll)
+    /// <summary>Selects a material slot; the move is heard when asked, and the scroller jumps to the slot (its index
+    /// among the navigable slots) when asked.</summary>
+    private void NavigateTo(UnityEngine.UI.Selectable target, bool playSound, bool scroll)
     {
-        void** args = stackalloc void*[3];
-        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
-        args[1] = &playSound;
-        args[2] = &scroll;
-        NativeMember.Call<CraftingMaterialPanelPresenter>(this, "NavigateTo", "System.Void", args, "UnityEngine.UI.Selectable", "System.Boolean", "System.Boolean");
+        target.Select();
+        if (playSound)
+        {
+            MusicManager.PlaySE(SeType.SeDefaultTouch);
+        }
+
+        if (scroll)
+        {
+            _view._scrollerMaterials.JumpToDataIndex(GetNavigableSlots().ToList().IndexOf(target));
+        }
     }
 }

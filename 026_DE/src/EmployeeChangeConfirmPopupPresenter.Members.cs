@@ -1,7 +1,9 @@
 // The members of EmployeeChangeConfirmPopupPresenter (De.Scenes.dll) that EmployeeChangeConfirmPopupPresenter.cs calls
-// and does not declare: its click handlers and SetHighlightIfControllerExist (native methods of its own class, looked
-// up by name), and the class pointer they need.
+// and does not declare: its click handlers, which close it with its result, and SetHighlightIfControllerExist, written
+// on its view and the engine's input; and the class pointer.
 using Il2CppInterop.Runtime;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
 
 public partial class EmployeeChangeConfirmPopupPresenter
 {
@@ -10,9 +12,16 @@ public partial class EmployeeChangeConfirmPopupPresenter
         Il2CppClassPointerStore<EmployeeChangeConfirmPopupPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "EmployeeChangeConfirmPopupPresenter");
     }
 
-    private void OnClickCancel() => NativeMember.Call<EmployeeChangeConfirmPopupPresenter>(this, "OnClickCancel", "System.Void");
+    private void OnClickCancel() => Close(Value.Failed);
 
-    private void OnClickConfirm() => NativeMember.Call<EmployeeChangeConfirmPopupPresenter>(this, "OnClickConfirm", "System.Void");
+    private void OnClickConfirm() => Close(Value.Success);
 
-    private void SetHighlightIfControllerExist() => NativeMember.Call<EmployeeChangeConfirmPopupPresenter>(this, "SetHighlightIfControllerExist", "System.Void");
+    /// <summary>With a gamepad connected the confirm button holds the selection, so the pad starts on it.</summary>
+    private void SetHighlightIfControllerExist()
+    {
+        if (Gamepad.current != null)
+        {
+            EventSystem.current.SetSelectedGameObject(_view.Confirm_Button.gameObject);
+        }
+    }
 }

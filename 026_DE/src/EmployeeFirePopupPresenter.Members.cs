@@ -1,6 +1,6 @@
 // The member of De.Scenes.dll's EmployeeFirePopupPresenter that EmployeeFirePopupPresenter.cs calls and does not declare:
-// LoadSkeletonDataAssetAsync (a native method of its own class, looked up by name), and the class pointer it needs.
-using System;
+// LoadSkeletonDataAssetAsync, which loads through the skeleton loader as ArtifactDealCompletePopupPresenter does; and the
+// class pointer.
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 
@@ -11,11 +11,11 @@ public partial class EmployeeFirePopupPresenter
         Il2CppClassPointerStore<EmployeeFirePopupPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "EmployeeFirePopupPresenter");
     }
 
-    private unsafe UniTask<UnitSkeletonData> LoadSkeletonDataAssetAsync(string key, Il2CppSystem.Threading.CancellationToken ct)
+    /// <summary>The skeleton under the key, loaded with the popup's asset manager; a load the popup dropped meanwhile
+    /// (its token cancelled) gives nothing.</summary>
+    private async UniTask<UnitSkeletonData> LoadSkeletonDataAssetAsync(string key, Il2CppSystem.Threading.CancellationToken ct)
     {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ct));
-        return NativeMember.Wrap<UniTask<UnitSkeletonData>>(NativeMember.Call<EmployeeFirePopupPresenter>(this, "LoadSkeletonDataAssetAsync", "Cysharp.Threading.Tasks.UniTask<UnitSkeletonData>", (void**)args, "System.String", "System.Threading.CancellationToken"));
+        var skeleton = await SkeletonSetup.GetSkeletonDataAsync(key, _assetManager, default, "EmployeeFirePopup.BgSkeleton");
+        return ct.IsCancellationRequested ? null : skeleton;
     }
 }

@@ -37,4 +37,18 @@ public partial class TMP_Text : UnityEngine.UI.Graphic
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
+
+    /// <summary>How many of the text's characters show (native set_maxVisibleCharacters, looked up by name; the
+    /// typewriters raise it character by character).</summary>
+    public unsafe int maxVisibleCharacters
+    {
+        set
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "set_maxVisibleCharacters", "System.Void", "System.Int32");
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+    }
 }

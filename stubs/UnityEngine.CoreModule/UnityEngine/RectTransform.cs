@@ -57,8 +57,12 @@ public class RectTransform : Transform
         }
     }
 
-    /// <summary>The native get_pivot (looked up by name); the Vector2 comes back boxed.</summary>
-    public unsafe Vector2 pivot => GetVector2("get_pivot");
+    /// <summary>The native pivot (looked up by name); the Vector2 comes back boxed and goes in by address.</summary>
+    public Vector2 pivot
+    {
+        get => GetVector2("get_pivot");
+        set => SetVector2("set_pivot", value);
+    }
 
     /// <summary>The native GetWorldCorners (looked up by name): it fills the four corners into the array given.</summary>
     public unsafe void GetWorldCorners(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Vector3> fourCornersArray)

@@ -92,4 +92,17 @@ public class Time : Il2CppSystem.Object
             return result == IntPtr.Zero ? 0f : *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_frameCount = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Time"), false, "get_frameCount", "System.Int32");
+
+    /// <summary>The number of frames since the game started (CustomMultiAnchor applies at most once a frame).</summary>
+    public static unsafe int frameCount
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_frameCount, IntPtr.Zero, null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
 }

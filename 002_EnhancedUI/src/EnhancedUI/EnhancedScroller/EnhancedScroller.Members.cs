@@ -1,6 +1,7 @@
 // The members of EnhancedScroller that TextSlotScrollerPresenter calls and the wrapper does not list: the nested enum
 // TweenType (the library's own, linear is its second value) and GetCellView (the native method, looked up by name);
-// and the ones CraftingMaterialPanelPresenter calls: the cell view list _cellViews and SetCellViewsEnabled.
+// and the ones CraftingMaterialPanelPresenter calls: the cell view list _cellViews, SetCellViewsEnabled and
+// JumpToDataIndex.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,6 +33,13 @@ namespace EnhancedUI.EnhancedScroller
             void** args = stackalloc void*[1];
             args[0] = &enabled;
             NativeMember.Call<EnhancedScroller>(this, "SetCellViewsEnabled", "System.Void", args, "System.Boolean");
+        }
+
+        public unsafe void JumpToDataIndex(int dataIndex)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &dataIndex;
+            NativeMember.Call<EnhancedScroller>(this, "JumpToDataIndex", "System.Void", args, "System.Int32");
         }
 
         /// <summary>The members RoomDifficultyPopupPresenter calls (native, looked up by name).</summary>
