@@ -7,8 +7,8 @@ namespace Game.Tests.Part026;
 
 /// <summary>The artifact deal screens, run as the engine runs them, the host answering the native calls: the complete
 /// popup counts its price up to the deal price over half the duration it is given (after a delay of the other half); the
-/// back-out popup shows its bubble if hidden and types the message into it at speed 10; a matched deal slot whose prefix
-/// its card prefers and the pointer hovers turns its matched outline on.</summary>
+/// back-out popup shows its bubble if hidden and types the message into it at ten characters a second; a matched deal
+/// slot whose prefix its card prefers and the pointer hovers turns its outlines off and its matched outline on.</summary>
 public unsafe class ArtifactDealScreenTests
 {
     [Fact]
@@ -26,7 +26,7 @@ public unsafe class ArtifactDealScreenTests
     }
 
     [Fact]
-    public void BackOutPopupShowsAHiddenBubbleAndTypesTheMessageAtSpeedTen()
+    public void BackOutPopupShowsAHiddenBubbleAndTypesTheMessageTenCharactersASecond()
     {
         var calls = new System.Collections.Generic.List<string>();
         var bubbleObject = Game.Tests.Support.Native.New<UnityEngine.GameObject>();
@@ -41,18 +41,23 @@ public unsafe class ArtifactDealScreenTests
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "get_activeSelf", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(false));
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean"),
             (instance, args) => { calls.Add("active " + *(bool*)args[0]); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<De.Scenes.ArtifactDealBackOutPopupPresenter>.NativeClassPtr, false, "TypeWriterText", "System.Void", "TMPro.TextMeshProUGUI", "UnityEngine.UI.Image", "System.String", "System.Int32"),
-            (instance, args) => { calls.Add($"type {IL2CPP.Il2CppStringToManaged((IntPtr)args[2])} at {*(int*)args[3]} in bubble {(IntPtr)args[1] == bubble.Pointer}"); return IntPtr.Zero; });
+        // The engine's frames: each yield is over at once and lasts a quarter second.
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cysharp.Threading.Tasks.YieldAwaitable.Awaiter>.NativeClassPtr, false, "get_IsCompleted", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(true));
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Time>.NativeClassPtr, false, "get_deltaTime", "System.Single"), (instance, args) => Il2CppRuntimeHost.Box(0.25f));
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMPro.TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String"),
+            (instance, args) => { calls.Add("text " + IL2CPP.Il2CppStringToManaged((IntPtr)args[0])); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMPro.TMP_Text>.NativeClassPtr, false, "set_maxVisibleCharacters", "System.Void", "System.Int32"),
+            (instance, args) => { calls.Add("shown " + *(int*)args[0]); return IntPtr.Zero; });
         var presenter = new De.Scenes.ArtifactDealBackOutPopupPresenter();
         typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, view);
 
         typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetMethod("ShowTextBubble", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { "Cancel it?" });
 
-        Assert.Equal(new[] { "active True", "type Cancel it? at 10 in bubble True" }, calls);
+        Assert.Equal(new[] { "active True", "text Cancel it?", "shown 0", "shown 2", "shown 5", "shown 7", "shown 10" }, calls);
     }
 
     [Fact]
-    public void MatchedPreferredHoveredSlotTurnsItsMatchedOutlineOn()
+    public void MatchedPreferredHoveredSlotShowsOnlyItsMatchedOutline()
     {
         IntPtr Method<T>(string name, string returnType, params string[] argTypes) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
         var model = Game.Tests.Support.Native.New<ArtifactDealSlotModel>();
@@ -64,14 +69,15 @@ public unsafe class ArtifactDealScreenTests
         Il2CppRuntimeHost.Register(Method<ArtifactDealSlotModel>("get_Owner", "ArtifactDealSlotOwner"), (instance, args) => owner.Pointer);
         Il2CppRuntimeHost.Register(Method<ArtifactDealSlotOwner>("get_Prefixes", "System.Int32[]"), (instance, args) => prefixes.Pointer);
         Il2CppRuntimeHost.Register(Method<De.Scenes.ArtifactDealSlotView>("get__matchedOutline", "UnityEngine.GameObject"), (instance, args) => matchedOutline.Pointer);
-        (IntPtr outline, bool forOff) shown = default;
-        Il2CppRuntimeHost.Register(Method<ArtifactDealSlotPresenter>("SetOutlineAsync", "Cysharp.Threading.Tasks.UniTask", "UnityEngine.GameObject", "System.Threading.CancellationToken", "System.Boolean"),
-            (instance, args) => { shown = ((IntPtr)args[0], *(bool*)args[2]); return Game.Tests.Support.Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer; });
+        var negativeOutline = Game.Tests.Support.Native.New<UnityEngine.GameObject>();
+        Il2CppRuntimeHost.Register(Method<De.Scenes.ArtifactDealSlotView>("get__negativeFramePrefixOutline", "UnityEngine.GameObject"), (instance, args) => negativeOutline.Pointer);
+        var shown = new System.Collections.Generic.List<(IntPtr, bool)>();
+        Il2CppRuntimeHost.Register(Method<UnityEngine.GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) => { shown.Add((instance, *(bool*)args[0])); return IntPtr.Zero; });
         var presenter = new ArtifactDealSlotPresenter { _model = model, _view = view };
         typeof(ArtifactDealSlotPresenter).GetProperty("IsMatched").SetValue(presenter, true);
 
         presenter.SetHoverMatchedOutline(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(new[] { 7 }));
 
-        Assert.Equal((matchedOutline.Pointer, false), shown);
+        Assert.Equal(new[] { (matchedOutline.Pointer, false), (negativeOutline.Pointer, false), (matchedOutline.Pointer, true) }, shown);
     }
 }

@@ -12,7 +12,8 @@ namespace Game.Tests.Part026;
 /// <summary>The campaign screens, run as the engine runs them, the host answering the native calls: the list panel
 /// releases its input group and close-button target when destroyed; the complete popup closes through its view with
 /// its own model when its animation ends; the scroller keeps the cell extent along its scroll axis; the campaign popup's
-/// right tab moves from the last category toggle that is on back round to the first category (Story).</summary>
+/// right tab moves from the last category toggle that is on back round to the first category (Story), whose toggle
+/// alone is turned on.</summary>
 public unsafe class CampaignScreenTests
 {
     private readonly List<string> calls = new();
@@ -95,12 +96,13 @@ public unsafe class CampaignScreenTests
         Il2CppRuntimeHost.Register(Method<CampaignCategoryMenuFrame>("get__categoryButtons", "CategoryButton[]"), (instance, args) => array.Pointer);
         Il2CppRuntimeHost.Register(Method<CategoryButton>("get__toggle", "CategoryToggle"), (instance, args) => toggles[Array.FindIndex(buttons, b => b.Pointer == instance)].Pointer);
         Il2CppRuntimeHost.Register(Method<CategoryToggle>("get_IsOn", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(instance == toggles[2].Pointer));
-        int? category = null;
-        Il2CppRuntimeHost.Register(Method<CampaignPopupPresenter>("OnCategoryToggleValueChange", "System.Void", "GameCommon.Enum.ECampaignCategory"), (instance, args) => { category = *(int*)args[0]; return IntPtr.Zero; });
-        var presenter = new CampaignPopupPresenter { _view = view };
+        var on = new bool?[3];
+        Il2CppRuntimeHost.Register(Method<CategoryToggle>("set_IsOn", "System.Void", "System.Boolean"), (instance, args) => { on[Array.FindIndex(toggles, t => t.Pointer == instance)] = *(bool*)args[0]; return IntPtr.Zero; });
+        var presenter = new CampaignPopupPresenter { _view = view, _campaignManager = Native.New<GameCampaignManager>() };
 
         Run(presenter, "OnTabRight");
 
-        Assert.Equal((int)GameCommon.Enum.ECampaignCategory.Story, category);
+        Assert.Equal(GameCommon.Enum.ECampaignCategory.Story, presenter._category);
+        Assert.Equal(new bool?[] { true, false, false }, on);
     }
 }

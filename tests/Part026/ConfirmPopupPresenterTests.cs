@@ -10,8 +10,8 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The confirm popups' input rules, run as the input system runs them. The consume confirm popup's cancel is
-/// refused while an input field has the focus, else it stops its input and presses the view's cancel button; the
-/// employee change confirm popup sends Cancel and Esc to its cancel handler and Confirm to its confirm handler.</summary>
+/// refused while an input field has the focus, else it stops its UI input map and presses the view's cancel button; the
+/// employee change confirm popup closes Failed on Cancel and Esc and Success on Confirm.</summary>
 public unsafe class ConfirmPopupPresenterTests
 {
     private readonly List<string> calls = new();
@@ -19,8 +19,12 @@ public unsafe class ConfirmPopupPresenterTests
     private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
         IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
 
-    private void Record<T>(string name, string returnType = "System.Void") =>
-        Il2CppRuntimeHost.Register(Method<T>(name, returnType), (instance, args) => { calls.Add(name); return IntPtr.Zero; });
+    private sealed class ClosingChangePopup : EmployeeChangeConfirmPopupPresenter
+    {
+        public readonly List<string> Results = new();
+
+        public override void Close(object result = null) => Results.Add(result.ToString());
+    }
 
     [Theory]
     [InlineData(true)]
@@ -35,15 +39,22 @@ public unsafe class ConfirmPopupPresenterTests
             (instance, args) => Il2CppRuntimeHost.Box(focused));
         Il2CppRuntimeHost.Register(Method<Button>("get_onClick", "UnityEngine.UI.Button+ButtonClickedEvent"), (instance, args) => instance == view.cancel_Button.Pointer ? clicked.Pointer : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<UnityEngine.Events.UnityEvent>("Invoke", "System.Void"), (instance, args) => { if (instance == clicked.Pointer) calls.Add("Invoke"); return IntPtr.Zero; });
-        Record<ConsumeConfirmPopupPresenter>("UnInputEnabled");
+        // The action asset is not laid out here: any native object stands for it, as only its map getter is called.
+        IntPtr resolver = Native.New<VContainer.IObjectResolver>().Pointer, inputs = Native.New<Il2CppSystem.Object>().Pointer;
+        Il2CppRuntimeHost.Register(Method<ConsumeConfirmPopupPresenter>("get_Container", "VContainer.IObjectResolver"), (instance, args) => resolver);
+        Il2CppRuntimeHost.Register(Method<VContainer.IObjectResolver>("Resolve", "System.Object", "System.Type"), (instance, args) => Native.New<GameInputManager>().Pointer);
+        Il2CppRuntimeHost.Register(Method<GameInputManager>("get_PlayerInputs", "InputActions"), (instance, args) => inputs);
+        Il2CppRuntimeHost.Register(Method<InputActions>("get_UI", "InputActions+UiActions"), (instance, args) => Native.New<InputActions.UiActions>().Pointer);
+        Il2CppRuntimeHost.Register((IntPtr)typeof(InputActions.UiActions).GetField("NativeMethodInfoPtr_Disable_Public_Void_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null),
+            (instance, args) => { calls.Add("Disable"); return IntPtr.Zero; });
 
         typeof(ConsumeConfirmPopupPresenter).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
 
-        Assert.Equal(focused ? Array.Empty<string>() : new[] { "UnInputEnabled", "Invoke" }, calls);
+        Assert.Equal(focused ? Array.Empty<string>() : new[] { "Disable", "Invoke" }, calls);
     }
 
     [Fact]
-    public void EmployeeChangeCancelAndEscCancelAndConfirmConfirms()
+    public void EmployeeChangeClosesFailedOnCancelAndEscAndSuccessOnConfirm()
     {
         var handlers = new Dictionary<string, IntPtr>();
         IntPtr input = Native.New<GameInputManager>().Pointer, ui = Native.New<InputActions.UiActions>().Pointer, keyboard = Native.New<InputActions.UiKeyboardActions>().Pointer;
@@ -60,13 +71,12 @@ public unsafe class ConfirmPopupPresenterTests
         var added = new Dictionary<IntPtr, IntPtr>();
         Il2CppRuntimeHost.Register(Method<InputAction>("add_performed", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
             (instance, args) => { if (handlers.ContainsValue(instance)) added[instance] = ((IntPtr*)args)[0]; return IntPtr.Zero; });
-        Record<EmployeeChangeConfirmPopupPresenter>("OnClickCancel");
-        Record<EmployeeChangeConfirmPopupPresenter>("OnClickConfirm");
+        var presenter = new ClosingChangePopup();
 
-        typeof(EmployeeChangeConfirmPopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new EmployeeChangeConfirmPopupPresenter(), null);
+        typeof(EmployeeChangeConfirmPopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
         foreach (var action in new[] { "Esc", "Confirm", "Cancel" })
             new Il2CppSystem.Action<InputAction.CallbackContext>(added[handlers[action]]).Invoke(null);
 
-        Assert.Equal(new[] { "OnClickCancel", "OnClickConfirm", "OnClickCancel" }, calls);
+        Assert.Equal(new[] { "Failed", "Success", "Failed" }, presenter.Results);
     }
 }
