@@ -102,7 +102,7 @@ public partial class GameInputManager
     }
 
     /// <summary>The native generic GetManager (looked up by name): the manager of that type.</summary>
-    public T GetManager<T>() => NativeMember.Wrap<T>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, true, "GetManager", "T"), this));
+    public T GetManager<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, "GetManager", "T"), this));
 }
 
 /// <summary>The members of GameInputManager that RoomCodeDisplayPopupPresenter calls and no copy holds (looked up by name).</summary>

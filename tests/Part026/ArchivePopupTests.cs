@@ -31,7 +31,9 @@ public unsafe class ArchivePopupTests
         var shown = new Dictionary<IntPtr, string>();
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String"),
             (instance, args) => { shown[instance] = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; });
-        var view = new ArchiveGlossaryPopupView { _xTitleText = Native.New<TextMeshProUGUI>(), _xDescText = Native.New<TextMeshProUGUI>() };
+        var view = Native.New<ArchiveGlossaryPopupView>();
+        foreach (var text in new[] { "_xTitleText", "_xDescText" })
+            *(IntPtr*)(view.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArchiveGlossaryPopupView>.NativeClassPtr, text))) = Native.New<TextMeshProUGUI>().Pointer;
         var term = Native.New<TGlossary>();
         *(IntPtr*)(term.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TGlossary>.NativeClassPtr, "_keyword"))) = IL2CPP.ManagedStringToIl2Cpp("Frost");
         var presenter = new ArchiveGlossaryPopupPresenter { _view = view };

@@ -21,7 +21,7 @@ public class TextSlotManager : Il2CppSystem.Object
     public static TextSlotManager Instance => NativeMember.Wrap<TextSlotManager>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotManager>.NativeClassPtr, false, "get_Instance", "Master.TextSlotManager"), null));
 
     public MasterTable<T> GetTable<T>() where T : Il2CppSystem.Object =>
-        NativeMember.Wrap<MasterTable<T>>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextSlotManager>.NativeClassPtr, true, "GetTable", "Master.MasterTable<T>"), this));
+        NativeMember.Wrap<MasterTable<T>>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<TextSlotManager>.NativeClassPtr, "GetTable", "Master.MasterTable<T>"), this));
 }
 
 public class MasterTable<T> : Il2CppSystem.Object where T : Il2CppSystem.Object
