@@ -28,9 +28,27 @@ namespace Cysharp.Threading.Tasks
         {
         }
 
-        /// <summary>Calls the native GetAwaiter on the unboxed task; the awaiter comes back boxed.</summary>
+        // The task of a managed async method (AsyncUniTaskMethodBuilder<T>): its result and the continuation waiting on
+        // it are kept here, as the native builder keeps them for its own.
+        private bool _isManaged, _hasResult;
+        private T _result;
+        private Action _continuation;
+
+        internal static UniTask<T> Managed() => new UniTask<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask<T>>.NativeClassPtr)) { _isManaged = true };
+
+        internal void SetResult(T result)
+        {
+            (_result, _hasResult) = (result, true);
+            var continuation = _continuation;
+            _continuation = null;
+            continuation?.Invoke();
+        }
+
+        /// <summary>Calls the native GetAwaiter on the unboxed task; the awaiter comes back boxed. A managed method's task
+        /// is awaited on what it keeps.</summary>
         public unsafe Awaiter GetAwaiter()
         {
+            if (_isManaged) return new Awaiter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Awaiter>.NativeClassPtr)) { _task = this };
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAwaiter_Public_Awaiter_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,10 +77,13 @@ namespace Cysharp.Threading.Tasks
             {
             }
 
+            internal UniTask<T> _task;
+
             public unsafe bool IsCompleted
             {
                 get
                 {
+                    if (_task != null) return _task._hasResult;
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -73,6 +94,7 @@ namespace Cysharp.Threading.Tasks
             /// <summary>The task's result; a faulted task's exception is raised here.</summary>
             public unsafe T GetResult()
             {
+                if (_task != null) return _task._result;
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResult_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -91,7 +113,8 @@ namespace Cysharp.Threading.Tasks
             /// <summary>The await pattern's overload: the continuation becomes a native delegate.</summary>
             public void OnCompleted(Action continuation)
             {
-                OnCompleted((Il2CppSystem.Action)continuation);
+                if (_task != null) _task._continuation = continuation;
+                else OnCompleted((Il2CppSystem.Action)continuation);
             }
         }
     }

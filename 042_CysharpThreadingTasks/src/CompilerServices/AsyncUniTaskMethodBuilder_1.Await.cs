@@ -8,7 +8,7 @@ namespace Cysharp.Threading.Tasks.CompilerServices
     /// <summary>
     /// The compiler's side of AsyncUniTaskMethodBuilder`1, for managed <c>async UniTask&lt;T&gt;</c> methods:
     /// the body runs on the caller's thread up to its first pending await and resumes from the
-    /// awaiter's continuation. The task handed out is a native UniTask&lt;T&gt; value.
+    /// awaiter's continuation. The task handed out is a native UniTask&lt;T&gt; value that keeps the method's result.
     /// </summary>
     public sealed partial class AsyncUniTaskMethodBuilder<T>
     {
@@ -21,7 +21,7 @@ namespace Cysharp.Threading.Tasks.CompilerServices
             return new AsyncUniTaskMethodBuilder<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<T>>.NativeClassPtr));
         }
 
-        public UniTask<T> Task => _task ??= new UniTask<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask<T>>.NativeClassPtr));
+        public UniTask<T> Task => _task ??= UniTask<T>.Managed();
 
         public void Start<TStateMachine>(ref TStateMachine stateMachine) where TStateMachine : IAsyncStateMachine
         {
@@ -32,9 +32,8 @@ namespace Cysharp.Threading.Tasks.CompilerServices
         {
         }
 
-        public void SetResult(T result)
-        {
-        }
+        /// <summary>The method's end: its task holds the result and resumes the caller waiting on it.</summary>
+        public void SetResult(T result) => Task.SetResult(result);
 
         public void SetException(Exception exception)
         {
