@@ -128,12 +128,15 @@ public partial class GameManager
 /// services are awaited from (native getter), looked up by name.</summary>
 public partial class GameManager
 {
+    // Looked up with the class (a static initialiser runs before the static constructor), before any object is laid out.
+    private static readonly System.IntPtr NativeFieldInfoPtr_I = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "I");
+
     public static unsafe GameManager I
     {
         get
         {
             System.IntPtr value = System.IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "I"), &value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_I, &value);
             return NativeMember.Wrap<GameManager>(value);
         }
     }

@@ -1,10 +1,20 @@
-// The members of De.Scenes.dll's ArtifactShopPopupView that ArtifactShopPopupPresenter reads and the view does not list
-// (native getters, looked up by name).
+// The rest of De.Scenes.dll's ArtifactShopPopupView: its native class and the pointer constructor through which the
+// popup's view is cast to it, and the members ArtifactShopPopupPresenter reads and the view does not list (native
+// getters, looked up by name).
 using System;
 using Il2CppInterop.Runtime;
 
 public partial class ArtifactShopPopupView
 {
+    static ArtifactShopPopupView()
+    {
+        Il2CppClassPointerStore<ArtifactShopPopupView>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ArtifactShopPopupView");
+    }
+
+    public ArtifactShopPopupView(IntPtr pointer) : base(pointer)
+    {
+    }
+
     private static IntPtr Getter(string name, string returnType) =>
         IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ArtifactShopPopupView"), false, name, returnType);
 

@@ -99,6 +99,11 @@ public abstract partial class GamePopupPresenter
     /// calls, and the input event its handler joins.</summary>
     protected T Get<T>() => NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "Get", "T"), this));
 
+    /// <summary>The native generic Cast&lt;T&gt; (closed over T): the popup's view as T (ArtifactShopPopupPresenter's open
+    /// takes its view so; the interop base's Cast would cast the popup itself).</summary>
+    protected new T Cast<T>() where T : MibeVik.Mvp.View =>
+        NativeMember.Wrap<T>(NativeMember.Call(NativeGeneric.Close<T>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "Cast", "T"), this));
+
     protected GameManager GameManager => NativeMember.Wrap<GameManager>(Call("get_GameManager", "GameManager"));
 
     protected void PlaySound(string name) => Call("PlaySound", "System.Void", new[] { "System.String" }, IL2CPP.ManagedStringToIl2Cpp(name));
