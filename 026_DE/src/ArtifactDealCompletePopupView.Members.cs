@@ -1,6 +1,6 @@
 // The members of De.Scenes.dll's ArtifactDealCompletePopupView that ArtifactDealCompletePopupPresenter calls and that no
 // copy of the view lists: the price, exp and bubble texts, the coin flight, the bubble lines, the NPC skeleton and the
-// direct input listener (native methods and getters looked up by name; a native task runs to its end here).
+// direct input listener (native methods and getters looked up by name; the native task is handed back).
 using System;
 using System.Linq;
 using Cysharp.Threading.Tasks;
@@ -15,11 +15,7 @@ public partial class ArtifactDealCompletePopupView
 
     public void ShowText(string message) => CallArtifactDealComplete("ShowText", "System.Void", "System.String", IL2CPP.ManagedStringToIl2Cpp(message));
 
-    public UniTask AnimateCoinToTarget()
-    {
-        CallArtifactDealComplete("AnimateCoinToTarget", "Cysharp.Threading.Tasks.UniTask");
-        return default;
-    }
+    public UniTask AnimateCoinToTarget() => NativeMember.Wrap<UniTask>(CallArtifactDealComplete("AnimateCoinToTarget", "Cysharp.Threading.Tasks.UniTask"));
 
     public string[] BubbleParamList
     {

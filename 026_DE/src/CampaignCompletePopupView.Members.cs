@@ -1,6 +1,5 @@
 // The members of De.Scenes.dll's CampaignCompletePopupView that CampaignCompletePopupPresenter calls and that no copy of
-// the view lists (native methods looked up by name). A native open runs to its end here, so the task handed back is
-// complete.
+// the view lists (native methods looked up by name; the native open's task is handed back).
 using System;
 using Cysharp.Threading.Tasks;
 using De.Scenes;
@@ -19,8 +18,7 @@ public partial class CampaignCompletePopupView
     {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(model);
-        InvokeCampaignCompletePopupView("OpenAsync", "Cysharp.Threading.Tasks.UniTask", args, "CampaignCompletePopupModel");
-        return default;
+        return NativeMember.Wrap<UniTask>(InvokeCampaignCompletePopupView("OpenAsync", "Cysharp.Threading.Tasks.UniTask", args, "CampaignCompletePopupModel"));
     }
 
     public unsafe void ClosePopup(CampaignCompletePopupModel model)

@@ -38,13 +38,13 @@ public abstract partial class GamePopupPresenter : BasePopupPresenter
         }
     }
 
-    /// <summary>The native ClosePopup (looked up by name); it runs to its end here, so the task handed back is complete.</summary>
+    /// <summary>The native ClosePopup (looked up by name); the native task is handed back.</summary>
     protected unsafe Cysharp.Threading.Tasks.UniTask ClosePopup()
     {
         IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, false, "ClosePopup", "Cysharp.Threading.Tasks.UniTask");
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return default;
+        return NativeMember.Wrap<Cysharp.Threading.Tasks.UniTask>(result);
     }
 
     /// <summary>The base class's own native Update (no virtual lookup), which is what an override's base
