@@ -7,7 +7,7 @@ namespace Game.Tests.Part026;
 
 /// <summary>The artifact deal screens, run as the engine runs them, the host answering the native calls: the complete
 /// popup counts its price up to the deal price over half the duration it is given (after a delay of the other half); the
-/// back-out popup shows its bubble if hidden and types the message into it at ten characters a second; a matched deal
+/// back-out popup, opened, shows its bubble if hidden and types its message into it at ten characters a second; a matched deal
 /// slot whose prefix its card prefers and the pointer hovers turns its outlines off and its matched outline on.</summary>
 public unsafe class ArtifactDealScreenTests
 {
@@ -26,32 +26,44 @@ public unsafe class ArtifactDealScreenTests
     }
 
     [Fact]
-    public void BackOutPopupShowsAHiddenBubbleAndTypesTheMessageTenCharactersASecond()
+    public void BackOutPopupOpenedShowsAHiddenBubbleAndTypesItsMessageTenCharactersASecond()
     {
         var calls = new System.Collections.Generic.List<string>();
-        var bubbleObject = Game.Tests.Support.Native.New<UnityEngine.GameObject>();
+        IntPtr Method<T>(string name, string returnType, params string[] argTypes) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
+        IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+        void Answer(IntPtr method, Func<IntPtr> result) => Il2CppRuntimeHost.Register(method, (instance, args) => result());
         var view = Game.Tests.Support.Native.New<ArtifactDealBackOutPopupView>();
-        var bubble = Game.Tests.Support.Native.New<UnityEngine.UI.Image>();
         IntPtr Field(string name) => view.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealBackOutPopupView>.NativeClassPtr, name));
-        *(IntPtr*)Field("_bubble") = bubble.Pointer;
-        *(IntPtr*)Field("_bubbleText") = Game.Tests.Support.Native.New<TMPro.TextMeshProUGUI>().Pointer;
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MibeVik.MonoSingleton<ContentManager>>.NativeClassPtr, false, "get_Instance", "T"),
-            (instance, args) => Game.Tests.Support.Native.New<ContentManager>().Pointer);
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject"), (instance, args) => bubbleObject.Pointer);
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "get_activeSelf", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(false));
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr, false, "SetActive", "System.Void", "System.Boolean"),
-            (instance, args) => { calls.Add("active " + *(bool*)args[0]); return IntPtr.Zero; });
-        // The engine's frames: each yield is over at once and lasts a quarter second.
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cysharp.Threading.Tasks.YieldAwaitable.Awaiter>.NativeClassPtr, false, "get_IsCompleted", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(true));
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Time>.NativeClassPtr, false, "get_deltaTime", "System.Single"), (instance, args) => Il2CppRuntimeHost.Box(0.25f));
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMPro.TMP_Text>.NativeClassPtr, false, "set_text", "System.Void", "System.String"),
-            (instance, args) => { calls.Add("text " + IL2CPP.Il2CppStringToManaged((IntPtr)args[0])); return IntPtr.Zero; });
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMPro.TMP_Text>.NativeClassPtr, false, "set_maxVisibleCharacters", "System.Void", "System.Int32"),
-            (instance, args) => { calls.Add("shown " + *(int*)args[0]); return IntPtr.Zero; });
+        *(IntPtr*)Field("_bubble") = New<UnityEngine.UI.Image>();
+        *(IntPtr*)Field("_bubbleText") = New<TMPro.TextMeshProUGUI>();
+        var texts = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(new[] { "Cancel it?" });
+        Answer(Method<ArtifactDealBackOutPopupModel>("get_TBaseDesc", "System.String[]"), () => texts.Pointer);
+        Answer(Method<MibeVik.MonoSingleton<ContentManager>>("get_Instance", "T"), New<ContentManager>);
+        IntPtr bubbleObject = New<UnityEngine.GameObject>();
+        Answer(Method<UnityEngine.Component>("get_gameObject", "UnityEngine.GameObject"), () => bubbleObject);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) => { calls.Add("active " + *(bool*)args[0]); return IntPtr.Zero; });
+        // The engine's frames: each wait is over at once and lasts a quarter second; the player presses Space at once,
+        // so the popup does not close itself.
+        Answer(Method<Cysharp.Threading.Tasks.UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), New<Cysharp.Threading.Tasks.UniTask>);
+        Answer(Method<Cysharp.Threading.Tasks.UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), New<Cysharp.Threading.Tasks.UniTask.Awaiter>);
+        Answer(Method<Cysharp.Threading.Tasks.UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
+        Answer(Method<Cysharp.Threading.Tasks.YieldAwaitable.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
+        Answer(Method<UnityEngine.Time>("get_deltaTime", "System.Single"), () => Il2CppRuntimeHost.Box(0.25f));
+        Answer(Method<UnityEngine.Input>("GetKeyDown", "System.Boolean", "UnityEngine.KeyCode"), () => Il2CppRuntimeHost.Box(true));
+        // The deal's NPC skeleton: none loads.
+        Answer(Method<De.Scenes.UserData>("get_Current", "De.Scenes.UserData"), New<De.Scenes.UserData>);
+        Answer(Method<De.Scenes.UserData>("get_ArtifactDealContainer", "De.Scenes.ArtifactDealContainer"), New<De.Scenes.ArtifactDealContainer>);
+        Answer(Method<De.Scenes.ArtifactDealContainer>("get_DirectorDealData", "De.Scenes.DirectorDealData"), New<De.Scenes.DirectorDealData>);
+        Answer(Method<UnitSkeletonData>("LoadAsync", "Cysharp.Threading.Tasks.UniTask<UnitSkeletonData>", "MibeVik.AssetManagement.AssetManager", "GameCommon.Table.TArtifactDeal"), New<Cysharp.Threading.Tasks.UniTask<UnitSkeletonData>>);
+        Answer(Method<Cysharp.Threading.Tasks.UniTask<UnitSkeletonData>>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask`1+Awaiter"), New<Cysharp.Threading.Tasks.UniTask<UnitSkeletonData>.Awaiter>);
+        Answer(Method<Cysharp.Threading.Tasks.UniTask<UnitSkeletonData>.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
+        Il2CppRuntimeHost.Register(Method<TMPro.TMP_Text>("set_text", "System.Void", "System.String"), (instance, args) => { calls.Add("text " + IL2CPP.Il2CppStringToManaged((IntPtr)args[0])); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<TMPro.TMP_Text>("set_maxVisibleCharacters", "System.Void", "System.Int32"), (instance, args) => { calls.Add("shown " + *(int*)args[0]); return IntPtr.Zero; });
         var presenter = new De.Scenes.ArtifactDealBackOutPopupPresenter();
         typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, view);
+        typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetField("_model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Game.Tests.Support.Native.New<ArtifactDealBackOutPopupModel>());
 
-        typeof(De.Scenes.ArtifactDealBackOutPopupPresenter).GetMethod("ShowTextBubble", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { "Cancel it?" });
+        presenter.OpenAsync();
 
         Assert.Equal(new[] { "active True", "text Cancel it?", "shown 0", "shown 2", "shown 5", "shown 7", "shown 10" }, calls);
     }

@@ -10,8 +10,8 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The campaign screens, run as the engine runs them, the host answering the native calls: the list panel
-/// releases its input group and close-button target when destroyed; the complete popup closes through its view with
-/// its own model when its animation ends; the scroller keeps the cell extent along its scroll axis; the campaign popup's
+/// releases its input group and close-button target when destroyed; the complete popup, opened, closes through its view
+/// with its own model when its animation ends; the scroller keeps the cell extent along its scroll axis; the campaign popup's
 /// right tab moves from the last category toggle that is on back round to the first category (Story), whose toggle
 /// alone is turned on.</summary>
 public unsafe class CampaignScreenTests
@@ -51,10 +51,21 @@ public unsafe class CampaignScreenTests
     }
 
     [Fact]
-    public void CompletePopupAnimationEndClosesThroughItsViewWithItsModel()
+    public void CompletePopupOpenedClosesThroughItsViewWithItsModelWhenItsAnimationEnds()
     {
         var view = Native.New<CampaignCompletePopupView>();
         var model = Native.New<De.Scenes.CampaignCompletePopupModel>();
+        // The engine's part: the frame the popup waits and the view's open are over at once.
+        IntPtr Done(IntPtr instance, void** args) => Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer;
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), Done);
+        Il2CppRuntimeHost.Register(Method<CampaignCompletePopupView>("OpenAsync", "Cysharp.Threading.Tasks.UniTask", "CampaignCompletePopupModel"), Done);
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), (instance, args) => Native.New<Cysharp.Threading.Tasks.UniTask.Awaiter>().Pointer);
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(true));
+        Il2CppRuntimeHost.Register(Method<CampaignCompletePopupView>("OnAnimationEndAsObservable", "System.IObservable<UniRx.Unit>"), (instance, args) => Native.New<Il2CppSystem.Object>().Pointer);
+        IntPtr animationEnd = IntPtr.Zero;
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
+            (instance, args) => { animationEnd = ((IntPtr*)args)[1]; return IntPtr.Zero; });
         IntPtr closed = IntPtr.Zero;
         Il2CppRuntimeHost.Register(Method<CampaignCompletePopupView>("ClosePopup", "System.Void", "CampaignCompletePopupModel"),
             (instance, args) => { closed = instance == view.Pointer ? (IntPtr)args[0] : IntPtr.Zero; return IntPtr.Zero; });
@@ -62,7 +73,9 @@ public unsafe class CampaignScreenTests
         Set(presenter, "_view", view);
         Set(presenter, "_model", model);
 
-        Run(presenter, "OnAnimationEnd");
+        presenter.OpenAsync();
+        Assert.Equal(IntPtr.Zero, closed);
+        new Il2CppSystem.Action<UniRx.Unit>(animationEnd).Invoke(default);
 
         Assert.Equal(model.Pointer, closed);
     }

@@ -12,8 +12,9 @@ namespace Game.Tests.Part026;
 
 /// <summary>The crafting screens' rules, run as the engine runs them: the material panel, once injected, passes a
 /// player's level-up (its current and upper level) to its view and ignores the player's other events; a crafting goods
-/// slot, once injected, opens on a tap the crafting dialog of the recipe that makes its goods, saying whether the player
-/// holds every material in the count asked (goods never held count as none).</summary>
+/// slot, once injected, shows what the player holds of each material against the count asked (red while short) and
+/// opens on a tap the crafting dialog of the recipe that makes its goods, saying whether the player holds every material
+/// in the count asked (goods never held count as none).</summary>
 public unsafe class CraftingPresenterTests
 {
     private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
@@ -69,8 +70,17 @@ public unsafe class CraftingPresenterTests
             (instance, args) => view);
         Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotView>("get_Argument", "CraftingGoodsSlotArgument"), (instance, args) => instance == view ? argument : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_ImageCrafting", "UnityEngine.UI.Image"), (instance, args) => image);
+        var texts = new Dictionary<string, IntPtr>();
         foreach (var text in new[] { "TextCraftingNameSfds", "TextRemainingDaysSfds", "TextPossession1Sfds", "TextRemainingDays2Sfds", "TextPossession2Sfds" })
-            Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_" + text, "TMPro.TextMeshProUGUI"), (instance, args) => Native.New<TMPro.TextMeshProUGUI>().Pointer);
+        {
+            texts[text] = Native.New<TMPro.TextMeshProUGUI>().Pointer;
+            Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_" + text, "TMPro.TextMeshProUGUI"), (instance, args) => texts[text]);
+        }
+        var lines = new Dictionary<IntPtr, (string text, UnityEngine.Color color)>();
+        Il2CppRuntimeHost.Register(Method<TMPro.TMP_Text>("set_text", "System.Void", "System.String"),
+            (instance, args) => { lines[instance] = (IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0]), lines.GetValueOrDefault(instance).color); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<Graphic>("set_color", "System.Void", "UnityEngine.Color"),
+            (instance, args) => { lines[instance] = (lines.GetValueOrDefault(instance).text, *(UnityEngine.Color*)((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_FinishMessageObject", "UnityEngine.GameObject"), (instance, args) => Native.New<UnityEngine.GameObject>().Pointer);
         Il2CppRuntimeHost.Register(Native.Method<CraftingGoodsSlotView>(100671877), (instance, args) => Native.New<Button>().Pointer);
         var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
@@ -90,6 +100,8 @@ public unsafe class CraftingPresenterTests
             (instance, args) => instance == materials ? Native.New<Il2CppSystem.Collections.Generic.List<CraftingMaterial>.Enumerator>().Pointer : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<CraftingMaterial>.Enumerator>("MoveNext", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(++next <= walked.Length));
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<CraftingMaterial>.Enumerator>("get_Current", "T"), (instance, args) => walked[next - 1]);
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<CraftingMaterial>>("get_Count", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(walked.Length));
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<CraftingMaterial>>("get_Item", "T", "System.Int32"), (instance, args) => walked[*(int*)((IntPtr*)args)[0]]);
         Il2CppRuntimeHost.Register(Method<CraftingMaterial>("get_MaterialId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(materialIds[instance].id));
         Il2CppRuntimeHost.Register(Method<CraftingMaterial>("get_Count", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(materialIds[instance].count));
         Il2CppRuntimeHost.Register(Method<PlayerManager>("get_Money", "System.Collections.Generic.Dictionary<System.Int32,System.Int32>"), (instance, args) => money);
@@ -111,5 +123,7 @@ public unsafe class CraftingPresenterTests
         new Il2CppSystem.Action<Unit>(handlers[1]).Invoke(default);
 
         Assert.Equal(new[] { $"True True {enough}" }, shown);
+        Assert.Equal(("3/3", UnityEngine.Color.white), lines[texts["TextPossession1Sfds"]]);
+        Assert.Equal(($"{owned}/4", enough ? UnityEngine.Color.white : UnityEngine.Color.red), lines[texts["TextPossession2Sfds"]]);
     }
 }

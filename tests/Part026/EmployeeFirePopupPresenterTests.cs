@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The fire popup's bubble (InitBubbleText, which its open call runs): a teleport whose new referee is retired
+/// <summary>The fire popup's bubble, filled as it opens: a teleport whose new referee is retired
 /// takes the retired comment, and the comment's first %s takes the previous referee's name, the later ones the new one's.
 /// The host answers the model, the referees, the localizer and the view.</summary>
 public unsafe class EmployeeFirePopupPresenterTests
@@ -46,11 +46,22 @@ public unsafe class EmployeeFirePopupPresenterTests
             shown.Add(IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0]));
             return IntPtr.Zero;
         });
+        // The engine's part: every wait of the open is over at once; the choice button is there.
+        IntPtr Done(IntPtr instance, void** args) => Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer;
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), Done);
+        foreach (var step in new[] { "ShowAsync", "ResetCharacterAnimations", "ShowTextAsync", "ShowChar" })
+            Il2CppRuntimeHost.Register(Method<EmployeeFirePopupView>(step, "Cysharp.Threading.Tasks.UniTask"), Done);
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), (instance, args) => Native.New<Cysharp.Threading.Tasks.UniTask.Awaiter>().Pointer);
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(true));
+        Il2CppRuntimeHost.Register(Method<EmployeeFirePopupView>("get_ChoiceButton_1", "ChoiceButton"), (instance, args) => Native.New<ChoiceButton>().Pointer);
+        Il2CppRuntimeHost.Register(Method<ChoiceButton>("get_button", "UnityEngine.UI.Button"), (instance, args) => Native.New<UnityEngine.UI.Button>().Pointer);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.UI.Button>("get_onClick", "UnityEngine.UI.Button+ButtonClickedEvent"), (instance, args) => Native.New<UnityEngine.UI.Button.ButtonClickedEvent>().Pointer);
         var presenter = new EmployeeFirePopupPresenter();
         typeof(EmployeeFirePopupPresenter).GetField("_model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, model);
         typeof(EmployeeFirePopupPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, view);
+        typeof(EmployeeFirePopupPresenter).GetField("_soundManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<MibeVik.SoundManager>());
 
-        typeof(EmployeeFirePopupPresenter).GetMethod("InitBubbleText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+        presenter.OpenAsync();
 
         Assert.Equal(new[] { "Ann left, Bo stays, Bo!" }, shown);
     }
