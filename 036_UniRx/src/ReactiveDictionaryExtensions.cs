@@ -22,6 +22,16 @@ public static class ReactiveDictionaryExtensions
 {
 	// Methods
 	private static readonly nint NativeMethodInfoPtr_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
+
+	private static readonly nint NativeClassPtr;
+
+	static ReactiveDictionaryExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveDictionaryExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToReactiveDictionary", "UniRx.ReactiveDictionary<TKey,TValue>", "System.Collections.Generic.Dictionary<TKey,TValue>");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static ReactiveDictionary<TKey, TValue> ToReactiveDictionary<TKey, TValue>(this Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> dictionary)
@@ -56,6 +66,11 @@ public static class ReactiveDictionaryExtensions
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>
 	{
+		static MethodInfoStoreGeneric_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0()
+		{
+			ReactiveDictionaryExtensions.MethodInfoStoreGeneric_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ReactiveDictionaryExtensions.NativeMethodInfoPtr_ToReactiveDictionary_Public_Static_ReactiveDictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0, ReactiveDictionaryExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
+		}
+
 		internal static nint Pointer;
 	}
 }

@@ -66,6 +66,18 @@ namespace Cysharp.Threading.Tasks {
 			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 			private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+			static _Unwrap_d__30() {
+				Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr = NestedGenericClass<T>("<Unwrap>d__30`1");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr, "task");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr, "<>u__2");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr, false, "MoveNext", "System.Void");
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Unwrap_d__30<T>>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+			}
+
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1227449, XrefRangeEnd = 1227519, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void MoveNext() {
@@ -180,6 +192,18 @@ namespace Cysharp.Threading.Tasks {
 			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 			private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+			static _Unwrap_d__31() {
+				Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskExtensions"), "<Unwrap>d__31");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr, "task");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr, "<>u__2");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr, false, "MoveNext", "System.Void");
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Unwrap_d__31>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+			}
+
 			/// <summary>
 			/// This works like the generic unwrap above, but for a result with no value. The
 			/// builder and the inner awaiter use the non-generic UniTask types.
@@ -265,6 +289,18 @@ namespace Cysharp.Threading.Tasks {
 			private static readonly nint NativeFieldInfoPtr___u__2;
 			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 			private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+			static _Unwrap_d__32() {
+				Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr = NestedGenericClass<T>("<Unwrap>d__32`1");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr, "task");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr, "<>u__1");
+				NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr, "<>u__2");
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr, false, "MoveNext", "System.Void");
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Unwrap_d__32<T>>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1227538, XrefRangeEnd = 1227600, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -160,6 +160,27 @@ namespace Cysharp.Threading.Tasks {
             private static readonly nint NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
             
             private static readonly nint NativeMethodInfoPtr_TryReturn_Private_Boolean_0;
+
+            static AssetBundleRequestAllAssetsConfiguredSource() {
+                Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr = NestedClass("AssetBundleRequestAllAssetsConfiguredSource");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr);
+                NativeFieldInfoPtr_pool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, "pool");
+                NativeFieldInfoPtr_nextNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, "nextNode");
+                NativeFieldInfoPtr_asyncOperation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, "asyncOperation");
+                NativeFieldInfoPtr_progress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, "progress");
+                NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, "cancellationToken");
+                NativeFieldInfoPtr_core = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, "core");
+                NativeMethodInfoPtr_get_NextNode_Public_Virtual_Final_New_get_byref_AssetBundleRequestAllAssetsConfiguredSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "get_NextNode", "Cysharp.Threading.Tasks.UnityAsyncExtensions+AssetBundleRequestAllAssetsConfiguredSource&");
+                NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_Create_Public_Static_IUniTaskSource_1_Il2CppReferenceArray_1_Object_AssetBundleRequest_PlayerLoopTiming_IProgress_1_Single_CancellationToken_byref_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "Create", "Cysharp.Threading.Tasks.IUniTaskSource<UnityEngine.Object[]>", "UnityEngine.AssetBundleRequest", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.IProgress<System.Single>", "System.Threading.CancellationToken", "System.Int16&");
+                NativeMethodInfoPtr_GetResult_Public_Virtual_Final_New_Il2CppReferenceArray_1_Object_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "GetResult", "UnityEngine.Object[]", "System.Int16");
+                NativeMethodInfoPtr_Cysharp_Threading_Tasks_IUniTaskSource_GetResult_Private_Virtual_Final_New_Void_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "Cysharp.Threading.Tasks.IUniTaskSource.GetResult", "System.Void", "System.Int16");
+                NativeMethodInfoPtr_GetStatus_Public_Virtual_Final_New_UniTaskStatus_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "GetStatus", "Cysharp.Threading.Tasks.UniTaskStatus", "System.Int16");
+                NativeMethodInfoPtr_UnsafeGetStatus_Public_Virtual_Final_New_UniTaskStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "UnsafeGetStatus", "Cysharp.Threading.Tasks.UniTaskStatus");
+                NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_1_Object_Object_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "OnCompleted", "System.Void", "System.Action<System.Object>", "System.Object", "System.Int16");
+                NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_TryReturn_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAsyncExtensions.AssetBundleRequestAllAssetsConfiguredSource>.NativeClassPtr, false, "TryReturn", "System.Boolean");
+            }
             
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(3842)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 1508, RefRangeEnd = 5350, XrefRangeStart = 1508, XrefRangeEnd = 5350, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -3,6 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace UniRx
@@ -47,6 +48,20 @@ namespace UniRx
             private static readonly nint NativeMethodInfoPtr__OnPressStartAsObservable_b__5_0_Internal_Action_1_CallbackContext_Action_1_CallbackContext_0;
 
             private static readonly nint NativeMethodInfoPtr__OnPressEndAsObservable_b__6_0_Internal_Action_1_CallbackContext_Action_1_CallbackContext_0;
+
+            static __c()
+            {
+                Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Extensions.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, "<>9__4_0");
+                NativeFieldInfoPtr___9__5_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, "<>9__5_0");
+                NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, "<>9__6_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__OnClickAsObservable_b__4_0_Internal_Action_1_CallbackContext_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, false, "<OnClickAsObservable>b__4_0", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+                NativeMethodInfoPtr__OnPressStartAsObservable_b__5_0_Internal_Action_1_CallbackContext_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, false, "<OnPressStartAsObservable>b__5_0", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+                NativeMethodInfoPtr__OnPressEndAsObservable_b__6_0_Internal_Action_1_CallbackContext_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr, false, "<OnPressEndAsObservable>b__6_0", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+            }
 
             /// <summary>
             /// Shared native instance. Each get reads the static slot again, so a value written
@@ -229,6 +244,16 @@ namespace UniRx
 
             private static readonly nint NativeMethodInfoPtr__OnClickAsObservable_b__2_Internal_Void_Action_1_CallbackContext_0;
 
+            static __c__DisplayClass4_0()
+            {
+                Il2CppClassPointerStore<Extensions.__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Extensions.NativeClassPtr, "<>c__DisplayClass4_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions.__c__DisplayClass4_0>.NativeClassPtr);
+                NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__DisplayClass4_0>.NativeClassPtr, "inputAction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__OnClickAsObservable_b__1_Internal_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass4_0>.NativeClassPtr, false, "<OnClickAsObservable>b__1", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+                NativeMethodInfoPtr__OnClickAsObservable_b__2_Internal_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass4_0>.NativeClassPtr, false, "<OnClickAsObservable>b__2", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+            }
+
             /// <summary>
             /// Captured input action, stored as an instance field of the native object.
             /// </summary>
@@ -321,6 +346,16 @@ namespace UniRx
 
             private static readonly nint NativeMethodInfoPtr__OnPressStartAsObservable_b__2_Internal_Void_Action_1_CallbackContext_0;
 
+            static __c__DisplayClass5_0()
+            {
+                Il2CppClassPointerStore<Extensions.__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Extensions.NativeClassPtr, "<>c__DisplayClass5_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions.__c__DisplayClass5_0>.NativeClassPtr);
+                NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__DisplayClass5_0>.NativeClassPtr, "inputAction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__OnPressStartAsObservable_b__1_Internal_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass5_0>.NativeClassPtr, false, "<OnPressStartAsObservable>b__1", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+                NativeMethodInfoPtr__OnPressStartAsObservable_b__2_Internal_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass5_0>.NativeClassPtr, false, "<OnPressStartAsObservable>b__2", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+            }
+
             /// <summary>
             /// Captured input action. The getter reads at the field offset, and the setter writes
             /// through the barrier.
@@ -405,6 +440,16 @@ namespace UniRx
             private static readonly nint NativeMethodInfoPtr__OnPressEndAsObservable_b__1_Internal_Void_Action_1_CallbackContext_0;
 
             private static readonly nint NativeMethodInfoPtr__OnPressEndAsObservable_b__2_Internal_Void_Action_1_CallbackContext_0;
+
+            static __c__DisplayClass6_0()
+            {
+                Il2CppClassPointerStore<Extensions.__c__DisplayClass6_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Extensions.NativeClassPtr, "<>c__DisplayClass6_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions.__c__DisplayClass6_0>.NativeClassPtr);
+                NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__DisplayClass6_0>.NativeClassPtr, "inputAction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass6_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__OnPressEndAsObservable_b__1_Internal_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass6_0>.NativeClassPtr, false, "<OnPressEndAsObservable>b__1", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+                NativeMethodInfoPtr__OnPressEndAsObservable_b__2_Internal_Void_Action_1_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__DisplayClass6_0>.NativeClassPtr, false, "<OnPressEndAsObservable>b__2", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction+CallbackContext>");
+            }
 
             /// <summary>
             /// Captured input action. The getter reads at the field offset, and the setter writes
@@ -503,6 +548,22 @@ namespace UniRx
             private static readonly nint NativeMethodInfoPtr__ObserveChange_b__0_2_Internal_TKey_DictionaryReplaceEvent_2_TKey_TValue_0;
 
             private static readonly nint NativeMethodInfoPtr__ObserveChange_b__0_3_Internal_TKey_Unit_0;
+
+            static __c__0()
+            {
+                Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Extensions.NativeClassPtr, "<>c__0`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, "<>9__0_0");
+                NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, "<>9__0_1");
+                NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, "<>9__0_2");
+                NativeFieldInfoPtr___9__0_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, "<>9__0_3");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ObserveChange_b__0_0_Internal_TKey_DictionaryAddEvent_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, false, "<ObserveChange>b__0_0", "TKey", "UniRx.DictionaryAddEvent<TKey,TValue>");
+                NativeMethodInfoPtr__ObserveChange_b__0_1_Internal_TKey_DictionaryRemoveEvent_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, false, "<ObserveChange>b__0_1", "TKey", "UniRx.DictionaryRemoveEvent<TKey,TValue>");
+                NativeMethodInfoPtr__ObserveChange_b__0_2_Internal_TKey_DictionaryReplaceEvent_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, false, "<ObserveChange>b__0_2", "TKey", "UniRx.DictionaryReplaceEvent<TKey,TValue>");
+                NativeMethodInfoPtr__ObserveChange_b__0_3_Internal_TKey_Unit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__0<TKey, TValue>>.NativeClassPtr, false, "<ObserveChange>b__0_3", "TKey", "UniRx.Unit");
+            }
 
             /// <summary>
             /// Shared instance for this TKey and TValue pair only. It is read live from native
@@ -687,6 +748,22 @@ namespace UniRx
 
             private static readonly nint NativeMethodInfoPtr__ObserveChange_b__1_3_Internal_Unit_CollectionReplaceEvent_1_T_0;
 
+            static __c__1()
+            {
+                Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Extensions.NativeClassPtr, "<>c__1`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, "<>9__1_0");
+                NativeFieldInfoPtr___9__1_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, "<>9__1_1");
+                NativeFieldInfoPtr___9__1_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, "<>9__1_2");
+                NativeFieldInfoPtr___9__1_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, "<>9__1_3");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ObserveChange_b__1_0_Internal_Unit_CollectionAddEvent_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, false, "<ObserveChange>b__1_0", "UniRx.Unit", "UniRx.CollectionAddEvent<T>");
+                NativeMethodInfoPtr__ObserveChange_b__1_1_Internal_Unit_CollectionRemoveEvent_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, false, "<ObserveChange>b__1_1", "UniRx.Unit", "UniRx.CollectionRemoveEvent<T>");
+                NativeMethodInfoPtr__ObserveChange_b__1_2_Internal_Unit_Unit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, false, "<ObserveChange>b__1_2", "UniRx.Unit", "UniRx.Unit");
+                NativeMethodInfoPtr__ObserveChange_b__1_3_Internal_Unit_CollectionReplaceEvent_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__1<T>>.NativeClassPtr, false, "<ObserveChange>b__1_3", "UniRx.Unit", "UniRx.CollectionReplaceEvent<T>");
+            }
+
             /// <summary>
             /// Shared instance for this T only, read live from native storage.
             /// </summary>
@@ -870,6 +947,22 @@ namespace UniRx
 
             private static readonly nint NativeMethodInfoPtr__ObserveChange_b__2_3_Internal_Unit_CollectionReplaceEvent_1_T_0;
 
+            static __c__2()
+            {
+                Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Extensions.NativeClassPtr, "<>c__2`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, "<>9__2_0");
+                NativeFieldInfoPtr___9__2_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, "<>9__2_1");
+                NativeFieldInfoPtr___9__2_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, "<>9__2_2");
+                NativeFieldInfoPtr___9__2_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, "<>9__2_3");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ObserveChange_b__2_0_Internal_Unit_CollectionAddEvent_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, false, "<ObserveChange>b__2_0", "UniRx.Unit", "UniRx.CollectionAddEvent<T>");
+                NativeMethodInfoPtr__ObserveChange_b__2_1_Internal_Unit_CollectionRemoveEvent_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, false, "<ObserveChange>b__2_1", "UniRx.Unit", "UniRx.CollectionRemoveEvent<T>");
+                NativeMethodInfoPtr__ObserveChange_b__2_2_Internal_Unit_Unit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, false, "<ObserveChange>b__2_2", "UniRx.Unit", "UniRx.Unit");
+                NativeMethodInfoPtr__ObserveChange_b__2_3_Internal_Unit_CollectionReplaceEvent_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions.__c__2<T>>.NativeClassPtr, false, "<ObserveChange>b__2_3", "UniRx.Unit", "UniRx.CollectionReplaceEvent<T>");
+            }
+
             /// <summary>
             /// Shared instance for this T only, read live from native storage.
             /// </summary>
@@ -1030,6 +1123,11 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_TKey_IReadOnlyReactiveDictionary_2_TKey_TValue_0<TKey, TValue>
         {
+            static MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_TKey_IReadOnlyReactiveDictionary_2_TKey_TValue_0()
+            {
+                Extensions.MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_TKey_IReadOnlyReactiveDictionary_2_TKey_TValue_0<TKey, TValue>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Extensions.NativeMethodInfoPtr_ObserveChange_Public_Static_IObservable_1_TKey_IReadOnlyReactiveDictionary_2_TKey_TValue_0, Extensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
+            }
+
             internal static nint Pointer;
         }
 
@@ -1038,6 +1136,11 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_Unit_IReactiveCollection_1_T_0<T>
         {
+            static MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_Unit_IReactiveCollection_1_T_0()
+            {
+                Extensions.MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_Unit_IReactiveCollection_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Extensions.NativeMethodInfoPtr_ObserveChange_Public_Static_IObservable_1_Unit_IReactiveCollection_1_T_0, Extensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static nint Pointer;
         }
 
@@ -1046,6 +1149,11 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_Unit_IReadOnlyReactiveCollection_1_T_0<T>
         {
+            static MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_Unit_IReadOnlyReactiveCollection_1_T_0()
+            {
+                Extensions.MethodInfoStoreGeneric_ObserveChange_Public_Static_IObservable_1_Unit_IReadOnlyReactiveCollection_1_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Extensions.NativeMethodInfoPtr_ObserveChange_Public_Static_IObservable_1_Unit_IReadOnlyReactiveCollection_1_T_0, Extensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static nint Pointer;
         }
 
@@ -1054,6 +1162,11 @@ namespace UniRx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_AddTo_Public_Static_Void_T_CompositeDisposable_0<T>
         {
+            static MethodInfoStoreGeneric_AddTo_Public_Static_Void_T_CompositeDisposable_0()
+            {
+                Extensions.MethodInfoStoreGeneric_AddTo_Public_Static_Void_T_CompositeDisposable_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Extensions.NativeMethodInfoPtr_AddTo_Public_Static_Void_T_CompositeDisposable_0, Extensions.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static nint Pointer;
         }
 
@@ -1078,6 +1191,21 @@ namespace UniRx
         private static readonly nint NativeMethodInfoPtr_OnPressStartAsObservable_Public_Static_IObservable_1_CallbackContext_InputAction_0;
 
         private static readonly nint NativeMethodInfoPtr_OnPressEndAsObservable_Public_Static_IObservable_1_CallbackContext_InputAction_0;
+
+        private static readonly nint NativeClassPtr;
+
+        static Extensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("MibeVik.dll", "UniRx", "Extensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_ObserveChange_Public_Static_IObservable_1_TKey_IReadOnlyReactiveDictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveChange", "System.IObservable<TKey>", "UniRx.IReadOnlyReactiveDictionary<TKey,TValue>");
+            NativeMethodInfoPtr_ObserveChange_Public_Static_IObservable_1_Unit_IReactiveCollection_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveChange", "System.IObservable<UniRx.Unit>", "UniRx.IReactiveCollection<T>");
+            NativeMethodInfoPtr_ObserveChange_Public_Static_IObservable_1_Unit_IReadOnlyReactiveCollection_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ObserveChange", "System.IObservable<UniRx.Unit>", "UniRx.IReadOnlyReactiveCollection<T>");
+            NativeMethodInfoPtr_AddTo_Public_Static_Void_T_CompositeDisposable_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddTo", "System.Void", "T", "UniRx.CompositeDisposable");
+            NativeMethodInfoPtr_OnClickAsObservable_Public_Static_IObservable_1_CallbackContext_InputAction_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnClickAsObservable", "System.IObservable<UnityEngine.InputSystem.InputAction+CallbackContext>", "UnityEngine.InputSystem.InputAction");
+            NativeMethodInfoPtr_OnPressStartAsObservable_Public_Static_IObservable_1_CallbackContext_InputAction_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnPressStartAsObservable", "System.IObservable<UnityEngine.InputSystem.InputAction+CallbackContext>", "UnityEngine.InputSystem.InputAction");
+            NativeMethodInfoPtr_OnPressEndAsObservable_Public_Static_IObservable_1_CallbackContext_InputAction_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnPressEndAsObservable", "System.IObservable<UnityEngine.InputSystem.InputAction+CallbackContext>", "UnityEngine.InputSystem.InputAction");
+        }
 
         /// <summary>
         /// Returns an observable of keys touched by changes to the dictionary. A null native result

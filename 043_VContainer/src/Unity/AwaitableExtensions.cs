@@ -12,6 +12,15 @@ namespace VContainer.Unity
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_Forget_Public_Static_Awaitable_Awaitable_EntryPointExceptionHandler_0;
 
+        private static readonly nint NativeClassPtr;
+
+        static AwaitableExtensions()
+        {
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("VContainer.dll", "VContainer.Unity", "AwaitableExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Forget_Public_Static_Awaitable_Awaitable_EntryPointExceptionHandler_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Forget", "UnityEngine.Awaitable", "UnityEngine.Awaitable", "VContainer.Unity.EntryPointExceptionHandler");
+        }
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1744628, RefRangeEnd = 1744629, XrefRangeStart = 1744608, XrefRangeEnd = 1744628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe global::UnityEngine.Awaitable Forget(
@@ -62,6 +71,19 @@ namespace VContainer.Unity
             private static readonly nint NativeFieldInfoPtr___u__1;
             private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
             private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+            static _Forget_d__0()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(AwaitableExtensions.NativeClassPtr, "<Forget>d__0");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr_awaitable = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr, "awaitable");
+                NativeFieldInfoPtr_exceptionHandler = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr, "exceptionHandler");
+                NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr, "<>u__1");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Forget_d__0>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
 
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1744584, XrefRangeEnd = 1744608, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
