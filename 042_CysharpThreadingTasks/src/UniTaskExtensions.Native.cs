@@ -47,14 +47,7 @@ namespace Cysharp.Threading.Tasks
                 IntPtr klass = NestedGenericClass<T>("<Unwrap>d__33`1");
                 Il2CppClassPointerStore<_Unwrap_d__33<T>>.NativeClassPtr = klass;
                 IL2CPP.il2cpp_runtime_class_init(klass);
-                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
-                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(klass, "<>t__builder");
-                NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(klass, "task");
-                NativeFieldInfoPtr_continueOnCapturedContext = IL2CPP.GetIl2CppField(klass, "continueOnCapturedContext");
-                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(klass, "<>u__1");
-                NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(klass, "<>u__2");
                 NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
-                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
             }
 
             public _Unwrap_d__33(IntPtr pointer)
