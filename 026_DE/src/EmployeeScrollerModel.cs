@@ -8,7 +8,7 @@ using De.Scenes;
 public partial class EmployeeScrollerModel : BaseScrollerModel<EmployeeCardModel>
 {
     /// <summary> モード </summary>
-    public R3.ReadOnlyReactiveProperty<EmployeeScrollerMode> Mode;
+    public R3.ReadOnlyReactiveProperty<EmployeeScrollerMode> Mode => NativeMember.Object<EmployeeScrollerModel, R3.ReadOnlyReactiveProperty<EmployeeScrollerMode>>(this, "get_Mode", "R3.ReadOnlyReactiveProperty<EmployeeScrollerMode>");
 
     /// <summary> 浄化クリック通知 </summary>
     public Subject<EmployeeCardModel> OnCleansingClick = new Subject<EmployeeCardModel>();
