@@ -7,8 +7,7 @@ namespace VContainer.Unity
     public static class AwaitableExtensions
     {
         /// <summary>
-        /// Handle to the native static Forget method; it is read below but never assigned in this
-        /// class.
+        /// Handle to the native static Forget method, looked up by name in the static constructor.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_Forget_Public_Static_Awaitable_Awaitable_EntryPointExceptionHandler_0;
 
