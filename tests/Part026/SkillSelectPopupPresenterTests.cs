@@ -15,7 +15,8 @@ namespace Game.Tests.Part026;
 /// <summary>The skill select popup opened as the popup manager opens it, then driven as the input system runs its
 /// handler: the open shows the player's first skill number, puts the cursor on the focused cell and its key guide;
 /// Right moves from the left column (1 to 2) with the change sound; Up past the player's first skill slot stays put
-/// with the fail sound; Cancel outside a level-up saves the skills, plays the clear sound, toasts and closes.</summary>
+/// with the fail sound; Down onto a cooldown slot is refused without a move or a sound; Cancel outside a level-up saves
+/// the skills, plays the clear sound, toasts and closes.</summary>
 public unsafe class SkillSelectPopupPresenterTests
 {
     private readonly List<string> calls = new();
@@ -58,7 +59,7 @@ public unsafe class SkillSelectPopupPresenterTests
         var cells = Native.New<Il2CppSystem.Collections.Generic.List<SkillSlotModel>>();
         var cellPointers = new List<IntPtr>();
         for (int i = 0; i < 7; i++)
-            cellPointers.Add(Native.New<SkillSlotModel>().Pointer);
+            cellPointers.Add(new SkillSlotModel { SlotType = i == 4 ? SkillSlotType.Cooldown : SkillSlotType.Active }.Pointer);
         Il2CppRuntimeHost.Register(Method<SkillSelectScrollerModel>("GetMyCells", "System.Collections.Generic.List<SkillSlotModel>"), (instance, args) => instance == scroller.Pointer ? cells.Pointer : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<SkillSlotModel>>("get_Count", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(cellPointers.Count));
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<SkillSlotModel>>("get_Item", "T", "System.Int32"), (instance, args) => cellPointers[*(int*)((IntPtr*)args)[0]]);
@@ -104,7 +105,7 @@ public unsafe class SkillSelectPopupPresenterTests
 
         presenter.OpenAsync();
         typeof(SkillSelectPopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
-        foreach (var name in new[] { "Right", "Up", "Cancel" })
+        foreach (var name in new[] { "Right", "Up", "Down", "Cancel" })
         {
             pressed = actions[name];
             new Il2CppSystem.Action<InputAction.CallbackContext>(handler).Invoke(context);
