@@ -42,11 +42,13 @@ public unsafe partial class InventoryGoodsSlotModel
 
     /// <summary>The members StashScrollerPresenter calls (native constructor, methods, getters and event accessors looked up
     /// by name): a slot model for a stash slot, its index and quality, its lock, investable, highlight and selection state,
-    /// and the pointer enter and exit events.</summary>
+    /// and the pointer enter and exit events. Bound (as a plain model made with new is), so that native code hands back
+    /// this model with its slot base's state.</summary>
     public InventoryGoodsSlotModel(int index, GoodsSlot goodsSlot, int layout)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr))
     {
         NativeMember.Call(Method(".ctor", "System.Void", "System.Int32", "GoodsSlot", "System.Int32"), this, (System.IntPtr)(&index), IL2CPP.Il2CppObjectBaseToPtr(goodsSlot), (System.IntPtr)(&layout));
+        Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
     }
 
     /// <summary>A slot model of the goods slot in the layout (the native constructor the wrapper looks up), which
@@ -55,6 +57,7 @@ public unsafe partial class InventoryGoodsSlotModel
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr))
     {
         NativeMember.Call(NativeMethodInfoPtr__ctor_Public_Void_GoodsSlot_ELayout_0, this, IL2CPP.Il2CppObjectBaseToPtr(goodsSlot), (System.IntPtr)(&layout));
+        Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
     }
 
     public int Index => NativeMember.Unbox<int>(NativeMember.Call(Method("get_Index", "System.Int32"), this));
