@@ -1,6 +1,6 @@
 // The rest of ArtifactDealSlotPresenter: its native class and the members its file reads and does not hold: the canvas
-// group of its view (its own, kept once added), whether its frame is the negative one (native getter looked up by name),
-// and the outline switch, written on its view's two outlines.
+// group of its view (its own, kept once added), whether its frame is the negative one (its view shows the negative-prefix
+// frame), and the outline switch, written on its view's two outlines.
 using System;
 using System.Threading;
 using Cysharp.Threading.Tasks;
@@ -16,10 +16,7 @@ public partial class ArtifactDealSlotPresenter
 
     private CanvasGroup CanvasGroupView { get; set; }
 
-    private bool IsNegativeFrame => NativeMember.Unbox<bool>(Call("get_IsNegativeFrame", "System.Boolean"));
-
-    private IntPtr Call(string name, string returnType, string[] argTypes = null, params IntPtr[] args) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArtifactDealSlotPresenter>.NativeClassPtr, false, name, returnType, argTypes ?? new string[0]), this, args);
+    private bool IsNegativeFrame => _view.FrameNegativePrefix.gameObject.activeSelf;
 
     /// <summary>At most one outline shows: both of the view's outlines go off, then the one given comes on unless
     /// forOff (so turning the matched one off clears the negative-frame one too). The switch is immediate.</summary>

@@ -1,17 +1,18 @@
 using System;
+using System.Collections.Generic;
 using EnhancedUI.EnhancedScroller;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using UnityEngine.UI;
 
 namespace De.Scenes;
 
 /// <summary>
-/// The rest of BaseScrollerPresenter that its subclasses use: its native class (the generic class
-/// closed over TSlot), the bodies of the scroller members (the base class's own native methods, no
-/// virtual lookup, which is what a subclass that does not override them, or calls base, gets), the
-/// orientation, teardown, select and deselect hooks they override, and the constructors the plain
-/// and the generated scrollers chain to.
+/// The rest of BaseScrollerPresenter that its subclasses use: its native class (the generic class closed over TSlot),
+/// the scroller members' bodies for a subclass that does not override them (or calls base), written on the injected
+/// model and the scroller component, the orientation, teardown, select and deselect hooks they override, and the
+/// constructors the plain and the generated scrollers chain to.
 /// </summary>
 public abstract unsafe partial class BaseScrollerPresenter<TSlot>
 {
@@ -42,43 +43,44 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
     {
     }
 
-    public virtual partial BaseScrollerModel<TSlot> ScrollerModel
+    /// <summary>The model handed to OnInject.</summary>
+    private BaseScrollerModel<TSlot> _scrollerModel;
+
+    /// <summary>The scroller's model: the one injected (a subclass that keeps its own model answers with it).</summary>
+    public virtual partial BaseScrollerModel<TSlot> ScrollerModel { get => _scrollerModel; }
+
+    /// <summary>Keeps the model (CampaignScrollerPresenter's OnInject hands it here first).</summary>
+    public void OnInject(BaseScrollerModel<TSlot> model) => _scrollerModel = model;
+
+    /// <summary>The scroller's model under the name HorizontalScrollerPresenter reads it by (its cells per item).</summary>
+    public BaseScrollerModel<TSlot> SlotModel => ScrollerModel;
+
+    /// <summary>The engine's start: the scroller is the EnhancedScroller component beside the presenter.</summary>
+    protected override void Awake()
     {
-        get
-        {
-            IntPtr result = Invoke("get_ScrollerModel", "BaseScrollerModel<TSlot>", null);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseScrollerModel<TSlot>>(result);
-        }
+        base.Awake();
+        Scroller = GetComponent<EnhancedUI.EnhancedScroller.EnhancedScroller>();
     }
 
-    public virtual partial int GetColumnCount() => Int32(Invoke("GetColumnCount", "System.Int32", null));
+    /// <summary>Slots per row: the model's column count (as SkillSelectScrollerPresenter and StashScrollerPresenter read it).</summary>
+    public virtual partial int GetColumnCount() => ScrollerModel.ColumnCount;
 
-    public virtual partial int GetItemCount() => Int32(Invoke("GetItemCount", "System.Int32", null));
+    /// <summary>The slots to lay out: the model's slot models.</summary>
+    public virtual partial int GetItemCount() => ScrollerModel.Models.Length;
 
-    public virtual partial int GetNumberOfCells(EnhancedUI.EnhancedScroller.EnhancedScroller scroller)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(scroller);
-        return Int32(Invoke("GetNumberOfCells", "System.Int32", args, "EnhancedUI.EnhancedScroller.EnhancedScroller"));
-    }
+    /// <summary>The rows: the items over the columns, a partial last row counting as one (7 items in 3 columns give 3 rows);
+    /// no columns divide by zero, which HorizontalScrollerPresenter guards.</summary>
+    public virtual partial int GetNumberOfCells(EnhancedUI.EnhancedScroller.EnhancedScroller scroller) => (GetItemCount() + GetColumnCount() - 1) / GetColumnCount();
 
+    /// <summary>A row's extent along the scroll axis: that of the scroller's cell template (the first cell view under it).</summary>
     public virtual partial float GetCellViewSize(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex)
     {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(scroller);
-        args[1] = (IntPtr)(&dataIndex);
-        return *(float*)IL2CPP.il2cpp_object_unbox(Invoke("GetCellViewSize", "System.Single", args, "EnhancedUI.EnhancedScroller.EnhancedScroller", "System.Int32"));
+        Vector2 size = GetComponentInChildren<EnhancedScrollerCellView>().GetComponent<RectTransform>().rect.size;
+        return IsHorizontal ? size.x : size.y;
     }
 
-    public virtual partial EnhancedScrollerCellView GetCellView(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex)
-    {
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(scroller);
-        args[1] = (IntPtr)(&dataIndex);
-        args[2] = (IntPtr)(&cellIndex);
-        IntPtr result = Invoke("GetCellView", "EnhancedUI.EnhancedScroller.EnhancedScrollerCellView", args, "EnhancedUI.EnhancedScroller.EnhancedScroller", "System.Int32", "System.Int32");
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<EnhancedScrollerCellView>(result);
-    }
+    public virtual partial EnhancedScrollerCellView GetCellView(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex) =>
+        GetCellView<EnhancedScrollerCellView, TSlot>(scroller, dataIndex, cellIndex);
 
     /// <summary>The select and deselect responses of a cell, which the subclasses supply; the base has none.</summary>
     protected virtual partial void OnSelect(int index)
@@ -89,70 +91,23 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
     {
     }
 
-    /// <summary>The native ScrollTo (looked up by name): scrolls to the data index with the tween and speed given.</summary>
-    public void ScrollTo(int dataIndex, float offset, EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType tweenType, float tweenSpeed)
-    {
-        IntPtr* args = stackalloc IntPtr[4];
-        args[0] = (IntPtr)(&dataIndex);
-        args[1] = (IntPtr)(&offset);
-        args[2] = (IntPtr)(&tweenType);
-        args[3] = (IntPtr)(&tweenSpeed);
-        Invoke("ScrollTo", "System.Void", args, "System.Int32", "System.Single", "EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType", "System.Single");
-    }
+    /// <summary>Scrolls the scroller to the data index, tweened (the engine's jump).</summary>
+    public void ScrollTo(int dataIndex, float offset, EnhancedUI.EnhancedScroller.EnhancedScroller.TweenType tweenType, float tweenSpeed) =>
+        Scroller.JumpToDataIndex(dataIndex, offset, 0f, true, tweenType, tweenSpeed);
 
     /// <summary>The scroller under its field's name (SkillSelectScrollerPresenter reads it so): the same value as Scroller.</summary>
     protected EnhancedUI.EnhancedScroller.EnhancedScroller _scroller => Scroller;
 
-    /// <summary>The native generic GetCellView&lt;TCell, TModel&gt; (looked up by name): the cell view of that type for the
-    /// row, bound to its slot model.</summary>
-    protected EnhancedScrollerCellView GetCellView<TCell, TModel>(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex) where TCell : EnhancedScrollerCellView
-    {
-        IntPtr method = NativeGeneric.Close<TCell, TModel>(Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr, "GetCellView", "EnhancedUI.EnhancedScroller.EnhancedScrollerCellView", "EnhancedUI.EnhancedScroller.EnhancedScroller", "System.Int32", "System.Int32");
-        return NativeMember.Wrap<EnhancedScrollerCellView>(NativeMember.Call(method, this, IL2CPP.Il2CppObjectBaseToPtr(scroller), (IntPtr)(&dataIndex), (IntPtr)(&cellIndex)));
-    }
+    /// <summary>A row's cell view of type TCell: the scroller recycles or copies the cell template of that type under it.</summary>
+    protected EnhancedScrollerCellView GetCellView<TCell, TModel>(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex) where TCell : EnhancedScrollerCellView =>
+        scroller.GetCellView(GetComponentInChildren<TCell>());
 
-    /// <summary>The base class's own native OnInject (CampaignScrollerPresenter's OnInject calls it first).</summary>
-    public void OnInject(BaseScrollerModel<TSlot> model)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(model);
-        Invoke("OnInject", "System.Void", args, "BaseScrollerModel<TSlot>");
-    }
+    /// <summary>The slots' controls: the active ones under the scroller, in cell order.</summary>
+    public IList<Selectable> Selectables => GetComponentsInChildren<Selectable>(false);
 
-    /// <summary>The scroller's slot model (HorizontalScrollerPresenter reads its cells per item).</summary>
-    public BaseScrollerModel<TSlot> SlotModel
-    {
-        get
-        {
-            IntPtr result = Invoke("get_SlotModel", "BaseScrollerModel<TSlot>", null);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseScrollerModel<TSlot>>(result);
-        }
-    }
+    /// <summary>Hands the rebuilt cells to the enhanced scroller.</summary>
+    public void SetEnhancedScroller() => Scroller.ReloadData();
 
-    /// <summary>The slots' controls, in cell order.</summary>
-    public Il2CppSystem.Collections.Generic.IList<UnityEngine.UI.Selectable> Selectables
-    {
-        get
-        {
-            IntPtr result = Invoke("get_Selectables", "System.Collections.Generic.IList<UnityEngine.UI.Selectable>", null);
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<UnityEngine.UI.Selectable>>(result);
-        }
-    }
-
-    /// <summary>Hands the cells to the enhanced scroller again.</summary>
-    public void SetEnhancedScroller() => Invoke("SetEnhancedScroller", "System.Void", null);
-
-    /// <summary>The native field speed (looked up by name): the speed TextSlotScrollerPresenter scrolls at.</summary>
+    /// <summary>The native field speed (looked up by name): the speed TextSlotScrollerPresenter scrolls at, set in the inspector.</summary>
     public float speed => NativeMember.Value<float>(this, NativeFieldInfoPtr_speed);
-
-    /// <summary>Runs the base class's own native method of that name on this scroller.</summary>
-    private unsafe IntPtr Invoke(string name, string returnType, IntPtr* args, params string[] argTypes)
-    {
-        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseScrollerPresenter<TSlot>>.NativeClassPtr, false, name, returnType, argTypes);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result;
-    }
-
-    private static unsafe int Int32(IntPtr boxed) => *(int*)IL2CPP.il2cpp_object_unbox(boxed);
 }

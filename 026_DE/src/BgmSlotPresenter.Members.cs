@@ -1,5 +1,5 @@
 // The rest of BgmSlotPresenter: its native class and the play handler it hands its view, which its file calls and does
-// not hold (the native OnPlay, looked up by name).
+// not hold: a press of the slot's play button is the slot's click (its model's OnClick, which the BGM popup takes up).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -10,5 +10,5 @@ public partial class BgmSlotPresenter
         Il2CppClassPointerStore<BgmSlotPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "BgmSlotPresenter");
     }
 
-    private void OnPlay() => NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BgmSlotPresenter>.NativeClassPtr, false, "OnPlay", "System.Void"), this);
+    private void OnPlay() => _model.TriggerClick();
 }

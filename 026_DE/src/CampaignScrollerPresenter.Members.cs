@@ -1,6 +1,6 @@
 // The rest of CampaignScrollerPresenter: its native class and the pointer constructor (CampaignListPanelView hands it out
-// as its scroller), and the scroller members it reads that no base lists: its orientation and scroller view (native
-// getters looked up by name), its cell size and its visibility stream (native fields looked up by name).
+// as its scroller), and the scroller members it reads that no base lists: its scroller view (the ScrollderView component
+// beside it) and that view's orientation, its cell size and its visibility stream (native fields looked up by name).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -27,16 +27,9 @@ public partial class CampaignScrollerPresenter
     {
     }
 
-    public unsafe ScrollderView.Orientation Orientation => (ScrollderView.Orientation)(*(int*)IL2CPP.il2cpp_object_unbox(InvokeCampaignScroller("get_Orientation", "ScrollderView+Orientation")));
+    public ScrollderView.Orientation Orientation => ScrollderView.orientation;
 
-    public ScrollderView ScrollderView
-    {
-        get
-        {
-            IntPtr result = InvokeCampaignScroller("get_ScrollderView", "ScrollderView");
-            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ScrollderView>(result);
-        }
-    }
+    public ScrollderView ScrollderView => GetComponent<ScrollderView>();
 
     public unsafe Vector2 cellSize => *(Vector2*)CampaignScrollerField(NativeFieldInfoPtr_cellSize);
 
@@ -51,12 +44,4 @@ public partial class CampaignScrollerPresenter
 
     private unsafe byte* CampaignScrollerField(IntPtr field) =>
         (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
-
-    private unsafe IntPtr InvokeCampaignScroller(string name, string returnType)
-    {
-        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CampaignScrollerPresenter>.NativeClassPtr, false, name, returnType);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result;
-    }
 }

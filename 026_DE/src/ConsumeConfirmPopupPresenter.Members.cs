@@ -1,12 +1,11 @@
 // The members of ConsumeConfirmPopupPresenter (De.Scenes.dll) that ConsumeConfirmPopupPresenter.cs calls and does not
-// declare: its resolver Container (native getter of its own class, looked up by name), and OnNavigate and UnInputEnabled,
+// declare: its resolver Container (the game's shared container, as PetHudPresenter resolves from it), and OnNavigate and UnInputEnabled,
 // written on its view and input; and GameCommon, whose IsFocusInputField it reads and no file names. A class GameCommon
 // can't stand in the global namespace beside the namespace GameCommon, so it stands here, where the presenter's reads
 // find it (its native class looked up by name; assembly inferred).
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine.EventSystems;
-using VContainer;
 
 public partial class ConsumeConfirmPopupPresenter
 {
@@ -15,7 +14,7 @@ public partial class ConsumeConfirmPopupPresenter
         Il2CppClassPointerStore<ConsumeConfirmPopupPresenter>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ConsumeConfirmPopupPresenter");
     }
 
-    private IObjectResolver Container => NativeMember.Object<ConsumeConfirmPopupPresenter, IObjectResolver>(this, "get_Container", "VContainer.IObjectResolver");
+    private Container Container => Container.Instance;
 
     private static class GameCommon
     {

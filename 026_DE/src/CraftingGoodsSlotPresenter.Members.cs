@@ -1,5 +1,5 @@
 // The members of CraftingGoodsSlotPresenter (De.Scenes.dll) that CraftingGoodsSlotPresenter.cs calls and does not
-// declare: Content (a native getter of its own class, looked up by name, and the class pointer it needs), SetImageColor
+// declare: Content (the slot's own transform, which its view is made under), its class pointer, SetImageColor
 // and OnUpdateUis, written on its view, model and player; _disposables, read under that name, is the slot's Disposable
 // that BaseSlotPresenter holds.
 using Il2CppInterop.Runtime;
@@ -16,7 +16,7 @@ public partial class CraftingGoodsSlotPresenter
 
     private CompositeDisposable _disposables => Disposable;
 
-    private Transform Content => NativeMember.Object<CraftingGoodsSlotPresenter, Transform>(this, "get_Content", "UnityEngine.Transform");
+    private Transform Content => transform;
 
     private void SetImageColor(Image image, Color color) => image.color = color;
 

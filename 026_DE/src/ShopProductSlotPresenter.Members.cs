@@ -1,6 +1,6 @@
 // What De.Scenes.dll's ShopProductSlotPresenter lacks in its first-commit file: its native class, the pointer
-// constructor, the native fields m_root and m_button and OnButtonLayoutChanged (native, looked up by name), and
-// SetPositionIndex and SetSelectState, written on the slot's transform and button.
+// constructor, the inspector-set native fields m_root and m_button (looked up by name), and OnButtonLayoutChanged,
+// SetPositionIndex and SetSelectState, written on the slot's model, transform and button.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -26,18 +26,15 @@ public unsafe partial class ShopProductSlotPresenter
 
     private LayoutCheckButton m_button => NativeMember.Object<LayoutCheckButton>(this, NativeFieldInfoPtr_m_button);
 
-    private static IntPtr Method(string name, params string[] argTypes) =>
-        IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, name, "System.Void", argTypes);
+    /// <summary>When the button's layout changes the slot takes its place in its column again.</summary>
+    private void OnButtonLayoutChanged() => SetPositionIndex(_model.IsFirstEachColumn ? 0 : 1);
 
-    private void OnButtonLayoutChanged() => NativeMember.Call(Method("OnButtonLayoutChanged"), this);
+    /// <summary>What ShopProductPanelPresenter reads on each slot presenter: the slot's view under both its names and its model.</summary>
+    public ShopProductSlotView SlotView => _view;
 
-    /// <summary>What ShopProductPanelPresenter reads on each slot presenter (native getters, looked up by name): the slot's view
-    /// under both its names and its model.</summary>
-    public ShopProductSlotView SlotView => NativeMember.Wrap<ShopProductSlotView>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_SlotView", "ShopProductSlotView"), this));
+    public ShopProductSlotView ProductSlotView => _view;
 
-    public ShopProductSlotView ProductSlotView => NativeMember.Wrap<ShopProductSlotView>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_ProductSlotView", "ShopProductSlotView"), this));
-
-    public new ShopProductSlotModel Model => NativeMember.Wrap<ShopProductSlotModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShopProductSlotPresenter>.NativeClassPtr, false, "get_Model", "ShopProductSlotModel"), this));
+    public new ShopProductSlotModel Model => _model;
 
     /// <summary>The slot's place among its column's siblings: 0 for the first of each column, 1 for the others.</summary>
     private void SetPositionIndex(int index) => transform.SetSiblingIndex(index);

@@ -1,6 +1,6 @@
 // Stand-in for what SquadPageJoinedPanelPresenter.cs (the class's only copy) lacks as a native wrapper: its class pointer, the pointer
-// constructor its native callers need, and the native handlers OnGamePlayerAdded/OnGamePlayerRemoved that it subscribes but does not
-// declare (looked up by name).
+// constructor its native callers need, and the handlers OnGamePlayerAdded/OnGamePlayerRemoved that it subscribes but does not
+// declare: a player joining or leaving rebuilds the member cards from the players present.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -16,9 +16,7 @@ public partial class SquadPageJoinedPanelPresenter
     {
     }
 
-    private void OnGamePlayerAdded(UniRx.DictionaryAddEvent<ulong, GamePlayer> e) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquadPageJoinedPanelPresenter>.NativeClassPtr, false, "OnGamePlayerAdded", "System.Void", "UniRx.DictionaryAddEvent<System.UInt64,GamePlayer>"), this, IL2CPP.Il2CppObjectBaseToPtr(e));
+    private void OnGamePlayerAdded(UniRx.DictionaryAddEvent<ulong, GamePlayer> e) => UpdateMemberCards();
 
-    private void OnGamePlayerRemoved(UniRx.DictionaryRemoveEvent<ulong, GamePlayer> e) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquadPageJoinedPanelPresenter>.NativeClassPtr, false, "OnGamePlayerRemoved", "System.Void", "UniRx.DictionaryRemoveEvent<System.UInt64,GamePlayer>"), this, IL2CPP.Il2CppObjectBaseToPtr(e));
+    private void OnGamePlayerRemoved(UniRx.DictionaryRemoveEvent<ulong, GamePlayer> e) => UpdateMemberCards();
 }

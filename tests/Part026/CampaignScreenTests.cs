@@ -11,7 +11,7 @@ namespace Game.Tests.Part026;
 
 /// <summary>The campaign screens, run as the engine runs them, the host answering the native calls: the list panel
 /// releases its input group and close-button target when destroyed; the complete popup, opened, closes through its view
-/// with its own model when its animation ends; the scroller keeps the cell extent along its scroll axis; the campaign popup's
+/// with its own model when its animation ends; the scroller keeps the cell extent along its scroller view's axis; the campaign popup's
 /// right tab moves from the last category toggle that is on back round to the first category (Story), whose toggle
 /// alone is turned on.</summary>
 public unsafe class CampaignScreenTests
@@ -86,8 +86,12 @@ public unsafe class CampaignScreenTests
     public void ScrollerKeepsTheCellExtentAlongItsScrollAxis(int orientation, float cellSize)
     {
         var presenter = Native.New<CampaignScrollerPresenter>();
-        Il2CppRuntimeHost.Register(Method<CampaignScrollerPresenter>("get_Orientation", "ScrollderView+Orientation"),
-            (instance, args) => Il2CppRuntimeHost.Box(orientation));
+        // The scroller view beside it, its orientation set in the inspector.
+        var scrollerView = Native.New<ScrollderView>();
+        *(int*)(scrollerView.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScrollderView>.NativeClassPtr, "orientation"))) = orientation;
+        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponent", "T"), Il2CppClassPointerStore<ScrollderView>.NativeClassPtr),
+            (instance, args) => instance == presenter.Pointer ? scrollerView.Pointer : IntPtr.Zero);
         *(Vector2*)(presenter.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CampaignScrollerPresenter>.NativeClassPtr, "cellSize"))) = new Vector2(120f, 48f);
 
         presenter.OnInject(Native.New<CampaignScrollerModel>());

@@ -40,9 +40,9 @@ public unsafe class ConfirmPopupPresenterTests
         Il2CppRuntimeHost.Register(Method<Button>("get_onClick", "UnityEngine.UI.Button+ButtonClickedEvent"), (instance, args) => instance == view.cancel_Button.Pointer ? clicked.Pointer : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<UnityEngine.Events.UnityEvent>("Invoke", "System.Void"), (instance, args) => { if (instance == clicked.Pointer) calls.Add("Invoke"); return IntPtr.Zero; });
         // The action asset is not laid out here: any native object stands for it, as only its map getter is called.
-        IntPtr resolver = Native.New<VContainer.IObjectResolver>().Pointer, inputs = Native.New<Il2CppSystem.Object>().Pointer;
-        Il2CppRuntimeHost.Register(Method<ConsumeConfirmPopupPresenter>("get_Container", "VContainer.IObjectResolver"), (instance, args) => resolver);
-        Il2CppRuntimeHost.Register(Method<VContainer.IObjectResolver>("Resolve", "System.Object", "System.Type"), (instance, args) => Native.New<GameInputManager>().Pointer);
+        IntPtr container = Native.New<Container>().Pointer, inputs = Native.New<Il2CppSystem.Object>().Pointer;
+        Il2CppRuntimeHost.Register(Method<Container>("get_Instance", "Container"), (instance, args) => container);
+        Il2CppRuntimeHost.Register(NativeGeneric.Close<GameInputManager>(Il2CppClassPointerStore<Container>.NativeClassPtr, "Resolve", "T"), (instance, args) => instance == container ? Native.New<GameInputManager>().Pointer : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<GameInputManager>("get_PlayerInputs", "InputActions"), (instance, args) => inputs);
         Il2CppRuntimeHost.Register(Method<InputActions>("get_UI", "InputActions+UiActions"), (instance, args) => Native.New<InputActions.UiActions>().Pointer);
         Il2CppRuntimeHost.Register((IntPtr)typeof(InputActions.UiActions).GetField("NativeMethodInfoPtr_Disable_Public_Void_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null),

@@ -42,6 +42,19 @@ namespace EnhancedUI.EnhancedScroller
             NativeMember.Call<EnhancedScroller>(this, "JumpToDataIndex", "System.Void", args, "System.Int32");
         }
 
+        /// <summary>The tweened jump BaseScrollerPresenter.ScrollTo makes (the library's offsets, spacing, tween and time).</summary>
+        public unsafe void JumpToDataIndex(int dataIndex, float scrollerOffset, float cellOffset, bool useSpacing, TweenType tweenType, float tweenTime)
+        {
+            void** args = stackalloc void*[6];
+            args[0] = &dataIndex;
+            args[1] = &scrollerOffset;
+            args[2] = &cellOffset;
+            args[3] = &useSpacing;
+            args[4] = &tweenType;
+            args[5] = &tweenTime;
+            NativeMember.Call<EnhancedScroller>(this, "JumpToDataIndex", "System.Void", args, "System.Int32", "System.Single", "System.Single", "System.Boolean", "EnhancedUI.EnhancedScroller.EnhancedScroller+TweenType", "System.Single");
+        }
+
         /// <summary>The members RoomDifficultyPopupPresenter calls (native, looked up by name).</summary>
         public void ReloadData() => NativeMember.Call<EnhancedScroller>(this, "ReloadData", "System.Void");
 

@@ -1,6 +1,6 @@
 // What De.Scenes.dll's SkillSelectScrollerPresenter lacks in its first-commit file: its native class, the pointer
 // constructor through which the engine's component is seen, and OnClickSkillSelectInfoSlot, the click handler its
-// OnInject hands the model (the native method, looked up by name).
+// OnInject hands the model: the clicked entry becomes the model's focused one.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -18,6 +18,5 @@ public partial class SkillSelectScrollerPresenter
     {
     }
 
-    private void OnClickSkillSelectInfoSlot(SkillSelectInfoSlotModel slotModel) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkillSelectScrollerPresenter>.NativeClassPtr, false, "OnClickSkillSelectInfoSlot", "System.Void", "SkillSelectInfoSlotModel"), this, IL2CPP.Il2CppObjectBaseToPtr(slotModel));
+    private void OnClickSkillSelectInfoSlot(SkillSelectInfoSlotModel slotModel) => _model.FocusedIndex = _model._infos.IndexOf(slotModel);
 }
