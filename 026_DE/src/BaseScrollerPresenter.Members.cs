@@ -72,10 +72,11 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
     /// no columns divide by zero, which HorizontalScrollerPresenter guards.</summary>
     public virtual partial int GetNumberOfCells(EnhancedUI.EnhancedScroller.EnhancedScroller scroller) => (GetItemCount() + GetColumnCount() - 1) / GetColumnCount();
 
-    /// <summary>A row's extent along the scroll axis: that of the scroller's cell template (the first cell view under it).</summary>
+    /// <summary>A row's extent along the scroll axis: that of the scroller's cell template (the first cell view under it,
+    /// inactive ones too).</summary>
     public virtual partial float GetCellViewSize(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex)
     {
-        Vector2 size = GetComponentInChildren<EnhancedScrollerCellView>().GetComponent<RectTransform>().rect.size;
+        Vector2 size = gameObject.GetComponentInChildren<EnhancedScrollerCellView>(true).GetComponent<RectTransform>().rect.size;
         return IsHorizontal ? size.x : size.y;
     }
 
@@ -100,7 +101,7 @@ public abstract unsafe partial class BaseScrollerPresenter<TSlot>
 
     /// <summary>A row's cell view of type TCell: the scroller recycles or copies the cell template of that type under it.</summary>
     protected EnhancedScrollerCellView GetCellView<TCell, TModel>(EnhancedUI.EnhancedScroller.EnhancedScroller scroller, int dataIndex, int cellIndex) where TCell : EnhancedScrollerCellView =>
-        scroller.GetCellView(GetComponentInChildren<TCell>());
+        scroller.GetCellView(gameObject.GetComponentInChildren<TCell>(true));
 
     /// <summary>The slots' controls: the active ones under the scroller, in cell order.</summary>
     public IList<Selectable> Selectables => GetComponentsInChildren<Selectable>(false);
