@@ -243,8 +243,7 @@ public static unsafe class Il2CppRuntimeHost
     {
         for (var t = klass.Managed?.BaseType; t != null && t != typeof(object) && t != typeof(Il2CppObjectBase) && t != typeof(ValueType); t = t.BaseType)
         {
-            var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(t);
-            var handle = (IntPtr)store.GetProperty(nameof(Il2CppClassPointerStore<object>.NativeClassPtr)).GetValue(null);
+            var handle = ClassPointerOf(t);
             if (handle != IntPtr.Zero && handle != klass.Handle && Classes.TryGetValue(handle, out var parent))
                 return parent;
         }
@@ -256,11 +255,15 @@ public static unsafe class Il2CppRuntimeHost
     {
         for (var t = type; t != null; t = t.BaseType)
         {
-            var handle = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty(nameof(Il2CppClassPointerStore<object>.NativeClassPtr)).GetValue(null);
+            var handle = ClassPointerOf(t);
             if (handle != IntPtr.Zero) return handle;
         }
         throw new InvalidOperationException($"{type} has no native class.");
     }
+
+    /// <summary>Il2CppClassPointerStore&lt;T&gt;.NativeClassPtr of the managed type.</summary>
+    private static IntPtr ClassPointerOf(Type type) =>
+        (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty(nameof(Il2CppClassPointerStore<object>.NativeClassPtr)).GetValue(null);
 
     /// <summary>Lays out the class's instance fields after its base class's, once; returns the
     /// instance size, header included.</summary>
