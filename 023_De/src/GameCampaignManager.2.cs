@@ -21,7 +21,7 @@ public partial class GameCampaignManager : MonoBase
     private GamePlayerManager _playerManager;
 
     public int CampaignId { get; } = 0;
-    public Dictionary<int, CampaignTask> CampaignTasks { get; private set; } = new Dictionary<int, CampaignTask>();
+    public Il2CppSystem.Collections.Generic.Dictionary<int, CampaignTask> CampaignTasks => NativeMember.Object<GameCampaignManager, Il2CppSystem.Collections.Generic.Dictionary<int, CampaignTask>>(this, "get_CampaignTasks", "System.Collections.Generic.Dictionary<System.Int32,CampaignTask>");
 
     public Subject<(int campaignId, EDifficulty difficulty, EAnomalyType anomalyType)> OnCampaignVoteStarted { get; } = new();
     public Subject<Unit> OnCampaignVoteCancelled { get; } = new();

@@ -42,7 +42,7 @@ public partial class PlayerManager : MonoBase
     public static int MaxSlotCount { get; }
     public AccountContext _accountContext { get; set; } = null;
     public ReactiveProperty<int> RxPlayerSlotIndex { get; set; } = null;
-    public Subject<int> OnPlayerSlotUpdated { get; set; } = null;
+    public Subject<int> OnPlayerSlotUpdated { get => NativeMember.Object<Subject<int>>(this, NativeFieldInfoPtr_OnPlayerSlotUpdated); set => NativeMember.Value<System.IntPtr>(this, NativeFieldInfoPtr_OnPlayerSlotUpdated) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value); }
 
     public Subject<Il2CppSystem.ValueTuple<EGoodsType, int, bool>> OnGoodsMarkChanged { get; set; } = null;
     public Subject<int> OnEquipmentCollected { get; set; } = null;

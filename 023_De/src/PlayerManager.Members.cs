@@ -86,6 +86,7 @@ public partial class PlayerManager
         NativeFieldInfoPtr_I = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "I");
         NativeFieldInfoPtr_OnSyncSpawnEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "OnSyncSpawnEvent");
         NativeFieldInfoPtr_MyPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "MyPlayer");
+        NativeFieldInfoPtr_OnPlayerSlotUpdated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "OnPlayerSlotUpdated");
 	}
 
     public static unsafe PlayerManager I

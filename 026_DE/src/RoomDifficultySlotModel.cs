@@ -4,12 +4,12 @@ using UniRx;
 
 public partial class RoomDifficultySlotModel : Model
 {
-    public ERoomDifficulty RoomDifficulty { get; set; }
+    public ERoomDifficulty RoomDifficulty => NativeMember.Value<RoomDifficultySlotModel, ERoomDifficulty>(this, "get_RoomDifficulty", "GameCommon.Enum.ERoomDifficulty");
 
     /// <summary>
     /// Selection state the presenter watches to tint the slot.
     /// </summary>
-    public ReactiveProperty<bool> RxIsSelected { get; set; }
+    public ReactiveProperty<bool> RxIsSelected => NativeMember.Object<RoomDifficultySlotModel, ReactiveProperty<bool>>(this, "get_RxIsSelected", "UniRx.ReactiveProperty<System.Boolean>");
 
-    public Subject<RoomDifficultySlotModel> OnSlotClick { get; set; }
+    public Subject<RoomDifficultySlotModel> OnSlotClick => NativeMember.Object<RoomDifficultySlotModel, Subject<RoomDifficultySlotModel>>(this, "get_OnSlotClick", "UniRx.Subject<RoomDifficultySlotModel>");
 }

@@ -67,9 +67,17 @@ public unsafe class HudQuestSlotPresenterTests
         var achieved = Task(2, collected);
         var idle = Task(3, false);
         var manager = Native.New<GameCampaignManager>();
-        manager.CampaignTasks[1] = available;
-        manager.CampaignTasks[2] = achieved;
-        manager.CampaignTasks[3] = idle;
+        // The manager's own tasks: its native dictionary, walked through its values.
+        var tasks = new[] { available, achieved, idle };
+        var dictionary = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, CampaignTask>>();
+        var values = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, CampaignTask>.ValueCollection>();
+        var walk = Native.New<Il2CppSystem.Collections.Generic.IEnumerator<CampaignTask>>();
+        int at = -1;
+        Answer<GameCampaignManager>("get_CampaignTasks", "System.Collections.Generic.Dictionary<System.Int32,CampaignTask>", (instance, args) => instance == manager.Pointer ? dictionary.Pointer : IntPtr.Zero);
+        Answer<Il2CppSystem.Collections.Generic.Dictionary<int, CampaignTask>>("get_Values", "System.Collections.Generic.Dictionary`2+ValueCollection", (instance, args) => values.Pointer);
+        Answer<Il2CppSystem.Collections.Generic.Dictionary<int, CampaignTask>.ValueCollection>("GetEnumerator", "System.Collections.Generic.IEnumerator<TValue>", (instance, args) => walk.Pointer);
+        Answer<Il2CppSystem.Collections.IEnumerator>("MoveNext", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box(++at < tasks.Length));
+        Answer<Il2CppSystem.Collections.Generic.IEnumerator<CampaignTask>>("get_Current", "T", (instance, args) => tasks[at].Pointer);
         Answer<GameCampaignManager>("IsNowAvailable", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box((IntPtr)args[0] == available.Pointer), "CampaignTask");
         Answer<GameCampaignManager>("IsNowAchieved", "System.Boolean", (instance, args) => Il2CppRuntimeHost.Box((IntPtr)args[0] == achieved.Pointer), "CampaignTask");
         var targetColor = new UnityEngine.Color(0.25f, 0.5f, 0.75f, 1f);
@@ -77,7 +85,8 @@ public unsafe class HudQuestSlotPresenterTests
         Answer<HudCampaignQuestSlotView>("SetButtonActive", "System.Void", (instance, args) => { calls.Add("button " + *(bool*)args[0]); return IntPtr.Zero; }, "System.Boolean");
         Answer<HudCampaignQuestSlotView>("SetColor", "System.Void", (instance, args) => { calls.Add("color " + (*(UnityEngine.Color*)args[0]).Equals(targetColor)); return IntPtr.Zero; }, "UnityEngine.Color");
         Answer<HudCampaignQuestSlotView>("SetStatus", "System.Void", (instance, args) => { calls.Add("status " + *(HudCampaignQuestSlotView.StatusType*)args[0]); return IntPtr.Zero; }, "HudCampaignQuestSlotView.StatusType");
-        var model = new De.Scenes.HudCampaignQuestSlotModel { _missionInfo = Native.New<MissionInfo>() };
+        var model = Native.New<De.Scenes.HudCampaignQuestSlotModel>();
+        *(IntPtr*)Field<IntPtr, De.Scenes.HudCampaignQuestSlotModel>(model, "_missionInfo") = Native.New<MissionInfo>().Pointer;
         var presenter = new HudCampaignQuestSlotPresenter();
         SetProperty(presenter, "_model", model);
         SetProperty(presenter, "_view", Native.New<HudCampaignQuestSlotView>());

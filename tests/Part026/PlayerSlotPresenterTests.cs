@@ -12,8 +12,9 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The player slots' UpdateUis, with the host answering the model, manager and colour calls: the lobby slot
-/// shows the nickname its index holds in the player dictionary, or the empty-slot label; the save slot shows the slot
-/// number, hero name and level, the background in the normal colour and the texts in the font colour.</summary>
+/// shows the nickname its index holds in the player dictionary, or the empty-slot label, again on each slot update of
+/// the player manager it subscribed to on injection; the save slot shows the slot number, hero name and level, the
+/// background in the normal colour and the texts in the font colour.</summary>
 public unsafe class PlayerSlotPresenterTests
 {
     private readonly Dictionary<IntPtr, string> texts = new();
@@ -36,25 +37,31 @@ public unsafe class PlayerSlotPresenterTests
     private static void UpdateUis<T>(T presenter) =>
         typeof(T).GetMethod("UpdateUis", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(presenter, null);
 
-    [Theory]
-    [InlineData(3, "Mira")]
-    [InlineData(2, "빈 슬롯")]
-    public void LobbySlotShowsOnInjectionTheNicknameOfItsIndexOrEmptyLabel(int slotIndex, string shown)
+    [Fact]
+    public void LobbySlotShowsTheEmptyLabelOnInjectionAndTheNicknameOnceASlotUpdateFillsItsIndex()
     {
         var presenter = new PlayerSlotPresenter();
         var player = Native.New<PlayerManager>();
         var players = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>();
         var mira = Native.New<Playerdata>();
         var nickname = Native.New<TextMeshProUGUI>();
-        *(IntPtr*)(player.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "_playerDictionary"))) = players.Pointer;
+        var updated = Native.New<UniRx.Subject<int>>();
+        foreach (var (field, value) in new[] { ("_playerDictionary", players.Pointer), ("OnPlayerSlotUpdated", updated.Pointer) })
+            *(IntPtr*)(player.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, field))) = value;
+        bool joined = false;
         Answer<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>("TryGetValue", "System.Boolean", (instance, args) =>
         {
-            bool found = *(int*)args[0] == 3;
+            bool found = joined && *(int*)args[0] == 3;
             if (found) *(IntPtr*)args[1] = mira.Pointer;
             return Il2CppRuntimeHost.Box(found);
         }, "TKey", "TValue&");
         Answer<Playerdata>("get_Nickname", "System.String", (instance, args) => IL2CPP.ManagedStringToIl2Cpp("Mira"));
         Answer<PlayerSlotView>("get_NicknameText", "TMPro.TextMeshProUGUI", (instance, args) => nickname.Pointer);
+        // The host's UniRx keeps the handler subscribed to the manager's slot updates.
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        IntPtr onUpdated = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<int>.NativeClassPtr),
+            (instance, args) => { if ((IntPtr)args[0] == updated.Pointer) onUpdated = (IntPtr)args[1]; return IntPtr.Zero; });
         // The lobby scene's player manager, which the slot takes on injection.
         var lobby = Native.New<LobbyScene>();
         *(IntPtr*)(lobby.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyScene>.NativeClassPtr, "playerManager"))) = player.Pointer;
@@ -62,12 +69,15 @@ public unsafe class PlayerSlotPresenterTests
         *(IntPtr*)(service.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectService>.NativeClassPtr, "lobbyScene"))) = lobby.Pointer;
         Answer<ObjectService>("get_I", "ObjectService", (instance, args) => service.Pointer);
         var model = new PlayerSlotModel();
-        model.PlayerSlotIndex = slotIndex;
+        model.PlayerSlotIndex = 3;
         Set<PlayerSlotPresenter>(presenter, "_view", Native.New<PlayerSlotView>());
 
         typeof(PlayerSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { model });
+        string onInjection = texts[nickname.Pointer];
+        joined = true;
+        new Il2CppSystem.Action<int>(onUpdated).Invoke(3);
 
-        Assert.Equal(shown, texts[nickname.Pointer]);
+        Assert.Equal(("빈 슬롯", "Mira"), (onInjection, texts[nickname.Pointer]));
     }
 
     [Fact]
