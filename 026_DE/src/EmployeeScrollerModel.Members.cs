@@ -1,7 +1,7 @@
-// The members of EmployeeScrollerModel that EmployeeScrollerPresenter calls and the class does not hold, written on the
-// model's own state: whether the cards can be selected and show their background (values the presenter follows), and a
-// card's click and hover, handed on through the scroller model's slot events; with the class pointer and the pointer
-// constructor through which the injected native model is wrapped.
+// The members of EmployeeScrollerModel that EmployeeScrollerPresenter calls and the class does not hold: whether the cards
+// can be selected and show their background (values the presenter follows, the native model's own getters looked up by
+// name), and a card's click and hover, handed on through the scroller model's slot events; with the class pointer and the
+// pointer constructor through which the injected native model is wrapped.
 using System;
 using Il2CppInterop.Runtime;
 using UniRx;
@@ -18,9 +18,9 @@ public partial class EmployeeScrollerModel
     {
     }
 
-    public ReactiveProperty<bool> IsSelectable = new ReactiveProperty<bool>();
+    public ReactiveProperty<bool> IsSelectable => NativeMember.Object<EmployeeScrollerModel, ReactiveProperty<bool>>(this, "get_IsSelectable", "UniRx.ReactiveProperty<System.Boolean>");
 
-    public ReactiveProperty<bool> IsOpenBackground = new ReactiveProperty<bool>();
+    public ReactiveProperty<bool> IsOpenBackground => NativeMember.Object<EmployeeScrollerModel, ReactiveProperty<bool>>(this, "get_IsOpenBackground", "UniRx.ReactiveProperty<System.Boolean>");
 
     public void OnClick(EmployeeCardModel cardModel) => OnSlotClick.OnNext(cardModel);
 

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -11,7 +14,8 @@ namespace Game.Tests.Part026;
 
 /// <summary>The campaign screens, run as the engine runs them, the host answering the native calls: the list panel
 /// releases its input group and close-button target when destroyed; the complete popup, opened, closes through its view
-/// with its own model when its animation ends; the scroller keeps the cell extent along its scroller view's axis; the campaign popup's
+/// with its own model when its animation ends; the scroller keeps the cell extent along its scroller view's axis and builds a
+/// slot per campaign of its injected model's native collection, locked past the stage after the last cleared; the campaign popup's
 /// right tab moves from the last category toggle that is on back round to the first category (Story), whose toggle
 /// alone is turned on.</summary>
 public unsafe class CampaignScreenTests
@@ -80,23 +84,62 @@ public unsafe class CampaignScreenTests
         Assert.Equal(model.Pointer, closed);
     }
 
-    [Theory]
-    [InlineData(1, 120f)]
-    [InlineData(0, 48f)]
-    public void ScrollerKeepsTheCellExtentAlongItsScrollAxis(int orientation, float cellSize)
+    /// <summary>A campaign scroller with the scroller view beside it, its orientation set in the inspector.</summary>
+    private static (CampaignScrollerPresenter, ScrollderView) ScrollerBesideItsView(int orientation)
     {
         var presenter = Native.New<CampaignScrollerPresenter>();
-        // The scroller view beside it, its orientation set in the inspector.
         var scrollerView = Native.New<ScrollderView>();
         *(int*)(scrollerView.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScrollderView>.NativeClassPtr, "orientation"))) = orientation;
         IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;
         Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponent", "T"), Il2CppClassPointerStore<ScrollderView>.NativeClassPtr),
             (instance, args) => instance == presenter.Pointer ? scrollerView.Pointer : IntPtr.Zero);
+        return (presenter, scrollerView);
+    }
+
+    [Theory]
+    [InlineData(1, 120f)]
+    [InlineData(0, 48f)]
+    public void ScrollerKeepsTheCellExtentAlongItsScrollAxis(int orientation, float cellSize)
+    {
+        var (presenter, _) = ScrollerBesideItsView(orientation);
         *(Vector2*)(presenter.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CampaignScrollerPresenter>.NativeClassPtr, "cellSize"))) = new Vector2(120f, 48f);
 
         presenter.OnInject(Native.New<CampaignScrollerModel>());
 
         Assert.Equal(cellSize, presenter._cellSize);
+    }
+
+    [Fact]
+    public void ScrollerBuildsASlotPerCampaignOfItsModelLockedPastTheStageAfterTheLastCleared()
+    {
+        var (presenter, scrollerView) = ScrollerBesideItsView(0);
+        // Three campaigns, in the injected model's native collection, of a player who has cleared stage 1.
+        var info = Native.New<UserCampaignInfo>();
+        *(int*)(info.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserCampaignInfo>.NativeClassPtr, "MaxStage"))) = 1;
+        Il2CppRuntimeHost.Register(Method<CampaignModel>("get_UserCampaignInfo", "UserCampaignInfo"), (instance, args) => info.Pointer);
+        var campaigns = new Il2CppSystem.Object[] { Native.New<CampaignModel>(), Native.New<CampaignModel>(), Native.New<CampaignModel>() };
+        var model = Native.New<CampaignScrollerModel>();
+        SetField<De.Scenes.BaseScrollerModel<CampaignSlotModel>>(model, "collectionView", new Il2CppReferenceArray<Il2CppSystem.Object>(campaigns).Pointer);
+        // The slot model's native constructor keeps its campaign and takes the stage after its index; its flags as set.
+        var built = new List<(IntPtr campaign, int index, IntPtr view)>();
+        var stages = new Dictionary<IntPtr, int>();
+        Il2CppRuntimeHost.Register(Method<CampaignSlotModel>(".ctor", "System.Void", "CampaignModel", "System.Int32", "ScrollderView"), (instance, args) =>
+        {
+            built.Add(((IntPtr)args[0], *(int*)args[1], (IntPtr)args[2]));
+            SetField<CampaignSlotModel>(Il2CppObjectPool.Get<CampaignSlotModel>(instance), "_model", (IntPtr)args[0]);
+            stages[instance] = *(int*)args[1] + 1;
+            return IntPtr.Zero;
+        });
+        Il2CppRuntimeHost.Register(Method<CampaignSlotModel>("get_Stage", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(stages[instance]));
+        var flags = new List<string>();
+        foreach (var flag in new[] { "IsLocked", "IsCleared" })
+            Il2CppRuntimeHost.Register(Method<CampaignSlotModel>("set_" + flag, "System.Void", "System.Boolean"), (instance, args) => { flags.Add($"{stages[instance]} {flag} {*(bool*)args[0]}"); return IntPtr.Zero; });
+
+        presenter.OnInject(model);
+        presenter.BuildSlotModels();
+
+        Assert.Equal(campaigns.Select((c, i) => (c.Pointer, i, scrollerView.Pointer)), built);
+        Assert.Equal(new[] { "1 IsLocked False", "1 IsCleared True", "2 IsLocked False", "2 IsCleared False", "3 IsLocked True", "3 IsCleared False" }, flags);
     }
 
     [Fact]

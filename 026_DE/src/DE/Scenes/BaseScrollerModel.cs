@@ -11,7 +11,7 @@ namespace De.Scenes;
 /// <summary>
 /// Generic over its own slot type, so every slot event hands subscribers the concrete slot model
 /// rather than a base type. Every property is settable with no initializer, so each stays null
-/// until assigned.
+/// until assigned; the slot enter and click subjects are the native model's own (its getters, looked up by name).
 /// </summary>
 public partial class BaseScrollerModel<TSlot> : Model where TSlot : BaseSlotModel<TSlot>
 {
@@ -25,11 +25,11 @@ public partial class BaseScrollerModel<TSlot> : Model where TSlot : BaseSlotMode
 
     public Subject<Unit> OutOfRight { get; set; }
 
-    public Subject<TSlot> OnSlotEnter { get; set; }
+    public Subject<TSlot> OnSlotEnter => NativeMember.Object<BaseScrollerModel<TSlot>, Subject<TSlot>>(this, "get_OnSlotEnter", "UniRx.Subject<TSlot>");
 
     public Subject<TSlot> OnSlotExit { get; set; }
 
-    public Subject<TSlot> OnSlotClick { get; set; }
+    public Subject<TSlot> OnSlotClick => NativeMember.Object<BaseScrollerModel<TSlot>, Subject<TSlot>>(this, "get_OnSlotClick", "UniRx.Subject<TSlot>");
 
     public Subject<TSlot> OnSlotLeftClick { get; set; }
 

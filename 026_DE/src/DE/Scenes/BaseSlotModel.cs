@@ -15,7 +15,7 @@ namespace De.Scenes
     {
         public Selectable? Selectable { get; private set; }
 
-        public ReactiveProperty<bool>? RxIsSelected { get; private set; }
+        public ReactiveProperty<bool>? RxIsSelected { get => NativeMember.Object<ReactiveProperty<bool>>(this, NativeFieldInfoPtr_RxIsSelected); private set => NativeMember.Value<System.IntPtr>(this, NativeFieldInfoPtr_RxIsSelected) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value); }
         public ReactiveProperty<bool>? RxIsLocked { get; private set; }
         
         public Subject<T>? OnClick { get; private set; } = new();
@@ -82,7 +82,11 @@ namespace De.Scenes
 
         protected BaseSlotModel()
         {
-
+            // A slot made here holds its selection, size change and click subjects where a native slot holds them.
+            OnSelect = new();
+            OnDeselect = new();
+            OnRectTransformDimensionsChangeEvent = new();
+            OnPointerClickSource = new();
         }
 
         /// <summary>Wraps an existing native slot model (the wrapper classes of slot models chain here).</summary>
