@@ -19,15 +19,19 @@ public partial class GoodsSlotModel
     public Sprite BonusIcon;
 }
 
-// What LootingInventoryPanelPresenter reads of the model an inventory slot shows: whether it is empty or locked, and its
-// goods slot (plain fields, as the model's others are), and the pointer constructor the native getter wraps it through.
+// What LootingInventoryPanelPresenter reads of the model an inventory slot shows (the native model that
+// InventoryGoodsSlotModel.Model hands back): whether it is empty or locked, and its goods slot (the model's native getters,
+// looked up by name), and the pointer constructor the native getter wraps it through.
 public partial class GoodsSlotModel
 {
-    public UniRx.ReactiveProperty<bool> IsEmpty;
+    public UniRx.ReactiveProperty<bool> IsEmpty => NativeGetter<UniRx.ReactiveProperty<bool>>("get_IsEmpty", "UniRx.ReactiveProperty<System.Boolean>");
 
-    public UniRx.ReactiveProperty<bool> IsLocked;
+    public UniRx.ReactiveProperty<bool> IsLocked => NativeGetter<UniRx.ReactiveProperty<bool>>("get_IsLocked", "UniRx.ReactiveProperty<System.Boolean>");
 
-    public GoodsSlot Slot;
+    public GoodsSlot Slot => NativeGetter<GoodsSlot>("get_Slot", "GoodsSlot");
+
+    private T NativeGetter<T>(string name, string returnType) =>
+        NativeMember.Wrap<T>(NativeMember.Call(Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsSlotModel"), false, name, returnType), this));
 
     public GoodsSlotModel(System.IntPtr pointer) : base(pointer)
     {

@@ -1,4 +1,7 @@
+using UniRx;
+using UniRx.Triggers;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 /// <summary>
@@ -33,8 +36,10 @@ public partial class InventoryGoodsSlotView
   public Animator RevealingAnimator => revealingAnimator;
 }
 
-// The slot's pointer events that LootingInventoryPanelPresenter listens to, each handing on the slot's model; plain events,
-// as the view's other parts are plain members.
+// The slot's pointer events that LootingInventoryPanelPresenter listens to, each handing on the slot's model; plain events.
+// Enter, exit, click and right click are raised from the slot button's pointer events (as BaseSlotPresenter routes its
+// button's); no part offers the button's left click, drag or end drag (a left click reaches only OnClick), so nothing raises
+// OnLeftClick, OnDrag or OnEndDrag.
 public partial class InventoryGoodsSlotView
 {
   public event System.Action<InventoryGoodsSlotModel> OnClick;
@@ -44,12 +49,25 @@ public partial class InventoryGoodsSlotView
   public event System.Action<InventoryGoodsSlotModel> OnExit;
   public event System.Action<InventoryGoodsSlotModel> OnDrag;
   public event System.Action<InventoryGoodsSlotModel> OnEndDrag;
+
+  /// <summary>Raises the events with <paramref name="model"/> from the pointer events of the slot button (Slot) as the engine
+  /// delivers them, for as long as the view lives.</summary>
+  public void RaiseSlotEvents(InventoryGoodsSlotModel model)
+  {
+    Slot.OnPointerEnterAsObservable().Subscribe((System.Action<PointerEventData>)delegate { OnEnter?.Invoke(model); }).AddTo(this);
+    Slot.OnPointerExitAsObservable().Subscribe((System.Action<PointerEventData>)delegate { OnExit?.Invoke(model); }).AddTo(this);
+    Slot.OnClickAsObservable().Subscribe((System.Action<Unit>)delegate { OnClick?.Invoke(model); }).AddTo(this);
+    Slot.OnPointerRightClickAsObservable().Subscribe((System.Action<Unit>)delegate { OnRightClick?.Invoke(model); }).AddTo(this);
+  }
 }
 
 // The view's native class and the pointer constructor through which a view that native code hands back (a slot UI's
-// component) is wrapped, with the parameterless constructor the view had before.
+// component) is wrapped, with the parameterless constructor the view had before; and the handle of its slot button's
+// native field (Slot), looked up by name with the class.
 public partial class InventoryGoodsSlotView
 {
+  private static readonly System.IntPtr NativeFieldInfoPtr_slot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotView"), "slot");
+
   static InventoryGoodsSlotView()
   {
     Il2CppInterop.Runtime.Il2CppClassPointerStore<InventoryGoodsSlotView>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotView");

@@ -33,7 +33,7 @@ public partial class InventoryGoodsSlotView : View
   /// Property: Button view.Slot, Field Name: slot
   /// </summary>
   public Button slot;
-  public Button Slot => slot;
+  public Button Slot => NativeMember.Object<Button>(this, NativeFieldInfoPtr_slot);
 
   /// <summary>
   /// Property: Image view.BackLine, Field Name: backLine

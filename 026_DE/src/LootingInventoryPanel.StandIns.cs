@@ -1,10 +1,11 @@
 // Stand-ins for the game's types that LootingInventoryPanelPresenter names and no part holds (wrapper style, only the
 // members it calls, native members looked up by name): the slot UI of the looting panel, the player's model and its
-// owner kind, the input manager's gamepad flag, the player's action masks, an inventory's goods slots, the system that
-// saves the moved goods and the sound enum; and the small task and object helpers it calls (Then, Finally,
-// FindComponent, IsNull).
+// owner kind, the input manager's gamepad flag, the player's action masks, an inventory's goods slots and the subscription
+// of its change stream, the system that saves the moved goods and the sound enum; and the small task and object helpers
+// it calls (Then, Finally, FindComponent, IsNull).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -103,8 +104,9 @@ public class GoodsSlotCollection : Il2CppSystem.Object
     {
     }
 
-    public Subject<IList<GoodsSlotChangeData>> OnInventoryChanged =>
-        NativeMember.Object<GoodsSlotCollection, Subject<IList<GoodsSlotChangeData>>>(this, "get_OnInventoryChanged", "UniRx.Subject<System.Collections.Generic.IList<GoodsSlotChangeData>>");
+    /// <summary>The stream of change lists: a native subject over the native IList`1 of change data.</summary>
+    public Subject<Il2CppSystem.Collections.Generic.IList<GoodsSlotChangeData>> OnInventoryChanged =>
+        NativeMember.Object<GoodsSlotCollection, Subject<Il2CppSystem.Collections.Generic.IList<GoodsSlotChangeData>>>(this, "get_OnInventoryChanged", "UniRx.Subject<System.Collections.Generic.IList<GoodsSlotChangeData>>");
 
     public unsafe IEnumerable<GoodsSlot> GetEmptySlots(GoodsSlot.ESlotType slotType)
     {
@@ -118,6 +120,14 @@ public class GoodsSlotCollection : Il2CppSystem.Object
         args[0] = (IntPtr)(&slotType);
         return NativeMember.Object<GoodsSlotCollection, GoodsSlot>(this, "GetEquippedSlot", "GoodsSlot", (void**)args, "GoodsSlot+ESlotType");
     }
+}
+
+public static class GoodsSlotChangeStreamExtensions
+{
+    /// <summary>Subscribes a handler of a change list (plain C#'s IList) to the native change stream: each list pushed
+    /// reaches it with its changes in order.</summary>
+    public static Il2CppSystem.IDisposable Subscribe(this Subject<Il2CppSystem.Collections.Generic.IList<GoodsSlotChangeData>> source, Action<IList<GoodsSlotChangeData>> onNext) =>
+        ObservableExtensions.Subscribe(source, (Il2CppSystem.Collections.Generic.IList<GoodsSlotChangeData> changes) => onNext(changes.ToList()));
 }
 
 /// <summary>The system that saves the player's goods after a move.</summary>

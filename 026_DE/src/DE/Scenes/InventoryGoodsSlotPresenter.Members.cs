@@ -39,12 +39,14 @@ namespace De.Scenes
     public partial class InventoryGoodsSlotPresenter
     {
         /// <summary>A slot over one slot UI of a panel: its view is the UI's slot view, its model a slot model of the UI's
-        /// goods slot in <paramref name="layout"/>; the game manager is kept for the panel model's task.</summary>
+        /// goods slot in <paramref name="layout"/>, which the view's slot events hand on; the game manager is kept for the
+        /// panel model's task.</summary>
         public InventoryGoodsSlotPresenter(InventoryGoodsSlotUI slotUI, ELayout layout, GameManager gameManager)
         {
             _view = slotUI.GetComponent<InventoryGoodsSlotView>();
             _model = new InventoryGoodsSlotModel(slotUI.Slot, layout);
             _gameManager = gameManager;
+            _view.RaiseSlotEvents(_model);
         }
 
         /// <summary>The looting panel's model (the player's unique one) once the game model is ready.</summary>
