@@ -3,18 +3,19 @@ using Il2CppInterop.Runtime;
 
 /// <summary>
 /// The members of GoodsSlotModel that InGameQuickSlotPresenter reads and the model does not list: the item's cooldown
-/// (total, remaining, time since last use), its stack count and the count-change handler, plain fields as the model's
-/// others are; and the native quantity refresh, looked up by name.
+/// (total, remaining, time since last use), its stack count, index, quantity and item, the native model's fields (their
+/// handles looked up in GoodsSlotModel.Members.cs); the count-change handler; and the native quantity refresh, looked up
+/// by name.
 /// </summary>
 public partial class GoodsSlotModel
 {
-    public float CoolTime;
+    public float CoolTime => NativeMember.Value<float>(this, NativeFieldInfoPtr_CoolTime);
 
-    public float RemainCoolTime;
+    public float RemainCoolTime => NativeMember.Value<float>(this, NativeFieldInfoPtr_RemainCoolTime);
 
-    public float LastUseTime;
+    public float LastUseTime => NativeMember.Value<float>(this, NativeFieldInfoPtr_LastUseTime);
 
-    public int CountHang;
+    public int CountHang => NativeMember.Value<int>(this, NativeFieldInfoPtr_CountHang);
 
     public Action OonValueChange;
 
@@ -22,11 +23,11 @@ public partial class GoodsSlotModel
         NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsSlotModel"), false, "RefreshGoodsItemQuantity", "System.Void", "System.Int32"), this, (IntPtr)(&quantity));
 
     /// <summary>The slot's index among the quick slots.</summary>
-    public int Index;
+    public int Index => NativeMember.Value<int>(this, NativeFieldInfoPtr_Index);
 
     /// <summary>How many of the item the slot holds.</summary>
-    public int Quantity;
+    public int Quantity => NativeMember.Value<int>(this, NativeFieldInfoPtr_Quantity);
 
     /// <summary>The item the slot shows.</summary>
-    public ItemRef ItemRef;
+    public ItemRef ItemRef => NativeMember.Object<ItemRef>(this, NativeFieldInfoPtr_ItemRef);
 }

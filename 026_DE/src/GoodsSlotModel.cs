@@ -15,7 +15,7 @@ using De.Scenes;
 public partial class GoodsSlotModel : BaseSlotModel<GoodsSlotModel>
 {
     /// <summary>반응형 아이템 슬롯</summary>
-    public ReactiveProperty<GoodsSlot> RxGoodsSlot;
+    public ReactiveProperty<GoodsSlot> RxGoodsSlot { get => NativeMember.Object<ReactiveProperty<GoodsSlot>>(this, NativeFieldInfoPtr_RxGoodsSlot); set => NativeMember.Value<IntPtr>(this, NativeFieldInfoPtr_RxGoodsSlot) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value); }
 
     /// <summary>슬롯 아이템 개수 표시 여부</summary>
     public bool ShowItemCount;
@@ -28,9 +28,9 @@ public partial class GoodsSlotModel : BaseSlotModel<GoodsSlotModel>
     /// <summary>제작 중 여부</summary>
     public bool IsCrafting;
 
-    public Subject<Goods> OnCraftingNavigate;
+    public Subject<Goods> OnCraftingNavigate { get => NativeMember.Object<Subject<Goods>>(this, NativeFieldInfoPtr_OnCraftingNavigate); set => NativeMember.Value<IntPtr>(this, NativeFieldInfoPtr_OnCraftingNavigate) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value); }
 
-    public bool ShowUnknownGoods;
+    public bool ShowUnknownGoods { get => NativeMember.Value<bool>(this, NativeFieldInfoPtr_ShowUnknownGoods); set => NativeMember.Value<bool>(this, NativeFieldInfoPtr_ShowUnknownGoods) = value; }
 
     /// <summary>
     /// Reads RxGoodsSlot.Value directly, so it stays usable while the slot is empty; GoodsType and

@@ -6,5 +6,5 @@ public partial class ItemTooltipModel : BasePanelModel
     /// <summary>
     /// The item this tooltip shows, matched by Id against mark events.
     /// </summary>
-    public Goods Goods;
+    public Goods Goods => NativeMember.Object<Goods>(this, NativeFieldInfoPtr_Goods);
 }

@@ -14,8 +14,9 @@ namespace Game.Tests.Part026;
 /// from 1 to the most the model allows (CountMax; the value truncated), writing it to the model, the field and the
 /// slider, and refuses any other with a toast, leaving the count alone; the dragging slot picks its layout from the goods'
 /// sprite key (the two-line layout also writes the name and description) and lays its text, amount and backgrounds out
-/// for it; a started goods slot's tap (its button's click) opens the goods' tooltip when the slot is interactive and its
-/// goods have a tooltip option, and otherwise plays the slot sound.</summary>
+/// for it; a goods slot injected with a native slot model follows the model's goods slot, and once started its tap (its
+/// button's click) opens the goods' tooltip when the slot is interactive and its goods have a tooltip option, and otherwise
+/// plays the slot sound.</summary>
 public unsafe class GoodsPresenterTests
 {
     private readonly List<string> calls = new();
@@ -88,7 +89,7 @@ public unsafe class GoodsPresenterTests
     [InlineData(false, false, new[] { "SlotSelect" })]
     [InlineData(true, true, new[] { "SlotSelect" })]
     [InlineData(true, false, new[] { "ctor 77", "TryOpen True" })]
-    public void StartedGoodsSlotsTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, string[] expected)
+    public void InjectedGoodsSlotsTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, string[] expected)
     {
         IntPtr view = Native.New<GoodsSlotView>().Pointer, button = Native.New<Button>().Pointer, clicks = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer, onClick = IntPtr.Zero;
         Il2CppRuntimeHost.Register(Method<GoodsSlotView>("get_Button", "UnityEngine.UI.Button"), (instance, args) => instance == view ? button : IntPtr.Zero);
@@ -117,14 +118,20 @@ public unsafe class GoodsPresenterTests
         });
         Il2CppRuntimeHost.Register(Native.Method<MibeVik.SoundManager>(100663409), (instance, args) => sound);
         Il2CppRuntimeHost.Register(Method<MibeVik.SoundManager>("SlotSelect", "System.Void"), (instance, args) => { if (instance == sound) calls.Add("SlotSelect"); return IntPtr.Zero; });
+        // The host's slot model: its view, goods, managers and goods slot property in its own fields.
+        var model = Native.New<GoodsSlotModel>();
+        IntPtr slots = Native.New<UniRx.ReactiveProperty<GoodsSlot>>().Pointer, followed = IntPtr.Zero;
+        foreach (var (field, value) in new[] { ("View", view), ("Model", goods), ("PlayerManager", player), ("PopupManager", popups), ("RxGoodsSlot", slots) })
+            *(IntPtr*)(model.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, field))) = value;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr),
+            (instance, args) => { followed = ((IntPtr*)args)[0]; return IntPtr.Zero; });
         var presenter = Native.New<GoodsSlotPresenter>();
-        var model = new GoodsSlotModel((GameCommon.Data.Goods)null) { Model = new Il2CppSystem.Object(goods) };
-        foreach (var (field, value) in new (string, object)[] { ("_model", model), ("_view", new GoodsSlotView(view)), ("_playerManager", new PlayerManager(player)), ("_popupManager", new MibeVik.Popup.PopupManager(popups)) })
-            typeof(GoodsSlotPresenter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
 
+        presenter.OnInject(model);
         presenter.Start();
         new Il2CppSystem.Action<UniRx.Unit>(onClick).Invoke(default);
 
         Assert.Equal(expected, calls);
+        Assert.Equal(slots, followed);
     }
 }

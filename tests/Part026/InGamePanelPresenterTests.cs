@@ -4,10 +4,11 @@ using Game.Tests.Support;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
+using Replace = UniRx.CollectionReplaceEvent<Il2CppSystem.Object>;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The in-game HUD panels' rules, run as the engine runs them (their Start, input or change handlers), with
+/// <summary>The in-game HUD panels' rules, run as the engine runs them (their Start, injection, input or change handlers), with
 /// the views, models and managers made through the runtime stand-in and the host answering their native calls.</summary>
 public unsafe class InGamePanelPresenterTests
 {
@@ -236,28 +237,56 @@ public unsafe class InGamePanelPresenterTests
     }
 
     [Theory]
-    [InlineData(10f, 4f, 6f, 0.6f)]
-    [InlineData(10f, 12f, 0f, -0.2f)]
-    [InlineData(0f, 4f, 0f, null)]
-    public void QuickSlotCooldownFillsTheOverlayWithTheShareLeft(float coolTime, float lastUse, float remaining, float? fill)
+    [InlineData(10f, 4f, 0.6f)]
+    [InlineData(10f, 12f, -0.2f)]
+    [InlineData(0f, 4f, null)]
+    public void InjectedQuickSlotShowsTheCooldownOfTheNativeSlotModelItHolds(float coolTime, float lastUse, float? fill)
     {
         var overlay = Native.New<UnityEngine.UI.Image>();
         var overlayObject = Native.New<GameObject>();
         var view = new InGameQuickSlotView();
         typeof(InGameQuickSlotView).GetField("overlay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, overlay);
+        typeof(InGameQuickSlotView).GetField("frameAtlas", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Sprite>(new[] { Native.New<Sprite>() }));
         float? filled = null;
         Answer<UnityEngine.UI.Image>("set_fillAmount", "System.Void", (instance, args) => { filled = *(float*)args[0]; return IntPtr.Zero; }, "System.Single");
         Answer<Component>("get_gameObject", "UnityEngine.GameObject", (instance, args) => instance == overlay.Pointer ? overlayObject.Pointer : IntPtr.Zero);
         Answer<GameObject>("SetActive", "System.Void", (instance, args) => { calls.Add("overlay " + (instance == overlayObject.Pointer) + " " + *(bool*)args[0]); return IntPtr.Zero; }, "System.Boolean");
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InGameQuickSlotView"), false, "SetActiveBlackFilter", "System.Void", "System.Boolean"),
             (instance, args) => { calls.Add("filter " + *(bool*)args[0]); return IntPtr.Zero; });
+        // The host's quick slot model: its slot data, whose replacements (all rows, and row 0) hand out the native goods slot
+        // model of quick slot 2 with its cooldown, index, quantity and item in its own fields.
+        var slot = Native.New<GoodsSlotModel>();
+        *Field<float, GoodsSlotModel>(slot, "CoolTime") = coolTime;
+        *Field<float, GoodsSlotModel>(slot, "LastUseTime") = lastUse;
+        *Field<int, GoodsSlotModel>(slot, "Index") = 2;
+        *Field<int, GoodsSlotModel>(slot, "Quantity") = 1;
+        *Field<IntPtr, GoodsSlotModel>(slot, "ItemRef") = Native.New<ItemRef>().Pointer;
+        IntPtr data = Native.New<SlotDataCollection>().Pointer, row = Native.New<UniRx.ReactiveCollection<Il2CppSystem.Object>>().Pointer;
+        IntPtr replaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer, rowReplaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer;
+        Answer<InGameQuickSlotModel>("get_SlotData", "SlotDataCollection", (instance, args) => data);
+        Answer<InGameQuickSlotModel>("get_QuickSlotIndex", "System.Int32", (instance, args) => Il2CppRuntimeHost.Box(2));
+        Answer<SlotDataCollection>("ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<System.Object>>", (instance, args) => replaced);
+        Answer<SlotDataCollection>("get_Item", "UniRx.ReactiveCollection<System.Object>", (instance, args) => *(int*)args[0] == 0 ? row : IntPtr.Zero, "System.Int32");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>"), (instance, args) => instance == row ? rowReplaced : IntPtr.Zero);
+        Answer<Replace>("get_NewValue", "T", (instance, args) => slot.Pointer);
+        var filters = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+        var handlers = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+        var rx = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(rx, IL2CPP.GetIl2CppMethod(rx, true, "Where", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
+            (instance, args) => { filters[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
+            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
         var presenter = new InGameQuickSlotPresenter();
         Set(presenter, "_view", view);
-        Set(presenter, "_goodsSlotModel", new GoodsSlotModel((GameCommon.Data.Goods)null) { CoolTime = coolTime, LastUseTime = lastUse });
+        Set(presenter, "_playerManager", Native.New<PlayerManager>());
 
-        var left = (float)presenter.GetType().GetMethod("GetRemainCoolTime", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+        typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+        var replace = Native.New<Replace>();
+        foreach (var source in new[] { rowReplaced, replaced })
+            if (new Il2CppSystem.Func<Replace, bool>(filters[source]).Invoke(replace))
+                new Il2CppSystem.Action<Replace>(handlers[source]).Invoke(replace);
 
-        Assert.Equal(remaining, left);
         Assert.Equal(fill, filled.HasValue ? MathF.Round(filled.Value, 3) : null);
         Assert.Equal(fill == null ? Array.Empty<string>() : new[] { "overlay True True", "filter True" }, calls);
     }

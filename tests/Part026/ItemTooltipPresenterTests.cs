@@ -7,7 +7,7 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The item tooltip, injected, takes its model and hands its mark handler to the mail data's event once, taking
-/// an earlier one off first.</summary>
+/// an earlier one off first; the handler matches the mark against the goods held in the native model's own field.</summary>
 public unsafe class ItemTooltipPresenterTests
 {
     private static IntPtr Method<T>(string name, string returns, params string[] args) =>
@@ -20,7 +20,11 @@ public unsafe class ItemTooltipPresenterTests
     public void OnInjectHandsTheMarkHandlerToTheMailEvent()
     {
         var presenter = Native.New<ItemTooltipPresenter>();
-        var model = new ItemTooltipModel();
+        var model = Native.New<ItemTooltipModel>();
+        var goods = Native.New<GameCommon.Data.Goods>();
+        goods.Id = 7;
+        *(IntPtr*)(model.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemTooltipModel>.NativeClassPtr, "Goods"))) = goods.Pointer;
+        var onMark = IntPtr.Zero;
         var mail = Native.New<MailData>();
         Returns<Main>("get_Instance", "Main", Native.New<Main>().Pointer);
         Returns<Main>("get_DataManager", "DataManager", Native.New<DataManager>().Pointer);
@@ -30,7 +34,7 @@ public unsafe class ItemTooltipPresenterTests
         Il2CppRuntimeHost.Register(Method<MailData>("remove_OnReceiveMailEvent", "System.Void", handler), (instance, args) => { calls += "-"; return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<MailData>("add_OnReceiveMailEvent", "System.Void", handler), (instance, args) =>
         {
-            calls += ((IntPtr*)args)[0] != IntPtr.Zero && instance == mail.Pointer ? "+" : "?";
+            calls += (onMark = ((IntPtr*)args)[0]) != IntPtr.Zero && instance == mail.Pointer ? "+" : "?";
             return IntPtr.Zero;
         });
 
@@ -38,5 +42,6 @@ public unsafe class ItemTooltipPresenterTests
 
         Assert.Equal("-+", calls);
         Assert.Same(model, typeof(ItemTooltipPresenter).GetField("_model", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(presenter));
+        Assert.Null(Record.Exception(() => new Il2CppSystem.Action<(GameCommon.Enum.EGoodsType, int, bool)>(onMark).Invoke((default, 7, true))));
     }
 }

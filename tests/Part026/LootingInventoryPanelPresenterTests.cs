@@ -29,7 +29,7 @@ public unsafe class LootingInventoryPanelPresenterTests
         var slotUIs = new InventoryGoodsSlotUI[2];
         for (var i = 0; i < 2; i++)
         {
-            var goodsSlotModel = Il2CppObjectPool.Get<GoodsSlotModel>(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsSlotModel")));
+            var goodsSlotModel = Native.New<GoodsSlotModel>();
             goodsSlotModel.Slot = Native.New<GoodsSlot>();
             goodsSlotModel.IsLocked = Native.New<ReactiveProperty<bool>>();
             lockOf[goodsSlotModel.IsLocked.Pointer] = goodsSlotModel.Slot;
