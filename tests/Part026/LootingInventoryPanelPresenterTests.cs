@@ -47,7 +47,7 @@ public unsafe class LootingInventoryPanelPresenterTests
         // The chest's slots: each slot UI's goods slot, slot view (its native slot button) and the native goods slot model
         // that the slot model made of the goods slot shows, with its goods slot and lock.
         var slotPointers = slots.Select(s => s.Pointer).ToArray();
-        var slotModelClass = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsSlotModel");
+        var slotModelClass = Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr;
         var goodsSlotModels = slots.Select(_ => IL2CPP.il2cpp_object_new(slotModelClass)).ToArray();
         var locks = slots.Select(_ => Native.New<ReactiveProperty<bool>>().Pointer).ToArray();
         var slotUIs = slots.Select(_ => Native.New<InventoryGoodsSlotUI>()).ToArray();
