@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 /// <summary>
 /// The members of GoodsSlotModel that InGameQuickSlotPresenter reads and the model does not list: the item's cooldown
 /// (total, remaining, time since last use), its stack count, index, quantity and item, the native model's fields (their
-/// handles looked up in GoodsSlotModel.Members.cs); the count-change handler; and the native quantity refresh, looked up
+/// handles looked up in GoodsSlotModel.Members.cs); its count-change event; and the native quantity refresh, looked up
 /// by name.
 /// </summary>
 public partial class GoodsSlotModel
@@ -17,7 +17,12 @@ public partial class GoodsSlotModel
 
     public int CountHang => NativeMember.Value<int>(this, NativeFieldInfoPtr_CountHang);
 
-    public Action OonValueChange;
+    /// <summary>The native model's count-change event; a handler goes over as a native delegate.</summary>
+    public event Action OonValueChange
+    {
+        add => NativeMember.Accessor<GoodsSlotModel>(this, "add_OonValueChange", "System.Action", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+        remove => NativeMember.Accessor<GoodsSlotModel>(this, "remove_OonValueChange", "System.Action", DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+    }
 
     public unsafe void RefreshGoodsItemQuantity(int quantity) =>
         NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsSlotModel"), false, "RefreshGoodsItemQuantity", "System.Void", "System.Int32"), this, (IntPtr)(&quantity));

@@ -282,12 +282,17 @@ public unsafe class InGamePanelPresenterTests
         Set(presenter, "_playerManager", Native.New<PlayerManager>());
 
         typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+        var countChange = IntPtr.Zero;
+        Answer<GoodsSlotModel>("add_OonValueChange", "System.Void", (instance, args) => countChange = instance == slot.Pointer ? (IntPtr)args[0] : IntPtr.Zero, "System.Action");
+        Answer<InGameQuickSlotModel>("UpdateCountText", "System.Void", (instance, args) => { calls.Add("count"); return IntPtr.Zero; }, "GameCommon.Enum.EConsumableType", "TMPro.TextMeshProUGUI");
         var replace = Native.New<Replace>();
         foreach (var source in new[] { rowReplaced, replaced })
             if (new Il2CppSystem.Func<Replace, bool>(filters[source]).Invoke(replace))
                 new Il2CppSystem.Action<Replace>(handlers[source]).Invoke(replace);
+        calls.RemoveAll(call => call == "count");
+        new Il2CppSystem.Action(countChange).Invoke();
 
         Assert.Equal(fill, filled.HasValue ? MathF.Round(filled.Value, 3) : null);
-        Assert.Equal(fill == null ? Array.Empty<string>() : new[] { "overlay True True", "filter True" }, calls);
+        Assert.Equal(fill == null ? new[] { "count" } : new[] { "overlay True True", "filter True", "count" }, calls);
     }
 }
