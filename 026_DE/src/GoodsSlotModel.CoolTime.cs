@@ -25,7 +25,7 @@ public partial class GoodsSlotModel
     }
 
     public unsafe void RefreshGoodsItemQuantity(int quantity) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsSlotModel"), false, "RefreshGoodsItemQuantity", "System.Void", "System.Int32"), this, (IntPtr)(&quantity));
+        NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, false, "RefreshGoodsItemQuantity", "System.Void", "System.Int32"), this, (IntPtr)(&quantity));
 
     /// <summary>The slot's index among the quick slots.</summary>
     public int Index => NativeMember.Value<int>(this, NativeFieldInfoPtr_Index);

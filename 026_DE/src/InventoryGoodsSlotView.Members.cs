@@ -66,11 +66,12 @@ public partial class InventoryGoodsSlotView
 // native field (Slot), looked up by name with the class.
 public partial class InventoryGoodsSlotView
 {
-  private static readonly System.IntPtr NativeFieldInfoPtr_slot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotView"), "slot");
+  private static readonly System.IntPtr NativeFieldInfoPtr_slot;
 
   static InventoryGoodsSlotView()
   {
     Il2CppInterop.Runtime.Il2CppClassPointerStore<InventoryGoodsSlotView>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InventoryGoodsSlotView");
+    NativeFieldInfoPtr_slot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InventoryGoodsSlotView>.NativeClassPtr, "slot");
   }
 
   public InventoryGoodsSlotView() { }
