@@ -26,7 +26,7 @@ public partial class GameCampaignManager : MonoBase
     public Subject<(int campaignId, EDifficulty difficulty, EAnomalyType anomalyType)> OnCampaignVoteStarted { get; } = new();
     public Subject<Unit> OnCampaignVoteCancelled { get; } = new();
     public Subject<(int campaignId, EDifficulty difficulty)> OnCampaignStarted { get; } = new();
-    public Subject<Unit> OnCampaignClosed { get; } = new();
+    public Subject<Unit> OnCampaignClosed => NativeMember.Object<GameCampaignManager, Subject<Unit>>(this, "get_OnCampaignClosed", "UniRx.Subject<UniRx.Unit>");
     public Subject<Unit> OnCampaignCompleted;
     public Subject<Unit> OnCampaignUpdated = new();
     

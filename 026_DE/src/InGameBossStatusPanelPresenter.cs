@@ -35,6 +35,8 @@ public class InGameBossStatusPanelPresenter : Presenter
                 OnCurrentBossChanged();
             }).AddTo(_view);
         });
+        _combatSystem.OnBossEncountered.Subscribe(OnBossEncountered).AddTo(_view);
+        _combatSystem.OnBossDeparted.Subscribe(OnBossDeparted).AddTo(_view);
     }
     
     private void OnBossEncountered(MonsterModel boss)

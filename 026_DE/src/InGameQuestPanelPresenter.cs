@@ -58,6 +58,8 @@ public class InGameQuestPanelPresenter : Presenter
             .Subscribe(OnMissionUpdated)
             .AddTo(this);
 
+        _campaignManager.OnCampaignClosed.Subscribe(OnCampaignClosed).AddTo(this);
+
         BuildCampaignSlot();
 
         BuildLoungeQuestSlots();

@@ -67,21 +67,21 @@ public unsafe class InGamePanelPresenterTests
     }
 
     [Fact]
-    public void StartedBossPanelOnABossChangeOpensThePanelOfTheFallenBossAndShowsTheLowestLevelWaitingOne()
+    public void StartedBossPanelOnABossChangeOpensThePanelOfTheFallenBossAndShowsTheLowestLevelWaitingOneAndFollowsTheCombatsEncountersAndDepartures()
     {
         var view = Native.New<InGameBossStatusPanelView>();
         *(IntPtr*)Field<IntPtr, InGameBossStatusPanelView>(view, "_panelDict") = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, GameObject>>().Pointer;
         var boss = Native.New<UniRx.ReactiveProperty<MonsterModel>>();
         *(IntPtr*)Field<IntPtr, InGameBossStatusPanelView>(view, "boss") = boss.Pointer;
         var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        IntPtr onBossChange = IntPtr.Zero;
+        var handlers = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
         Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<MonsterModel>.NativeClassPtr),
-            (instance, args) => { if ((IntPtr)args[0] == boss.Pointer) onBossChange = (IntPtr)args[1]; return IntPtr.Zero; });
+            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
         var fallen = Boss(1, false, 9);
         var strong = Boss(2, true, 7);
         var weak = Boss(3, true, 3);
         var names = new System.Collections.Generic.Dictionary<IntPtr, string> { [fallen.Pointer] = "fallen", [strong.Pointer] = "strong", [weak.Pointer] = "weak" };
-        foreach (var method in new[] { "CreatePanel", "CurrentBossChanged" })
+        foreach (var method in new[] { "CreatePanel", "RemovePanel", "CurrentBossChanged" })
             Answer<InGameBossStatusPanelView>(method, "System.Void", (instance, args) => { calls.Add(method + " " + names[(IntPtr)args[0]]); return IntPtr.Zero; }, "MonsterModel");
         var combat = Native.New<GameCombatSystem>();
         *(IntPtr*)Field<IntPtr, GameCombatSystem>(combat, "monsters") = Native.New<Il2CppSystem.Collections.Generic.List<MonsterModel>>().Pointer;
@@ -90,13 +90,19 @@ public unsafe class InGamePanelPresenterTests
             (instance, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<MonsterModel>.Enumerator>.NativeClassPtr));
         Il2CppRuntimeHost.Register(Static<Il2CppSystem.Collections.Generic.List<MonsterModel>.Enumerator>("NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0"),
             (instance, args) => Il2CppRuntimeHost.Box(false));
+        // The combat system's own subjects of bosses encountered and departed.
+        IntPtr encountered = Native.New<UniRx.Subject<MonsterModel>>().Pointer, departed = Native.New<UniRx.Subject<MonsterModel>>().Pointer;
+        Il2CppRuntimeHost.Register(Static<GameCombatSystem>("NativeMethodInfoPtr_get_OnBossEncountered_Public_get_Subject_1_MonsterModel_0"), (instance, args) => instance == combat.Pointer ? encountered : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Static<GameCombatSystem>("NativeMethodInfoPtr_get_OnBossDeparted_Public_get_Subject_1_MonsterModel_0"), (instance, args) => instance == combat.Pointer ? departed : IntPtr.Zero);
         var presenter = new InGameBossStatusPanelPresenter { _view = view, _combatSystem = combat };
         presenter._bosses.AddRange(new[] { fallen, strong, weak });
 
         Run(presenter, "Start");
-        new Il2CppSystem.Action<MonsterModel>(onBossChange).Invoke(weak);
+        new Il2CppSystem.Action<MonsterModel>(handlers[boss.Pointer]).Invoke(weak);
+        new Il2CppSystem.Action<MonsterModel>(handlers[encountered]).Invoke(strong);
+        new Il2CppSystem.Action<MonsterModel>(handlers[departed]).Invoke(fallen);
 
-        Assert.Equal(new[] { "CreatePanel fallen", "CurrentBossChanged weak" }, calls);
+        Assert.Equal(new[] { "CreatePanel fallen", "CurrentBossChanged weak", "CreatePanel strong", "RemovePanel fallen" }, calls);
     }
 
     [Fact]
@@ -135,11 +141,14 @@ public unsafe class InGamePanelPresenterTests
     [Theory]
     [InlineData(true, true, "", false)]
     [InlineData(false, false, "1", true)]
-    public void StartedPanelGivesAnOpenMissionASlotWithTheClearMarkOrItsOneBasedNumber(bool rewarded, bool clear, string label, bool openIconShown)
+    public void StartedPanelGivesAnOpenMissionASlotWithTheClearMarkOrItsOneBasedNumberAndDropsTheCampaignSlotOnTheCampaignsClose(bool rewarded, bool clear, string label, bool openIconShown)
     {
         var view = Native.New<InGameQuestPanelView>();
         var prefab = Native.New<GameObject>();
         var slot = Native.New<GameObject>();
+        var campaignPrefab = Native.New<GameObject>();
+        var campaignSlot = Native.New<GameObject>();
+        *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "CampaignSlotPrefab") = campaignPrefab.Pointer;
         var icon = Native.New<PanelIcon>();
         var text = Native.New<TMPro.TextMeshProUGUI>();
         *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "missionSlotPrefab") = prefab.Pointer;
@@ -148,7 +157,7 @@ public unsafe class InGamePanelPresenterTests
         *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "PanelIcon") = icon.Pointer;
         *(IntPtr*)Field<IntPtr, InGameQuestPanelView>(view, "PanelIconText") = text.Pointer;
         Il2CppRuntimeHost.Register(GenericOf<UnityEngine.Object>("NativeMethodInfoPtr_Instantiate_Public_Static_T_T_Transform_Boolean_0", Il2CppClassPointerStore<GameObject>.NativeClassPtr),
-            (instance, args) => (IntPtr)args[0] == prefab.Pointer ? slot.Pointer : IntPtr.Zero);
+            (instance, args) => (IntPtr)args[0] == prefab.Pointer ? slot.Pointer : (IntPtr)args[0] == campaignPrefab.Pointer ? campaignSlot.Pointer : IntPtr.Zero);
         // The slot's two icons, found by the view's names under the new slot.
         var icons = new System.Collections.Generic.Dictionary<string, (Transform transform, GameObject go)>();
         foreach (var name in new[] { "Open", "Lock" })
@@ -163,13 +172,14 @@ public unsafe class InGamePanelPresenterTests
         bool? shownClear = null;
         Answer<TMPro.TMP_Text>("set_text", "System.Void", (instance, args) => { shownLabel = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; }, "System.String");
         Answer<PanelIcon>("set_IsClear", "System.Void", (instance, args) => { shownClear = *(bool*)args[0]; return IntPtr.Zero; }, "System.Boolean");
-        // The session's one mission, open, rewarded or not; no campaign runs and no lounge quest is acceptable.
+        // The session's one mission, open, rewarded or not; a campaign runs and no lounge quest is acceptable.
         var mission = Native.New<Mission>();
         var isRewarded = Native.New<UniRx.ReactiveProperty<bool>>();
         var isOpen = Native.New<R3.ReadOnlyReactiveProperty<bool>>();
         *(IntPtr*)Field<IntPtr, Mission>(mission, "IsRewarded") = isRewarded.Pointer;
         *(IntPtr*)Field<IntPtr, Mission>(mission, "IsOpen") = isOpen.Pointer;
-        Answer<UniRx.ReactiveProperty<bool>>("get_Value", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == isRewarded.Pointer && rewarded));
+        var running = Native.New<UniRx.ReactiveProperty<bool>>();
+        Answer<UniRx.ReactiveProperty<bool>>("get_Value", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == isRewarded.Pointer ? rewarded : instance == running.Pointer));
         Answer<R3.ReadOnlyReactiveProperty<bool>>("get_CurrentValue", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == isOpen.Pointer));
         var missions = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, Mission>>();
         Il2CppRuntimeHost.Register(Static<Il2CppSystem.Collections.Generic.Dictionary<int, Mission>>("NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0"), (instance, args) => Il2CppRuntimeHost.Box(1));
@@ -177,7 +187,16 @@ public unsafe class InGamePanelPresenterTests
             (instance, args) => instance == missions.Pointer && *(int*)args[0] == 0 ? mission.Pointer : IntPtr.Zero);
         var missionManager = Native.New<De.InGame.GameMissionManager>();
         var campaignManager = Native.New<GameCampaignManager>();
-        *(IntPtr*)Field<IntPtr, GameCampaignManager>(campaignManager, "IsRunning") = Native.New<UniRx.ReactiveProperty<bool>>().Pointer;
+        *(IntPtr*)Field<IntPtr, GameCampaignManager>(campaignManager, "IsRunning") = running.Pointer;
+        // The manager's own subject of the campaign's close, and the engine's Destroy.
+        var closed = Native.New<UniRx.Subject<UniRx.Unit>>().Pointer;
+        Answer<GameCampaignManager>("get_OnCampaignClosed", "UniRx.Subject<UniRx.Unit>", (instance, args) => instance == campaignManager.Pointer ? closed : IntPtr.Zero);
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        IntPtr onClosed = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
+            (instance, args) => { if ((IntPtr)args[0] == closed) onClosed = (IntPtr)args[1]; return IntPtr.Zero; });
+        var destroyed = new System.Collections.Generic.List<IntPtr>();
+        Answer<UnityEngine.Object>("Destroy", "System.Void", (instance, args) => { destroyed.Add((IntPtr)args[0]); return IntPtr.Zero; }, "UnityEngine.Object");
         var gameManager = Native.New<GameManager>();
         Il2CppRuntimeHost.Register(Static<GameContext>("NativeMethodInfoPtr_get_Instance_0"), (instance, args) => Native.New<GameContext>().Pointer);
         Il2CppRuntimeHost.Register(Static<GameManager>("NativeMethodInfoPtr_get_Instance_0"), (instance, args) => gameManager.Pointer);
@@ -189,11 +208,14 @@ public unsafe class InGamePanelPresenterTests
         Set(presenter, "_view", view);
 
         Run(presenter, "Start");
+        Assert.Empty(destroyed);
+        new Il2CppSystem.Action<UniRx.Unit>(onClosed).Invoke(default);
 
         Assert.Equal(clear, shownClear);
         Assert.Equal(label, shownLabel);
         Assert.Equal(openIconShown, active[icons["Open"].go.Pointer]);
         Assert.False(active[icons["Lock"].go.Pointer]);
+        Assert.Equal(new[] { campaignSlot.Pointer }, destroyed);
     }
 
     [Theory]
