@@ -39,6 +39,7 @@ public partial class KeyInteractionPanelPresenter : BasePanelPresenter
         _model.VisibleSlots
             .Subscribe(_ => OnUpdateSlots())
             .AddTo(_disposable);
+        _model.OnSlotClick.Subscribe(OnSlotClick).AddTo(_disposable);
 
         // 自动确认（玩家按下正确输入）
         _model.Result

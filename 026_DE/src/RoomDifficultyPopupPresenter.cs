@@ -10,6 +10,7 @@ using static InputActions;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
+using UniRx;
 using Button = UnityEngine.UI.Button;
 using Random = UnityEngine.Random;
 
@@ -38,6 +39,7 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
         
         var slotDict = _model.mainRoomSlotMap.GetAll(_model.selectedMainRoomNoteType);
         _slotModels = slotDict.Values.ToList();
+        foreach (var slot in _slotModels) slot.OnSlotClick.Subscribe(OnSlotClick).AddTo(this);
 
         // Must run before building navigation, since both nav paths read the active cell views
         // that this creates.

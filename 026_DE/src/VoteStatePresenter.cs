@@ -11,6 +11,7 @@ public class VoteStatePresenter : Presenter
     private void OnInject(VoteStateModel model)
     {
         _disposable = new CompositeDisposable();
+        model.RxELayout.Subscribe(OnLayoutChanged).AddTo(_disposable);
         
         _view.Yes     .SetActive(false);
         _view.No      .SetActive(false);

@@ -7,8 +7,9 @@ using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The key-interaction panel takes only a passive-interaction item: clicking one sets the result to success,
-/// marks the panel closed and closes it; clicking another item shows a tip and changes nothing.</summary>
+/// <summary>The key-interaction panel from its injection takes only a passive-interaction item: a click of one, raised
+/// on the model's slot click subject, sets the result to success, marks the panel closed and closes it; a click of
+/// another item shows a tip and changes nothing.</summary>
 public unsafe class KeyInteractionPanelPresenterTests
 {
     private static void SetNative(Il2CppSystem.Object owner, string name, IntPtr value) =>
@@ -26,6 +27,8 @@ public unsafe class KeyInteractionPanelPresenterTests
         var model = Native.New<KeyInteractionPanelModel>();
         var result = Native.New<ReactiveProperty<KeyInteractionResult>>();
         SetNative(model, "Result", result.Pointer);
+        var clicks = Native.New<Subject<InventoryGoodsSlotModel>>();
+        SetNative(model, "OnSlotClick", clicks.Pointer);
         model.IsOpen = true;
         var row = Native.New<GoodsCfgData>();
         row.type = (int)itemType;
@@ -41,9 +44,14 @@ public unsafe class KeyInteractionPanelPresenterTests
         Answer(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationTokenSource>.NativeClassPtr, "get_Token", "System.Threading.CancellationToken", _ => Native.New<Il2CppSystem.Threading.CancellationToken>().Pointer);
         Answer(Il2CppClassPointerStore<DE.Scenes.MVP_Base.BasePanelPresenter>.NativeClassPtr, "CloseAsync", "Cysharp.Threading.Tasks.UniTask", _ => { seen += ",close"; return Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer; }, "System.Threading.CancellationToken");
         Answer(Il2CppClassPointerStore<ReactiveProperty<KeyInteractionResult>>.NativeClassPtr, "set_Value", "System.Void", value => { seen += ",result " + *(KeyInteractionResult*)value; return IntPtr.Zero; }, "T");
-        typeof(KeyInteractionPanelPresenter).GetField("_model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, model);
+        // The host's UniRx keeps the handler subscribed to the click subject.
+        IntPtr onClick = IntPtr.Zero;
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr),
+            (instance, args) => { if ((IntPtr)args[0] == clicks.Pointer) onClick = (IntPtr)args[1]; return IntPtr.Zero; });
+        typeof(KeyInteractionPanelPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { model });
 
-        typeof(KeyInteractionPanelPresenter).GetMethod("OnSlotClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { slot });
+        new Il2CppSystem.Action<InventoryGoodsSlotModel>(onClick).Invoke(slot);
 
         Assert.Equal(done, seen.TrimStart(','));
         Assert.Equal(!takes, model.IsOpen);

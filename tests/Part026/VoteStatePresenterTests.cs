@@ -3,14 +3,16 @@ using System.Collections.Generic;
 using System.Reflection;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
+using UniRx;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The vote state marker's rules: injecting a model hides all three markers (yes, no, waiting); a layout
-/// change shows exactly the marker of that layout and hides the other two, and a value outside the three hides all.
-/// The engine runs OnInject/OnLayoutChanged (private) by reflection and fills the view's serialized fields.</summary>
+/// <summary>The vote state marker from its injection, on a native model whose layout property the host's UniRx hears:
+/// injecting hides all three markers (yes, no, waiting); a change of the model's layout shows exactly the marker of that
+/// layout and hides the other two, and a value outside the three hides all. The engine runs OnInject (private) by
+/// reflection and fills the view's serialized fields.</summary>
 public unsafe class VoteStatePresenterTests
 {
     private readonly Dictionary<IntPtr, bool> active = new();
@@ -18,6 +20,7 @@ public unsafe class VoteStatePresenterTests
     private readonly GameObject no = Native.New<GameObject>();
     private readonly GameObject waiting = Native.New<GameObject>();
     private readonly VoteStatePresenter presenter = new();
+    private IntPtr onLayout;
 
     public VoteStatePresenterTests()
     {
@@ -27,22 +30,20 @@ public unsafe class VoteStatePresenterTests
         foreach (var (field, marker) in new[] { ("yes", yes), ("no", no), ("waiting", waiting) })
             typeof(VoteStateView).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, marker);
         presenter._view = view;
+        // The model's layout property, and the host's UniRx keeping the handler subscribed to it.
+        var model = Native.New<VoteStateModel>();
+        var layouts = Native.New<ReactiveProperty<EVoteStateLayout>>();
+        model.RxELayout = layouts;
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<EVoteStateLayout>.NativeClassPtr),
+            (instance, args) => { if ((IntPtr)args[0] == layouts.Pointer) onLayout = (IntPtr)args[1]; return IntPtr.Zero; });
+        typeof(VoteStatePresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { model });
     }
-
-    private void Run(string method, object argument) =>
-        typeof(VoteStatePresenter).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new[] { argument });
 
     private (bool yes, bool no, bool waiting) Shown => (active[yes.Pointer], active[no.Pointer], active[waiting.Pointer]);
 
     [Fact]
-    public void InjectHidesEveryMarker()
-    {
-        Run("OnLayoutChanged", EVoteStateLayout.ON_APPROVE);
-
-        Run("OnInject", Native.New<VoteStateModel>());
-
-        Assert.Equal((false, false, false), Shown);
-    }
+    public void InjectHidesEveryMarker() => Assert.Equal((false, false, false), Shown);
 
     [Theory]
     [InlineData(EVoteStateLayout.ON_APPROVE, true, false, false)]
@@ -51,9 +52,9 @@ public unsafe class VoteStatePresenterTests
     [InlineData((EVoteStateLayout)7, false, false, false)]
     public void LayoutShowsOnlyItsOwnMarker(EVoteStateLayout layout, bool showsYes, bool showsNo, bool showsWaiting)
     {
-        Run("OnLayoutChanged", EVoteStateLayout.ON_WAITING);
+        new Il2CppSystem.Action<EVoteStateLayout>(onLayout).Invoke(EVoteStateLayout.ON_WAITING);
 
-        Run("OnLayoutChanged", layout);
+        new Il2CppSystem.Action<EVoteStateLayout>(onLayout).Invoke(layout);
 
         Assert.Equal((showsYes, showsNo, showsWaiting), Shown);
     }
