@@ -11,11 +11,11 @@ public class VoteStatePresenter : Presenter
     private void OnInject(VoteStateModel model)
     {
         _disposable = new CompositeDisposable();
-        model.RxELayout.Subscribe(OnLayoutChanged).AddTo(_disposable);
         
         _view.Yes     .SetActive(false);
         _view.No      .SetActive(false);
         _view.Waiting .SetActive(false);
+        model.RxELayout.Subscribe(OnLayoutChanged).AddTo(_disposable);
     }
 
     private void OnDestroy()
