@@ -149,7 +149,7 @@ public partial class PlayerManager
 
     public Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata> _playerDictionary => NativeMember.Object<Il2CppSystem.Collections.Generic.Dictionary<int, Playerdata>>(this, NativeFieldInfoPtr__playerDictionary);
 
-    public unsafe PlayerSaveSlotScrollerModel SaveSlotModel => NativeMember.Wrap<PlayerSaveSlotScrollerModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"), this));
+    public unsafe De.Scenes.PlayerSaveSlotScrollerModel SaveSlotModel => NativeMember.Wrap<De.Scenes.PlayerSaveSlotScrollerModel>(NativeMember.Call(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "get_SaveSlotModel", "PlayerSaveSlotScrollerModel"), this));
 
     /// <summary>The player's game player (InventoryGoodsSlotPresenter.Player).</summary>
     public GamePlayer GamePlayer =>

@@ -33,6 +33,7 @@ public class ArchiveMonsterPopupPresenter : GamePopupPresenter
     protected override async UniTask OnOpenAsync()
     {
         await base.OnOpenAsync();
+        _scrollerModel.OnSlotClick.Subscribe(OnSlotClick).AddTo(this);
     }
 
     /// <summary>

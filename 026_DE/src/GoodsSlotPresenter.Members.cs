@@ -10,8 +10,9 @@ public partial class GoodsSlotPresenter
 {
     private UnityEvent<GoodsSlot> _onSlotModelChanged;
 
-    /// <summary>Raised with the slot's goods each time its model's goods slot changes: made on first read (OnInject) and
-    /// fed by the model's RxGoodsSlot for as long as the slot's object lives.</summary>
+    /// <summary>Raised with the slot's goods each time its model's goods slot changes to a slot with goods (an emptied slot
+    /// has none; its icon stays): made on first read (OnInject) and fed by the model's RxGoodsSlot for as long as the
+    /// slot's object lives.</summary>
     private UnityEvent<GoodsSlot> OnSlotModelChanged
     {
         get
@@ -19,7 +20,7 @@ public partial class GoodsSlotPresenter
             if (_onSlotModelChanged == null)
             {
                 _onSlotModelChanged = new UnityEvent<GoodsSlot>();
-                _model.RxGoodsSlot.Subscribe((Action<GoodsSlot>)_onSlotModelChanged.Invoke).AddTo(gameObject);
+                _model.RxGoodsSlot.Subscribe((Action<GoodsSlot>)(slot => { if (slot != null) _onSlotModelChanged.Invoke(slot); })).AddTo(gameObject);
             }
             return _onSlotModelChanged;
         }

@@ -3,7 +3,7 @@ using System.Linq;
 
 using Cysharp.Threading.Tasks;
 
-
+using UniRx;
 using MibeVik.Extension;
 using De.Scenes;
 using MibeVik.Popup;
@@ -33,6 +33,8 @@ public class RestorePlayerPopupPresenter : GamePopupPresenter
     protected override async UniTask OnOpenAsync()
     {
         await base.OnOpenAsync();
+        _saveScrollerModel.OnSlotClick.Subscribe(OnSaveSlotClick).AddTo(this);
+        _restoreScrollerModel.OnSlotClick.Subscribe(OnRestoreSlotClick).AddTo(this);
 
         /* 로컬 플레이어 백업 세이브 목록 갱신 */
         await _playerManager.RequestRefreshBackupSaveAsync();

@@ -1,17 +1,22 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using Cysharp.Threading.Tasks;
+using De.Scenes;
 using Game.Tests.Support;
 using GameCommon.Table;
 using Il2CppInterop.Runtime;
 using TMPro;
+using UniRx;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests.Part026;
 
 /// <summary>The archive popups, run as the engine runs them, the host answering the native calls: the glossary shows a
 /// term's localised title as it is and its description with tabs (outside Chinese) and then tooltips removed; the monster
-/// archive lists the table's distinct non-zero monster ids and the collected ids the table lacks, in ascending order.</summary>
+/// archive lists the table's distinct non-zero monster ids and the collected ids the table lacks, in ascending order, and,
+/// once open, a click its scroller model hands on selects that slot.</summary>
 public unsafe class ArchivePopupTests
 {
     private static void Answer(IntPtr klass, string name, string returnType, Func<string, string> body, params string[] argTypes) =>
@@ -70,5 +75,34 @@ public unsafe class ArchivePopupTests
         var ids = (int[])typeof(ArchiveMonsterPopupPresenter).GetMethod("BuildMonsterIds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
 
         Assert.Equal(new[] { 1, 3, 5 }, ids);
+    }
+
+    [Fact]
+    public void MonsterArchiveOpenedSelectsTheSlotItsScrollerHandsOnAClick()
+    {
+        // The engine's part: the frame wait is over at once; the table holds no monster; the scroller model's click subject,
+        // and the host's UniRx keeping each handler by its source; a slot bound to its control, whose selection is recorded.
+        Answer<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask", Native.New<UniTask>().Pointer);
+        Answer<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter", Native.New<UniTask.Awaiter>().Pointer);
+        Answer<UniTask.Awaiter>("get_IsCompleted", "System.Boolean", Il2CppRuntimeHost.Box(true));
+        Answer<Singleton<TableBase>>("get_Instance", "T", Native.New<TableBase>().Pointer);
+        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster>(0).Pointer);
+        var clicks = Answer<BaseScrollerModel<MonsterSlotModel>>("get_OnSlotClick", "UniRx.Subject<TSlot>", Native.New<Subject<MonsterSlotModel>>().Pointer);
+        var handlers = new Dictionary<IntPtr, IntPtr>();
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<MonsterSlotModel>.NativeClassPtr),
+            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var selections = new List<(IntPtr, bool)>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReactiveProperty<bool>>.NativeClassPtr, false, "set_Value", "System.Void", "T"),
+            (instance, args) => { selections.Add((instance, *(bool*)args[0])); return IntPtr.Zero; });
+        var slot = Native.New<MonsterSlotModel>();
+        slot.SetSelectable(Native.New<Selectable>());
+        var presenter = new ArchiveMonsterPopupPresenter();
+        typeof(ArchiveMonsterPopupPresenter).GetField("_scrollerModel", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<MonsterSlotRowScrollerModel>());
+
+        presenter.OpenAsync();
+        new Il2CppSystem.Action<MonsterSlotModel>(handlers[clicks]).Invoke(slot);
+
+        Assert.Equal(new[] { (slot.RxIsSelected.Pointer, true) }, selections);
     }
 }

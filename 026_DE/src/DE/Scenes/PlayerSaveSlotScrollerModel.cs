@@ -10,7 +10,7 @@ namespace De.Scenes;
 /// <summary>
 /// Managed proxy over a native list model of save slots.
 /// </summary>
-public class PlayerSaveSlotScrollerModel : BaseScrollerModel<PlayerSaveSlotModel>
+public partial class PlayerSaveSlotScrollerModel : BaseScrollerModel<PlayerSaveSlotModel>
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     
