@@ -130,6 +130,8 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 		{
 			this.ScrollerModel.Refresh(false, false);
 		}).AddTo(this._disposable);
+		this._model.RxAllowedSubTypes.Subscribe(this.OnAllowedSubTypesChanged).AddTo(this._disposable);
+		this._model.OnMovePage.Subscribe(this.OnMovePage).AddTo(this._disposable);
 	}
 	private void InitSlots()
 	{

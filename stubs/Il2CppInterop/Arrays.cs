@@ -124,6 +124,17 @@ public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObject
 
 public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
 {
+    /// <summary>Its native class is its element class's array class (as Il2CppInterop's array wrappers set it), so a
+    /// native generic closed over the array (a ReactiveProperty of it, its Subscribe) finds its type.</summary>
+    static Il2CppStructArray()
+    {
+        var element = Il2CppClassPointerStore<T>.NativeClassPtr;
+        if (element == IntPtr.Zero) return;
+        NativeClass klass;
+        lock (Host.Gate) klass = Host.Class(element);
+        Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = Host.ArrayClass(klass).Handle;
+    }
+
     public Il2CppStructArray(IntPtr pointer) : base(pointer)
     {
     }

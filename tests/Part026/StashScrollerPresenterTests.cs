@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Game.Tests.Support;
+using GameCommon.Enum;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine.UI;
@@ -13,13 +15,15 @@ namespace Game.Tests.Part026;
 
 /// <summary>The stash grid injected as the host injects it (OnInject: a slot model per stash slot, its pointer events
 /// joined), then its hover rule as the slots fire their exit event: when the pointer leaves an unselected slot, every
-/// highlight is cleared and the selected slot gets its highlight back; leaving the selected slot changes nothing.</summary>
+/// highlight is cleared and the selected slot gets its highlight back; leaving the selected slot changes nothing. A page
+/// move that the model's subject carries shifts the scroll by a cell per step, in its direction; a change of the allowed
+/// sub types, once the stash is not empty, refreshes the grid.</summary>
 public unsafe class StashScrollerPresenterTests
 {
     private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
         IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
 
-    private static void SetField<T>(T target, string name, IntPtr value) where T : Il2CppSystem.Object =>
+    internal static void SetField<T>(T target, string name, IntPtr value) where T : Il2CppSystem.Object =>
         *(IntPtr*)(target.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name))) = value;
 
     private static void Manager<T>(T manager) where T : Il2CppSystem.Object
@@ -31,7 +35,7 @@ public unsafe class StashScrollerPresenterTests
     }
 
     [Fact]
-    public void LeavingASlotGivesTheHighlightBackToTheSelectedSlot()
+    public void LeavingASlotGivesTheHighlightBackToTheSelectedSlotAndAPageMoveShiftsTheScroll()
     {
         // The game scope's managers, the user data's streams, the player's three stash slots (a native dictionary walked
         // pair by pair) and a stash model that reads empty.
@@ -68,6 +72,17 @@ public unsafe class StashScrollerPresenterTests
         var isEmpty = Native.New<ReactiveProperty<bool>>();
         SetField(model, "isEmpty", isEmpty.Pointer);
         SetField(model, "slotOpenStateSubject", Native.New<Subject<Talent>>().Pointer);
+        var allowed = Native.New<ReactiveProperty<Il2CppStructArray<EGoodsType>>>();
+        SetField(model, "RxAllowedSubTypes", allowed.Pointer);
+        var pageMoves = Native.New<Subject<int>>();
+        SetField(model, "OnMovePage", pageMoves.Pointer);
+        var handlers = new Dictionary<IntPtr, IntPtr>();
+        IntPtr extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        foreach (var type in new[] { Il2CppClassPointerStore<int>.NativeClassPtr, Il2CppClassPointerStore<Il2CppStructArray<EGoodsType>>.NativeClassPtr })
+            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), type),
+                (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var refreshes = 0;
+        Il2CppRuntimeHost.Register(Method<De.Scenes.BaseScrollerModel<InventoryGoodsSlotModel>>("Refresh", "System.Void", "System.Boolean", "System.Boolean"), (instance, args) => { refreshes++; return IntPtr.Zero; });
         var truths = new HashSet<IntPtr> { isEmpty.Pointer };
         Il2CppRuntimeHost.Register(Method<ReactiveProperty<bool>>("get_Value", "T"), (instance, args) => Il2CppRuntimeHost.Box(truths.Contains(instance)));
 
@@ -81,7 +96,9 @@ public unsafe class StashScrollerPresenterTests
             (instance, args) => { highlights.Add((slots.IndexOf(instance), *(bool*)args[0])); return IntPtr.Zero; });
         void Exit(int slot) => new Il2CppSystem.Action<InventoryGoodsSlotModel>(exits[slots[slot]]).Invoke(Il2CppObjectPool.Get<InventoryGoodsSlotModel>(slots[slot]));
 
-        Native.New<StashScrollerPresenter>().OnInject(model);
+        var presenter = Native.New<StashScrollerPresenter>();
+        presenter._cellSize = 96f;
+        presenter.OnInject(model);
         // The middle slot's presenter binds its button to the slot model that native code hands it; that slot is selected.
         var middle = Il2CppObjectPool.Get<InventoryGoodsSlotModel>(slots[1]);
         middle.SetSelectable(Native.New<Selectable>());
@@ -93,5 +110,12 @@ public unsafe class StashScrollerPresenterTests
         highlights.Clear();
         Exit(1);
         Assert.Empty(highlights);
+
+        new Il2CppSystem.Action<int>(handlers[pageMoves.Pointer]).Invoke(-1);
+        Assert.Equal(-96f, model.additionalScrollValue);
+
+        truths.Remove(isEmpty.Pointer);
+        new Il2CppSystem.Action<Il2CppStructArray<EGoodsType>>(handlers[allowed.Pointer]).Invoke(null);
+        Assert.Equal(1, refreshes);
     }
 }

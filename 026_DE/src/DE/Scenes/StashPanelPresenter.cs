@@ -110,6 +110,10 @@ public partial class StashPanelPresenter : BasePanelPresenter
             _model.StashFilterPopupModel,
             ETable.NInventoryFilterTable);
 
+        _model.ScrollerModel.RxPageIndex.Subscribe(OnPageChanged);
+        _model.ScrollerModel.RxPageCount.Subscribe(OnPageCountChanged);
+        _model.ScrollerModel.RxFocusedSlotModel.Subscribe(OnFocusedSlotChanged);
+        _model.ScrollerModel.RxIsEmpty.Subscribe(OnSlotsEmpty);
         // This runs after every subscription and handler above has been wired.
         _model.InitModel();
 
