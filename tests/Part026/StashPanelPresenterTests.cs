@@ -14,7 +14,8 @@ namespace Game.Tests.Part026;
 /// holds, its gamepad trigger on the view's game object): a slot that the scroller model's focus stream carries hands the
 /// focus to the scroller, which holds entries; a change of the scroller's empty state writes the filtered and the total
 /// goods counts to the view's texts against the stash's fixed 50 and shows the focused slot selected; a change of the
-/// page or of the page count writes the page shown (one-based) out of the page count. The host answers the models'
+/// page or of the page count writes the page shown (one-based) out of the page count; Start, once the save has loaded,
+/// writes the counts at once. The host answers the models'
 /// getters and lists, the view's parts and texts, ZString's Concat and UniRx's subscriptions.</summary>
 public unsafe class StashPanelPresenterTests
 {
@@ -104,5 +105,13 @@ public unsafe class StashPanelPresenterTests
         Assert.Equal("4/50", texts[filteredText]);
         Assert.Equal("12/50", texts[totalText]);
         Assert.Equal(new[] { "3/5", "3/5" }, pages);
+
+        // Start, with the save already loaded, writes the counts at once.
+        var game = Native.New<GameManagerComponent>();
+        Il2CppRuntimeHost.Register(Method<GameManagerComponent>("get_Instance", "GameManagerComponent"), (self, args) => game.Pointer);
+        Il2CppRuntimeHost.Register(Method<GameManagerComponent>("get_IsSaveLoaded", "System.Boolean"), (self, args) => Il2CppRuntimeHost.Box(self == game.Pointer));
+        counts[filtered] = 5;
+        typeof(De.Scenes.StashPanelPresenter).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+        Assert.Equal("5/50", texts[filteredText]);
     }
 }
