@@ -41,7 +41,7 @@ public unsafe class CharacterViewTests
         var player = Native.New<GamePlayer>();
         var pairs = Native.New<Il2CppSystem.Object>();
         var pair = Native.New<Pair<IInteractiveObject>>();
-        IntPtr previous = Native.New<Interactive>().Pointer, current = Native.New<Interactive>().Pointer, onChanged = IntPtr.Zero;
+        IntPtr previous = Native.New<Interactive>().Pointer, current = Native.New<Interactive>().Pointer;
         var heard = new List<(string, IntPtr)>();
         Answer(Il2CppClassPointerStore<CharacterView>.NativeClassPtr, "get_Model", "UnitModel", (self, _) => self == view.Pointer ? model.Pointer : IntPtr.Zero);
         Answer(Il2CppClassPointerStore<CharacterModel>.NativeClassPtr, "get_ClientId", "UInt64", (_, _) => Il2CppRuntimeHost.Box(5UL));
@@ -55,14 +55,12 @@ public unsafe class CharacterViewTests
         Answer(tutorial, "BrightSelected", "System.Void", (_, args) => { heard.Add(("selected", args[0])); return IntPtr.Zero; }, "IInteractiveObject");
         Answer(tutorial, "BrightEvent", "System.Void", (_, args) => { heard.Add(("event", args[0])); return IntPtr.Zero; }, "IInteractiveObject");
         var observable = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
         Il2CppRuntimeHost.Register(CameraManagerTests.Generic(observable, IL2CPP.GetIl2CppMethod(observable, true, "Pairwise", "System.IObservable<UniRx.Pair<T>>", "System.IObservable<T>"), Il2CppClassPointerStore<IInteractiveObject>.NativeClassPtr),
             (instance, args) => ((IntPtr*)args)[0] == view.RxInteractiveObject.Pointer ? pairs.Pointer : IntPtr.Zero);
-        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Pair<IInteractiveObject>>.NativeClassPtr),
-            (instance, args) => { if (((IntPtr*)args)[0] == pairs.Pointer) onChanged = ((IntPtr*)args)[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Pair<IInteractiveObject>>.NativeClassPtr);
 
         view.Init(player);
-        new Il2CppSystem.Action<Pair<IInteractiveObject>>(onChanged).Invoke(pair);
+        new Il2CppSystem.Action<Pair<IInteractiveObject>>(handlers[pairs.Pointer]).Invoke(pair);
 
         Assert.Equal(highlighted ? new[] { ("selected", previous), ("event", current) } : Array.Empty<(string, IntPtr)>(), heard);
     }

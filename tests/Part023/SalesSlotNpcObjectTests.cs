@@ -73,10 +73,7 @@ public unsafe class SalesSlotNpcObjectTests
         Generic(reader, "Find", "T", Il2CppClassPointerStore<TArtifact>.NativeClassPtr, (_, id) => *(int*)id == 7 ? artifact.Pointer : IntPtr.Zero, "System.Int32");
         var observable = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
         Generic(observable, "AsUnitObservable", "System.IObservable<UniRx.Unit>", Il2CppClassPointerStore<CollectionReplaceEvent<SalesSlot>>.NativeClassPtr, (_, source) => source == replaced.Pointer ? replacedAsUnit.Pointer : IntPtr.Zero, "System.IObservable<T>");
-        var onReplaced = IntPtr.Zero;
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Unit>.NativeClassPtr),
-            (instance, args) => { if (((IntPtr*)args)[0] == replacedAsUnit.Pointer) onReplaced = ((IntPtr*)args)[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Unit>.NativeClassPtr);
 
         // The NPC's backing fields, whose wrapper members go by other names: the host knows their size (references).
         foreach (var name in new[] { "RxNpcFunctionIds", "RxNpcState", "OnShowBubbleText", "OnShowMonologueText" })
@@ -91,7 +88,7 @@ public unsafe class SalesSlotNpcObjectTests
         npc.OnNetworkSpawn();
         var syncedId = (NetworkVariable<int>)typeof(SalesSlotNpcObject).GetField("_syncArtifactId", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(npc);
         syncedId.OnValueChanged(0, 7);
-        if (onReplaced != IntPtr.Zero)
+        if (handlers.TryGetValue(replacedAsUnit.Pointer, out var onReplaced))
             new Il2CppSystem.Action<Unit>(onReplaced).Invoke(Unit.Default);
         npc.OnNetworkDespawn();
 

@@ -88,10 +88,7 @@ public unsafe class ArchivePopupTests
         Answer<Singleton<TableBase>>("get_Instance", "T", Native.New<TableBase>().Pointer);
         Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster>(0).Pointer);
         var clicks = Answer<BaseScrollerModel<MonsterSlotModel>>("get_OnSlotClick", "UniRx.Subject<TSlot>", Native.New<Subject<MonsterSlotModel>>().Pointer);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<MonsterSlotModel>.NativeClassPtr),
-            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<MonsterSlotModel>.NativeClassPtr);
         var selections = new List<(IntPtr, bool)>();
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReactiveProperty<bool>>.NativeClassPtr, false, "set_Value", "System.Void", "T"),
             (instance, args) => { selections.Add((instance, *(bool*)args[0])); return IntPtr.Zero; });

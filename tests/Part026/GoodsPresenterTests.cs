@@ -91,13 +91,12 @@ public unsafe class GoodsPresenterTests
     [InlineData(true, false, new[] { "ctor 77", "TryOpen True" })]
     public void InjectedGoodsSlotsTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, string[] expected)
     {
-        IntPtr view = Native.New<GoodsSlotView>().Pointer, button = Native.New<Button>().Pointer, clicks = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer, onClick = IntPtr.Zero;
+        IntPtr view = Native.New<GoodsSlotView>().Pointer, button = Native.New<Button>().Pointer, clicks = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer;
         Il2CppRuntimeHost.Register(Method<GoodsSlotView>("get_Button", "UnityEngine.UI.Button"), (instance, args) => instance == view ? button : IntPtr.Zero);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button"),
             (instance, args) => ((IntPtr*)args)[0] == button ? clicks : IntPtr.Zero);
         var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
-            (instance, args) => { if (((IntPtr*)args)[0] == clicks) onClick = ((IntPtr*)args)[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr);
         IntPtr goods = Native.New<GoodsSlot>().Pointer, goodsModel = Native.New<GoodsModel>().Pointer, options = Native.New<OptionManager>().Pointer;
         IntPtr table = Native.New<BuildingOptionGoodsTable>().Pointer, task = Native.New<Il2CppSystem.Threading.Tasks.Task<BuildingOptionGoodsTable>>().Pointer, option = Native.New<TooltipOptionUI>().Pointer;
         IntPtr player = Native.New<PlayerManager>().Pointer, popups = Native.New<MibeVik.Popup.PopupManager>().Pointer, sound = Native.New<MibeVik.SoundManager>().Pointer;
@@ -129,7 +128,7 @@ public unsafe class GoodsPresenterTests
 
         presenter.OnInject(model);
         presenter.Start();
-        new Il2CppSystem.Action<UniRx.Unit>(onClick).Invoke(default);
+        new Il2CppSystem.Action<UniRx.Unit>(handlers[clicks]).Invoke(default);
 
         Assert.Equal(expected, calls);
         Assert.Equal(slots, followed);

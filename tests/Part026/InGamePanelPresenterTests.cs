@@ -73,10 +73,7 @@ public unsafe class InGamePanelPresenterTests
         *(IntPtr*)Field<IntPtr, InGameBossStatusPanelView>(view, "_panelDict") = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, GameObject>>().Pointer;
         var boss = Native.New<UniRx.ReactiveProperty<MonsterModel>>();
         *(IntPtr*)Field<IntPtr, InGameBossStatusPanelView>(view, "boss") = boss.Pointer;
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        var handlers = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<MonsterModel>.NativeClassPtr),
-            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<MonsterModel>.NativeClassPtr);
         var fallen = Boss(1, false, 9);
         var strong = Boss(2, true, 7);
         var weak = Boss(3, true, 3);
@@ -191,10 +188,7 @@ public unsafe class InGamePanelPresenterTests
         // The manager's own subject of the campaign's close, and the engine's Destroy.
         var closed = Native.New<UniRx.Subject<UniRx.Unit>>().Pointer;
         Answer<GameCampaignManager>("get_OnCampaignClosed", "UniRx.Subject<UniRx.Unit>", (instance, args) => instance == campaignManager.Pointer ? closed : IntPtr.Zero);
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        IntPtr onClosed = IntPtr.Zero;
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
-            (instance, args) => { if ((IntPtr)args[0] == closed) onClosed = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr);
         var destroyed = new System.Collections.Generic.List<IntPtr>();
         Answer<UnityEngine.Object>("Destroy", "System.Void", (instance, args) => { destroyed.Add((IntPtr)args[0]); return IntPtr.Zero; }, "UnityEngine.Object");
         var gameManager = Native.New<GameManager>();
@@ -209,7 +203,7 @@ public unsafe class InGamePanelPresenterTests
 
         Run(presenter, "Start");
         Assert.Empty(destroyed);
-        new Il2CppSystem.Action<UniRx.Unit>(onClosed).Invoke(default);
+        new Il2CppSystem.Action<UniRx.Unit>(handlers[closed]).Invoke(default);
 
         Assert.Equal(clear, shownClear);
         Assert.Equal(label, shownLabel);
@@ -245,14 +239,11 @@ public unsafe class InGamePanelPresenterTests
         *(IntPtr*)Field<IntPtr, GameManager>(gameManager, "class_data") = classData.Pointer;
         var waveChanges = Native.New<Il2CppSystem.IObservable<Il2CppSystem.ValueTuple<GameWave, GameWave>>>();
         Answer<GameClassData>("get_OnCurrentWaveChange", "System.IObservable<System.ValueTuple<GameWave,GameWave>>", (instance, args) => instance == classData.Pointer ? waveChanges.Pointer : IntPtr.Zero);
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        IntPtr onChange = IntPtr.Zero;
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Il2CppSystem.ValueTuple<GameWave, GameWave>>.NativeClassPtr),
-            (instance, args) => { if ((IntPtr)args[0] == waveChanges.Pointer) onChange = (IntPtr)args[1]; return IntPtr.Zero; });
+        var onChanges = Native.Subscriptions(Il2CppClassPointerStore<Il2CppSystem.ValueTuple<GameWave, GameWave>>.NativeClassPtr);
         var presenter = new InGameWavePanelPresenter { _view = view, _gameManager = gameManager, _waveManager = Native.New<GameWaveManager>() };
 
         presenter.Start();
-        new Il2CppSystem.Action<Il2CppSystem.ValueTuple<GameWave, GameWave>>(onChange).Invoke(new Il2CppSystem.ValueTuple<GameWave, GameWave>(null, wave));
+        new Il2CppSystem.Action<Il2CppSystem.ValueTuple<GameWave, GameWave>>(onChanges[waveChanges.Pointer]).Invoke(new Il2CppSystem.ValueTuple<GameWave, GameWave>(null, wave));
 
         Assert.Equal(waveGiven ? new[] { "alert True True", "alert True True", "round 3", "left 5", "guide True True" } : new[] { "alert True True", "alert True True" }, calls);
         Assert.Same(wave, presenter._currentWave);
@@ -292,13 +283,10 @@ public unsafe class InGamePanelPresenterTests
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>"), (instance, args) => instance == row ? rowReplaced : IntPtr.Zero);
         Answer<Replace>("get_NewValue", "T", (instance, args) => slot.Pointer);
         var filters = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
-        var handlers = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
         var rx = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
         Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(rx, IL2CPP.GetIl2CppMethod(rx, true, "Where", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
             (instance, args) => { filters[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
-            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Replace>.NativeClassPtr);
         var presenter = new InGameQuickSlotPresenter();
         Set(presenter, "_view", view);
         Set(presenter, "_playerManager", Native.New<PlayerManager>());

@@ -36,13 +36,10 @@ public unsafe class InGamePassiveSkillSlotPresenterTests
         Answer<CustomImage>("set_value", "System.Void", (instance, args) => { written = *(float*)args[0]; return IntPtr.Zero; }, "System.Single");
         foreach (var (name, value) in new (string, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)[] { ("gaugeImage", Native.New<Image>()), ("passiveGauge", gauge), ("owner", Native.New<MonsterModel>()) })
             *(IntPtr*)(presenter.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InGameSkillSlotPresenter>.NativeClassPtr, name))) = value.Pointer;
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        IntPtr onLoadRate = IntPtr.Zero;
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<int>.NativeClassPtr),
-            (instance, args) => { if ((IntPtr)args[0] == loadRate.Pointer) onLoadRate = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<int>.NativeClassPtr);
 
         presenter.OnInject(model);
-        new Il2CppSystem.Action<int>(onLoadRate).Invoke(3);
+        new Il2CppSystem.Action<int>(handlers[loadRate.Pointer]).Invoke(3);
 
         Assert.Equal(0.5f, written);
     }

@@ -45,13 +45,10 @@ public unsafe class KeyInteractionPanelPresenterTests
         Answer(Il2CppClassPointerStore<DE.Scenes.MVP_Base.BasePanelPresenter>.NativeClassPtr, "CloseAsync", "Cysharp.Threading.Tasks.UniTask", _ => { seen += ",close"; return Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer; }, "System.Threading.CancellationToken");
         Answer(Il2CppClassPointerStore<ReactiveProperty<KeyInteractionResult>>.NativeClassPtr, "set_Value", "System.Void", value => { seen += ",result " + *(KeyInteractionResult*)value; return IntPtr.Zero; }, "T");
         // The host's UniRx keeps the handler subscribed to the click subject.
-        IntPtr onClick = IntPtr.Zero;
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr),
-            (instance, args) => { if ((IntPtr)args[0] == clicks.Pointer) onClick = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr);
         typeof(KeyInteractionPanelPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { model });
 
-        new Il2CppSystem.Action<InventoryGoodsSlotModel>(onClick).Invoke(slot);
+        new Il2CppSystem.Action<InventoryGoodsSlotModel>(handlers[clicks.Pointer]).Invoke(slot);
 
         Assert.Equal(done, seen.TrimStart(','));
         Assert.Equal(!takes, model.IsOpen);

@@ -26,12 +26,10 @@ public unsafe class MaterialSlotPresenterTests
         var slotModel = new GoodsSlotModel(null);
         // The host's part of the goods slot's feed: the goods slot property hands each value set to the handler UniRx was
         // given for it, and the slot's change event runs the listener it was given.
-        IntPtr feed = IntPtr.Zero, listener = IntPtr.Zero;
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr),
-            (instance, args) => { feed = (IntPtr)args[1]; return IntPtr.Zero; });
+        IntPtr listener = IntPtr.Zero;
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReactiveProperty<GoodsSlot>>.NativeClassPtr, false, "set_Value", "System.Void", "T"),
-            (instance, args) => { new Il2CppSystem.Action<GoodsSlot>(feed).Invoke(Il2CppObjectPool.Get<GoodsSlot>(slot = (IntPtr)args[0])); return IntPtr.Zero; });
+            (instance, args) => { new Il2CppSystem.Action<GoodsSlot>(handlers[instance]).Invoke(Il2CppObjectPool.Get<GoodsSlot>(slot = (IntPtr)args[0])); return IntPtr.Zero; });
         var changed = Il2CppClassPointerStore<UnityEvent<GoodsSlot>>.NativeClassPtr;
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(changed, false, "AddListener", "System.Void", "UnityEngine.Events.UnityAction<T0>"), (instance, args) => listener = (IntPtr)args[0]);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(changed, false, "Invoke", "System.Void", "T0"), (instance, args) =>

@@ -58,10 +58,7 @@ public unsafe class PlayerSlotPresenterTests
         Answer<Playerdata>("get_Nickname", "System.String", (instance, args) => IL2CPP.ManagedStringToIl2Cpp("Mira"));
         Answer<PlayerSlotView>("get_NicknameText", "TMPro.TextMeshProUGUI", (instance, args) => nickname.Pointer);
         // The host's UniRx keeps the handler subscribed to the manager's slot updates.
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        IntPtr onUpdated = IntPtr.Zero;
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<int>.NativeClassPtr),
-            (instance, args) => { if ((IntPtr)args[0] == updated.Pointer) onUpdated = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<int>.NativeClassPtr);
         // The lobby scene's player manager, which the slot takes on injection.
         var lobby = Native.New<LobbyScene>();
         *(IntPtr*)(lobby.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyScene>.NativeClassPtr, "playerManager"))) = player.Pointer;
@@ -75,7 +72,7 @@ public unsafe class PlayerSlotPresenterTests
         typeof(PlayerSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { model });
         string onInjection = texts[nickname.Pointer];
         joined = true;
-        new Il2CppSystem.Action<int>(onUpdated).Invoke(3);
+        new Il2CppSystem.Action<int>(handlers[updated.Pointer]).Invoke(3);
 
         Assert.Equal(("빈 슬롯", "Mira"), (onInjection, texts[nickname.Pointer]));
     }

@@ -39,11 +39,7 @@ public unsafe class RestorePlayerPopupPresenterTests
         IntPtr saveClicks = Native.New<Subject<PlayerSaveSlotModel>>().Pointer, restoreClicks = Native.New<Subject<PlayerRestoreSlotModel>>().Pointer;
         Returns(Method<BaseScrollerModel<PlayerSaveSlotModel>>("get_OnSlotClick", "UniRx.Subject<TSlot>"), _ => saveClicks);
         Returns(Method<BaseScrollerModel<PlayerRestoreSlotModel>>("get_OnSlotClick", "UniRx.Subject<TSlot>"), _ => restoreClicks);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        foreach (var slot in new[] { Il2CppClassPointerStore<PlayerSaveSlotModel>.NativeClassPtr, Il2CppClassPointerStore<PlayerRestoreSlotModel>.NativeClassPtr })
-            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), slot),
-                (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<PlayerSaveSlotModel>.NativeClassPtr, Il2CppClassPointerStore<PlayerRestoreSlotModel>.NativeClassPtr);
         // The save slot's number, the backup list's selection and redraw; the yes/no popup's model, whose setters chain.
         Returns(Method<PlayerSaveSlotModel>("get_Slot", "System.Int32"), _ => Il2CppRuntimeHost.Box(3));
         var scroller = Il2CppClassPointerStore<PlayerRestoreSlotScrollerModel>.NativeClassPtr;

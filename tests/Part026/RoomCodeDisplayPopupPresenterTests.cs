@@ -43,15 +43,13 @@ public unsafe class RoomCodeDisplayPopupPresenterTests
         Returns(Method<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), () => Native.New<UniTask.Awaiter>().Pointer);
         Returns(Method<UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
         Returns(Method<MibeVik.Popup.PopupManager>("CloseAsync", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
-        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr, extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;
         Returns(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponentInChildren", "T"), Il2CppClassPointerStore<AutoplayNumberUI>.NativeClassPtr), () => Native.New<AutoplayNumberUI>().Pointer);
         Returns(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonMonoBehaviour<GameInputManager>>.NativeClassPtr, false, "get_Instance", "T"), () => Native.New<GameInputManager>().Pointer);
         var clicks = new Dictionary<IntPtr, IntPtr>();
-        var handlers = new Dictionary<IntPtr, IntPtr>();
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button"),
             (instance, args) => clicks[((IntPtr*)args)[0]] = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer);
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
-            (instance, args) => { handlers[((IntPtr*)args)[0]] = ((IntPtr*)args)[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr);
 
         presenter.OpenAsync();
         new Il2CppSystem.Action<UniRx.Unit>(handlers[clicks[view.copyButton.Pointer]]).Invoke(default);

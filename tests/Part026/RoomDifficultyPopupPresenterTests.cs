@@ -63,10 +63,7 @@ public unsafe class RoomDifficultyPopupPresenterTests
         // Each slot's click subject; the host's UniRx keeps each handler by its source, and a subject hands what it is sent on.
         var subjects = Array.ConvertAll(slots, _ => Native.New<Subject<RoomDifficultySlotModel>>());
         Il2CppRuntimeHost.Register(Method<RoomDifficultySlotModel>("get_OnSlotClick", "UniRx.Subject<RoomDifficultySlotModel>"), (instance, args) => subjects[Array.FindIndex(slots, slot => slot.Pointer == instance)].Pointer);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<RoomDifficultySlotModel>.NativeClassPtr),
-            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<RoomDifficultySlotModel>.NativeClassPtr);
         Il2CppRuntimeHost.Register(Method<Subject<RoomDifficultySlotModel>>("OnNext", "System.Void", "T"),
             (instance, args) => { new Il2CppSystem.Action<RoomDifficultySlotModel>(handlers[instance]).Invoke(Il2CppObjectPool.Get<RoomDifficultySlotModel>((IntPtr)args[0])); return IntPtr.Zero; });
         // The map reports the last slot not opened; the toast and the sounds.

@@ -38,11 +38,7 @@ public unsafe class RoomDifficultySlotPresenterTests
             (instance, args) => instance == presenter.Pointer ? button.Pointer : IntPtr.Zero);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button"),
             (instance, args) => (IntPtr)args[0] == button.Pointer ? clicks.Pointer : IntPtr.Zero);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        foreach (var type in new[] { Il2CppClassPointerStore<Unit>.NativeClassPtr, Il2CppClassPointerStore<bool>.NativeClassPtr })
-            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), type),
-                (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Unit>.NativeClassPtr, Il2CppClassPointerStore<bool>.NativeClassPtr);
 
         presenter.OnInject(model);
         presenter.Start();

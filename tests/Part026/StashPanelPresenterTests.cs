@@ -83,11 +83,7 @@ public unsafe class StashPanelPresenterTests
         StashScrollerPresenterTests.SetField(scroller, "RxPageCount", pageCount);
         StashScrollerPresenterTests.SetField(scroller, "RxFocusedSlotModel", focused.Pointer);
         StashScrollerPresenterTests.SetField(scroller, "RxIsEmpty", empty.Pointer);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        IntPtr extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        foreach (var type in new[] { Il2CppClassPointerStore<int>.NativeClassPtr, Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, Il2CppClassPointerStore<bool>.NativeClassPtr })
-            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), type),
-                (self, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<int>.NativeClassPtr, Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr, Il2CppClassPointerStore<bool>.NativeClassPtr);
         var slot = Native.New<InventoryGoodsSlotModel>();
         var reached = new List<string>();
         Il2CppRuntimeHost.Register(Method<StashScrollerModel>("OnScrollerFocused", "Cysharp.Threading.Tasks.UniTask", "ENavDir"),

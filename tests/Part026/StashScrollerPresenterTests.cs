@@ -76,11 +76,7 @@ public unsafe class StashScrollerPresenterTests
         SetField(model, "RxAllowedSubTypes", allowed.Pointer);
         var pageMoves = Native.New<Subject<int>>();
         SetField(model, "OnMovePage", pageMoves.Pointer);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        IntPtr extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        foreach (var type in new[] { Il2CppClassPointerStore<int>.NativeClassPtr, Il2CppClassPointerStore<Il2CppStructArray<EGoodsType>>.NativeClassPtr })
-            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), type),
-                (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<int>.NativeClassPtr, Il2CppClassPointerStore<Il2CppStructArray<EGoodsType>>.NativeClassPtr);
         var refreshes = 0;
         Il2CppRuntimeHost.Register(Method<De.Scenes.BaseScrollerModel<InventoryGoodsSlotModel>>("Refresh", "System.Void", "System.Boolean", "System.Boolean"), (instance, args) => { refreshes++; return IntPtr.Zero; });
         var truths = new HashSet<IntPtr> { isEmpty.Pointer };

@@ -34,10 +34,9 @@ public unsafe class VoteStatePresenterTests
         var model = Native.New<VoteStateModel>();
         var layouts = Native.New<ReactiveProperty<EVoteStateLayout>>();
         model.RxELayout = layouts;
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<EVoteStateLayout>.NativeClassPtr),
-            (instance, args) => { if ((IntPtr)args[0] == layouts.Pointer) onLayout = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<EVoteStateLayout>.NativeClassPtr);
         typeof(VoteStatePresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { model });
+        onLayout = handlers[layouts.Pointer];
     }
 
     private (bool yes, bool no, bool waiting) Shown => (active[yes.Pointer], active[no.Pointer], active[waiting.Pointer]);

@@ -1,15 +1,28 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Game.Tests.Support;
 
-/// <summary>What the tests do as the host: find a wrapper's method handle and make native objects.</summary>
-public static class Native
+/// <summary>What the tests do as the host: find a wrapper's method handle, make native objects and keep UniRx's handlers.</summary>
+public static unsafe class Native
 {
     /// <summary>The handle the wrapper class <typeparamref name="T"/> holds for the method of that token.</summary>
     public static IntPtr Method<T>(int token) => IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);
 
     /// <summary>A new native object of <typeparamref name="T"/>'s class, seen through its wrapper.</summary>
     public static T New<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    /// <summary>The host's UniRx: each handler that <c>ObservableExtensions.Subscribe(source, onNext)</c>, closed over one of
+    /// <paramref name="valueClasses"/>, is given, kept by its source (a native delegate, invoked as the source would).</summary>
+    public static Dictionary<IntPtr, IntPtr> Subscriptions(params IntPtr[] valueClasses)
+    {
+        var handlers = new Dictionary<IntPtr, IntPtr>();
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        var subscribe = IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>");
+        foreach (var valueClass in valueClasses)
+            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, subscribe, valueClass), (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        return handlers;
+    }
 }
