@@ -21,11 +21,17 @@ public abstract class Il2CppArrayBase : Il2CppObjectBase
     /// <summary>Allocates a native array of <paramref name="length"/> elements of the class.</summary>
     protected static IntPtr AllocateArray(IntPtr elementClass, int elementSize, long length)
     {
-        NativeClass element;
-        lock (Host.Gate) element = Host.Class(elementClass);
-        var array = Host.Allocate(Host.ArrayClass(element).Handle, Host.ArrayDataOffset + (int)(elementSize * length));
+        var array = Host.Allocate(ArrayClassOf(elementClass), Host.ArrayDataOffset + (int)(elementSize * length));
         unsafe { *(long*)(array + Host.ArrayLengthOffset) = length; }
         return array;
+    }
+
+    /// <summary>The array class of the element class.</summary>
+    protected static IntPtr ArrayClassOf(IntPtr elementClass)
+    {
+        NativeClass element;
+        lock (Host.Gate) element = Host.Class(elementClass);
+        return Host.ArrayClass(element).Handle;
     }
 }
 
@@ -129,10 +135,7 @@ public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     static Il2CppStructArray()
     {
         var element = Il2CppClassPointerStore<T>.NativeClassPtr;
-        if (element == IntPtr.Zero) return;
-        NativeClass klass;
-        lock (Host.Gate) klass = Host.Class(element);
-        Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = Host.ArrayClass(klass).Handle;
+        if (element != IntPtr.Zero) Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = ArrayClassOf(element);
     }
 
     public Il2CppStructArray(IntPtr pointer) : base(pointer)
