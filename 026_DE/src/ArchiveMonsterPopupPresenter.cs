@@ -20,7 +20,7 @@ public class ArchiveMonsterPopupPresenter : GamePopupPresenter
 
     private MonsterSlotRowScrollerModel _scrollerModel;
     private MonsterInfoPanelModel _monsterPanelModel;
-    private CompositeDisposable _panelDisposable;
+    private CompositeDisposable _panelDisposable = new();
     
     private MonsterSlotModel _selectedSlot;
     private MonsterSlotModel _focusedSlot;

@@ -1,7 +1,9 @@
-// Stand-ins for the helpers ArchiveMonsterPopupPresenter calls: SubpanelUtilities (rebuilding a screen's sub-panels),
-// EnhancedScrollerHandler (the slot an input moves to) and InputUtilities (whether an input is a scroll), and the panel
-// type enum it sets. No file names these types; native classes looked up under these names in De.Scenes.dll (inferred).
-// Only the members the parts call, native static methods looked up by name; the enum's values are inferred (None first).
+// The helpers ArchiveMonsterPopupPresenter calls: SubpanelUtilities (rebuilding a screen's sub-panels), written in C# from
+// its one caller: RecreatePanels clears the container, disposing the previous panel's subscriptions and keeping the
+// container for the next panel. Stand-ins for EnhancedScrollerHandler (the slot an input moves to) and InputUtilities
+// (whether an input is a scroll), and the panel type enum it sets. No file names these types; the two stand-ins' native
+// classes are looked up under these names in De.Scenes.dll (inferred). Only the members the parts call, native static
+// methods looked up by name; the enum's values are inferred (None first).
 using System;
 using Il2CppInterop.Runtime;
 using UniRx;
@@ -9,8 +11,7 @@ using UnityEngine.InputSystem;
 
 public static class SubpanelUtilities
 {
-    public static void RecreatePanels(CompositeDisposable disposable) =>
-        NativeMember.Call(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "SubpanelUtilities"), false, "RecreatePanels", "System.Void", "UniRx.CompositeDisposable"), null, IL2CPP.Il2CppObjectBaseToPtr(disposable));
+    public static void RecreatePanels(CompositeDisposable disposable) => disposable.Clear();
 }
 
 public static class EnhancedScrollerHandler

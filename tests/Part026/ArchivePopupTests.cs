@@ -16,7 +16,8 @@ namespace Game.Tests.Part026;
 /// <summary>The archive popups, run as the engine runs them, the host answering the native calls: the glossary shows a
 /// term's localised title as it is and its description with tabs (outside Chinese) and then tooltips removed; the monster
 /// archive lists the table's distinct non-zero monster ids and the collected ids the table lacks, in ascending order, and,
-/// once open, a click its scroller model hands on selects that slot.</summary>
+/// once open, a click its scroller model hands on selects that slot and shows its panel, whose subscription the next
+/// click's panel disposes.</summary>
 public unsafe class ArchivePopupTests
 {
     private static void Answer(IntPtr klass, string name, string returnType, Func<string, string> body, params string[] argTypes) =>
@@ -78,28 +79,78 @@ public unsafe class ArchivePopupTests
     }
 
     [Fact]
-    public void MonsterArchiveOpenedSelectsTheSlotItsScrollerHandsOnAClick()
+    public void MonsterArchiveOpenedSelectsTheClickedSlotAndEachClickReplacesThePreviousPanelsSubscription()
     {
-        // The engine's part: the frame wait is over at once; the table holds no monster; the scroller model's click subject,
-        // and the host's UniRx keeping each handler by its source; a slot bound to its control, whose selection is recorded.
+        // The engine's part: the frame wait is over at once; the table holds monsters 12, 3, 7 and 0; the scroller model's
+        // click subject, and the host's UniRx keeping each handler by its source; each info panel its own type stream,
+        // whose subscription goes into a container that Clear disposes; slots bound to their controls, whose selection
+        // is recorded.
         Answer<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask", Native.New<UniTask>().Pointer);
         Answer<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter", Native.New<UniTask.Awaiter>().Pointer);
         Answer<UniTask.Awaiter>("get_IsCompleted", "System.Boolean", Il2CppRuntimeHost.Box(true));
         Answer<Singleton<TableBase>>("get_Instance", "T", Native.New<TableBase>().Pointer);
-        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster>(0).Pointer);
+        var idField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMonster>.NativeClassPtr, "Monster_Id");
+        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster>(Array.ConvertAll(new[] { 12, 3, 7, 0 }, id =>
+        {
+            var monster = Native.New<TMonster>();
+            *(int*)(monster.Pointer + (int)IL2CPP.il2cpp_field_get_offset(idField)) = id;
+            return monster;
+        })).Pointer);
         var clicks = Answer<BaseScrollerModel<MonsterSlotModel>>("get_OnSlotClick", "UniRx.Subject<TSlot>", Native.New<Subject<MonsterSlotModel>>().Pointer);
         var handlers = Native.Subscriptions(Il2CppClassPointerStore<MonsterSlotModel>.NativeClassPtr);
+        var panelClass = Il2CppClassPointerStore<MonsterInfoPanelModel>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(panelClass, false, "get_PanelType", "UniRx.ReactiveProperty<MonsterInfoPanelType>"), (instance, args) => Native.New<ReactiveProperty<MonsterInfoPanelType>>().Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(panelClass, false, "get_MonsterInfoType", "System.IObservable<System.Object>"), (instance, args) => instance);
+        var disposableClass = Il2CppClassPointerStore<Il2CppSystem.IDisposable>.NativeClassPtr;
+        var panelStreams = new List<(IntPtr Panel, IntPtr Subscription, IntPtr OnNext)>();
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr),
+            (instance, args) => { var subscription = IL2CPP.il2cpp_object_new(disposableClass); panelStreams.Add(((IntPtr)args[0], subscription, (IntPtr)args[1])); return subscription; });
+        var held = new Dictionary<IntPtr, List<IntPtr>>();
+        var disposed = new List<IntPtr>();
+        var disposables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(disposables, IL2CPP.GetIl2CppMethod(disposables, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>"), disposableClass),
+            (instance, args) =>
+            {
+                var container = (IntPtr)args[1];
+                if (container == IntPtr.Zero)
+                    throw new ArgumentNullException(nameof(container));
+                if (!held.ContainsKey(container))
+                    held[container] = new List<IntPtr>();
+                held[container].Add((IntPtr)args[0]);
+                return (IntPtr)args[0];
+            });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr, false, "Clear", "System.Void"),
+            (instance, args) => { if (held.Remove(instance, out var list)) disposed.AddRange(list); return IntPtr.Zero; });
+        void Raise((IntPtr Panel, IntPtr Subscription, IntPtr OnNext) stream)
+        {
+            if (!disposed.Contains(stream.Subscription))
+                new Il2CppSystem.Action<Il2CppSystem.Object>(stream.OnNext).Invoke(null);
+        }
         var selections = new List<(IntPtr, bool)>();
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReactiveProperty<bool>>.NativeClassPtr, false, "set_Value", "System.Void", "T"),
             (instance, args) => { selections.Add((instance, *(bool*)args[0])); return IntPtr.Zero; });
-        var slot = Native.New<MonsterSlotModel>();
-        slot.SetSelectable(Native.New<Selectable>());
+        MonsterSlotModel Slot(int monsterId)
+        {
+            var slot = Native.New<MonsterSlotModel>();
+            slot.SetSelectable(Native.New<Selectable>());
+            slot.MonsterId = monsterId;
+            return slot;
+        }
+        var (seven, twelve) = (Slot(7), Slot(12));
         var presenter = new ArchiveMonsterPopupPresenter();
         typeof(ArchiveMonsterPopupPresenter).GetField("_scrollerModel", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<MonsterSlotRowScrollerModel>());
 
         presenter.OpenAsync();
-        new Il2CppSystem.Action<MonsterSlotModel>(handlers[clicks]).Invoke(slot);
+        new Il2CppSystem.Action<MonsterSlotModel>(handlers[clicks]).Invoke(seven);
+        new Il2CppSystem.Action<MonsterSlotModel>(handlers[clicks]).Invoke(twelve);
 
-        Assert.Equal(new[] { (slot.RxIsSelected.Pointer, true) }, selections);
+        Assert.Equal(new[] { (seven.RxIsSelected.Pointer, true), (seven.RxIsSelected.Pointer, false), (twelve.RxIsSelected.Pointer, true) }, selections);
+        Assert.Equal(new[] { panelStreams[0].Subscription }, disposed);
+        Raise(panelStreams[0]);
+        Assert.Equal(3, selections.Count);
+        Raise(panelStreams[1]);
+        Assert.Equal((twelve.RxIsSelected.Pointer, true), selections[^1]);
+        Assert.Equal(3, panelStreams.Count);
     }
 }
