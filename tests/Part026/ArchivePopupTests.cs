@@ -56,18 +56,23 @@ public unsafe class ArchivePopupTests
         return result;
     }
 
-    [Fact]
-    public void MonsterArchiveListsDistinctTableIdsAndCollectedOnesInOrder()
+    /// <summary>The monster table's rows, one native TMonster a given id.</summary>
+    private static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster> Monsters(params int[] ids)
     {
         var idField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMonster>.NativeClassPtr, "Monster_Id");
-        var monsters = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster>(Array.ConvertAll(new[] { 3, 1, 1, 0 }, id =>
+        return new(Array.ConvertAll(ids, id =>
         {
             var monster = Native.New<TMonster>();
             *(int*)(monster.Pointer + (int)IL2CPP.il2cpp_field_get_offset(idField)) = id;
             return monster;
         }));
+    }
+
+    [Fact]
+    public void MonsterArchiveListsDistinctTableIdsAndCollectedOnesInOrder()
+    {
         Answer<Singleton<TableBase>>("get_Instance", "T", Native.New<TableBase>().Pointer);
-        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", monsters.Pointer);
+        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", Monsters(3, 1, 1, 0).Pointer);
         Answer<PlayerManager>("get_InGamePlayerCollectionData", "InGamePlayerCollectionData", Native.New<InGamePlayerCollectionData>().Pointer);
         Answer<InGamePlayerCollectionData>("get_CollectMonster", "System.Int32[]", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(new[] { 5, 3 }).Pointer);
         var presenter = new ArchiveMonsterPopupPresenter();
@@ -89,23 +94,16 @@ public unsafe class ArchivePopupTests
         Answer<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter", Native.New<UniTask.Awaiter>().Pointer);
         Answer<UniTask.Awaiter>("get_IsCompleted", "System.Boolean", Il2CppRuntimeHost.Box(true));
         Answer<Singleton<TableBase>>("get_Instance", "T", Native.New<TableBase>().Pointer);
-        var idField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMonster>.NativeClassPtr, "Monster_Id");
-        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TMonster>(Array.ConvertAll(new[] { 12, 3, 7, 0 }, id =>
-        {
-            var monster = Native.New<TMonster>();
-            *(int*)(monster.Pointer + (int)IL2CPP.il2cpp_field_get_offset(idField)) = id;
-            return monster;
-        })).Pointer);
+        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", Monsters(12, 3, 7, 0).Pointer);
         var clicks = Answer<BaseScrollerModel<MonsterSlotModel>>("get_OnSlotClick", "UniRx.Subject<TSlot>", Native.New<Subject<MonsterSlotModel>>().Pointer);
         var handlers = Native.Subscriptions(Il2CppClassPointerStore<MonsterSlotModel>.NativeClassPtr);
         var panelClass = Il2CppClassPointerStore<MonsterInfoPanelModel>.NativeClassPtr;
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(panelClass, false, "get_PanelType", "UniRx.ReactiveProperty<MonsterInfoPanelType>"), (instance, args) => Native.New<ReactiveProperty<MonsterInfoPanelType>>().Pointer);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(panelClass, false, "get_MonsterInfoType", "System.IObservable<System.Object>"), (instance, args) => instance);
         var disposableClass = Il2CppClassPointerStore<Il2CppSystem.IDisposable>.NativeClassPtr;
-        var panelStreams = new List<(IntPtr Panel, IntPtr Subscription, IntPtr OnNext)>();
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr),
-            (instance, args) => { var subscription = IL2CPP.il2cpp_object_new(disposableClass); panelStreams.Add(((IntPtr)args[0], subscription, (IntPtr)args[1])); return subscription; });
+        var panelStreams = new List<(IntPtr Subscription, IntPtr OnNext)>();
+        Il2CppRuntimeHost.Register(Native.Subscribe(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr),
+            (instance, args) => { var subscription = IL2CPP.il2cpp_object_new(disposableClass); panelStreams.Add((subscription, (IntPtr)args[1])); return subscription; });
         var held = new Dictionary<IntPtr, List<IntPtr>>();
         var disposed = new List<IntPtr>();
         var disposables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
@@ -122,7 +120,7 @@ public unsafe class ArchivePopupTests
             });
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CompositeDisposable>.NativeClassPtr, false, "Clear", "System.Void"),
             (instance, args) => { if (held.Remove(instance, out var list)) disposed.AddRange(list); return IntPtr.Zero; });
-        void Raise((IntPtr Panel, IntPtr Subscription, IntPtr OnNext) stream)
+        void Raise((IntPtr Subscription, IntPtr OnNext) stream)
         {
             if (!disposed.Contains(stream.Subscription))
                 new Il2CppSystem.Action<Il2CppSystem.Object>(stream.OnNext).Invoke(null);

@@ -67,8 +67,7 @@ public unsafe class CampaignScreenTests
         Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(true));
         Il2CppRuntimeHost.Register(Method<CampaignCompletePopupView>("OnAnimationEndAsObservable", "System.IObservable<UniRx.Unit>"), (instance, args) => Native.New<Il2CppSystem.Object>().Pointer);
         IntPtr animationEnd = IntPtr.Zero;
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
+        Il2CppRuntimeHost.Register(Native.Subscribe(Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr),
             (instance, args) => { animationEnd = ((IntPtr*)args)[1]; return IntPtr.Zero; });
         IntPtr closed = IntPtr.Zero;
         Il2CppRuntimeHost.Register(Method<CampaignCompletePopupView>("ClosePopup", "System.Void", "CampaignCompletePopupModel"),

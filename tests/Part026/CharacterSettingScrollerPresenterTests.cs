@@ -36,11 +36,9 @@ public unsafe class CharacterSettingScrollerPresenterTests
         var select = Native.New<Subject<CharacterSettingSlotModel>>();
         *(IntPtr*)(slots[4].Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseSlotModel<CharacterSettingSlotModel>>.NativeClassPtr, "OnSelect"))) = select.Pointer;
         // The host's UniRx: a slot stream throttled to a frame is its source here; a subscription keeps its handler.
-        IntPtr observable = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable"), extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        IntPtr observable = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
         Il2CppRuntimeHost.Register(Generic<CharacterSettingSlotModel>(observable, "ThrottleFirstFrame", "System.IObservable<T>", "System.IObservable<T>", "System.Int32", "UniRx.FrameCountType"), (instance, args) => (IntPtr)args[0]);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        Il2CppRuntimeHost.Register(Generic<CharacterSettingSlotModel>(extensions, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"),
-            (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<CharacterSettingSlotModel>.NativeClassPtr);
         // The scroller beside the presenter and the controls of its nine cells.
         var presenter = new CharacterSettingScrollerPresenter();
         IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;

@@ -83,8 +83,7 @@ public unsafe class CraftingPresenterTests
             (instance, args) => { lines[instance] = (lines.GetValueOrDefault(instance).text, *(UnityEngine.Color*)((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotArgument>("get_FinishMessageObject", "UnityEngine.GameObject"), (instance, args) => Native.New<UnityEngine.GameObject>().Pointer);
         Il2CppRuntimeHost.Register(Native.Method<CraftingGoodsSlotView>(100671877), (instance, args) => Native.New<Button>().Pointer);
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), classOf(typeof(Unit))),
+        Il2CppRuntimeHost.Register(Native.Subscribe(classOf(typeof(Unit))),
             (instance, args) => { handlers.Add(((IntPtr*)args)[1]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<MasterManager>("get_Crafting", "MasterManager.CraftingTable"), (instance, args) => Native.New<MasterManager.CraftingTable>().Pointer);
         Il2CppRuntimeHost.Register(Method<MasterManager.CraftingTable>("get_DataList", "System.Collections.Generic.List<GameCommon.Table.TCrafting>"), (instance, args) => recipes.Pointer);

@@ -95,7 +95,6 @@ public unsafe class GoodsPresenterTests
         Il2CppRuntimeHost.Register(Method<GoodsSlotView>("get_Button", "UnityEngine.UI.Button"), (instance, args) => instance == view ? button : IntPtr.Zero);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button"),
             (instance, args) => ((IntPtr*)args)[0] == button ? clicks : IntPtr.Zero);
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
         var handlers = Native.Subscriptions(Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr);
         IntPtr goods = Native.New<GoodsSlot>().Pointer, goodsModel = Native.New<GoodsModel>().Pointer, options = Native.New<OptionManager>().Pointer;
         IntPtr table = Native.New<BuildingOptionGoodsTable>().Pointer, task = Native.New<Il2CppSystem.Threading.Tasks.Task<BuildingOptionGoodsTable>>().Pointer, option = Native.New<TooltipOptionUI>().Pointer;
@@ -122,7 +121,7 @@ public unsafe class GoodsPresenterTests
         IntPtr slots = Native.New<UniRx.ReactiveProperty<GoodsSlot>>().Pointer, followed = IntPtr.Zero;
         foreach (var (field, value) in new[] { ("View", view), ("Model", goods), ("PlayerManager", player), ("PopupManager", popups), ("RxGoodsSlot", slots) })
             *(IntPtr*)(model.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, field))) = value;
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr),
+        Il2CppRuntimeHost.Register(Native.Subscribe(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr),
             (instance, args) => { followed = ((IntPtr*)args)[0]; return IntPtr.Zero; });
         var presenter = Native.New<GoodsSlotPresenter>();
 

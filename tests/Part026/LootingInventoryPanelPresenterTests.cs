@@ -38,7 +38,7 @@ public unsafe class LootingInventoryPanelPresenterTests
     private readonly GoodsSlot[] slots = { Native.New<GoodsSlot>(), Native.New<GoodsSlot>() };
     private readonly IntPtr[] buttons = { Native.New<UnityEngine.UI.Button>().Pointer, Native.New<UnityEngine.UI.Button>().Pointer };
     private readonly Dictionary<(string, IntPtr), IntPtr> streams = new();
-    private readonly Dictionary<IntPtr, IntPtr> observers = new();
+    private readonly Dictionary<IntPtr, IntPtr> observers;
     private readonly IntPtr playerStream = Native.New<Subject<ChangeList>>().Pointer;
     private bool locked;
 
@@ -81,13 +81,7 @@ public unsafe class LootingInventoryPanelPresenterTests
             ("right click", IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("MibeVik.dll", "UniRx", "Extensions"), false, "OnPointerRightClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button")),
         })
             Answer(method, (instance, args) => streams[(kind, ((IntPtr*)args)[0])] = Native.New<Il2CppSystem.Object>().Pointer);
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        foreach (var type in new[] { Il2CppClassPointerStore<PointerEventData>.NativeClassPtr, Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr, Il2CppClassPointerStore<ChangeList>.NativeClassPtr })
-            Answer(Closed(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), type), (instance, args) =>
-            {
-                observers[((IntPtr*)args)[0]] = ((IntPtr*)args)[1];
-                return IntPtr.Zero;
-            });
+        observers = Native.Subscriptions(Il2CppClassPointerStore<PointerEventData>.NativeClassPtr, Il2CppClassPointerStore<UniRx.Unit>.NativeClassPtr, Il2CppClassPointerStore<ChangeList>.NativeClassPtr);
 
         // The host's part: the panel model's view and managers, the player and the chest with their inventories, goods slots
         // and change streams, the managers' ready tasks (done), the inventories' moves and the comparison slot.

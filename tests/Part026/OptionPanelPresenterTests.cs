@@ -94,13 +94,10 @@ public unsafe class OptionPanelPresenterTests
         Record<ReactiveProperty<float>>("set_Value", "T", value => (*(float*)value).ToString(System.Globalization.CultureInfo.InvariantCulture));
         Record<ReactiveProperty<int>>("set_Value", "T", value => "section " + *(int*)value);
         Record<TMPro.TMP_Text>("set_text", "System.String", IL2CPP.Il2CppStringToManaged);
-        var handlers = new Dictionary<IntPtr, IntPtr>();
-        IntPtr slider = Native.New<Il2CppSystem.Object>().Pointer, extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityEventExtensions"), observables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        IntPtr slider = Native.New<Il2CppSystem.Object>().Pointer, extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityEventExtensions");
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnValueChangedAsObservable", "System.IObservable<System.Single>", "UnityEngine.UI.Slider"), (instance, args) => slider);
         Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "AsObservable", "System.IObservable<T>", "UnityEngine.Events.UnityEvent<T>"), Il2CppClassPointerStore<UnityEngine.EventSystems.BaseEventData>.NativeClassPtr), (instance, args) => (IntPtr)args[0]);
-        var subscribe = IL2CPP.GetIl2CppMethod(observables, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>");
-        foreach (var type in new[] { Il2CppClassPointerStore<float>.NativeClassPtr, Il2CppClassPointerStore<UnityEngine.EventSystems.BaseEventData>.NativeClassPtr })
-            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(observables, subscribe, type), (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<float>.NativeClassPtr, Il2CppClassPointerStore<UnityEngine.EventSystems.BaseEventData>.NativeClassPtr);
 
         typeof(De.Scenes.OptionGamePlayPanelPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { presenter._model });
         var injected = string.Join("|", calls);

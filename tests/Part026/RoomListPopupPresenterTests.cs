@@ -28,7 +28,6 @@ public unsafe class RoomListPopupPresenterTests
     public void OpenFetchesTheJoinedLobbyFillsTheScrollerAndHearsRoomClicksAndSubmit()
     {
         var calls = new List<string>();
-        var handlers = new Dictionary<IntPtr, IntPtr>();
         IntPtr lobbies = Native.New<Il2CppSystem.Collections.Generic.List<MatchingLobby>>().Pointer, clicks = Native.New<Il2CppSystem.Object>().Pointer;
         IntPtr submits = Native.New<Il2CppSystem.Object>().Pointer, button = Native.New<Selectable>().Pointer, selector = Native.New<LobbySelector>().Pointer;
         var view = new RoomListPopupView { refreshLimitCount = 20, customSubmitEvent = Native.New<UnityEvent>() };
@@ -50,10 +49,7 @@ public unsafe class RoomListPopupPresenterTests
         var unityEventExtensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityEventExtensions");
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(unityEventExtensions, false, "AsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.Events.UnityEvent"),
             (instance, args) => (IntPtr)args[0] == view.customSubmitEvent.Pointer ? submits : IntPtr.Zero);
-        var observables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        var subscribe = IL2CPP.GetIl2CppMethod(observables, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>");
-        foreach (var type in new[] { Il2CppClassPointerStore<MatchingLobby>.NativeClassPtr, Il2CppClassPointerStore<Unit>.NativeClassPtr })
-            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(observables, subscribe, type), (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<MatchingLobby>.NativeClassPtr, Il2CppClassPointerStore<Unit>.NativeClassPtr);
         Il2CppRuntimeHost.Register(Method<RoomScrollerPresenter>("SelectFirstButton", "System.Void"), (instance, args) => { calls.Add("select first"); return IntPtr.Zero; });
         Returns(Method<RoomScrollerPresenter>("get__view", "RoomScrollerView"), () => Native.New<RoomScrollerView>().Pointer);
         Returns(Method<RoomScrollerView>("get_LobbySelectors", "LobbySelector[]"), () => new Il2CppReferenceArray<LobbySelector>(new[] { new LobbySelector(selector) }).Pointer);

@@ -65,11 +65,10 @@ public unsafe class BaseScenePresenterTests
     public void KeyboardTouchAndGamePadEnableInputWhileMouseAndUnknownDevicesDisableIt()
     {
         var inputClass = Il2CppClassPointerStore<InputManager>.NativeClassPtr;
-        var extensionsClass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
         var deviceChanged = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.IObservable<EControlDevice>>.NativeClassPtr);
         var onDevice = IntPtr.Zero;
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(inputClass, false, "get_EventControlDeviceChanged", "System.IObservable<EControlDevice>"), (instance, args) => deviceChanged);
-        Il2CppRuntimeHost.Register(CameraManagerTests.Generic(extensionsClass, IL2CPP.GetIl2CppMethod(extensionsClass, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<EControlDevice>.NativeClassPtr),
+        Il2CppRuntimeHost.Register(Native.Subscribe(Il2CppClassPointerStore<EControlDevice>.NativeClassPtr),
             (instance, args) => { if ((IntPtr)args[0] == deviceChanged) onDevice = (IntPtr)args[1]; return IntPtr.Zero; });
         scene.RunStart();
         var changed = new Il2CppSystem.Action<EControlDevice>(onDevice);

@@ -67,14 +67,13 @@ public unsafe class CameraManagerTests
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform"), (instance, args) => focusTarget.Pointer);
 
         var observableClass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
-        var extensionsClass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
         var disposablesClass = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
         var disposableClass = Il2CppClassPointerStore<Il2CppSystem.IDisposable>.NativeClassPtr;
         var timers = new List<(IntPtr Subscription, IntPtr OnNext)>();
         var disposed = new List<IntPtr>();
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(observableClass, false, "Timer", "System.IObservable<System.Int64>", "System.TimeSpan"),
             (instance, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.IObservable<long>>.NativeClassPtr));
-        Il2CppRuntimeHost.Register(Generic(extensionsClass, IL2CPP.GetIl2CppMethod(extensionsClass, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), Il2CppClassPointerStore<long>.NativeClassPtr),
+        Il2CppRuntimeHost.Register(Native.Subscribe(Il2CppClassPointerStore<long>.NativeClassPtr),
             (instance, args) => { var subscription = IL2CPP.il2cpp_object_new(disposableClass); timers.Add((subscription, (IntPtr)args[1])); return subscription; });
         Il2CppRuntimeHost.Register(Generic(disposablesClass, IL2CPP.GetIl2CppMethod(disposablesClass, true, "AddTo", "T", "T", "UnityEngine.Component"), disposableClass),
             (instance, args) => (IntPtr)args[0]);

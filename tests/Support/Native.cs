@@ -19,10 +19,15 @@ public static unsafe class Native
     public static Dictionary<IntPtr, IntPtr> Subscriptions(params IntPtr[] valueClasses)
     {
         var handlers = new Dictionary<IntPtr, IntPtr>();
-        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
-        var subscribe = IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>");
         foreach (var valueClass in valueClasses)
-            Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(extensions, subscribe, valueClass), (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
+            Il2CppRuntimeHost.Register(Subscribe(valueClass), (instance, args) => { handlers[(IntPtr)args[0]] = (IntPtr)args[1]; return IntPtr.Zero; });
         return handlers;
+    }
+
+    /// <summary>The handle of UniRx's <c>ObservableExtensions.Subscribe(source, onNext)</c> closed over <paramref name="valueClass"/>.</summary>
+    public static IntPtr Subscribe(IntPtr valueClass)
+    {
+        var extensions = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObservableExtensions");
+        return Part030.CameraManagerTests.Generic(extensions, IL2CPP.GetIl2CppMethod(extensions, true, "Subscribe", "System.IDisposable", "System.IObservable<T>", "System.Action<T>"), valueClass);
     }
 }
