@@ -229,9 +229,9 @@ namespace Unity.Netcode
 
             if (NetworkManager.DistributedAuthorityMode)
             {
-                // In distributed authority the session owner has authority over every object that
-                // reaches this point, while other clients have it only over objects they own.
-                return NetworkManager.LocalClient.IsSessionOwner ? true : OwnerClientId == NetworkManager.LocalClientId;
+                // In distributed authority every client, the session owner included, has authority
+                // only over objects it owns.
+                return OwnerClientId == NetworkManager.LocalClientId;
             }
             else
             {
