@@ -378,18 +378,18 @@ public partial class AnalyticsController : MonoBase
     {
         if (string.IsNullOrEmpty(line))
             return "";
-        // The lazy name group takes the identifier run immediately before the first "(...)" group.
-        // The result is that name, a dot, and then the full matched text, parameters included.
+        // The type group takes the identifier run before the ':' or '.' that precedes the method name.
+        // The result is that type, a dot, and then the method with its parameters.
         var match = System.Text.RegularExpressions.Regex.Match(
             line,
-            @"([A-Za-z0-9_.]+?)\s*[(][^)]*[)]",
+            @"([A-Za-z0-9_.]+)[:.]([A-Za-z0-9_]+\s*[(][^)]*[)])",
             System.Text.RegularExpressions.RegexOptions.Compiled |
             System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         if (match.Success)
         {
             var typeDotMethod = match.Groups[1].Value +
                                "." +
-                               match.Groups[0].Value;
+                               match.Groups[2].Value;
             // 경로 구분자가 있으면 마지막 조각만 남김
             if (typeDotMethod.Contains("/"))
                 typeDotMethod = typeDotMethod.Substring(typeDotMethod.LastIndexOf('/') + 1);
