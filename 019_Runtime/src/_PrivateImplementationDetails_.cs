@@ -11,9 +11,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
     /// <summary>
     /// Opaque fixed-size blob types whose size is given in the native name; they declare no fields
-    /// here, so their managed layout does not carry the native byte count.
+    /// here, so each carries the native byte count as an explicit Size.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 152)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=152")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -27,7 +27,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 610)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=610")]
     public struct ValueTypeNPrivateSealed1
     {
