@@ -130,7 +130,7 @@ public partial class GraphicOptionController : MonoBehaviour
 		{
 			bool flag;
 			// With no model assigned, High always counts as valid.
-			return this._graphicOptionModel == null || (flag = this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(false)) || flag == this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(true);
+			return this._graphicOptionModel == null || (flag = this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(false)) || this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(true);
 		}
 		default:
 			// Only Off and High are handled, so any other option value, such as Low, throws here.
@@ -311,7 +311,7 @@ public partial class GraphicOptionController : MonoBehaviour
 
 	private bool IsPostProcessingValid()
 	{
-		return this._postProcessingActive && !this._graphicOptionModel.CommonGraphicOption.HighlightOff;
+		return this._postProcessingActive && (this._graphicOptionModel == null || !this._graphicOptionModel.CommonGraphicOption.HighlightOff);
 	}
 
 	private bool IsCutscenePostProcessingValid()
