@@ -19,6 +19,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         // Looked up by the native name in angle brackets, not by the managed class name.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Base.Art.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         _PrivateImplementationDetails_.NativeFieldInfoPtr__175029BA194D0202EECA4F19ED030CA353AC041A21A7251774A00AC26EC6C5AC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "175029BA194D0202EECA4F19ED030CA353AC041A21A7251774A00AC26EC6C5AC");
         _PrivateImplementationDetails_.NativeFieldInfoPtr_D268853CCA9D3D1FE3A7570E58FCF55B9F93F138789B692711B3040BE0CD9FDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "D268853CCA9D3D1FE3A7570E58FCF55B9F93F138789B692711B3040BE0CD9FDA");
     }
