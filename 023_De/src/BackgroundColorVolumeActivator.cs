@@ -11,8 +11,8 @@ public class BackgroundColorVolumeActivator : MonoBehaviour
     private void OnEnable()
     {
         // The curve must have at least one key; with none, the index is -1 and enabling throws.
-        float lastKeyValue = this._animationCurve.keys[this._animationCurve.length - 1].value;
-        this._currentTween = DOTween.To(() => lastKeyValue, x =>
+        float lastKeyValue = this._animationCurve.keys[this._animationCurve.length - 1].time;
+        this._currentTween = DOTween.To(() => 0f, x =>
         {
             // Clamped because curve values may leave the 0 to 1 range that volume weight uses.
             this._volume.weight = Mathf.Clamp01(this._animationCurve.Evaluate(x));
