@@ -180,7 +180,7 @@ public partial class CharacterController
             else
             {
                 Character.Inventory.SetValue(message.Name0, cell2);
-                Character.Inventory.SetValue(message.Name1, 0);
+                Character.Inventory.SetValue(message.Name1, cell);
             }
         }
         else
