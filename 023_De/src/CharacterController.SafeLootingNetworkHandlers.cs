@@ -137,7 +137,7 @@ public partial class CharacterController
             else
             {
                 Character.Safe.SetValue(message.Name0, cell2);
-                Character.Safe.SetValue(message.Name1, 0);
+                Character.Safe.SetValue(message.Name1, cell);
             }
         }
         else
