@@ -51,7 +51,7 @@ namespace De.InGame
 			}
 			this.PlayingStartTime = start;
 			this.PlayingEndTime = end;
-			(this.Timeline.playableAsset as TimelineAsset).fixedDuration = (double)this.CurrentPlayingDuration;
+			(this.Timeline.playableAsset as TimelineAsset).fixedDuration = (double)this.PlayingEndTime;
 			// The tween value is the offset from PlayingStartTime, running from the current offset
 			// to CurrentPlayingDuration over that many seconds; e.g. start 2, end 5 drives
 			// Timeline.time from 2 toward 5 over 3 seconds.
@@ -63,9 +63,9 @@ namespace De.InGame
 				this.Timeline.time = this.PlayingStartTime + x;
 			}, (double)this.CurrentPlayingDuration, this.CurrentPlayingDuration).OnComplete(delegate
 			{
-				// Waits as many seconds as the final offset before snapping to the end, so
-				// completion fires only after that extra delay.
-				DOVirtual.DelayedCall((float)(this.Timeline.time - this.PlayingStartTime), delegate()
+				// Snaps to the end without extra delay, so completion fires as soon as the
+				// tween finishes.
+				DOVirtual.DelayedCall(0f, delegate()
 				{
 					this.PlayEnd();
 					this.Timeline.time = (double)this.PlayingEndTime;
