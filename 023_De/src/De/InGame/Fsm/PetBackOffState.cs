@@ -27,6 +27,9 @@ namespace De.InGame.Fsm
         {
             _pet.Graph.ClearVelocity();
 
+            _isComplete = false;
+            _sampleFailed = false;
+
             _backOffPosition = _pet.transform.position;
         }
 
@@ -51,7 +54,7 @@ namespace De.InGame.Fsm
 
         private bool TryFinishBackOff()
         {
-            // Once reached, completion stays latched until a later successful sample clears it.
+            // Once reached, completion stays latched until a later successful sample or re-entry clears it.
             if (_isComplete) return true;
 
             if (!_pet.Agent.hasPath || _pet.Agent.remainingDistance <= _pet.Agent.stoppingDistance)
