@@ -385,7 +385,7 @@ public partial class UnitDyingState : UnitStateBase
 			Unit.AddHp(Unit.MaxHp());
 			
 			// 강제 자가부활 효과는 장비 아이템 기반이므로 소모 로직 필요
-			var inventory = UnitStateMachine.Unit.GetManager<CharacterManager>()?.GetUnit(Client.LocalPlayer.OwnerId)?.GetManager<GameInventoryManager>();
+			var inventory = UnitStateMachine.Unit.GetManager<CharacterManager>()?.GetUnit(Unit.OwnerId)?.GetManager<GameInventoryManager>();
 			
 			// AcquiredSlots에서 해당 강제 자가부활 아이템 찾기
 			var targetSlot = inventory?.AcquiredSlots?
@@ -538,7 +538,7 @@ public partial class UnitDyingState : UnitStateBase
 	{
 		// This is set once and not cleared in OnExit.
 		if (_isCompleted == false &&
-		    UnitStateMachine.Unit.AnimationController.IsCompleted(_chatManager.IsPlayCharacterTextFromId(UnitStateMachine.Unit.ScriptId, EChatPlayType.Self, EChatCategory.Die)))
+		    UnitStateMachine.Unit.AnimationController.IsCompleted(UnitStateMachine.Unit._chatManager?.IsPlayCharacterTextFromId(UnitStateMachine.Unit.ScriptId, EChatPlayType.Self, EChatCategory.Die) ?? false))
 		{
 			_isCompleted = true;
 		}
