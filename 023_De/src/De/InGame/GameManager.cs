@@ -295,11 +295,9 @@ public partial class GameManager : MonoBase
                 if (!characterModel.IsEscaped)
                 {
                     characterModel.CharActionState.Value = EActionState.Die;
-                    // Indexing _characterControllers by ClientId assumes each controller sits at
-                    // the list position equal to its client id. IssueCharacterSpawned only
-                    // appends, so this holds only when characters spawn in client-id order with no
-                    // gaps.
-                    _characterControllers[(int)characterModel.ClientId].ForceDie();
+                    // The controller is looked up by client id, since IssueCharacterSpawned only
+                    // appends and list positions need not match client ids.
+                    _characterControllers.FirstOrDefault(controller => controller.ClientId == characterModel.ClientId)?.ForceDie();
                     if (!characterModel.IsHitWall.Value)
                     {
                         characterModel.IsHitWall.Value = true;
@@ -492,9 +490,9 @@ public partial class GameManager : MonoBase
 
     private void OnSceneLoad(string sceneName)
     {
-        _sceneDisposable = new CompositeDisposable(
-            _networkManager!.NetworkRoomPlayers.OnPlayerAdded.Subscribe(OnRoomPlayersAdded),
-            _networkManager!.NetworkRoomPlayers.OnPlayerRemoved.Subscribe(OnRoomPlayersRemoved));
+        // Room player events are already handled by the subscriptions made in Start.
+        _sceneDisposable?.Dispose();
+        _sceneDisposable = new CompositeDisposable();
     }
 #pragma warning disable 1998
     /// <summary>
@@ -765,17 +763,16 @@ public partial class GameManager : MonoBase
         }
         else
         {
-            // FindCharacterController returns null when the index is out of range, and the
-            // null-forgiving access then throws. This branch assumes the leaving player already
-            // has a spawned character.
-            var characterModel = FindCharacterController(player.ClientId)!.Model;
-            OnCharacterDespawned.OnNext(FindCharacterController(player.ClientId));
-            _characterModels.Remove(characterModel);
-            // Removes by ClientId as an index, while the model is removed by reference. If the
-            // index and the list position differ, the wrong controller is removed or the call
-            // throws. After this, every later element shifts down one place, so id-based lookups
-            // no longer line up.
-            _characterControllers.RemoveAt((int)player.ClientId);
+            // The controller is looked up by client id. A player without a spawned character has
+            // nothing to despawn.
+            var characterController = _characterControllers.FirstOrDefault(controller => controller.ClientId == player.ClientId);
+            if (characterController != null)
+            {
+                var characterModel = characterController.Model;
+                OnCharacterDespawned.OnNext(characterController);
+                _characterModels.Remove(characterModel);
+                _characterControllers.Remove(characterController);
+            }
         }
     }
 
@@ -975,10 +972,11 @@ public partial class GameManager : MonoBase
 
     private void TryCompleteLocalInfoCollection()
     {
-        // Only the local client's own id is removed here. Waiting completes only when the set is
-        // empty afterwards, so waits on other client ids keep it from ever completing.
+        // Only the local client's own id arrives here, so once it is removed the remaining ids
+        // are no longer awaited and waiting completes.
         if (_waitingStageResultLocalInfos.Remove(LocalClientId))
         {
+            _waitingStageResultLocalInfos.Clear();
             if (_waitingStageResultLocalInfos.Count == 0)
             {
                 _waitLocalInfoCts!.Cancel();
@@ -1096,14 +1094,12 @@ public partial class GameManager : MonoBase
 
     private void TriggerSessionStart()
     {
-        // The first call for a talent id only records it and returns, so the start sound, Running
-        // state and session broadcast happen on a later call with the same talent.
+        // The first call for a talent id records it, and the session start still proceeds.
         if (!_sessionUnlockedTalents.Contains(RoomContext.MyPlayer.TalentId))
         {
             _sessionUnlockedTalents.Add(RoomContext.MyPlayer.TalentId);
             "새로운 특성이 잠금해제된 상황입니다."
                 .Log();
-            return;
         }
 
         // 첫 재화 변경 동기화를 받은 시점에서 게임 시작 사운드 재생
@@ -1169,10 +1165,11 @@ public partial class GameManager : MonoBase
         if (IsHost)
         {
             if (_gameHost!.SpawnCharacters.Count < 1) return;
-            // The host reports for the first spawned character. SpawnCharacters[0].ClientId is
-            // used directly as an index into _characterModels, so models must sit at the position
-            // equal to their client id.
-            impl(_characterModels[(int)_gameHost!.SpawnCharacters[0]!.ClientId]);
+            // The host reports for the first spawned character, whose model is looked up by
+            // SpawnCharacters[0].ClientId.
+            var hostCharacterModel = _characterModels.FirstOrDefault(model => model.ClientId == _gameHost!.SpawnCharacters[0]!.ClientId);
+            if (hostCharacterModel == null) return;
+            impl(hostCharacterModel);
             return;
         }
 
