@@ -29,10 +29,10 @@ public class NtfEmoji : BaseMessage
 			// The result is discarded; the call only throws early if this wrapper has no native
 			// object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = default(IntPtr);
 			// The native getter is invoked with no arguments and returns its ulong boxed, so the
 			// result is a pointer to an object, not the value.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetworkObjectId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetworkObjectId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// Turns a native exception into a managed one before the boxed result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing gives a pointer to the ulong inside the box, which is then copied out.
@@ -47,8 +47,8 @@ public class NtfEmoji : BaseMessage
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmojiId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EmojiId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same boxed return path as NetworkObjectId, read here as a 32-bit int.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -62,8 +62,8 @@ public class NtfEmoji : BaseMessage
 	{
 		// The base constructor has already allocated the native object; this runs the native
 		// constructor on it, which would otherwise not happen.
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
