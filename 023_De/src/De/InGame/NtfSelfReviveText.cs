@@ -29,8 +29,8 @@ public class NtfSelfReviveText : BaseMessage
 		{
 			// Throws if the wrapper is detached, before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ClientId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed ulong; this copies the value out of the box.
 			return *(ulong*)IL2CPP.il2cpp_object_unbox(result);
@@ -44,8 +44,8 @@ public class NtfSelfReviveText : BaseMessage
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EquipmentId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EquipmentId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The EquipmentId getter returns a boxed int through the same path.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -58,8 +58,8 @@ public class NtfSelfReviveText : BaseMessage
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NtfSelfReviveText>.NativeClassPtr))
 	{
 		// Runs the native constructor on the object allocated by the chained constructor.
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
