@@ -38,9 +38,10 @@ public class ReqOrganizeInventorySlots : BaseMessage
     {
         var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr2 = IntPtr.Zero;
+        var ptr = IntPtr.Zero;
         var intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr__ctor_Public_Void_0,
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out var ptr);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
     /// <summary>
