@@ -62,7 +62,10 @@ using De.InGame.Unit;
             base.Start();
             // The animation holder gets the state machine here, before any handlers are
             // registered.
-            unitAnimationHolder.SetAI(StateMachine);
+            if (unitAnimationHolder != null)
+            {
+                unitAnimationHolder.SetAI(StateMachine);
+            }
 
             _isAlive = true;
             
@@ -369,12 +372,12 @@ using De.InGame.Unit;
         /// </summary>
         protected virtual void RegisterCommonHandlers()
         {
-            Context.Server.RegisterMessageHandler<RequestTrampleMessage>(OnRequestTrampleMessage);
-            Context.Server.RegisterMessageHandler<RequestMpAttackMessage>(OnMpAttackRequest);
-            Context.Server.RegisterMessageHandler<RequestWakeMessage>(OnWakeRequest);
-            Context.Client.RegisterMessageHandler<ToggleChangeMessage>(OnToggleChangeMessage);
-            Context.Client.RegisterMessageHandler<PreCaculationMPChangeMessage>(OnMessage);
-            Context.Client.RegisterMessageHandler<TrampleMessage>(OnTrampleMessage);
+            RegisterHostHandler<RequestTrampleMessage>(OnRequestTrampleMessage);
+            RegisterHostHandler<RequestMpAttackMessage>(OnMpAttackRequest);
+            RegisterHostHandler<RequestWakeMessage>(OnWakeRequest);
+            RegisterClientHandler<ToggleChangeMessage>(OnToggleChangeMessage);
+            RegisterClientHandler<PreCaculationMPChangeMessage>(OnMessage);
+            RegisterClientHandler<TrampleMessage>(OnTrampleMessage);
             
             if (showBubbleTextHandler != null)
             {
@@ -392,7 +395,7 @@ using De.InGame.Unit;
             {
                 // The doodle request handler is registered only when the unit has a DooDrip
                 // component.
-                Context.Server.RegisterMessageHandler<DoodleRequestMessage>(UnitCommonLogic.DooDrip.OnDoodleRequest);
+                RegisterHostHandler<DoodleRequestMessage>(UnitCommonLogic.DooDrip.OnDoodleRequest);
             }
         }
 
@@ -401,6 +404,11 @@ using De.InGame.Unit;
         /// </summary>
         protected virtual void RegisterHostHandlers()
         {
+            if (Context.Server == null)
+            {
+                return;
+            }
+
             Context.Server.RegisterMessageHandler<RequestSetBuffMessage>(OnSetBuff);
             Context.Server.RegisterMessageHandler<EEManageMessage>(OnEEManageMessage);
             Context.Server.RegisterMessageHandler<RequestHpMessage>(OnHpChange);
