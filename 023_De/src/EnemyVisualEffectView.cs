@@ -67,7 +67,7 @@ public partial class EnemyVisualEffectView : UnitVisualEffectView
     {
         // Kill before resetting, otherwise a running tween would overwrite the 0 on its next
         // update.
-        DOTween.Kill(_lightEffectTween);
+        _lightEffectTween?.Kill();
         // Materials without the property are skipped so SetFloat only touches shaders that declare
         // it.
         var materials = _materials.ToList().Where(x => x.HasFloat(_lightIntensityID));
@@ -80,10 +80,10 @@ public partial class EnemyVisualEffectView : UnitVisualEffectView
     {
         // Killing the previous tween first keeps two tweens from writing the same property when
         // the effect is retriggered.
-        DOTween.Kill(_lightEffectTween);
+        _lightEffectTween?.Kill();
 
-        // Only the curve's values at time 0 and at the duration are read, so the tween moves
-        // between those two values rather than following the curve's shape.
+        // The curve is applied as the ease over a 0 to 1 range, so the intensity follows the
+        // curve's shape for the whole duration.
         _lightEffectTween = DOTween.To(
             () => _lightEffectCurve.Evaluate(0)
             , x =>
@@ -94,8 +94,9 @@ public partial class EnemyVisualEffectView : UnitVisualEffectView
                     mate.SetFloat(_lightIntensityID, x);
                 }
             }
-            , _lightEffectCurve.Evaluate(_lightEffectDuration)
+            , 1f
             , _lightEffectDuration)
+            .SetEase(_lightEffectCurve)
 
             .OnComplete(() =>
             {
