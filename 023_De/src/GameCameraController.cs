@@ -32,6 +32,10 @@ public partial class GameCameraController : MonoBase
 
     Tween _oneShotStressEffectTween;
     Sequence _stressEffectSequence;
+    Sequence _stressTimingSequence;
+    Sequence _loopTimerSequence;
+    IDisposable _stateChangedSubscription;
+    IDisposable _positionChangedSubscription;
 
 
     ulong ClientId => _objectManager.Player.ClientId;
@@ -89,14 +93,16 @@ public partial class GameCameraController : MonoBase
         var characterModel = _objectManager.Player.Model;
 
         // Each change of view target rebuilds the camera and adds new subscriptions tied to that
-        // character's transform. Those subscriptions end when the transform is destroyed.
+        // character's transform. Those subscriptions end when the transform is destroyed or the view target changes again.
         _cameraManager.RebuildCamera(LocalPlayer.VitalValueComponent.HpRatio);
 
-        characterModel.OnStateChanged
+        _stateChangedSubscription?.Dispose();
+        _stateChangedSubscription = characterModel.OnStateChanged
             .TakeUntilDestroy(characterModel.ControlledTransform)
             .Subscribe(state => OnStressStateChanged(state));
 
-        characterModel.PositionChanged
+        _positionChangedSubscription?.Dispose();
+        _positionChangedSubscription = characterModel.PositionChanged
             .TakeUntilDestroy(characterModel.ControlledTransform)
             .Subscribe(OnPositionChanged);
     }
@@ -187,7 +193,9 @@ public partial class GameCameraController : MonoBase
 
     void StartStressStateEffect(EStressState stressState)
     {
+        _stressTimingSequence?.Kill();
         var timing = DG.Tweening.DOTween.Sequence();
+        _stressTimingSequence = timing;
         // Both delayed calls are joined, so they run in parallel from the same start.
         // StartDelayTime arms the loop mode, and ResetDelayTime later clears everything, which
         // returns the next state change to the one-shot path.
@@ -219,7 +227,7 @@ public partial class GameCameraController : MonoBase
         oneShotEffectGrowSequence.Join(DOTween.To(() => stressStateEffect.FilmGrainIntensity, value => stressStateEffect.FilmGrainIntensity = value, 0, stressStateEffect.DecayDuration));
 
         // 이펙트 재생
-        _stressEffectSequence.Append(DOVirtual.DelayedCall(_stressCameraEffectSettings.GrowDelayTime * 100, () => _stressCameraEffectSequence?.CameraSequence.Play()));
+        _stressEffectSequence.Append(DOVirtual.DelayedCall(_stressCameraEffectSettings.GrowDelayTime, () => _stressCameraEffectSequence?.CameraSequence.Play()));
         _stressEffectSequence.Append(DOVirtual.DelayedCall(_stressCameraEffectSettings.GrowDelayTime, StartOneShotEffect));
         _stressEffectSequence.Append(oneShotEffectGrowSequence);
         _stressEffectSequence.Play();
@@ -249,6 +257,11 @@ public partial class GameCameraController : MonoBase
     void ResetStressStateEffect()
     {
         _isThisTimeActive = false;
+
+        _loopTimerSequence?.Kill();
+        _loopTimerSequence = null;
+        _oneShotStressEffectTween?.Kill();
+        _oneShotStressEffectTween = null;
 
         // WaitForCompletion is called before Kill here. The post-processing values are restored
         // only when a sequence actually existed.
@@ -281,8 +294,9 @@ public partial class GameCameraController : MonoBase
 
         // 지속 시간 체크
         var timer = DOTween.Sequence();
+        _loopTimerSequence = timer;
         // The timer re-enters this method after every LoopDelayTime. Each pass replaces the camera
-        // sequence on the matched state entry, without killing the one it held before.
+        // sequence on the matched state entry, killing the one it held before.
         timer.Join(DOVirtual.DelayedCall(_stressCameraEffectSettings.LoopDelayTime, StartLoopSequence));
 
         // 스트레스 상태 체크
@@ -291,6 +305,7 @@ public partial class GameCameraController : MonoBase
         // throws.
         _cameraManager.MainCamera.SetPostProcessingState(stressStateEffect.PostProcessingValue);
         _stressCameraEffectSequence = stressStateEffect;
+        _stressCameraEffectSequence.CameraSequence?.Kill();
         _stressCameraEffectSequence.CameraSequence = CreateLoopSequence();
         _stressCameraEffectSequence.CameraSequence.Play();
     }
@@ -339,6 +354,10 @@ public partial class GameCameraController : MonoBase
     {
         // The reset runs even when no stress effect is active. Only an active effect gets the
         // smooth escape tween back to the default values.
+        _loopTimerSequence?.Kill();
+        _loopTimerSequence = null;
+        _oneShotStressEffectTween?.Kill();
+        _oneShotStressEffectTween = null;
         _cameraManager.MainCamera.ResetTransform(_currentPosition);
 
         if (_stressCameraEffectSequence is null)
