@@ -27,7 +27,7 @@ public partial class GameCampaignManager : MonoBase
     public Subject<Unit> OnCampaignVoteCancelled { get; } = new();
     public Subject<(int campaignId, EDifficulty difficulty)> OnCampaignStarted { get; } = new();
     public Subject<Unit> OnCampaignClosed => NativeMember.Object<GameCampaignManager, Subject<Unit>>(this, "get_OnCampaignClosed", "UniRx.Subject<UniRx.Unit>");
-    public Subject<Unit> OnCampaignCompleted;
+    public Subject<Unit> OnCampaignCompleted = new();
     public Subject<Unit> OnCampaignUpdated = new();
     
     public Subject<IReadOnlyReactiveProperty<ECampaignState>> OnTaskAchieved = new();
@@ -35,6 +35,7 @@ public partial class GameCampaignManager : MonoBase
     protected ReactiveProperty<ECampaignState> _rxState = new(ECampaignState.Waiting);
     protected ReactiveProperty<int> _rxCampaignStepId = new(1);        
     protected Dictionary<ulong, ECampaignState> _clientStates = new();
+    private readonly HashSet<int> _maintainableSubscribedKeys = new();
 
     public IReadOnlyDictionary<ulong, ECampaignState> ClientStates => _clientStates;
     public IReadOnlyReactiveProperty<ECampaignState> RxState => _rxState;
@@ -193,9 +194,9 @@ public partial class GameCampaignManager : MonoBase
         ClearVote();
         OnCampaignVoteCancelled.OnNext();
 
-        // The state for client id 1 is reset to Waiting before the local start; other clients'
+        // The local client's state is reset to Waiting before the local start; other clients'
         // entries are left as they were.
-        _clientStates[1] = ECampaignState.Waiting;
+        _clientStates[NetworkManager.Singleton.LocalClientId] = ECampaignState.Waiting;
         TriggerCampaignStart();
     }
     
@@ -431,9 +432,12 @@ public partial class GameCampaignManager : MonoBase
                 LogSystem.Info($"{ev.Type}, {stage.Key} Achieved");
                 CampaignTasks[stage.Key].Achieve();
                 // For this character type, achievements are reported whenever the task raises
-                // MaintainableAchieved. Each new achievement adds another subscription.
+                // MaintainableAchieved. Only the first achievement of a task adds the subscription.
                 if (_playerManager.LocalPlayer.eCharacterType == ECharacterType.Jenny)
-                    CampaignTasks[stage.Key].MaintainableAchieved.Subscribe(taskKey => _playerManager.LocalPlayer.AddTasksAchieved(CampaignTasks[taskKey])).AddTo(this);
+                {
+                    if (_maintainableSubscribedKeys.Add(stage.Key))
+                        CampaignTasks[stage.Key].MaintainableAchieved.Subscribe(taskKey => _playerManager.LocalPlayer.AddTasksAchieved(CampaignTasks[taskKey])).AddTo(this);
+                }
                 else
                     _playerManager.LocalPlayer?.AddTasksAchieved(CampaignTasks[stage.Key]);
                 OnTaskAchieved.OnNext(CampaignTasks[stage.Key].RxState);
