@@ -7,7 +7,7 @@ using UnityEngine;
 /// Registry keyed by network id; each collection pairs with Spawned/Despawned subjects so listeners
 /// react to scene changes instead of polling.
 /// </summary>
-public class GameObjectManager : MonoBase
+public partial class GameObjectManager : MonoBase
 {
     /// <summary>
     /// Keys are network ids, so each id maps to at most one live target.
