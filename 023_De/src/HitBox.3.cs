@@ -41,7 +41,7 @@ public partial class HitBox : NetworkBase
         foreach (var nodeCollider in _hitNode._hitPointGroups)
         {
             if (nodeCollider._hitColliders == null)
-                return;
+                continue;
 
             foreach (var collider in nodeCollider._hitColliders)
             {
@@ -112,6 +112,7 @@ public partial class HitBox : NetworkBase
     {
         if (_isDurationExpired)
         {
+            _isDurationExpired = false;
             DestroyHitBox();
         }
 
