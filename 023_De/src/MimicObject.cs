@@ -120,7 +120,7 @@ public partial class MimicObject : NetworkBase, IInteractiveObject
     {
         // Mesh is chosen from the id in five variants cycling from 1: ids 1, 6, 11 give index 0,
         // and id 7 gives index 1. Ids below 1 give a zero or negative remainder.
-        var meshIndex = (_args.MimicId - 1) % 5;
+        var meshIndex = (MimicId - 1) % 5;
         _meshType = EnumUtility.Enum<EMeshType>(meshIndex);
         var meshName = EnumUtility.Name(_meshType);
 
