@@ -324,6 +324,16 @@ namespace Unity.Netcode
             return result == 0 ? null : Il2CppObjectPool.Get<NetworkObject>(result);
         }
 
+        public unsafe NetworkObject GetPlayerNetworkObject(ulong clientId)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* arguments = stackalloc nint[1];
+            arguments[0] = (nint)(&clientId);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerNetworkObject_Public_NetworkObject_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : Il2CppObjectPool.Get<NetworkObject>(result);
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 1172088, RefRangeEnd = 1172089, XrefRangeStart = 1172081, XrefRangeEnd = 1172088, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void RemoveOwnership(NetworkObject networkObject)

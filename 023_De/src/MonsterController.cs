@@ -183,7 +183,7 @@ public partial class MonsterController : UnitController
 
         // 실행하는 클라이언트는 네트워크 매니저를 통해서 RoomPlayerModel을 꺼낸다.
         if (NetworkManager.Singleton.IsClient)
-            ownerRoomPlayerModel = NetworkManager.Singleton.SpawnManager.SpawnedObjects[OwnerClientId].GetComponent<RoomPlayerModel>();
+            ownerRoomPlayerModel = NetworkManager.Singleton.SpawnManager.GetPlayerNetworkObject(OwnerClientId)?.GetComponent<RoomPlayerModel>();
 
         TriggerWarningArea = GetComponentInChildren<TriggerWarningArea>();
 
