@@ -169,11 +169,15 @@ public partial class OutlineObject : MonoBehaviour
 
     private void Initialize()
     {
-        // Skips re-collection only when renderers were already found. With none found
-        // (OutlineOnly, a skeleton overrider, or a failed settings load), every OnEnable and Start
-        // collects again.
+        // Skips renderer re-collection only when renderers were already found, collecting images
+        // again if their list was cleared. With none found (OutlineOnly, a skeleton overrider, or
+        // a failed settings load), every OnEnable and Start collects again.
         if (_isInitialized && _outlineRenderers.Count > 0)
         {
+            if (_images.Count == 0)
+            {
+                CollectImages();
+            }
             return;
         }
 
@@ -413,7 +417,7 @@ public partial class OutlineObject : MonoBehaviour
 
             var originalMaterials = target.sharedMaterials;
             var variant = data.Variant;
-            var key = (originalMaterials != null && originalMaterials.Length > 0
+            var key = (originalMaterials != null && originalMaterials.Length > 0 && originalMaterials[0] != null
                 ? originalMaterials[0].GetInstanceID()
                 : 0, variant);
 
@@ -458,6 +462,7 @@ public partial class OutlineObject : MonoBehaviour
                     {
                         // The slot stays null when the template has no main texture. Every later
                         // loop over overlay materials skips null entries.
+                        DestroyImmediate(overlay);
                         continue;
                     }
                     overlay.SetColor("_MainTexColor", new Color(0, 0, 0, 0));
@@ -614,6 +619,10 @@ public partial class OutlineObject : MonoBehaviour
             for (int i = 0; i < baseMat.Length; i++)
             {
                 var mat = baseMat[i];
+                if (mat == null)
+                {
+                    continue;
+                }
                 mat.DisableKeyword("_Smallest");
                 mat.DisableKeyword("_Big");
             }
