@@ -32,7 +32,8 @@ public partial class PlaneSightRectangleArea : MonoBehaviour, IPlaneSightDetecto
 
     public void OnDisable()
     {
-        ((IPlaneSightDetector)this).UnRegisterFromManagerAsDetector();
+        if (PSCore != null)
+            ((IPlaneSightDetector)this).UnRegisterFromManagerAsDetector();
         // Disposing stops a pending instantiation callback from registering this area after it was
         // disabled.
         _instantiatedSubscription.Dispose();
