@@ -62,7 +62,7 @@ public partial class PlayerManager : MonoBase
     public void Patch(AppVersion dataVersion, PlayerContextData data)
     {
         // データロード時にパッチを当てるエントリポイント
-        if (0 <= dataVersion.CompareVersion("0.0.0.120"))
+        if (0 > dataVersion.CompareVersion("0.0.0.120"))
         {
             Patch_0_0_0_120(data);
         }
