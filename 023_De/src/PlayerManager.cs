@@ -205,10 +205,16 @@ public partial class PlayerManager : MonoBase
     public async UniTask<bool> LoadAccountAsync(System.Threading.CancellationToken cancellationToken = default)
     {
         var task = LCCore.AddDownloadCount();
-        // The download counter brackets the load; if LoadJson throws or is cancelled,
-        // RemoveDownloadCount is not reached.
-        await _player.sparc.LoadJson (MakeAccountFileName(), cancellationToken);
-        LCCore.RemoveDownloadCount();
+        // The download counter brackets the load; it is released even if LoadJson throws or is
+        // cancelled.
+        try
+        {
+            await _player.sparc.LoadJson (MakeAccountFileName(), cancellationToken);
+        }
+        finally
+        {
+            LCCore.RemoveDownloadCount();
+        }
 
         // AccountDB 갱신
         _player.accountDB.timeLogouted = DateTime.Now;
