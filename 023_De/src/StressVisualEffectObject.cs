@@ -86,9 +86,9 @@ public class StressVisualEffectObject : MonoBase
     /// <param name="critterId"></param>
     private void OnViewTargetChanged(ulong critterId)
     {
-        // This resets the state to the enum's default value. StartStressEffect ignores every
-        // change while the previous state is None.
-        _prevStressState = default;
+        // This resets the state to PeachyKeen, as Start does, so later changes are compared
+        // against it.
+        _prevStressState = GameCommon.Enum.EStressState.PeachyKeen;
 
         _visualEffectSequence?.Kill();
 
