@@ -164,9 +164,9 @@ public partial class TentacleAnimationController : MonoBehaviour
         // This is sized by _maxChainDepth for now. CacheBaseTransforms replaces it with an array
         // sized to the actual bone chain.
         _baseLocalRotations = new Il2CppStructArray<Quaternion>(_maxChainDepth);
-        // This needs _eyeBones to be assigned before Awake, because its Count sets the size of the
-        // eye smoothing array.
-        _eyeLookAtSmoothed = new Il2CppStructArray<Quaternion>(_eyeBones.Count);
+        // When _eyeBones is assigned before Awake, its Count sets the size of the eye smoothing
+        // array; otherwise the array is empty.
+        _eyeLookAtSmoothed = new Il2CppStructArray<Quaternion>(_eyeBones != null ? _eyeBones.Count : 0);
         _parentLookAtSmoothed = new Il2CppStructArray<Quaternion>(_headParentBoneCount);
 
         _currentProfile = GetDefaultProfile();
@@ -217,7 +217,7 @@ public partial class TentacleAnimationController : MonoBehaviour
         // Outside a transition only the current profile is read. Inside one, a value at progress 0
         // comes from the previous profile and at 1 from the current. For example, with a=2, b=4
         // and progress 0.25 the result is 2.5.
-        if (!IsInTransition) return getter.Invoke(_currentProfile);
+        if (_previousProfile == null || _transitionProgress >= 1f) return getter.Invoke(_currentProfile);
 
         var a = getter.Invoke(_previousProfile);
         var b = getter.Invoke(_currentProfile);
@@ -322,7 +322,7 @@ public partial class TentacleAnimationController : MonoBehaviour
 
         for (int i = 0; i < _boneChain.Count; i++)
         {
-            _baseLocalRotations[i] = _boneChain[i].localRotation;
+            _baseLocalRotations[i] = _boneChain[i] != null ? _boneChain[i].localRotation : Quaternion.identity;
         }
     }
 
