@@ -16,8 +16,8 @@ public partial class TycoonManager : MonoBase
 		// UI를 숨김으로써 유저의 Input을 막는다. 
 		if (_UI_Main.Instance != null)
 		{
-			// The fade-out and the Artifact command pair with the fade-in and RemoveCommand in the
-			// Success branch, so change them together.
+			// The fade-out and the Artifact command pair with the fade-in and RemoveCommand on every
+			// return path, so change them together.
 			_UI_Main.Instance.FadeAll(false, 0.3f);
 			UI_Main.FSM.AddCommand(UI_Main.ECommand.Artifact);
 		}
@@ -26,8 +26,12 @@ public partial class TycoonManager : MonoBase
 		var resRegist = await RegisterArtifactToServerAsync(slot, category, slotIndex);
 		if (resRegist == null)
 		{
-			// This returns before the UI is restored, so the main screen stays faded out and the
-			// Artifact command stays added.
+			// UI를 되돌린다. 
+			if (_UI_Main.Instance != null)
+			{
+				_UI_Main.Instance.FadeAll(true, 0.3f);
+				UI_Main.FSM.RemoveCommand(UI_Main.ECommand.Artifact);
+			}
 			MessageBoxPanel.Instance.Show("message.serverDataError", MessageBoxPanel.EType.Yes);
 
 			return false;
@@ -46,8 +50,12 @@ public partial class TycoonManager : MonoBase
 		}
 		else
 		{
-			// A non-success result also leaves the UI hidden; only the Success branch fades it
-			// back in.
+			// A non-success result also fades the UI back in.
+			if (_UI_Main.Instance != null)
+			{
+				_UI_Main.Instance.FadeAll(true, 0.3f);
+				UI_Main.FSM.RemoveCommand(UI_Main.ECommand.Artifact);
+			}
 			MessageBoxPanel.Instance.Show("TycoonRegisterArtifact.Fail.Message", MessageBoxPanel.EType.Yes);
 		}
 
