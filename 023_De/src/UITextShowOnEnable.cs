@@ -80,5 +80,6 @@ public class UITextShowOnEnable : MonoBehaviour
 
             timeRate += 0.6f;
         }
+        _text.text = _originText;
     }
 }
