@@ -86,7 +86,7 @@ public partial class UnitModel : NetworkBase
     {
         var rx = RxSkills;
 
-        var e = rx.GetEnumerator();
+        var e = rx.ToList().GetEnumerator();
         while (e.MoveNext())
             rx[e.Current.Key] = null;
 
@@ -106,7 +106,7 @@ public partial class UnitModel : NetworkBase
     {
         var rx = RxBuffs;
 
-        var e = rx.GetEnumerator();
+        var e = rx.ToList().GetEnumerator();
         while (e.MoveNext())
             rx[e.Current.Key] = null;
 
@@ -116,7 +116,7 @@ public partial class UnitModel : NetworkBase
     {
         var rx = RxConsumableTypeCoolTimes;
 
-        var e = rx.GetEnumerator();
+        var e = rx.ToList().GetEnumerator();
         while (e.MoveNext())
             rx[e.Current.Key] = null;
 
@@ -140,7 +140,7 @@ public partial class UnitModel : NetworkBase
     {
         var rx = RxCrowdControls;
 
-        var e = rx.GetEnumerator();
+        var e = rx.ToList().GetEnumerator();
         while (e.MoveNext())
             rx[e.Current.Key] = null;
 
@@ -176,7 +176,7 @@ public partial class UnitModel : NetworkBase
 
     private void ApplyStats(IEnumerable<UnitStat> stats)
     {
-        var eStats = RxStats.GetEnumerator();
+        var eStats = RxStats.ToList().GetEnumerator();
         while (eStats.MoveNext())
             RxStats[eStats.Current.Key] = null;
 
