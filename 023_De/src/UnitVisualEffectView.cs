@@ -37,8 +37,7 @@ public partial class UnitVisualEffectView : MonoBase
                 this.OnDamage();
             }
         }));
-        // The tag handlers are subscribed here but never unsubscribed in OnDestroy, so the model
-        // keeps a reference to this view after destruction.
+        // The tag handlers are subscribed here and unsubscribed in OnDestroy.
         this._unitModel.OnStatusEffectTagAdded += new UnitModel.OnStatusEffectTagAddedEventHandler(this.OnStatusEffectTagAdded);
         this._unitModel.OnStatusEffectTagRemoved += new UnitModel.OnStatusEffectTagRemovedEventHandler(this.OnStatusEffectTagRemoved);
         this._unitModel.OnReservedDespawn += new UnitModel.OnReservedDespawnEventHandler(this.OnReservedDespawn);
@@ -51,6 +50,8 @@ public partial class UnitVisualEffectView : MonoBase
         // SkeletonMaterialOverrider and _unitView are still reachable.
         this.ClearHitEffect();
         this.ClearStateEffect();
+        this._unitModel.OnStatusEffectTagAdded -= new UnitModel.OnStatusEffectTagAddedEventHandler(this.OnStatusEffectTagAdded);
+        this._unitModel.OnStatusEffectTagRemoved -= new UnitModel.OnStatusEffectTagRemovedEventHandler(this.OnStatusEffectTagRemoved);
         this._unitModel.OnReservedDespawn -= new UnitModel.OnReservedDespawnEventHandler(this.OnReservedDespawn);
         this._unitModel.OnUnitSpawned -= new UnitModel.OnUnitSpawnedEventHandler(this.OnRevive);
         // Detaching from the parent keeps this object from being torn down or moved along with the
@@ -159,11 +160,16 @@ public partial class UnitVisualEffectView : MonoBase
 
     protected virtual void OnStatusEffectTagRemoved(EStatusEffectTag tag)
     {
-        // The tint is cleared only once no tinting tag remains, so removing burn while chill is
-        // active keeps the chill tint as it stands.
+        // The tint is cleared once no tinting tag remains; removing burn while chill is
+        // active re-applies the chill tint.
         if (Array.Exists(this._unitModel.StatusEffectTags, (x) => this.HasEffect(x)) == false)
         {
             this.ClearStateEffect();
+        }
+        else if (this.HasEffect(tag))
+        {
+            this.ClearStateEffect();
+            this.SetStatusEffect(Array.FindLast(this._unitModel.StatusEffectTags, (x) => this.HasEffect(x)));
         }
     }
 
