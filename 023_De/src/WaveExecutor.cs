@@ -38,7 +38,7 @@ public class WaveExecutor : NetworkBase, IInteractiveObject
         _logger.Information($"x 491| wave*q33_mc | args.ExecuteImmediately:{args.ExecuteImmediately}");
         if (args.ExecuteImmediately)
         {
-            if (IsHost)
+            if (IsHost && IsSpawned)
             {
                 // An immediate wave starts only on the host. Clients wait for the synced cleared
                 // flag instead of running the wave themselves.
@@ -66,6 +66,11 @@ public class WaveExecutor : NetworkBase, IInteractiveObject
         // Only the host writes the synced id. Clients read it from the NetworkVariable, so
         // ExecuteWave and the log lines see 0 until the value arrives.
         _syncWaveExecutorId.Value = _args.WaveExecutorId;
+        // An immediate wave requested before spawn runs here, once the synced id is set.
+        if (_args.ExecuteImmediately)
+        {
+            ExecuteWave();
+        }
     }
 
     public override void OnNetworkSpawn()
