@@ -60,6 +60,9 @@ public class ArchiveGlossaryPopupPresenter : GamePopupPresenter
     public TextSlotModel                          _selectedSlot;
     public TextSlotModel                          _focusedSlot;
 
+    // 뒤로 가기 입력 핸들러
+    private System.Action<InputAction.CallbackContext> _onCancel;
+
     #region 씬 프리젠터
     // 시작 처리
     public void Start()
@@ -132,10 +135,14 @@ public class ArchiveGlossaryPopupPresenter : GamePopupPresenter
             .AddTo(this);
 
         // 뒤로 가기
-        UiActions.Cancel.performed += _ => OnBack();
+        if (_onCancel == null)
+            _onCancel = _ => OnBack();
+        UiActions.Cancel.performed -= _onCancel;
+        UiActions.Cancel.performed += _onCancel;
     }
     protected override void OnInputDisabled()
     {
+        UiActions.Cancel.performed -= _onCancel;
     }
     #endregion
 
