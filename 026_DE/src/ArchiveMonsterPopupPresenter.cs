@@ -113,7 +113,7 @@ public class ArchiveMonsterPopupPresenter : GamePopupPresenter
         
         var monsterId = slotModel.MonsterId;
         var table = Singleton<TableBase>.Instance.Monster;
-        var tMonster = table.SingleOrDefault(x => x.Monster_Id == monsterId);
+        var tMonster = table.FirstOrDefault(x => x.Monster_Id == monsterId);
         // Ids that exist only in the player's collection have no table row, so the previous panel
         // stays as it is.
         if (tMonster == null)
