@@ -354,15 +354,82 @@ public partial class ArtifactDealPopupPresenter : GamePopupPresenter
 
         private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
-        public unsafe int gainExp { get; set; }
+        public unsafe int gainExp
+        {
+            get
+            {
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_gainExp));
+            }
 
-        public unsafe int initialCoin { get; set; }
+            set
+            {
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_gainExp)) = value;
+            }
+        }
 
-        public unsafe int finalCoin { get; set; }
+        public unsafe int initialCoin
+        {
+            get
+            {
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_initialCoin));
+            }
 
-        public unsafe int balancePercent { get; set; }
+            set
+            {
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_initialCoin)) = value;
+            }
+        }
 
-        public unsafe GameCommon.Data.Goods dealGoods { get; set; }
+        public unsafe int finalCoin
+        {
+            get
+            {
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_finalCoin));
+            }
+
+            set
+            {
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_finalCoin)) = value;
+            }
+        }
+
+        public unsafe int balancePercent
+        {
+            get
+            {
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_balancePercent));
+            }
+
+            set
+            {
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_balancePercent)) = value;
+            }
+        }
+
+        public unsafe GameCommon.Data.Goods dealGoods
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_dealGoods));
+                GameCommon.Data.Goods result;
+                if (intPtr != IntPtr.Zero)
+                {
+                    result = Il2CppObjectPool.Get<GameCommon.Data.Goods>(intPtr);
+                }
+                else
+                {
+                    result = null;
+                }
+
+                return result;
+            }
+
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_OpenCompletePopupAfterCloseAsync_d__131.NativeFieldInfoPtr_dealGoods)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
 
         static _OpenCompletePopupAfterCloseAsync_d__131()
         {
