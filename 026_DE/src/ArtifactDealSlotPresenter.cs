@@ -100,10 +100,12 @@ public partial class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealS
 
 	public new async UniTask PlayRemoveAnimationAsync(float duration, CancellationToken ct)
 	{
-		var cancel = CanvasGroupView?.gameObject;
-		if (cancel)
+		var canvasGroup = GetOrAddCanvasGroup();
+		var tween = canvasGroup.DOFade(0f, duration);
+		await UniTask.Delay(System.TimeSpan.FromSeconds(duration), DelayType.DeltaTime, PlayerLoopTiming.Update, ct).SuppressCancellationThrow();
+		if (ct.IsCancellationRequested)
 		{
-			await cancel.OnDestroyAsync().AttachExternalCancellation(ct).SuppressCancellationThrow();
+			tween.Kill();
 		}
 	}
 
