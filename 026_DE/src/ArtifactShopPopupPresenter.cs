@@ -80,14 +80,21 @@ public class ArtifactShopPopupPresenter : GamePopupPresenter
         base.OnInputEnabled();
 
         // Back goes to the back action and Option to the home action while input is enabled.
-        UiActions.Back.performed += (a) => _uiEventSystem.OnClickBack();
-        UiActions.Option.performed += (a) => _uiEventSystem.OnClickHome();
+        UiActions.Back.performed += OnBackPerformed;
+        UiActions.Option.performed += OnOptionPerformed;
     }
 
     protected override void OnInputDisabled()
     {
         base.OnInputDisabled();
+
+        UiActions.Back.performed -= OnBackPerformed;
+        UiActions.Option.performed -= OnOptionPerformed;
     }
+
+    private void OnBackPerformed(InputAction.CallbackContext a) => _uiEventSystem.OnClickBack();
+
+    private void OnOptionPerformed(InputAction.CallbackContext a) => _uiEventSystem.OnClickHome();
 
     private void SetLayoutInputEnabled(bool enable)
     {
