@@ -38,8 +38,22 @@ public class CampaignCompletePopupPresenter : GamePopupPresenter
 	protected override void OnInputEnabled()
 	{
 		// Both inputs share the close path used at animation end.
-		UiActions.UiPopupClose.performed += _ => OnAnimationEnd();
-		UiActions.UiSubmit.performed += _ => OnAnimationEnd();
+		UiActions.UiPopupClose.performed -= OnCloseInput;
+		UiActions.UiSubmit.performed -= OnCloseInput;
+		UiActions.UiPopupClose.performed += OnCloseInput;
+		UiActions.UiSubmit.performed += OnCloseInput;
+	}
+
+	protected override void OnInputDisabled()
+	{
+		UiActions.UiPopupClose.performed -= OnCloseInput;
+		UiActions.UiSubmit.performed -= OnCloseInput;
+		base.OnInputDisabled();
+	}
+
+	private void OnCloseInput(InputAction.CallbackContext context)
+	{
+		OnAnimationEnd();
 	}
 
 	private void OnAnimationEnd()
