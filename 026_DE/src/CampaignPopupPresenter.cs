@@ -155,12 +155,14 @@ public partial class CampaignPopupPresenter : GamePopupPresenter
     {
         SetLayoutInputEnabled(true);
 
+        UiActions.ClosePopup.performed += _trashCloset.Watch;
         UiActions.ClosePopup.performed += _ => ClosePopupAsync().Forget();
         UiActions.Back.performed += _trashCloset.Watch;
         UiActions.Back.performed += _ => OnBack();
         UiActions.Tab.performed += _trashCloset.Watch;
         UiActions.Tab.performed += _ => OnTabRight();
         UiActions.LeftStickTab.performed += _trashCloset.Watch;
+        UiActions.LeftStickTab.performed += _ => OnTabLeft();
 
         base.OnInputEnabled();
     }
