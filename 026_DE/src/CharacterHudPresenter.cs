@@ -214,9 +214,8 @@ public partial class CharacterHudPresenter : BaseUnitHudPresenter
             {
                 var (targetId, isCollapsed) = x;
 
-                // A remote HUD hides itself only when the collapse belongs to the model's
-                // data-controller id.
-                if (isCollapsed && targetId == models.DataController.Id)
+                // A remote HUD hides itself only when the collapse belongs to its own character.
+                if (isCollapsed && targetId == _characterModel.Id)
                     gameObject.SetActive(false);
             }).AddTo(_disposables);
         }
@@ -511,12 +510,12 @@ public partial class CharacterHudPresenter : BaseUnitHudPresenter
     #region Protocol Event Callbacks
     private void OnUpdateStressState(EStressState mentalCollapse)
     {
-        StatusIconContainer.SetCorruption(true);
+        StatusIconContainer.SetCorruption(mentalCollapse != default || _characterModel.StressController.Stress > 0);
     }
 
     private void OnUpdateStress(float stress)
     {
-        StatusIconContainer.SetCorruption(true);
+        StatusIconContainer.SetCorruption(stress > 0);
     }
 
     private void OnUpdateState(EActionState actionState)
@@ -600,13 +599,12 @@ public partial class CharacterHudPresenter : BaseUnitHudPresenter
             else if (before > count) // 이번 턴에 감소 시 처리
             {
                 isInc = false;
-                // For a decrease, indexes up to before - count have their gate effects switched
-                // off and higher indexes queue an out animation; before 5 and count 2 gives endIdx
-                // 3, so indexes 0 and 1 are switched off.
+                // For a decrease, only the removed slots queue an out animation; before 5 and
+                // count 2 queues slots 3, 4 and 5, and the remaining slots keep their gate effects.
                 var endIdx = before - count;
-                for (var j = 0; j < count; j++)
+                for (var j = count; j < before; j++)
                 {
-                    if (j > endIdx)
+                    if (j >= count)
                     {
                         var asset = updateController.UpdateParadoxProperties(j + 1, isInc);
 
