@@ -32,6 +32,10 @@ public class CoinExchangePopupPresenter : GamePopupPresenter
 
     private bool _isRequesting;
 
+    private Action<InputAction.CallbackContext> _onUpKey;
+    private Action<InputAction.CallbackContext> _onDownKey;
+    private Action<InputAction.CallbackContext> _onDirectionKey;
+
     private GameInputManager GameInputManager => App.GetApp<InGameApp>().GameInputManager;
 
     private InputActions.UiActions UiActions => GameInputManager.UiActions;
@@ -99,10 +103,14 @@ public class CoinExchangePopupPresenter : GamePopupPresenter
 
     protected override void OnInputEnabled()
     {
-        UiKeyboardActions.Up.performed += _ => OnIncrease();
-        UiKeyboardActions.Down.performed += _ => OnDecrease();
-        UiKeyboardActions.Left.performed += _ => ChangeToNextDirection();
-        UiKeyboardActions.Right.performed += _ => ChangeToNextDirection();
+        UnsubscribeKeyboardActions();
+        _onUpKey = _ => OnIncrease();
+        _onDownKey = _ => OnDecrease();
+        _onDirectionKey = _ => ChangeToNextDirection();
+        UiKeyboardActions.Up.performed += _onUpKey;
+        UiKeyboardActions.Down.performed += _onDownKey;
+        UiKeyboardActions.Left.performed += _onDirectionKey;
+        UiKeyboardActions.Right.performed += _onDirectionKey;
 
         return;
 
@@ -121,6 +129,28 @@ public class CoinExchangePopupPresenter : GamePopupPresenter
                 OnDirectionChanged(ECoinExchangeDirection.PCToWem);
             }
         }
+    }
+
+    protected override void OnInputDisabled()
+    {
+        base.OnInputDisabled();
+        UnsubscribeKeyboardActions();
+    }
+
+    private void UnsubscribeKeyboardActions()
+    {
+        if (_onUpKey == null)
+        {
+            return;
+        }
+
+        UiKeyboardActions.Up.performed -= _onUpKey;
+        UiKeyboardActions.Down.performed -= _onDownKey;
+        UiKeyboardActions.Left.performed -= _onDirectionKey;
+        UiKeyboardActions.Right.performed -= _onDirectionKey;
+        _onUpKey = null;
+        _onDownKey = null;
+        _onDirectionKey = null;
     }
 
     private void OnScrollInput(InputAction.CallbackContext ctx)
@@ -262,10 +292,11 @@ public class CoinExchangePopupPresenter : GamePopupPresenter
     private void SetQuantity(long quantity)
     {
         // The lower bound is one OnePcCoinPrice step. The upper bound depends on the direction.
-        // Math.Clamp throws when the upper bound is below the lower one.
+        // The upper bound is never taken below the lower one, since Math.Clamp throws then.
         _quantity = Math.Clamp(
             quantity, GameCommon.Table.OnePcCoinPrice.Get().data_int,
-            _direction == ECoinExchangeDirection.WemToPC ? _model.Profile.ChargeCoinBalance : _model.Profile.Coin);
+            Math.Max(GameCommon.Table.OnePcCoinPrice.Get().data_int,
+                _direction == ECoinExchangeDirection.WemToPC ? _model.Profile.Coin : _model.Profile.ChargeCoinBalance));
         UpdateUi();
     }
 
