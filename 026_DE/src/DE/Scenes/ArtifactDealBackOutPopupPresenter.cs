@@ -56,7 +56,13 @@ namespace De.Scenes
             
             // BackButton 액션 시:
             // 취소 처리
-            UiActions.BackButton.performed += _ => Close(Value.Failed);
+            UiActions.BackButton.performed -= OnBackButtonPerformed;
+            UiActions.BackButton.performed += OnBackButtonPerformed;
+        }
+
+        private void OnBackButtonPerformed(InputAction.CallbackContext _)
+        {
+            Close(Value.Failed);
         }
 
         /// <summary>
@@ -138,6 +144,7 @@ namespace De.Scenes
         {
             // Cancel before the base close so a pending skeleton load is dropped first.
             CancelSkeletonLoad();
+            UiActions.BackButton.performed -= OnBackButtonPerformed;
             base.Close(result);
         }
     }
