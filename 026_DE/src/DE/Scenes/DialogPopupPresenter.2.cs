@@ -174,24 +174,25 @@ namespace De.Scenes
 
             var index = _currentEntry.BGM_Index;
             
-            // A BGM_Index of -1 means the current music keeps playing. This branch returns early
-            // without clearing _startBgmInProgress, so later presses in the Init state will not
-            // start the music.
+            // A BGM_Index of -1 means the current music keeps playing. This branch clears
+            // _startBgmInProgress and returns early.
             if(index.Equals(-1))
             {
                 await NextDialogue();
+                _startBgmInProgress = false;
                 return;
             }
 
             if (_state.Equals(EState.Init))
             {
-                // Video entries stop the typing sound and advance, and they also return before
-                // _startBgmInProgress is cleared.
+                // Video entries stop the typing sound and advance, and they also clear
+                // _startBgmInProgress before they return.
                 if (_currentEntry.Type.Equals(DialogSO.EType.Video))
                 {
                     _soundManager.StopChSe_Typing();
 
                     await NextDialogue();
+                    _startBgmInProgress = false;
                     return;
                 }
 
