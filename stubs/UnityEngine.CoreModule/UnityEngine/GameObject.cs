@@ -78,6 +78,19 @@ public partial class GameObject : UnityEngine.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Type_0 => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameObject>.NativeClassPtr, false, ".ctor", "System.Void", "System.String", "System.Type[]");
+
+    /// <summary>The engine's constructor with components: a new native object, then its native .ctor(string, Type[]),
+    /// each component type going over as its native type.</summary>
+    public unsafe GameObject(string name, params Type[] components) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(new Il2CppReferenceArray<Il2CppSystem.Type>(Array.ConvertAll(components, Il2CppType.From)));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>Whether the object is active in the scene; the bool comes back boxed.</summary>
     public unsafe bool activeInHierarchy
     {

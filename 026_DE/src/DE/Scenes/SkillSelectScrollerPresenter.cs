@@ -87,7 +87,7 @@ namespace De.Scenes
             // measurement child, so it always sits under that child.
             if (_measureRoot == null || !ReferenceEquals(_measureRoot.parent, rootGo.transform))
             {
-                _measureRoot = new GameObject($"SkillSelectScrollerMeasurementRoot").transform.SetParentEx(rootGo, true).GetComponent<RectTransform>();
+                _measureRoot = new GameObject($"SkillSelectScrollerMeasurementRoot", typeof(RectTransform)).transform.SetParentEx(rootGo, true).GetComponent<RectTransform>();
             }
 
             var measureRoot = _measureRoot;
