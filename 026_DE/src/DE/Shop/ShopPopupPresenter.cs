@@ -196,9 +196,9 @@ namespace De.Shop
             }
             else
             {
-                // Merging only happens when both slots hold goods with the same Tag; a click on a
-                // different item while a slot is selected does nothing.
-                if (slotModel.Goods.Tag == selectedSlotModel.Goods.Tag)
+                // Merging only happens when another slot holding goods with the same Tag is clicked;
+                // a click on the selected slot itself or on a different item does nothing.
+                if (slotModel != selectedSlotModel && slotModel.Goods.Tag == selectedSlotModel.Goods.Tag)
                 {
                     // The release model is taken before the slot is disabled, so it still carries
                     // the clicked slot's goods and index.
