@@ -34,6 +34,8 @@ public partial class EmployeeChangeConfirmPopupPresenter : GamePopupPresenter
             this.OnClickCancel();
         }).AddTo(this._view);
 
+        Disposable.Create((Action)this.RemoveInputHandlers).AddTo(this._view);
+
         // Cancellation of the base opening is swallowed, so the popup still waits a frame, sets
         // the highlight and plays its animation even if that step was cancelled.
         await base.OnOpenAsync().SuppressCancellationThrow();
@@ -52,17 +54,13 @@ public partial class EmployeeChangeConfirmPopupPresenter : GamePopupPresenter
 
         // Cancel and Escape both route to OnClickCancel, the same path as a background click, so
         // every dismiss behaves alike.
-        this.UiActions.Cancel.performed += (_) => {
-            this.OnClickCancel();
-        };
+        this.RemoveInputHandlers();
 
-        this.UiActions.Confirm.performed += (_) => {
-            this.OnClickConfirm();
-        };
+        this.UiActions.Cancel.performed += this.OnCancelPerformed;
 
-        this.UiKeyboardActions.Esc.performed += (_) => {
-            this.OnClickCancel();
-        };
+        this.UiActions.Confirm.performed += this.OnConfirmPerformed;
+
+        this.UiKeyboardActions.Esc.performed += this.OnCancelPerformed;
 
         base.OnInputEnabled();
 
@@ -73,5 +71,16 @@ public partial class EmployeeChangeConfirmPopupPresenter : GamePopupPresenter
     /// ゲームパッド操作初期化
     /// </summary>
     private void InitGamePadNav() { }
+
+    private void OnCancelPerformed(InputAction.CallbackContext _) => this.OnClickCancel();
+
+    private void OnConfirmPerformed(InputAction.CallbackContext _) => this.OnClickConfirm();
+
+    private void RemoveInputHandlers()
+    {
+        this.UiActions.Cancel.performed -= this.OnCancelPerformed;
+        this.UiActions.Confirm.performed -= this.OnConfirmPerformed;
+        this.UiKeyboardActions.Esc.performed -= this.OnCancelPerformed;
+    }
 
 }
