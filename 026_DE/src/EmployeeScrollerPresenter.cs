@@ -151,6 +151,6 @@ public partial class EmployeeScrollerPresenter : VerticalScrollerPresenter<Emplo
     {
         // When no card matches the id, cardModel is null.
         var cardModel = _cardModels.FirstOrDefault(m => m.Employee.Id == employeeId);
-        return RowCellViews.FirstOrDefault(r => r.Value.IsSelected)?.GetCellView(cardModel);
+        return RowCellViews.Select(r => r?.GetCellView(cardModel)).FirstOrDefault(v => v != null);
     }
 }
