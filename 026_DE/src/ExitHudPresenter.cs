@@ -22,6 +22,7 @@ public class ExitHudPresenter : Presenter
     bool _isInitialized;
     bool _isExitActivated;
     CompositeDisposable _buffDisposable;
+    IDisposable _hpSubscription;
 
     private void Start()
     {
@@ -44,6 +45,8 @@ public class ExitHudPresenter : Presenter
     {
         if (state == StageManager.EStageState.Enter)
         {
+            _gameContext.EscapeGauge.UpdateWeightAction -= UpdateCountText;
+            _gameContext.EscapeGauge.UpdateWeightAction += UpdateCountText;
             SetupUnlockGoodsLayout();
             UpdateCountText();
 
@@ -201,9 +204,9 @@ public class ExitHudPresenter : Presenter
             _view.Exit_EscapeBuff.UpdateGauge((float)targetModel.HpValue.Value / targetModel.MaxHpValue.Value, true, true);
 
 
-            // A new HP subscription is added on every view-target change, and the old ones are not
-            // removed until this presenter is destroyed.
-            targetModel.HpValue
+            // The previous HP subscription is removed before the new target's one is added.
+            _hpSubscription?.Dispose();
+            _hpSubscription = targetModel.HpValue
                 .Subscribe(hp => _view.Exit_EscapeBuff.UpdateGauge((float)hp / targetModel.MaxHpValue.Value))
                 .AddTo(this);
         }
