@@ -40,12 +40,40 @@ public partial class HelpPopupPresenter : GamePopupPresenter
 
 	protected override void OnInputEnabled()
 	{
-		// Handlers are added as lambdas, so they cannot be removed with -= later; each call adds
-		// another set.
-		UiActions.Submit.started += _ => OnDecide();
-		UiPadActions.Submit.started += _ => OnDecide();
-		UiPadActions.Tl.started += _ => OnTabLeft();
-		UiPadActions.Tr.started += _ => OnTabRight();
+		// Handlers are named methods and are removed before being added, so each call leaves a
+		// single set; OnInputDisabled removes them when the popup closes.
+		UiActions.Submit.started -= OnSubmitStarted;
+		UiActions.Submit.started += OnSubmitStarted;
+		UiPadActions.Submit.started -= OnSubmitStarted;
+		UiPadActions.Submit.started += OnSubmitStarted;
+		UiPadActions.Tl.started -= OnTabLeftStarted;
+		UiPadActions.Tl.started += OnTabLeftStarted;
+		UiPadActions.Tr.started -= OnTabRightStarted;
+		UiPadActions.Tr.started += OnTabRightStarted;
+	}
+
+	protected override void OnInputDisabled()
+	{
+		base.OnInputDisabled();
+		UiActions.Submit.started -= OnSubmitStarted;
+		UiPadActions.Submit.started -= OnSubmitStarted;
+		UiPadActions.Tl.started -= OnTabLeftStarted;
+		UiPadActions.Tr.started -= OnTabRightStarted;
+	}
+
+	private void OnSubmitStarted(InputAction.CallbackContext _)
+	{
+		OnDecide();
+	}
+
+	private void OnTabLeftStarted(InputAction.CallbackContext _)
+	{
+		OnTabLeft();
+	}
+
+	private void OnTabRightStarted(InputAction.CallbackContext _)
+	{
+		OnTabRight();
 	}
 
 	private void OnTabLeft()
