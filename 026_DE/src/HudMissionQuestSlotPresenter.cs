@@ -45,15 +45,12 @@ public class HudMissionQuestSlotPresenter : Presenter
                 });
         }
 
-        // Every row hears every click. Only the row whose missionId matches re-runs UpdateUI, so a
-        // row that was bold earlier keeps its style until its own id fires again.
+        // Every row hears every click and re-runs UpdateUI, so a row that was bold earlier returns
+        // to normal.
         _missionManager.OnClickOnDeMissionId.TakeUntilDestroy(_view)
             .Subscribe(id =>
             {
-                if (id == _model.missionId)
-                {
-                    UpdateUI();
-                }
+                UpdateUI();
             });
 
         _model.group.TakeUntilDestroy(_view)
