@@ -14,6 +14,10 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 {
 	private static readonly Color _redColor = new Color(140f / 255, 30f / 255, 30f / 255);
 
+	private IDisposable _loadReloadDisposable;
+
+	private IDisposable _stackReloadDisposable;
+
 	public override void OnInject(InGameSkillSlotModel model)
 	{
 		// The combined value is ignored; Set100001 runs on every cooldown or episode change,
@@ -57,9 +61,10 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 		// Gauge shows load progress as a fraction of LoadTime, e.g. LoadRate 3 of LoadTime 6 gives
 		// 0.5; with no skill data it stays empty.
 		passiveGauge.value = ((skillData != null) ? ((float)base.BindModel.Skill003.LoadRate.Value / (float)skillData.LoadTime) : 0f);
-		// A new StartSkillReload subscription is added on every LoadRate change, and each one
+		// The StartSkillReload subscription is replaced on every LoadRate change, and it
 		// refills the gauge on reload.
-		ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
+		_loadReloadDisposable?.Dispose();
+		_loadReloadDisposable = ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
 		{
 			passiveGauge.value = ((skillData != null) ? (1f / (float)skillData.LoadTime) : 0f);
 			Il2CppSystem.IObservable<long> observable = Observable.EveryFixedUpdate();
@@ -122,7 +127,8 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 			{
 				canvasGroup.alpha = 0.25f;
 			}
-			ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
+			_stackReloadDisposable?.Dispose();
+			_stackReloadDisposable = ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
 			{
 				passiveGauge.value = (skillData != null) ? (1f / (float)skillData.LoadTime) : 0f;
 				Il2CppSystem.IObservable<long> observable = Observable.EveryFixedUpdate();
