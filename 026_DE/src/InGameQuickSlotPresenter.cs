@@ -101,6 +101,7 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
             {
                 _view.SetActiveGoodsSlotTooltip(true);
                 
+                if (_goodsSlotModel is null) return;
                 float remainCoolTime = GetRemainCoolTime();
                 // With no remaining time, no end-of-cooldown timer is scheduled.
                 if (remainCoolTime is 0) return;
@@ -130,8 +131,9 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
                     if (((GoodsSlotModel)a.OldValue).Index == _model.QuickSlotIndex)
                         ((GoodsSlotModel)a.OldValue).OonValueChange -= UpdateCountText;
                             
-                return a.NewValue != null &&
-                       ((GoodsSlotModel)a.NewValue).Index == _model.QuickSlotIndex;
+                if (a.NewValue == null)
+                    return a.OldValue != null && ((GoodsSlotModel)a.OldValue).Index == _model.QuickSlotIndex;
+                return ((GoodsSlotModel)a.NewValue).Index == _model.QuickSlotIndex;
             })
             .Subscribe(x =>
             {
@@ -164,6 +166,7 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
 
                 // Each assigned item gets its own composite, which is also added to Disposables so
                 // it is released on destroy. _coolTimeDisposable always points to the newest one.
+                _coolTimeDisposable?.Dispose();
                 var coolTimeDisposable = new CompositeDisposable();
                 coolTimeDisposable.AddTo(Disposables);
                 _coolTimeDisposable = coolTimeDisposable;
@@ -265,6 +268,7 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
                         _coolTimeDisposable = coolTimeDisposable;
                     
                         var goodsSlotModel = (GoodsSlotModel)a.NewValue;
+                        _goodsSlotModel = goodsSlotModel;
 
                         goodsSlotModel
                             .ObserveEveryValueChanged(g => g.CountHang)
