@@ -117,8 +117,8 @@ public partial class InGameScene : BaseScenePresenter
 
             var dialogPopupPresenter = CreateAndConfigureDialogPopup(null, CharacterManager.GetInstance().GetClosest());
 
-            // After the first step, the next step is handed to the popup from the previous step
-            // instead of presenting the newly built one.
+            // After the first step, the next step is handed to the popup presented for the first
+            // step instead of presenting the newly built one.
             if (previousPopup != null)
             {
                 previousPopup.SetNpcDialogConfig(dialogInfo, ShowNextDialog);
@@ -128,7 +128,7 @@ public partial class InGameScene : BaseScenePresenter
                 await dialogPopupPresenter.SetAndPresentNpcDialog(dialogInfo, ShowNextDialog);
             }
 
-            previousPopup = dialogPopupPresenter;
+            if (previousPopup == null) previousPopup = dialogPopupPresenter;
         }
     }
 
