@@ -153,7 +153,7 @@ public partial class InteriorPopupPresenter : GamePopupPresenter
 
     private bool IsInteriorUnlocked(TInteriorShop shop)
     {
-        return _gameManager._masterTable._common._areas.IsLocked(shop._unlockArea);
+        return !_gameManager._masterTable._common._areas.IsLocked(shop._unlockArea);
     }
     #endregion
     // 인테리어 클릭 시 잠금 상태에 따라 구매 팝업 또는 인게임 배치 처리
