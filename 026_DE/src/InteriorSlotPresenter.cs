@@ -221,9 +221,9 @@ public class InteriorSlotPresenter : BaseSlotPresenter<InteriorSlotModel>
                         {"[NumberRoman]",  DataRepository.Quest.GetChapter(DataRepository.Quest.GetTable(eventCondition.Value).ChapterIndex).Number.Roman},
                         {"[QuestName]",  DataRepository.Quest.GetTable(eventCondition.Value).Text[0]}
                     }) : "") },
-                    { "[ChapterIndex][storyIndex]", eventCondition.Key <= ConditionType.Novel
+                    { "[ChapterIndex][storyIndex]", eventCondition.Key == ConditionType.Novel
                         ? StringHelper.ToStringOrNull(DataRepository.Novel.GetStoryTable(eventCondition.Value).ChapterIndex)
-                        : StringHelper.ToStringOrNull(DataRepository.Novel.GetStoryTable(eventCondition.Value).Index) },
+                        : StringHelper.ToStringOrNull(eventCondition.Value) },
                     { "[ChapterIndex Quest]", eventCondition.Key == ConditionType.Quest
                         ? string.Concat(_gameContext.TextManager.GetTextDirect(DataRepository.Quest.GetChapter(DataRepository.Quest.GetTable(eventCondition.Value).ChapterIndex).Number.Roman), _gameContext.TextManager.GetTextDirect(DataRepository.Quest.GetTable(eventCondition.Value).Text[0]))
                         : StringHelper.ToStringOrNull(eventCondition.Value) },
