@@ -26,6 +26,8 @@ public partial class ItemTooltipPresenter : BasePanelPresenter
     {
         base.OnDestroy();
 
+        Main.Instance.DataManager.Mail.OnReceiveMailEvent -= OnGoodsMarkChanged;
+
         foreach (var d in _disposable)
             (d as IDisposable)?.Dispose();
 
