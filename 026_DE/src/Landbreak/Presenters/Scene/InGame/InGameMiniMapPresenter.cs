@@ -203,11 +203,15 @@ namespace Landbreak.Presenters.Scene.InGame
             if (ViewTargetStore.IsLocalPlayer(characterModel.GetActor().GetClientOwner().ClientId)) return;
 
             var progressBar = View.CreateHpBar();
-            // Hp and MaxHp are bound one after the other. The bar is only rebuilt when MaxHp
+            // Hp and MaxHp are bound one after the other. The bar is rebuilt when Hp or MaxHp
             // changes, using the last Hp value captured here.
             int hpValue = 0;
             Context.Bind(characterModel.GetActor().GetClientOwner().CharacterModel.Stat.Hp,
-                (ReactiveValueEvent<int> hpEvent) => hpValue = hpEvent.CurrentValue);
+                (ReactiveValueEvent<int> hpEvent) =>
+                {
+                    hpValue = hpEvent.CurrentValue;
+                    progressBar.Init(characterModel.GetActor().GetClientOwner().CharacterModel.Stat.MaxHp.CurrentValue, hpValue);
+                });
             Context.Bind(characterModel.GetActor().GetClientOwner().CharacterModel.Stat.MaxHp,
                 (ReactiveValueEvent<int> maxHpEvent) =>
                 {
