@@ -29,10 +29,10 @@ public partial class MonsterSlotRowScrollerModel : BaseScrollerModel<MonsterSlot
 		{
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* arguments = null;
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// The getter takes no arguments, so a null argument block is passed; any managed
-			// exception comes back through the out pointer.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterIds_Public_get_Il2CppStructArray_1_Int32_0, self, (void**)arguments, out exception);
+			// exception comes back through the ref pointer.
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MonsterIds_Public_get_Il2CppStructArray_1_Int32_0, self, (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result means the native property is null, so no wrapper is created for it.
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(result);
@@ -45,8 +45,8 @@ public partial class MonsterSlotRowScrollerModel : BaseScrollerModel<MonsterSlot
 			IntPtr* arguments = stackalloc IntPtr[1];
 			// A null value becomes a zero pointer here, which sets the native property to null.
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MonsterIds_Public_set_Void_Il2CppStructArray_1_Int32_0, self, (void**)arguments, out exception);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MonsterIds_Public_set_Void_Il2CppStructArray_1_Int32_0, self, (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -63,8 +63,8 @@ public partial class MonsterSlotRowScrollerModel : BaseScrollerModel<MonsterSlot
 	public unsafe MonsterSlotRowScrollerModel() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonsterSlotRowScrollerModel>.NativeClassPtr))
 	{
 		IntPtr* arguments = null;
-		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
