@@ -87,9 +87,11 @@ public partial class NpcHudPresenter : BaseUnitHudPresenter
     //! @brief NPC 말풍선 미션 표시 또는 임무성공 종료 팝업 표시한다.
     public void UpdateDialogMarks()
     {
-        // CurrentNPC is used without a null check here, while InitFunctionHud checks the same
-        // value for null, so Start must not reach this when no NPC is current.
+        // CurrentNPC is checked for null here as in InitFunctionHud; with no current NPC the
+        // marks keep their scene state.
         var dialogNpc = _npcDialogManager.CurrentNPC;
+        if (dialogNpc == null)
+            return;
         var nowDialogData = dialogNpc._dialogInfos;
             
         // Each marker is shown when at least one dialog entry has that content type; an empty
