@@ -11,7 +11,7 @@ using UnityEngine;
 /// left unassigned reads as null from its property, so calling code should not assume every row
 /// exists.
 /// </summary>
-public class ObjectCountPanelView : View
+public partial class ObjectCountPanelView : View
 {
   
   /// <summary>
