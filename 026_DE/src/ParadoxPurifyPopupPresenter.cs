@@ -57,7 +57,7 @@ public class ParadoxPurifyPopupPresenter : GamePopupPresenter
 	{
 		this._view.onCharacterChanged += this.OnCharacterChanged;
 		
-		base.OnOpenAsync();
+		await base.OnOpenAsync();
 
 		await this._view.Open();
 	}
