@@ -85,20 +85,11 @@ public partial class RegisterItemUsedPopupPresenter : GamePopupPresenter
 	{
 		base.OnInputEnabled();
 
-		// These handlers are added each time input is enabled and are never removed in
+		// These handlers are added each time input is enabled and are removed in
 		// OnInputDisabled.
-		UiActions.Submit.performed += (delegate (InputAction.CallbackContext _)
-		{
-			this.OnSubmit();
-		});
-		UiPadActions.Submit.performed += (delegate (InputAction.CallbackContext _)
-		{
-			this.OnSubmit();
-		});
-		UiActions.SpecialButton.performed += (delegate (InputAction.CallbackContext _)
-		{
-			this.ToggleContainer();
-		});
+		UiActions.Submit.performed += this.OnSubmitPerformed;
+		UiPadActions.Submit.performed += this.OnSubmitPerformed;
+		UiActions.SpecialButton.performed += this.OnSpecialButtonPerformed;
 		// Restores the focus state remembered from the previous enable.
 		this.FocusPanel(this._focusPanel);
 	}
@@ -107,7 +98,20 @@ public partial class RegisterItemUsedPopupPresenter : GamePopupPresenter
 	{
 		base.OnInputDisabled();
 
+		UiActions.Submit.performed -= this.OnSubmitPerformed;
+		UiPadActions.Submit.performed -= this.OnSubmitPerformed;
+		UiActions.SpecialButton.performed -= this.OnSpecialButtonPerformed;
 		this.DisableAllPanelInput();
+	}
+
+	private void OnSubmitPerformed(InputAction.CallbackContext _)
+	{
+		this.OnSubmit();
+	}
+
+	private void OnSpecialButtonPerformed(InputAction.CallbackContext _)
+	{
+		this.ToggleContainer();
 	}
 
 	private void FocusPanel(RegisterItemUsedPopupPresenter.EFocusPanel focusPanel)
@@ -169,12 +173,12 @@ public partial class RegisterItemUsedPopupPresenter : GamePopupPresenter
 
 		if (this._itemPanelType == RegisterItemUsedPopupPresenter.EItemPanelType.Inventory)
 		{
-			this._view!.StashPanelView!.FocusForced(null);
+			this._view!.StashPanelView!.SelectableController!.Enable = false;
 			return;
 		}
 		if (this._itemPanelType == RegisterItemUsedPopupPresenter.EItemPanelType.Stash)
 		{
-			this._view!.InventoryPanelView!.FocusForced(null);
+			this._view!.InventoryPanelView!.SelectableController!.Enable = false;
 		}
 	}
 
@@ -242,6 +246,10 @@ public partial class RegisterItemUsedPopupPresenter : GamePopupPresenter
 				slot = this._model!.StashCategoryModels[(int)_model.NavigationView!.CurrentDataType].GetSlot(this._model.SelectedData!.ReferenceId);
 			}
 			this._model!.SelectedSlotModel = slot;
+		}
+		if (this._focusPanel != RegisterItemUsedPopupPresenter.EFocusPanel.Left)
+		{
+			return;
 		}
 		// Left trigger selects inventory and right trigger selects stash; each only acts when that
 		// panel is not already current, and the early return stops both switches happening in one
