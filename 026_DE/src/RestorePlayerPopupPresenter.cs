@@ -61,15 +61,17 @@ public class RestorePlayerPopupPresenter : GamePopupPresenter
     {
         base.OnInputEnabled();
 
-        // The handler is a new lambda each time, so it cannot be removed by reference;
-        // OnInputDisabled does not unsubscribe it, and each enable adds another Back handler.
-        UiActions.Back.performed += _ => OnBack();
+        // The handler is a method, so OnInputDisabled can remove it by reference.
+        UiActions.Back.performed += OnBackPerformed;
     }
 
     protected override void OnInputDisabled()
     {
         base.OnInputDisabled();
+        UiActions.Back.performed -= OnBackPerformed;
     }
+
+    private void OnBackPerformed(InputAction.CallbackContext _) => OnBack();
     #endregion
 
     #region [Save]
