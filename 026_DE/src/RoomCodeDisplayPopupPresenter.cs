@@ -29,21 +29,23 @@ public partial class RoomCodeDisplayPopupPresenter : GamePopupPresenter
         SingletonMonoBehaviour<GameInputManager>.Instance;
     private InputActions.UiActions UiActions => GameInputManager.Ui;
     private bool _isCodeVisible;
+    private IDisposable _deviceChangeSubscription;
 
     protected override async UniTask OnOpenAsync()
     {
         var captureCodeText = _view.GetComponentInChildren<AutoplayNumberUI>();
 
-        captureCodeText.UpdateText("8888");
+        captureCodeText.UpdateText(_roomMatchmaker.RoomCode);
 
         UpdateCodeVisibility();
         
         // Visibility is applied again whenever the input device changes, not only on open or
         // toggle.
-        GameInputManager.OnDeviceChange.Subscribe(_ =>
+        _deviceChangeSubscription?.Dispose();
+        _deviceChangeSubscription = GameInputManager.OnDeviceChange.Subscribe(_ =>
         {
             UpdateCodeVisibility();
-        });
+        }).AddTo(_view);
 
         _view._copyRoomCodeButton.OnClickAsObservable().Subscribe(_ => OnCopyButtonClick());
         
@@ -71,10 +73,19 @@ public partial class RoomCodeDisplayPopupPresenter : GamePopupPresenter
     {
         base.OnInputEnabled();
 
-        UiActions.Cancel.performed += context =>
-        {
-            _popupManager.CloseTopPopup();
-        };
+        UiActions.Cancel.performed -= OnCancelPerformed;
+        UiActions.Cancel.performed += OnCancelPerformed;
+    }
+
+    protected override void OnInputDisabled()
+    {
+        UiActions.Cancel.performed -= OnCancelPerformed;
+        base.OnInputDisabled();
+    }
+
+    private void OnCancelPerformed(InputAction.CallbackContext context)
+    {
+        _popupManager.CloseTopPopup();
     }
 
     private void OnCopyButtonClick()
