@@ -88,10 +88,13 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
         base.OnInputEnabled();
         InputAction  inputAction = UiActions.Buttons.Back;
         // Fires when Back is released, and closes the popup the same way confirm does.
-        inputAction.canceled += (a) =>
-        {
-            OnConfirmButtonClick();
-        }; 
+        inputAction.canceled -= OnBackCanceled;
+        inputAction.canceled += OnBackCanceled;
+    }
+
+    private void OnBackCanceled(InputAction.CallbackContext a)
+    {
+        OnConfirmButtonClick();
     }
 
     /// <summary>
@@ -127,6 +130,7 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
 
     private void OnConfirmButtonClick()
     {
+        UiActions.Buttons.Back.canceled -= OnBackCanceled;
         _soundManager.PlayEffectSound("UI_Btn_Select");
         Hide();
     }
