@@ -288,7 +288,7 @@ namespace Scenes
                         // The recursive call returns false while a further step is scheduled and
                         // true once the count reaches zero or no speed bonus applies. That keeps
                         // isConsumeAnimaAerica set until the last step runs.
-                        isConsumeAnimaAerica = _showConsumeGauge(showSplitCounts - 1);
+                        isConsumeAnimaAerica = !_showConsumeGauge(showSplitCounts - 1);
                     }
 
                     catch (Exception e)
