@@ -125,7 +125,7 @@ public partial class ShopPopupPresenter : GamePopupPresenter
         var presenter = await popupService
            .GetPresenter<GoodsQuantityPopupPresenter>(sceneUIRoot, sceneUIRoot.GetRectTransform,
                 AssetPath.GetPopup(PopupKey.Goods_Quantity)).GetResultAsync();
-        presenter.SetMaxSelectValue(0, mountData.value, nowInven, maxInven, false);
+        presenter.SetMaxSelectValue(0, sellCount, nowInven, maxInven, false);
         // Awaiting the presenter waits until the player closes the popup.
         await presenter;
 
