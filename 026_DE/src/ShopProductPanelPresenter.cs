@@ -162,11 +162,12 @@ public partial class ShopProductPanelPresenter : BasePanelPresenter
                     }
                 }
             })
-            .AddTo(disposable);
+            .AddTo(this._view.gameObject);
 
         this._view.Message.Message.Subscribe(message =>
             {
                 // The message view is shown only while the text is neither null nor empty.
+                this._view.Message.gameObject.SetActive(!string.IsNullOrEmpty(message));
                 this._view.Message.View.enabled = !string.IsNullOrEmpty(message);  
             })
             .AddTo(this._view.Message.gameObject);
