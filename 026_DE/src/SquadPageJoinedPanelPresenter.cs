@@ -56,10 +56,13 @@ public partial class SquadPageJoinedPanelPresenter : BasePanelPresenter {
         _model.Lobby.Subscribe(OnLobbyDataUpdated)
             .AddTo(_disposable);
 
+        _view.onClickLobbyJoinButton.RemoveListener(OnJoinLobby);
         _view.onClickLobbyJoinButton.AddListener(OnJoinLobby);
         // UnsubscribeAllThenSubscribe keeps repeated injection from stacking click handlers.
         _view.onClickSettingButton.UnsubscribeAllThenSubscribe(it => OnSettingButtonClickAsync().Forget());
+        _view.ConfirmButton.onClick.RemoveListener(OnLoungeCodeClick);
         _view.ConfirmButton.onClick.AddListener(OnLoungeCodeClick);
+        _view.copyPasteButton.onClick.RemoveListener(OnOnOffButtonClick);
         _view.copyPasteButton.onClick.AddListener(OnOnOffButtonClick);
 
         _playerManager.dictPlayersByPeerId.ObserveAdd()
@@ -180,7 +183,7 @@ public partial class SquadPageJoinedPanelPresenter : BasePanelPresenter {
         foreach (var peerPlayer in _playerManager.dictPlayersByPeerId.Values) {
             var member = peerPlayer;
             // 리더 닉네임이 멤버 목록에 안 뜨는 문제 있음.
-            if (member._IsLocal || member._IsLeader) {
+            if (member._IsLocal) {
                 member = _playerManager.LocalPlayer;
             }
 

@@ -25,6 +25,16 @@ public class UnityEvent : UnityEventBase
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    /// <summary>The native RemoveListener; the managed handler goes over as a native UnityAction.</summary>
+    public unsafe void RemoveListener(System.Action call)
+    {
+        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "RemoveListener", "System.Void", "UnityEngine.Events.UnityAction");
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<UnityAction>(call));
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>The native Invoke: runs the listeners (ConsumeConfirmPopupPresenter presses its view's buttons so).</summary>
     public unsafe void Invoke()
     {
