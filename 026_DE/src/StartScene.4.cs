@@ -7,7 +7,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class StartScene : BaseScenePresenter
+public partial class StartScene : BaseScenePresenter
 {
     #region Inspectors
 
