@@ -200,12 +200,18 @@ public class TalentPopupPresenter : GamePopupPresenter
         base.OnInputEnabled();
 
         // The back command closes the popup the same way the back button does.
-        UiActions.GoBack.performed += (context) => OnBack();
+        UiActions.GoBack.performed += OnGoBackPerformed;
     }
 
     protected override void OnInputDisabled()
     {
         base.OnInputDisabled();
+        UiActions.GoBack.performed -= OnGoBackPerformed;
+    }
+
+    void OnGoBackPerformed(InputAction.CallbackContext context)
+    {
+        OnBack();
     }
 
     void OnBack()
@@ -282,6 +288,8 @@ public class TalentPopupPresenter : GamePopupPresenter
                 ttalent2 = _playerManager.TalentController.GetTalentData(nodeLink.talentTable2);
                 if(ttalent2 == null) Logger.Error("Talent is not found. : " + (int)nodeLink.talentTable2);
             }
+
+            if (ttalent1 == null || ttalent2 == null) continue;
 
             _nodeLinks[(ttalent1.Id, ttalent2.Id)] = nodeLink;
         }
