@@ -77,13 +77,15 @@ public class TycoonArtifactSettingPopupPresenter : GamePopupPresenter
 	{
 		base.OnInputEnabled();
 		
-		// This handler is added each time input is enabled, and OnInputDisabled does not remove
+		// This handler is added each time input is enabled, and OnInputDisabled removes
 		// it.
-		UiActions.Cancel.performed += _ => Close();
+		UiActions.Cancel.performed -= OnCancelPerformed;
+		UiActions.Cancel.performed += OnCancelPerformed;
 	}
 	
 	protected override void OnInputDisabled()
 	{
+		UiActions.Cancel.performed -= OnCancelPerformed;
 		base.OnInputDisabled();
 	}
 
@@ -156,6 +158,11 @@ public class TycoonArtifactSettingPopupPresenter : GamePopupPresenter
 	private void OnStashSlotClick(InventoryGoodsSlotModel slotModel)
 	{
 		ConfirmAndSelectArtifactAsync(slotModel).Forget();
+	}
+
+	private void OnCancelPerformed(InputAction.CallbackContext context)
+	{
+		Close();
 	}
 	
 	private async UniTaskVoid ConfirmAndSelectArtifactAsync(InventoryGoodsSlotModel slotModel)
