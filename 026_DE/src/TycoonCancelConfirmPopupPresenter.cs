@@ -2,6 +2,7 @@ using System;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.InputSystem;
 
 public class TycoonCancelConfirmPopupPresenter : GamePopupPresenter
 {
@@ -28,10 +29,24 @@ public class TycoonCancelConfirmPopupPresenter : GamePopupPresenter
     protected override void OnInputEnabled()
     {
         // Each of the three bindings closes the popup, so cancel, any click or touch, and the
-        // console key all dismiss it; handlers are lambdas, so they cannot be unsubscribed later.
-        UiActions.Cancel.performed += ctx => Close();
-        UiActions.ClickOrTouch.performed += ctx => Close();
-        UiActions.DevConsole.performed += ctx => Close();
+        // console key all dismiss it; handlers are removed again once the popup closes.
+        UnsubscribeCloseActions();
+        UiActions.Cancel.performed += OnCloseActionPerformed;
+        UiActions.ClickOrTouch.performed += OnCloseActionPerformed;
+        UiActions.DevConsole.performed += OnCloseActionPerformed;
+    }
+
+    private void OnCloseActionPerformed(InputAction.CallbackContext ctx)
+    {
+        UnsubscribeCloseActions();
+        Close();
+    }
+
+    private void UnsubscribeCloseActions()
+    {
+        UiActions.Cancel.performed -= OnCloseActionPerformed;
+        UiActions.ClickOrTouch.performed -= OnCloseActionPerformed;
+        UiActions.DevConsole.performed -= OnCloseActionPerformed;
     }
 
     private void InitGamePadNav()
