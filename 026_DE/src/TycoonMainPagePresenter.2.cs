@@ -27,6 +27,7 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
     private PopupManager _popupManager;
     private AssetManager _assetManager;
     private ToastManager _toastManager;
+    private Action<InputAction.CallbackContext> _axisTouchHandler;
 
     private void OnStartClick()
     {
@@ -34,6 +35,7 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
         if (!isSlotReadyToStart)
         {
             _toastManager.Show(() => _assetManager.GetLocaleString($"TYCOON_NO_AVAILABLE_SLOT"));
+            return;
         }
 
         // MainPage로 이동
@@ -114,7 +116,7 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
 
         // The handler is attached each time input is enabled.
         var axisTouchAction = _view.AxisTouch.action;
-        axisTouchAction.performed += context =>
+        _axisTouchHandler = context =>
         {
             var point = context.ReadValue<Vector2>();
             // Raycast appends hits to the list it is given, so each event gets a fresh list.
@@ -156,6 +158,7 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
                 return;
             }
         };
+        axisTouchAction.performed += _axisTouchHandler;
 
         // 직원 Active 시점에 조건 처리
         RefreshButtonNav();
@@ -165,6 +168,11 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
     protected override void OnInputDisabled()
     {
         base.OnInputDisabled();
+        if (_axisTouchHandler != null)
+        {
+            _view.AxisTouch.action.performed -= _axisTouchHandler;
+            _axisTouchHandler = null;
+        }
     }
     private void OnScrollerOutOfRight()
     {
