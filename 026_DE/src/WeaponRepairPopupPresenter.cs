@@ -202,7 +202,7 @@ public class WeaponRepairPopupPresenter : GamePopupPresenter
     /// <summary>입력 활성화 시 포커스 초기화</summary>
     protected override void OnInputEnabled()
     {
-        UiActions.Cancel.performed += _ => Back();
+        UiActions.Cancel.performed += OnCancelPerformed;
 
         // 프레임 딜레이 후 포커스 재확인 — 모바일에서 다른 팝업이 즉시 닫히며 IsFocus를 리셋하는 문제 방지
         DelayForceTouchFocusAsync().Forget();
@@ -211,6 +211,8 @@ public class WeaponRepairPopupPresenter : GamePopupPresenter
     /// <summary>입력 비활성화 시 포커스 상태 초기화</summary>
     protected override void OnInputDisabled()
     {
+        UiActions.Cancel.performed -= OnCancelPerformed;
+
         // Input is disabled while another popup takes input, so no panel here shows focus.
         _inventoryPanelModel.IsFocus.Value = false;
         _repairPanelModel.IsFocus.Value = false;
@@ -378,9 +380,10 @@ public class WeaponRepairPopupPresenter : GamePopupPresenter
     /// <summary>장비 선택 슬롯 클릭 핸들러</summary>
     private void OnEquipmentSlotClick(InventoryGoodsSlotModel slotModel)
     {
-        // This assumes the clicked slot holds goods; GoodsByOne.Value is dereferenced without a
-        // null check.
-        OnConfirmRepair(slotModel.GoodsByOne.Value.Goods);
+        // A slot with no goods sends no repair request.
+        var goods = slotModel.GoodsByOne.Value?.Goods;
+        if (goods != null)
+            OnConfirmRepair(goods);
     }
 
     /// <summary>수리 비동기 처리</summary>
@@ -442,6 +445,11 @@ public class WeaponRepairPopupPresenter : GamePopupPresenter
         // Because of the null check in OnSelectedSlotChanged, this resets the tracked selection
         // without clearing the repair panel.
         _rxSelectedSlotModel.Value = null;
+    }
+
+    private void OnCancelPerformed(InputAction.CallbackContext context)
+    {
+        Back();
     }
 
     /// <summary>팝업 닫기 처리</summary>
