@@ -13,9 +13,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Each nested struct is bound by its native nested-type name, which encodes its byte size; the
-	/// managed struct declares no fields, so that size is not reproduced on the managed side.
+	/// managed struct declares no fields, so that size is reproduced as its declared Size.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 12)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -27,7 +27,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 16)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -37,7 +37,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 24)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
 	public struct ValueTypeNPrivateSealed2
 	{
@@ -47,7 +47,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 3014)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3014")]
 	public struct ValueTypeNPrivateSealed3
 	{
@@ -59,7 +59,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 3998)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3998")]
 	public struct ValueTypeNPrivateSealed4
 	{
