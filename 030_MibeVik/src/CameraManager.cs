@@ -153,7 +153,7 @@ public partial class CameraManager : MonoBase
         if (_cameraBrain == null) return;
 
         // Save current blend
-        _savedBlend = _cameraBrain.m_DefaultBlend;
+        if (!_blendOverridden) _savedBlend = _cameraBrain.m_DefaultBlend;
         _blendOverridden = true;
 
         // Apply a smooth focus blend
