@@ -28,7 +28,10 @@ namespace MibeVik.AssetManagement
         /// </summary>
         public async UniTask EnsureAsync<T>(string category, string key)
         {
-            await GetAsync<Object>(category, key);
+            if (_caches.TryGetValue(typeof(T), category, out var cache) == true)
+            {
+                await cache.GetAsync(key);
+            }
         }
 
         /// <summary>
