@@ -31,6 +31,11 @@ namespace MibeVik.AssetManagement
                 return;
             
             var handle = await AssetLoader.LoadAsync<T>(key).ToUniTask();
+            if (_objects.ContainsKey(key))
+            {
+                AddressableLoader.Release(handle);
+                return;
+            }
             // A failed load stores nothing, so the cache is left unchanged.
             if (handle.Status == AsyncOperationStatus.Succeeded)
             {
@@ -64,6 +69,7 @@ namespace MibeVik.AssetManagement
                 _handles.Remove(key);
             }
 
+            _recentlyKeys.Remove(key);
             _objects.Remove(key);
         }
 
