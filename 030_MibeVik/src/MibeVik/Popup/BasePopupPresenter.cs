@@ -52,6 +52,8 @@ public abstract partial class BasePopupPresenter : Mvp.Presenter
             return;
         }
 
+        _isPopupClosing = true;
+
         async UniTask CloseAsync()
         {
             try
@@ -67,15 +69,13 @@ public abstract partial class BasePopupPresenter : Mvp.Presenter
                 DeactivatePopup();
                 this.GetComponent<CanvasGroup>().alpha = 0;
 
-                // The closing flag is set only after the wait, so a second Close during that wait
-                // is not filtered and queues another close.
+                // The closing flag is set when Close is first called and stays set, so a second
+                // Close during the wait or afterwards is filtered.
                 _isPopupClosing = true;
 
                 // Waiting one frame keeps the hidden popup alive for a frame before waiters and
                 // listeners are told and the object is destroyed.
                 await UniTask.NextFrame();
-
-                _isPopupClosing = false;
 
                 // TrySetResult leaves an already completed source unchanged instead of throwing,
                 // so a repeated close cannot fail here.
@@ -142,7 +142,6 @@ public abstract partial class BasePopupPresenter : Mvp.Presenter
         await OnOpenAsync();
 
         _isPopupOpened = true;
-        _isPopupClosing = false;
     }
 
     protected virtual async UniTask OnOpenAsync()
