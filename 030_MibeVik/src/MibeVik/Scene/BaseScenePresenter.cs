@@ -29,7 +29,7 @@ namespace MibeVik.Scene
             // Popup events drive input: opening any popup disables it, closing the last one
             // re-enables it.
             PopupManager.EventClosedAll += OnAllPopupsClosed;
-            PopupManager.EventPush += _ => OnPopupOpened();
+            PopupManager.EventPush += OnPopupPushed;
         }
 
         [JetBrains.Annotations.PublicAPI]
@@ -58,6 +58,8 @@ namespace MibeVik.Scene
 
         protected virtual void OnDestroy()
         {
+            PopupManager.EventClosedAll -= OnAllPopupsClosed;
+            PopupManager.EventPush -= OnPopupPushed;
         }
 
         void RefreshSceneSelection()
@@ -127,6 +129,11 @@ namespace MibeVik.Scene
         void OnPopupOpened()
         {
             SetInputEnable(false);
+        }
+
+        void OnPopupPushed<T>(T _)
+        {
+            OnPopupOpened();
         }
 
         protected CompositeDisposable InputDisposable { get; private set; }
