@@ -2,6 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 using Cysharp.Threading.Tasks;
@@ -88,6 +89,8 @@ namespace UnityEngine.UI
 {
     public static class Extensions
     {
+        static readonly Dictionary<int, (bool enabled, int pending)> PendingSpriteLoads = new Dictionary<int, (bool enabled, int pending)>();
+
         public static void SetSprite(this UI.Image image, Sprite sprite)
         {
             image.sprite = sprite;
@@ -110,13 +113,34 @@ namespace UnityEngine.UI
         /// </summary>
         static async Cysharp.Threading.Tasks.UniTask SetSpriteAsync(this UI.Image image, Cysharp.Threading.Tasks.UniTask<Sprite> iconTask)
         {
-            var previousEnabled = image.enabled;
+            var id = image.GetInstanceID();
+            if (!PendingSpriteLoads.TryGetValue(id, out var state))
+                state = (image.enabled, 0);
+            PendingSpriteLoads[id] = (state.enabled, state.pending + 1);
+            var previousEnabled = state.enabled;
             image.SetSprite((Sprite)null);
             image.enabled = false;
 
-            var sprite = await iconTask;
+            Sprite sprite;
+            var last = false;
+            try
+            {
+                sprite = await iconTask;
+            }
+            finally
+            {
+                var current = PendingSpriteLoads[id];
+                if (current.pending > 1)
+                    PendingSpriteLoads[id] = (current.enabled, current.pending - 1);
+                else
+                {
+                    PendingSpriteLoads.Remove(id);
+                    last = true;
+                }
+            }
             image.SetSprite(sprite);
-            image.enabled = previousEnabled;
+            if (last)
+                image.enabled = previousEnabled;
         }
     }
 }
