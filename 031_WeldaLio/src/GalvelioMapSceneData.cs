@@ -42,7 +42,7 @@ public class GalvelioMapSceneData : MonoBehaviour
 		{
 			// The filter passes a level if any BlockArea under it, searched including inactive
 			// ones, is active in the hierarchy.
-			BlockArea blockArea = b.levelSceneObject.GetComponentInChildren<BlockArea>(true);
+			BlockArea blockArea = b.levelSceneObject.GetComponentsInChildren<BlockArea>(true).FirstOrDefault((BlockArea a) => a.gameObject.activeInHierarchy);
 			return blockArea != null && blockArea.gameObject.activeInHierarchy;
 		}).ToList<LevelInfo>().ForEach(delegate(LevelInfo levelInfo)
 		{
