@@ -52,8 +52,8 @@ public sealed partial class MemberNotNullAttribute : Il2CppSystem.Attribute {
   }}
   
   /// <summary>
-  /// Copies the managed names into a new native string array, then adopts that array through the
-  /// pointer constructor. No native constructor of this attribute is invoked.
+  /// Copies the managed names into a new native string array, then passes that array to the
+  /// native array constructor of a newly allocated attribute.
   /// </summary>
   public MemberNotNullAttribute(params string[] members) : this(new Il2CppStringArray(members)) {}
   public MemberNotNullAttribute(System.IntPtr pointer) : base(pointer) {}
