@@ -1,4 +1,6 @@
+using Serilog.Debugging;
 using Serilog.Events;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -18,9 +20,16 @@ namespace Serilog.Core.Sinks
             ILogEventSink[] sinks = this._sinks;
             for (int i = 0; i < sinks.Length; i++)
             {
-                // There is no catch here, so a throwing sink stops this event reaching the sinks
+                // A throwing sink's failure goes to SelfLog, so this event still reaches the sinks
                 // after it.
-                sinks[i].Emit(logEvent);
+                try
+                {
+                    sinks[i].Emit(logEvent);
+                }
+                catch (Exception ex)
+                {
+                    SelfLog.WriteLine("Caught exception while emitting to sink {0}: {1}", sinks[i] == null ? null : new Il2CppSystem.Object(sinks[i].Pointer), ex.ToString());
+                }
             }
         }
     }
