@@ -20,8 +20,15 @@ namespace Serilog.Core.Sinks
             ILogEventSink[] sinks = this._sinks;
             for (int i = 0; i < sinks.Length; i++)
             {
-                // Unlike Dispose, a throwing sink here stops delivery to the sinks after it.
-                sinks[i].Emit(logEvent);
+                // As in Dispose, a throwing sink does not stop delivery to the sinks after it.
+                try
+                {
+                    sinks[i].Emit(logEvent);
+                }
+                catch (Exception ex)
+                {
+                    SelfLog.WriteLine("Caught exception while emitting to sink {0}: {1}", sinks[i] == null ? null : new Il2CppSystem.Object(sinks[i].Pointer), ex.ToString());
+                }
             }
         }
 
