@@ -32,7 +32,8 @@ public static class Extension
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
         // The generic method pointer comes from a per-T store, so each closed T needs its own
         // resolved pointer; while that pointer is zero the call has no method to invoke.
-        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ForEach_Public_Static_Void_IEnumerable_1_T_Action_1_T_0<T>.Pointer, nint.Zero, (void**)intPtr, out var exc);
+        nint exc = nint.Zero;
+        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ForEach_Public_Static_Void_IEnumerable_1_T_Action_1_T_0<T>.Pointer, nint.Zero, (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
