@@ -326,6 +326,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sirenix.OdinInspector.Modules.Unity.Addressables.dll", "", "<PrivateImplementationDetails>");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // These field names are matched as exact strings against the native class.
         _PrivateImplementationDetails_.NativeFieldInfoPtr__10C4254995EB36109C7E3314D17441AAAFFCCE5D19B2F1F10FAD75D38D54D40F = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "10C4254995EB36109C7E3314D17441AAAFFCCE5D19B2F1F10FAD75D38D54D40F");
         _PrivateImplementationDetails_.NativeFieldInfoPtr__9311CE3865857966B4A480450E2D75E294EA715D9B2C9B6EB5B3B04B44ED466E = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "9311CE3865857966B4A480450E2D75E294EA715D9B2C9B6EB5B3B04B44ED466E");
