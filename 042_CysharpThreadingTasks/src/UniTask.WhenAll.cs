@@ -15,7 +15,7 @@ namespace Cysharp.Threading.Tasks
 #pragma warning disable INTERNAL002
             /// <summary>
             /// These awaiters are kept for the promise's lifetime, because results are read from
-            /// them both on final completion and again in GetResult.
+            /// them on final completion.
             /// </summary>
             private UniTask<T1>.Awaiter t1;
             private UniTask<T2>.Awaiter t2;
@@ -420,12 +420,9 @@ namespace Cysharp.Threading.Tasks
                 lock (this)
                 {
                     // This validates the token and rethrows the stored exception if the combined
-                    // operation failed. Only after it succeeds are the fifteen results read.
-                    core.GetResult(token);
-                    // The tuple is rebuilt from the awaiters instead of taken from the core. That
-                    // means each input's GetResult is called a second time, in argument order 1 to
-                    // 15.
-                    return (t1.GetResult(), t2.GetResult(), t3.GetResult(), t4.GetResult(), t5.GetResult(), t6.GetResult(), t7.GetResult(), t8.GetResult(), t9.GetResult(), t10.GetResult(), t11.GetResult(), t12.GetResult(), t13.GetResult(), t14.GetResult(), t15.GetResult());
+                    // operation failed. On success it returns the tuple stored in the core, so no
+                    // input's GetResult is called a second time.
+                    return core.GetResult(token);
                 }
             }
 
