@@ -68,7 +68,7 @@ public unsafe class WhenAllPromiseTests
     }
 
     [Fact]
-    public void CompletedInputsSucceedInParameterOrderAndGetResultReadsThemAgain()
+    public void CompletedInputsSucceedInParameterOrderAndGetResultReadsEachOnce()
     {
         var (promise, inputs) = Promise(n => new Input { Result = () => n * 10 });
 
@@ -76,7 +76,7 @@ public unsafe class WhenAllPromiseTests
         var result = promise.GetResult(0);
 
         Assert.Equal((10, 20, 30, 40, 50, 60, 70, 80, 90, 100, 110, 120, 130, 140, 150), result);
-        Assert.All(inputs, input => Assert.Equal(2, input.ResultCalls));
+        Assert.All(inputs, input => Assert.Equal(1, input.ResultCalls));
     }
 
     [Fact]
