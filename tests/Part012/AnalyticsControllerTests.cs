@@ -126,7 +126,7 @@ public unsafe class AnalyticsControllerTests : IDisposable
     {
         const string trace = "System.Linq.Enumerable.First (System.Collections.Generic.IEnumerable`1[T] source)\nGame.Shop.Buy (System.Int32 id)\nGame.Ui.Click ()";
 
-        Assert.Equal("Game.Shop.Buy.Game.Shop.Buy (System.Int32 id)", AnalyticsController.ExtractIssueSubtitle(trace));
+        Assert.Equal("Game.Shop.Buy (System.Int32 id)", AnalyticsController.ExtractIssueSubtitle(trace));
         Assert.Equal(AnalyticsController.ComputeIssueId("Boom \r\nmore", trace), AnalyticsController.ComputeIssueId("Boom", trace + "\nOther.Frame ()"));
         Assert.NotEqual(AnalyticsController.ComputeIssueId("Boom", trace), AnalyticsController.ComputeIssueId("Bang", trace));
         Assert.Matches("^[0-9A-F]{8}$", AnalyticsController.ComputeIssueId("Boom", null));
