@@ -13,6 +13,7 @@ namespace Game.Tests.Part004;
 /// session's state and taking the messages that the rules send.</summary>
 public unsafe class NetworkObjectOwnershipTests
 {
+    private const int GetIsSessionOwnerToken = 100663449;
     private readonly List<RequestStateTypes> requests = new();
     private ulong[] recipients;
 
@@ -104,6 +105,21 @@ public unsafe class NetworkObjectOwnershipTests
         // Without a listening session, changes are allowed (despawn after shutdown).
         Answer(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "get_IsListening", "System.Boolean", false);
         networkObject.m_OwnerClientId = 3;
+        Assert.True(networkObject.HasAuthority);
+    }
+
+    [Fact]
+    public void InDistributedAuthorityTheSessionOwnerHasNoAuthorityOverAnotherClientsObject()
+    {
+        var networkObject = Session(daHost: false, isServer: false, localClientId: 0, owner: 3);
+        var manager = Il2CppClassPointerStore<NetworkManager>.NativeClassPtr;
+        Answer(manager, "get_DistributedAuthorityMode", "System.Boolean", true);
+        var localClient = Native.New<NetworkClient>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(manager, false, "get_LocalClient", "Unity.Netcode.NetworkClient"), (instance, args) => localClient.Pointer);
+        Il2CppRuntimeHost.Register(Native.Method<NetworkClient>(GetIsSessionOwnerToken), (instance, args) => Il2CppRuntimeHost.Box(instance == localClient.Pointer));
+
+        Assert.False(networkObject.HasAuthority);
+        networkObject.m_OwnerClientId = 0;
         Assert.True(networkObject.HasAuthority);
     }
 }
