@@ -359,10 +359,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
     
     /// <summary>
-    /// No managed fields are declared; the struct only names the nested native type for the class
-    /// pointer store.
+    /// No managed fields are declared; the struct names the nested native type for the class
+    /// pointer store, and its Size is the native byte count, so a static value copied out fits.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 107)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=107")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -374,7 +374,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 149)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=149")]
     public struct ValueTypeNPrivateSealed1
     {
