@@ -342,6 +342,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("WeldaLio.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr__56DE5A2033F1AD407A8C3384923AF10FD315A15CB377AF749717CD1A0F46CFE7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "56DE5A2033F1AD407A8C3384923AF10FD315A15CB377AF749717CD1A0F46CFE7");
         NativeFieldInfoPtr_E9E2A275CE0ABC1A35BD3362E1BC6DF470088112491F3CBE293EF97950A98C03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "E9E2A275CE0ABC1A35BD3362E1BC6DF470088112491F3CBE293EF97950A98C03");
     }
@@ -374,10 +375,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Empty struct tied to a native type by name; the size is encoded in that name and the layout
-    /// carries no fields here.
+    /// Empty struct tied to a native type by name; the size is encoded in that name and given as
+    /// the layout's Size, which carries no fields here.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 526)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=526")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -387,7 +388,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1234)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1234")]
     public struct ValueTypeNPrivateSealed1
     {
