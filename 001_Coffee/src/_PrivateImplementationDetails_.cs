@@ -17,6 +17,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // The empty namespace is required because the generated class lives in the global
         // namespace of the assembly.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Coffee.SoftMaskForUGUI.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // Fields are looked up by their exact hashed names, so any change in the library's data
         // changes these names and breaks the lookup.
         NativeFieldInfoPtr__8AFE5A16E3131864F91B082766671C3A61F51010E432F7BD450F24126DCBD936 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "8AFE5A16E3131864F91B082766671C3A61F51010E432F7BD450F24126DCBD936");
@@ -28,7 +29,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     // Nested Types
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2002)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2002")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -41,7 +42,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 3993)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3993")]
     public struct ValueTypeNPrivateSealed1
     {
