@@ -12,10 +12,10 @@ using Il2CppSystem.Runtime.CompilerServices;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
     /// <summary>
-    /// Explicit layout with no declared fields: the managed struct carries none of the native
-    /// block's bytes, so only its class pointer is meaningful.
+    /// Explicit layout with no declared fields, sized to the native block's byte count, so a
+    /// static value copied out fits.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1041)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1041")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -27,7 +27,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1557)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1557")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -74,6 +74,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Const.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // Field names are looked up exactly as the native metadata spells them, without the
         // underscore that the managed property name adds.
         NativeFieldInfoPtr__73E33E1B85FA4FE59406455AFD55E791925E3E5E61AECE26720FC26C62CD8AC4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "73E33E1B85FA4FE59406455AFD55E791925E3E5E61AECE26720FC26C62CD8AC4");
