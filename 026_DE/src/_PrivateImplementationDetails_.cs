@@ -18,6 +18,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // The class pointer is stored first because every field lookup below reads it, and so do
         // the nested type lookups.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr__657C0AC7FF9D3EA545EDC60C090FFAF1BAA022B8087CC723D0E7786D533C7C6C = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "657C0AC7FF9D3EA545EDC60C090FFAF1BAA022B8087CC723D0E7786D533C7C6C");
         NativeFieldInfoPtr__9A2EF6A62C311BBFEED107890BF9316A2ED5EA3858AA510B79BDBFCC7B4A98EF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "9A2EF6A62C311BBFEED107890BF9316A2ED5EA3858AA510B79BDBFCC7B4A98EF");
         NativeFieldInfoPtr_A7E99C6F074458DF932131D505934C46356157BE648308401BC45DF4DC93DCA5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "A7E99C6F074458DF932131D505934C46356157BE648308401BC45DF4DC93DCA5");
@@ -79,7 +80,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// This struct declares no managed fields. It is used here only as the typed destination for
     /// the native static value.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -91,7 +92,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 20)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=20")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -101,7 +102,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 21792)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=21792")]
     public struct ValueTypeNPrivateSealed2
     {
@@ -111,7 +112,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 32779)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=32779")]
     public struct ValueTypeNPrivateSealed3
     {
