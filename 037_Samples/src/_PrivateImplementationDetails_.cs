@@ -67,6 +67,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Prinetix.SelectionUtility.Samples.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		_PrivateImplementationDetails_.NativeFieldInfoPtr__015603904A84B9DE20CBE3B28B76B54FD55FA5C1767302FD05C93FCC599299AE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "015603904A84B9DE20CBE3B28B76B54FD55FA5C1767302FD05C93FCC599299AE");
 		_PrivateImplementationDetails_.NativeFieldInfoPtr__50B3956D833619E5A63E6AD5254A6E13F31FA60282F39199855D864627228C20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "50B3956D833619E5A63E6AD5254A6E13F31FA60282F39199855D864627228C20");
 	}
