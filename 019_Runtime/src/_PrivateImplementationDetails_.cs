@@ -70,6 +70,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("MCPForUnity.Runtime.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_AF28277C89221008C00AB174F6040A40755212227E46C1EECB1509351D264BF0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "AF28277C89221008C00AB174F6040A40755212227E46C1EECB1509351D264BF0");
         NativeFieldInfoPtr_BCCA59D41197EC63A5320497D7B0595FD49A082E24A94B01617195EF0C18EB9D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "BCCA59D41197EC63A5320497D7B0595FD49A082E24A94B01617195EF0C18EB9D");
     }
