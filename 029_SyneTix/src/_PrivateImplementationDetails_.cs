@@ -179,6 +179,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		// The namespace is empty because the native class is declared in the global namespace; the
 		// angle-bracket name is kept verbatim for the lookup.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("SyneTix.URP.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		// Fields are looked up by their exact native names. The leading underscore on the managed
 		// name exists only because a C# identifier cannot start with a digit, so it is absent from
 		// the lookup string.
