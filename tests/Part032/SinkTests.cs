@@ -48,7 +48,7 @@ public unsafe class SinkTests
     }
 
     [Fact]
-    public void AggregateSinkEmitsToEachSinkInOrderUntilOneThrows()
+    public void AggregateSinksEmitToEachSinkInOrderPastOneThatThrows()
     {
         var first = Native.New<ILogEventSink>();
         var second = Native.New<ILogEventSink>();
@@ -59,8 +59,9 @@ public unsafe class SinkTests
 
         emitted.Clear();
         failingSink = first.Pointer;
-        Assert.Throws<Il2CppException>(() => new DisposingAggregateSink(new[] { first, second }).Emit(logEvent));
-        Assert.Empty(emitted);
+        new AggregateSink(new[] { first, second }).Emit(logEvent);
+        new DisposingAggregateSink(new[] { first, second }).Emit(logEvent);
+        Assert.Equal(new[] { (second.Pointer, logEvent.Pointer), (second.Pointer, logEvent.Pointer) }, emitted);
     }
 
     [Fact]
