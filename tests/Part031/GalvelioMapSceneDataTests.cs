@@ -10,11 +10,11 @@ using Xunit;
 
 namespace Game.Tests.Part031;
 
-// The host's scene: per level object the block area GetComponentInChildren finds and the ones
-// GetComponentsInChildren lists; per area whether its object is active and where it stands.
+// The host's scene: per level object the block areas GetComponentsInChildren lists with and without
+// the inactive ones; per area whether its object is active and where it stands.
 public unsafe class GalvelioMapSceneDataTests
 {
-    private readonly Dictionary<IntPtr, BlockArea> firstArea = new();
+    private readonly Dictionary<IntPtr, BlockArea[]> allAreas = new();
     private readonly Dictionary<IntPtr, BlockArea[]> areas = new();
     private readonly Dictionary<IntPtr, IntPtr> objectOf = new(), transformOf = new();
     private readonly Dictionary<IntPtr, bool> active = new();
@@ -25,10 +25,10 @@ public unsafe class GalvelioMapSceneDataTests
     {
         var gameObject = Il2CppClassPointerStore<GameObject>.NativeClassPtr;
         var component = Il2CppClassPointerStore<Component>.NativeClassPtr;
-        Il2CppRuntimeHost.Register(Generic<BlockArea>(IL2CPP.GetIl2CppMethod(gameObject, true, "GetComponentInChildren", "T", "System.Boolean")), (instance, args) =>
+        Il2CppRuntimeHost.Register(Generic<BlockArea>(IL2CPP.GetIl2CppMethod(gameObject, true, "GetComponentsInChildren", "T[]", "System.Boolean")), (instance, args) =>
         {
             includeInactive.Add(*(bool*)args[0]);
-            return IL2CPP.Il2CppObjectBaseToPtr(firstArea[instance]);
+            return new Il2CppReferenceArray<BlockArea>(allAreas[instance]).Pointer;
         });
         Il2CppRuntimeHost.Register(Generic<BlockArea>(IL2CPP.GetIl2CppMethod(gameObject, true, "GetComponentsInChildren", "T[]")),
             (instance, args) => new Il2CppReferenceArray<BlockArea>(areas[instance]).Pointer);
@@ -59,7 +59,7 @@ public unsafe class GalvelioMapSceneDataTests
         data.InitializeMapData();
         data.InitializeMapData();
 
-        Assert.Equal(new[] { Pos(1), Pos(8) }, data.areaPositions);
+        Assert.Equal(new[] { Pos(1), Pos(7), Pos(8) }, data.areaPositions);
         Assert.Equal(new[] { Pos(2), Pos(11) }, data.waterBottomPositions);
         Assert.Equal(Enumerable.Repeat(true, 8), includeInactive);
     }
@@ -105,7 +105,8 @@ public unsafe class GalvelioMapSceneDataTests
     {
         var level = Native.New<LevelInfo>();
         level.levelSceneObject = Native.New<GameObject>();
-        firstArea[level.levelSceneObject.Pointer] = first;
+        // A level with no first area has none at all; else the first is listed before the others.
+        allAreas[level.levelSceneObject.Pointer] = first == null ? new BlockArea[0] : children.Prepend(first).Distinct().ToArray();
         areas[level.levelSceneObject.Pointer] = children;
         return level;
     }
