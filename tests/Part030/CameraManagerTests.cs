@@ -55,6 +55,18 @@ public unsafe class CameraManagerTests
     }
 
     [Fact]
+    public void ASecondFocusBeforeTheRestoreStillRestoresTheBlendFromBeforeTheFirst()
+    {
+        var (manager, brain) = ManagerWithBrain(new CinemachineBlendDefinition(Style.Cut, 1f));
+
+        manager.FocusOnPosition(default(Vector3), 10f);
+        manager.FocusOnPosition(default(Vector3), 1f);
+        manager.ReleaseFocus();
+
+        Assert.Equal(new CinemachineBlendDefinition(Style.Cut, 1f), brain.m_DefaultBlend);
+    }
+
+    [Fact]
     public void DelayedReleaseCancelsTheEarlierTimerAndOnFiringRestoresTheBlendAndDropsTheLookAt()
     {
         var (manager, brain) = ManagerWithBrain(new CinemachineBlendDefinition(Style.Cut, 1f));
