@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
 using MibeVik.Popup;
@@ -18,6 +19,7 @@ public unsafe class BaseScenePresenterTests
         protected override Selectable SelectedObject => null;
         public void RunAwake() => Awake();
         public void RunStart() => Start();
+        public void RunDestroy() => OnDestroy();
         protected override void OnInputEnabled() { Hooks.Add("enabled"); base.OnInputEnabled(); }
         protected override void OnInputDisabled() { Hooks.Add("disabled"); base.OnInputDisabled(); }
     }
@@ -59,6 +61,25 @@ public unsafe class BaseScenePresenterTests
         closedAll.Invoke(default(Unit));
         Assert.False(scene.IsInputEnable);
         Assert.Equal(new[] { "enabled", "disabled", "enabled" }, scene.Hooks);
+    }
+
+    [Fact]
+    public void DestroyRemovesThePopupHandlersThatAwakeAdded()
+    {
+        var popupClass = Il2CppClassPointerStore<PopupManager>.NativeClassPtr;
+        var added = new List<IntPtr>();
+        var removed = new List<IntPtr>();
+        foreach (var (name, type) in new[] { ("EventPush", "System.Action<MibeVik.Popup.BasePopupPresenter>"), ("EventClosedAll", "System.Action<UniRx.Unit>") })
+        {
+            Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(popupClass, false, "add_" + name, "System.Void", type), (instance, args) => { added.Add((IntPtr)args[0]); return IntPtr.Zero; });
+            Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(popupClass, false, "remove_" + name, "System.Void", type), (instance, args) => { removed.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        }
+
+        scene.RunAwake();
+        scene.RunDestroy();
+
+        Assert.Equal(2, added.Count);
+        Assert.Equal(added.OrderBy(p => p), removed.OrderBy(p => p));
     }
 
     [Fact]
