@@ -89,7 +89,7 @@ public unsafe class CharacterHandlerTests
     }
 
     [Fact]
-    public void SwappingOntoACellWithoutEquipmentMovesItAndEmptiesTheOther()
+    public void SwappingOntoACellWithoutEquipmentAlsoExchangesTheTwoCells()
     {
         var controller = Controller();
         inventory["I_1"] = 5;
@@ -97,7 +97,7 @@ public unsafe class CharacterHandlerTests
 
         controller.OnSwapInventorySlots(Swap("I_1", "I_2"));
 
-        Assert.Equal((7, 0), (inventory["I_1"], inventory["I_2"]));
+        Assert.Equal((7, 5), (inventory["I_1"], inventory["I_2"]));
     }
 
     [Theory]
