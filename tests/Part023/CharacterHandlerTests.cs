@@ -7,9 +7,9 @@ using Xunit;
 
 namespace Game.Tests.Part023;
 
-/// <summary>The rules of CharacterController's network handlers (CharacterController.NetworkHandlers.cs and
-/// .InventoryNetworkHandlers.cs), with the host answering the character's slots and taking the calls the
-/// handlers make.</summary>
+/// <summary>The rules of CharacterController's network handlers (CharacterController.NetworkHandlers.cs,
+/// .InventoryNetworkHandlers.cs and .SafeLootingNetworkHandlers.cs), with the host answering the character's
+/// slots and taking the calls the handlers make.</summary>
 public unsafe class CharacterHandlerTests
 {
     private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
@@ -98,6 +98,21 @@ public unsafe class CharacterHandlerTests
         controller.OnSwapInventorySlots(Swap("I_1", "I_2"));
 
         Assert.Equal((7, 5), (inventory["I_1"], inventory["I_2"]));
+    }
+
+    [Fact]
+    public void SwappingASafeSlotOntoAnEmptyOneMovesItsItem()
+    {
+        var controller = Controller();
+        controller.Character.Safe = Native.New<CharacterSlots>();
+        inventory["S_1"] = 5;
+        var request = Native.New<De.InGame.ReqSwapSafeSlots>();
+        request.Name0 = "S_1";
+        request.Name1 = "S_2";
+
+        controller.OnSwapSafeSlots(request);
+
+        Assert.Equal((0, 5), (inventory["S_1"], inventory["S_2"]));
     }
 
     [Theory]
