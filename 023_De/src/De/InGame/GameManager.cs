@@ -376,10 +376,10 @@ public partial class GameManager : MonoBase
     }
 
     public CharacterController? FindCharacterController(ulong clientId)
-        => _characterControllers.GetOrDefault((int)clientId);
+        => _characterControllers.FirstOrDefault(controller => controller.ClientId == clientId);
 
     public CharacterModel? FindCharacterModel(ulong clientId)
-        => _characterModels.GetOrDefault((int)clientId);
+        => _characterModels.FirstOrDefault(model => model.ClientId == clientId);
 
     /// <summary>
     /// 캐릭터가 생성되었는지 확인합니다.
@@ -805,7 +805,7 @@ public partial class GameManager : MonoBase
                 {
                     _logger.Info(
                         $"<<<<<<<<<<<<<<<<<tryend set die {x.ClientId}---- {x.ClientId == _networkManager!.LocalClientId}");
-                    _characterControllers[(int)x.ClientId].ForceDie();
+                    _characterControllers.FirstOrDefault(controller => controller.ClientId == x.ClientId)?.ForceDie();
                     x.CharActionState.Value = EActionState.Die;
                 }
             });
