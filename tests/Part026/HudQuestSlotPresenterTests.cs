@@ -46,6 +46,33 @@ public unsafe class HudQuestSlotPresenterTests
         Assert.Equal(expected, style);
     }
 
+    [Fact]
+    public void BoldMissionRowReturnsToNormalWhenAnotherMissionIsClicked()
+    {
+        var text = Native.New<TextMeshProUGUI>();
+        FontStyles? style = null;
+        Answer<TMP_Text>("set_fontStyle", "System.Void", (instance, args) => { style = *(FontStyles*)args[0]; return IntPtr.Zero; }, "TMPro.FontStyles");
+        var view = new HudMissionQuestSlotView();
+        typeof(HudMissionQuestSlotView).GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, text);
+        var model = Native.New<HudMissionQuestSlotModel>();
+        model.MissionId = 5;
+        var clicked = Native.New<ReactiveProperty<int>>();
+        int clickedId = 5;
+        Answer<ReactiveProperty<int>>("get_Value", "T", (instance, args) => Il2CppRuntimeHost.Box(instance == clicked.Pointer ? clickedId : 0));
+        var manager = Native.New<GameMissionManager>();
+        *(IntPtr*)Field<IntPtr, GameMissionManager>(manager, "OnClickOnDeMissionId") = clicked.Pointer;
+        // The host's UniRx: TakeUntilDestroy hands back its source; Subscribe keeps the handler by its source.
+        Il2CppRuntimeHost.Register(GenericMethod(typeof(Observable), "MethodInfoStoreGeneric_TakeUntilDestroy`1", typeof(int)), (instance, args) => (IntPtr)args[0]);
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<int>.NativeClassPtr);
+        var presenter = new HudMissionQuestSlotPresenter { _view = view, _missionManager = manager };
+        Run(presenter, "OnInject", model);
+
+        clickedId = 8;
+        new Il2CppSystem.Action<int>(handlers[clicked.Pointer]).Invoke(8);
+
+        Assert.Equal(FontStyles.Normal, style);
+    }
+
     private static CampaignTask Task(int id, bool collected)
     {
         var task = Native.New<CampaignTask>();
