@@ -87,4 +87,35 @@ public unsafe class NpcHudPresenterTests
 
         Assert.Equal(new[] { "button_repair", "obj_mark_next", "obj_mark_story", "obj_mark_trade" }, shown);
     }
+
+    [Fact]
+    public void StartWithNoCurrentNpcRunsOnToReportTheMissingNpc()
+    {
+        var view = Native.New<NpcHudView>();
+        foreach (var name in new[] { "obj_openNpcStatus", "obj_mark_mission", "obj_mark_trade", "obj_mark_gift", "obj_mark_story", "obj_mark_abs", "obj_mark_next", "button_fuel_evci", "button_fuel_hydrogen", "button_repair" })
+            Set<NpcHudView>(view, name, Native.New<GameObject>().Pointer);
+        // The dialog manager has no current NPC; the reporter hears what InitFunctionHud reports.
+        var reporter = Native.New<GameCommon.Diagnostic.LocalReporter>();
+        Il2CppRuntimeHost.Register(Method<GameCommon.Diagnostic.GameLoggerHandler>("get_LocalReporter", "GameCommon.Diagnostic.LocalReporter"), (instance, args) => reporter.Pointer);
+        var reported = new List<LogErrorType>();
+        Il2CppRuntimeHost.Register(Method<GameCommon.Diagnostic.LocalReporter>("ErrorReport", "System.Void", "GameCommon.Enum.LogErrorType", "System.String"), (instance, args) =>
+        {
+            reported.Add(*(LogErrorType*)((IntPtr*)args)[0]);
+            return IntPtr.Zero;
+        });
+        var gameManager = Native.New<GameManager>();
+        Il2CppRuntimeHost.Register(Method<GameManager>("get_Instance", "GameManager"), (instance, args) => gameManager.Pointer);
+        var userData = Native.New<UserDataManager>();
+        Set<UserDataManager>(userData, "_ownerSafe", Native.New<OwnerSafe>().Pointer);
+        foreach (var (field, value) in new[] { ("_gameCampaignManager", Native.New<GameCampaignManager>().Pointer), ("_userDataManager", userData.Pointer),
+                     ("_npcDialogManager", Native.New<GameNpcDialogManager>().Pointer), ("_popupManager", Native.New<MibeVik.Popup.PopupManager>().Pointer) })
+            Set<GameManager>(gameManager, field, value);
+        foreach (var field in new[] { "RxNpcFunctionIds", "RxNpcState", "OnShowBubbleText", "OnShowMonologueText" })
+            Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NpcObject>.NativeClassPtr, $"<{field}>k__BackingField"), IntPtr.Size);
+        var presenter = new NpcHudPresenter { _view = view, _npcObject = Native.New<NpcObject>() };
+
+        presenter.Start();
+
+        Assert.Equal(new[] { LogErrorType.NullReference }, reported);
+    }
 }
