@@ -305,4 +305,48 @@ public unsafe class InGamePanelPresenterTests
         Assert.Equal(fill, filled.HasValue ? MathF.Round(filled.Value, 3) : null);
         Assert.Equal(fill == null ? new[] { "count" } : new[] { "overlay True True", "filter True", "count" }, calls);
     }
+
+    [Fact]
+    public void QuickSlotWhoseItemIsRemovedFallsBackToTheEmptySlot()
+    {
+        var view = new InGameQuickSlotView();
+        typeof(InGameQuickSlotView).GetField("frameAtlas", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Sprite>(new[] { Native.New<Sprite>() }));
+        var quickSlotView = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "InGameQuickSlotView");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(quickSlotView, false, "ResetSlot", "System.Void"), (instance, args) => { calls.Add("reset"); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(quickSlotView, false, "SetActiveGoodsSlotTooltip", "System.Void", "System.Boolean"),
+            (instance, args) => { calls.Add("tooltip " + *(bool*)args[0]); return IntPtr.Zero; });
+        // The item of quick slot 2 is first put into row 0 of the slot data, then taken out of it (an empty value).
+        var slot = Native.New<GoodsSlotModel>();
+        *Field<int, GoodsSlotModel>(slot, "Index") = 2;
+        *Field<IntPtr, GoodsSlotModel>(slot, "ItemRef") = Native.New<ItemRef>().Pointer;
+        IntPtr data = Native.New<SlotDataCollection>().Pointer, row = Native.New<UniRx.ReactiveCollection<Il2CppSystem.Object>>().Pointer;
+        IntPtr replaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer, rowReplaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer;
+        Answer<InGameQuickSlotModel>("get_SlotData", "SlotDataCollection", (instance, args) => data);
+        Answer<InGameQuickSlotModel>("get_QuickSlotIndex", "System.Int32", (instance, args) => Il2CppRuntimeHost.Box(2));
+        Answer<SlotDataCollection>("ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<System.Object>>", (instance, args) => replaced);
+        Answer<SlotDataCollection>("get_Item", "UniRx.ReactiveCollection<System.Object>", (instance, args) => *(int*)args[0] == 0 ? row : IntPtr.Zero, "System.Int32");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>"), (instance, args) => instance == row ? rowReplaced : IntPtr.Zero);
+        IntPtr oldValue = IntPtr.Zero, newValue = slot.Pointer;
+        Answer<Replace>("get_OldValue", "T", (instance, args) => oldValue);
+        Answer<Replace>("get_NewValue", "T", (instance, args) => newValue);
+        var filters = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+        var rx = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(rx, IL2CPP.GetIl2CppMethod(rx, true, "Where", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
+            (instance, args) => { filters[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Replace>.NativeClassPtr);
+        var presenter = new InGameQuickSlotPresenter();
+        Set(presenter, "_view", view);
+        Set(presenter, "_playerManager", Native.New<PlayerManager>());
+        typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+        var replace = Native.New<Replace>();
+        if (new Il2CppSystem.Func<Replace, bool>(filters[rowReplaced]).Invoke(replace))
+            new Il2CppSystem.Action<Replace>(handlers[rowReplaced]).Invoke(replace);
+        calls.Clear();
+
+        (oldValue, newValue) = (slot.Pointer, IntPtr.Zero);
+        if (new Il2CppSystem.Func<Replace, bool>(filters[rowReplaced]).Invoke(replace))
+            new Il2CppSystem.Action<Replace>(handlers[rowReplaced]).Invoke(replace);
+
+        Assert.Equal(new[] { "reset", "tooltip False" }, calls);
+    }
 }
