@@ -37,4 +37,26 @@ public unsafe class RegisterItemUsedPopupPresenterTests
 
         Assert.Equal(taken ? goods.Pointer : IntPtr.Zero, shown);
     }
+
+    [Fact]
+    public void ASlotFocusedInTheInventoryListTurnsTheStashListOffWithoutFocusingIt()
+    {
+        var view = Native.New<RegisterItemUsedPopupView>();
+        var stash = Native.New<StashPanelView>();
+        var controller = Native.New<SelectableController>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RegisterItemUsedPopupView>.NativeClassPtr, false, "get_StashPanelView", "StashPanelView"), (instance, args) => stash.Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StashPanelView>.NativeClassPtr, false, "get_SelectableController", "SelectableController"), (instance, args) => controller.Pointer);
+        var calls = new System.Collections.Generic.List<string>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StashPanelView>.NativeClassPtr, false, "FocusForced", "System.Void", "UnityEngine.UI.Selectable"), (instance, args) => { calls.Add("stash focused"); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SelectableController>.NativeClassPtr, false, "set_Enable", "System.Void", "System.Boolean"),
+            (instance, args) => { calls.Add("stash enable " + *(bool*)args[0]); return IntPtr.Zero; });
+        var presenter = new RegisterItemUsedPopupPresenter();
+        var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+        foreach (var (field, value) in new (string, object)[] { ("_view", view), ("_focusPanel", RegisterItemUsedPopupPresenter.EFocusPanel.Left), ("_itemPanelType", RegisterItemUsedPopupPresenter.EItemPanelType.Inventory) })
+            typeof(RegisterItemUsedPopupPresenter).GetField(field, flags).SetValue(presenter, value);
+
+        typeof(RegisterItemUsedPopupPresenter).GetMethod("OnSlotFocused", flags).Invoke(presenter, new object[] { Native.New<InventoryGoodsSlotModel>() });
+
+        Assert.Equal(new[] { "stash enable False" }, calls);
+    }
 }
