@@ -365,6 +365,7 @@ public partial class GameCameraController : MonoBase
             return;
         }
 
+        _stressCameraEffectSequence.CameraSequence?.Kill();
         _stressCameraEffectSequence.CameraSequence = CreateEscapeSequence();
         _stressCameraEffectSequence.CameraSequence.Play();
     }
