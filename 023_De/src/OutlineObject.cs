@@ -449,7 +449,7 @@ public partial class OutlineObject : MonoBehaviour
 
                     // 기본 아웃라인 오버레이 머티리얼
                     var overlay = new Material(_cachedTargetSettings.OverlayMaterial);
-                    if (variant == EOutlineShaderVariant.Billboard)
+                    if (variant == EOutlineShaderVariant.Billboard && template != null)
                     {
                         CopyBillboardPropertiesToMaterial(template, overlay);
                     }
