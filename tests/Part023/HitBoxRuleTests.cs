@@ -61,4 +61,26 @@ public unsafe class HitBoxRuleTests
         Assert.True(hitBox.IsInvincibility);
         Assert.Equal(EntityState.Invincibility, entityType.state);
     }
+
+    /// <summary>Once the lifetime timer has raised the expired flag, the next frame tears the hitbox down through the
+    /// network manager's middleware, and the frames after it do not again. The middleware answers as the host, which
+    /// counts the teardowns that reach it.</summary>
+    [Fact]
+    public void AnExpiredHitBoxIsTornDownOnceOverLaterFrames()
+    {
+        var networkManager = Native.New<Unity.Netcode.NetworkManager>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Unity.Netcode.NetworkManager>.NativeClassPtr, false, "get_Singleton", "Unity.Netcode.NetworkManager"),
+            (instance, args) => networkManager.Pointer);
+        var teardowns = 0;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "HitBoxExtensions"), false, "ExecuteWithMiddleware", "System.Void", "Unity.Netcode.NetworkManager", "System.Int32", "System.Action"),
+            (instance, args) => { teardowns++; return IntPtr.Zero; });
+        var update = typeof(HitBox).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!;
+
+        hitBox._isDurationExpired = true;
+        update.Invoke(hitBox, null);
+        update.Invoke(hitBox, null);
+        update.Invoke(hitBox, null);
+
+        Assert.Equal(1, teardowns);
+    }
 }
