@@ -4,6 +4,7 @@ using System.Reflection;
 using Game.Tests.Support;
 using GameCommon.Enum;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using Xunit;
 
@@ -103,5 +104,34 @@ public unsafe class CampaignVoteHandlingTests
         Assert.Equal(new[] { EAnomalyType.None }, host.Anomalies);
         Assert.Equal(new[] { (4, EDifficulty.Easy, EAnomalyType.None) }, host.VoteStarted);
         Assert.Equal(new[] { (EDifficulty.Easy, EAnomalyType.None) }, host.Confirmed);
+    }
+
+    /// <summary>A close notice from the server raises the closed and the completed events and logs the close: the
+    /// closed subject is the manager's native one, the completed subject its own, and the log goes out as the factory
+    /// that the message broker turns into its message.</summary>
+    [Fact]
+    public void CloseNoticeRaisesClosedAndCompletedAndLogsTheClose()
+    {
+        var closed = Native.New<Subject<Unit>>();
+        var raised = new List<IntPtr>();
+        var logged = new List<Il2CppSystem.Object>();
+        Run(manager =>
+        {
+            Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameCampaignManager>.NativeClassPtr, false, "get_OnCampaignClosed", "UniRx.Subject<UniRx.Unit>"),
+                (instance, args) => closed.Pointer);
+            Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Subject<Unit>>.NativeClassPtr, false, "OnNext", "System.Void", "T"),
+                (instance, args) => { raised.Add(instance); return IntPtr.Zero; });
+            var broker = Native.New<MessageBroker>();
+            Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MessageBroker>.NativeClassPtr, false, "get_Default", "UniRx.MessageBroker"),
+                (instance, args) => broker.Pointer);
+            Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MessageBrokerExtensions"), false, "GetSendMessage", "System.Object", "UniRx.MessageBroker", "System.Object"),
+                (instance, args) => { logged.Add(Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)args[1])); return IntPtr.Zero; });
+
+            Handle(manager, "OnCloseCampaign", new NtfCloseCampaign());
+
+            Assert.Equal(new[] { closed.Pointer, manager.OnCampaignCompleted.Pointer }, raised);
+        });
+
+        Assert.IsType<LogCampaignCloseFactory>(Assert.Single(logged));
     }
 }
