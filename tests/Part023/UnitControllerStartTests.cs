@@ -1,0 +1,32 @@
+using System;
+using System.Reflection;
+using De.InGame.Unit;
+using Game.Tests.Support;
+using Il2CppInterop.Runtime;
+using Xunit;
+
+namespace Game.Tests.Part023;
+
+/// <summary>UnitController's Start (De/InGame/Unit/UnitController.cs), as the engine runs it on a monster: a unit with no
+/// animation holder, on a client whose context has a client endpoint and no server one, starts to its end and registers
+/// its common client handlers there. The endpoint's native RegisterMessageHandler answers as the host, which counts the
+/// handlers that reach it, and gives DOTween's static defaultTimeScaleIndependent, which Start writes, its size.</summary>
+public unsafe class UnitControllerStartTests
+{
+    [Fact]
+    public void AClientUnitWithoutAnimationHolderStartsAndRegistersItsClientHandlers()
+    {
+        Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "DOTween"), "defaultTimeScaleIndependent"), sizeof(bool));
+        var registered = 0;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MessageEndpoint>.NativeClassPtr, true, "RegisterMessageHandler", "System.Void", "System.Action<T>"),
+            (instance, args) => { registered++; return IntPtr.Zero; });
+        var unit = Native.New<MonsterController>();
+        var context = Native.New<ControllerContext>();
+        context.Client = Native.New<MessageEndpoint>();
+        typeof(UnitController).GetProperty("Context", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(unit, context);
+
+        typeof(UnitController).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(unit, null);
+
+        Assert.Equal(3, registered);
+    }
+}
