@@ -73,7 +73,7 @@ public partial class TentacleAnimationController
 		_headLookAtSmoothed = Quaternion.Slerp(_headLookAtSmoothed, TurnToward(_headBone, aim, _currentProfile.HeadWeight), _currentProfile.LookAtSpeed * deltaTime);
 		_headBone.rotation = _headLookAtSmoothed;
 
-		for (int i = 0; i < _eyeBones.Count; i++)
+		for (int i = 0; _eyeBones != null && i < _eyeBones.Count; i++)
 		{
 			var eye = _eyeBones[i];
 			_eyeLookAtSmoothed[i] = Quaternion.Slerp(_eyeLookAtSmoothed[i], TurnToward(eye, aim, _currentProfile.EyeWeight), _lookAtBlend);
