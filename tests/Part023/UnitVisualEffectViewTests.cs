@@ -68,4 +68,45 @@ public unsafe class UnitVisualEffectViewTests
 
         Assert.Equal(visual == null ? Array.Empty<(Color, Color)>() : new[] { enemy ? (Outer, Inner) : (Light, Shadow) }, tinted);
     }
+
+    [Fact]
+    public void RemovingBurnWhileChillStaysTintsWithChillAgain()
+    {
+        var model = Native.New<CharacterModel>();
+        var template = Native.New<UnitTemplateData>();
+        var scriptable = Native.New<UnitVisualStatusEffectScriptable>();
+        var overrider = Native.New<SkeletonMaterialOverrider>();
+        template.UnitVisualStatusEffectScriptable = scriptable;
+        template.Side = (ETeam)1;
+        var modelClass = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "UnitModel");
+        var (onAdded, onRemoved) = (IntPtr.Zero, IntPtr.Zero);
+        var tags = new List<EStatusEffectTag>();
+        var tinted = new List<Color>();
+        var (scorched, chilled) = (Native.New<UnitVisualStatusEffectInfo>().Pointer, Native.New<UnitVisualStatusEffectInfo>().Pointer);
+        Answer(Method(modelClass, "get_TemplateData", "UnitTemplateData"), (self, _) => self == model.Pointer ? template.Pointer : IntPtr.Zero);
+        Answer(Method(modelClass, "get_StatusEffectTags", "GameCommon.Enum.EStatusEffectTag[]"), (self, _) => new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<EStatusEffectTag>(tags.ToArray()).Pointer);
+        Answer(Method(modelClass, "add_OnStatusEffectTagAdded", "System.Void", "UnitModel.OnStatusEffectTagAddedEventHandler"), (self, args) => { if (self == model.Pointer) onAdded = args[0]; return IntPtr.Zero; }, 1);
+        Answer(Method(modelClass, "add_OnStatusEffectTagRemoved", "System.Void", "UnitModel.OnStatusEffectTagRemovedEventHandler"), (self, args) => { if (self == model.Pointer) onRemoved = args[0]; return IntPtr.Zero; }, 1);
+        var scriptableClass = Il2CppClassPointerStore<UnitVisualStatusEffectScriptable>.NativeClassPtr;
+        Answer(Method(scriptableClass, "get_Scorched", "UnitVisualStatusEffectInfo"), (self, _) => scorched);
+        Answer(Method(scriptableClass, "get_Chilled", "UnitVisualStatusEffectInfo"), (self, _) => chilled);
+        Answer(Method(Il2CppClassPointerStore<UnitVisualStatusEffectInfo>.NativeClassPtr, "get_LightColor", "UnityEngine.Color"), (self, _) => Il2CppRuntimeHost.Box(self == chilled ? Light : Outer));
+        Answer(Method(IL2CPP.GetIl2CppClass("SyneTix.dll", "", "SkeletonMaterialOverrider"), "SetStateColors", "System.Void", "UnityEngine.Color", "UnityEngine.Color"),
+            (self, args) => { if (self == overrider.Pointer) tinted.Add(*(Color*)args[0]); return IntPtr.Zero; }, 2);
+
+        var view = Native.New<UnitVisualEffectView>();
+        view.SkeletonMaterialOverrider = overrider;
+        typeof(UnitVisualEffectView).GetField("_unitModel", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(view, model);
+        view.Awake();
+        typeof(UnitVisualEffectView).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view, null);
+        foreach (var tag in new[] { EStatusEffectTag.Chilled, EStatusEffectTag.Burned })
+        {
+            tags.Add(tag);
+            new Il2CppSystem.Action<EStatusEffectTag>(onAdded).Invoke(tag);
+        }
+        tags.Remove(EStatusEffectTag.Burned);
+        new Il2CppSystem.Action<EStatusEffectTag>(onRemoved).Invoke(EStatusEffectTag.Burned);
+
+        Assert.Equal(new[] { Light, Outer, Light }, tinted);
+    }
 }
