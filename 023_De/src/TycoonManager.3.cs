@@ -78,8 +78,12 @@ public partial class TycoonManager : MonoBase
 		var resFinish = await SendTycoonFinishToServerAsync(isSuccess, salesSlot.salesSlotCategory, slotIndex, artifact, priceBonusPercent, gainExp);
 		if (resFinish == null)
 		{
-			// This returns before the fade-in, so the main UI stays hidden and the Artifact
-			// command remains registered.
+			// UI를 되돌린다. 
+			if (_UI_Main.Instance != null)
+			{
+				_UI_Main.Instance.FadeAll(true, 0.3f);
+				UI_Main.FSM.RemoveCommand(UI_Main.ECommand.Artifact);
+			}
 			MessageBoxPanel.Instance.Show("message.serverDataError", MessageBoxPanel.EType.Yes);
 
 			// needReload = true. 로 계속 버튼을 누를 수 없게 한다. 
