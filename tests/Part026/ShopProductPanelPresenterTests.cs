@@ -7,8 +7,9 @@ using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The shop panel, injected as the engine does (OnInject): its message is shown only while the message text the
-/// panel is handed is neither null nor empty. The host answers the view, token and subscription calls.</summary>
+/// <summary>The shop panel, injected as the engine does (OnInject): its message (its object made active and its view
+/// enabled) is shown only while the message text the panel is handed is neither null nor empty. The host answers the
+/// view, token and subscription calls.</summary>
 public unsafe class ShopProductPanelPresenterTests
 {
     private static IntPtr Method<T>(string name, string returns, params string[] args) =>
@@ -40,12 +41,16 @@ public unsafe class ShopProductPanelPresenterTests
         IntPtr handler = IntPtr.Zero;
         var subscribe = (IntPtr)typeof(ObservableExtensions).GetNestedType("MethodInfoStoreGeneric_Subscribe_OnNext`1", BindingFlags.NonPublic).MakeGenericType(typeof(string)).GetField("Pointer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
         Il2CppRuntimeHost.Register(subscribe, (instance, args) => { if ((IntPtr)args[0] == text.Pointer) handler = (IntPtr)args[1]; return IntPtr.Zero; });
-        bool? enabled = null;
+        bool? enabled = null, active = null;
         Il2CppRuntimeHost.Register(Method<UnityEngine.Behaviour>("set_enabled", "System.Void", "System.Boolean"), (instance, args) => { if (instance == shower.Pointer) enabled = *(bool*)args[0]; return IntPtr.Zero; });
+        var messageObject = Native.New<UnityEngine.GameObject>();
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Component>("get_gameObject", "UnityEngine.GameObject"), (instance, args) => instance == messageView.Pointer ? messageObject.Pointer : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(Method<UnityEngine.GameObject>("SetActive", "System.Void", "System.Boolean"), (instance, args) => { if (instance == messageObject.Pointer) active = *(bool*)args[0]; return IntPtr.Zero; });
 
         typeof(ShopProductPanelPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { model });
         new Il2CppSystem.Action<string>(handler).Invoke(message);
 
         Assert.Equal(shown, enabled);
+        Assert.Equal(shown, active);
     }
 }
