@@ -83,4 +83,23 @@ public unsafe class TalentPopupPresenterTests
 
         Assert.False(Field<bool>("InfoPanelActive"));
     }
+
+    [Fact]
+    public void NodeLinkWithASideSetToNoneIsSkipped()
+    {
+        var view = new TalentPopupView();
+        var link = Native.New<UINodeLink>();
+        var found = Native.New<GameCommon.Table.TTalent>();
+        IntPtr linkClass = Il2CppClassPointerStore<UINodeLink>.NativeClassPtr;
+        *(int*)(link.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(linkClass, "talentTable1"))) = 3;
+        var links = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UINodeLink>(new[] { link });
+        Answer<TalentPopupView>("get_NodeLinks", "UINodeLink[]", _ => links.Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TalentController>.NativeClassPtr, false, "GetTalentData", "GameCommon.Table.TTalent", "TalentId"),
+            (instance, args) => *(int*)args[0] == 3 ? found.Pointer : IntPtr.Zero);
+        Set("_view", view);
+
+        typeof(TalentPopupPresenter).GetMethod("UpdateNodeLinks", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+
+        Assert.Empty((System.Collections.IDictionary)typeof(TalentPopupPresenter).GetField("_nodeLinks", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(presenter));
+    }
 }
