@@ -87,6 +87,20 @@ public unsafe class WeaponRepairPopupPresenterTests
         Assert.Equal(new[] { "effect 7", "show", $"repair-all shown {shown}" }, calls);
     }
 
+    [Fact]
+    public void ClickingAnEmptyEquipmentSlotSendsNoRepairRequest()
+    {
+        var presenter = new WeaponRepairPopupPresenter();
+        var slot = Native.New<InventoryGoodsSlotModel>();
+        var goods = Native.New<ReactiveProperty<GoodsDataModel>>();
+        Answer<InventoryGoodsSlotModel>("get_GoodsByOne", "UniRx.ReactiveProperty<GoodsDataModel>", (self, args) => self == slot.Pointer ? goods.Pointer : IntPtr.Zero);
+
+        var thrown = Xunit.Record.Exception(() => typeof(WeaponRepairPopupPresenter).GetMethod("OnEquipmentSlotClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            .Invoke(presenter, new object[] { slot }));
+
+        Assert.Null(thrown);
+    }
+
     private static void Answer<T>(string name, string returnType, Il2CppMethodBody body, params string[] argTypes) =>
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes), body);
 
