@@ -9,8 +9,9 @@ using Xunit;
 
 namespace Game.Tests.Part026;
 
-/// <summary>The room code popup opened as the popup manager opens it, then its copy button clicked: the matchmaker's room
-/// code goes to the system clipboard and the localised "copied" text shows as a toast for 1.5 seconds.</summary>
+/// <summary>The room code popup opened as the popup manager opens it: its code text shows the matchmaker's room code; then
+/// its copy button clicked: the room code goes to the system clipboard and the localised "copied" text shows as a toast
+/// for 1.5 seconds.</summary>
 public unsafe class RoomCodeDisplayPopupPresenterTests
 {
     private static IntPtr Method<T>(string name, string returns, params string[] args) =>
@@ -55,5 +56,31 @@ public unsafe class RoomCodeDisplayPopupPresenterTests
         new Il2CppSystem.Action<UniRx.Unit>(handlers[clicks[view.copyButton.Pointer]]).Invoke(default);
 
         Assert.Equal(new[] { "clipboard K7Q2", "toast [room_code_copied] 1.5" }, seen);
+    }
+
+    [Fact]
+    public void OpenedShowsTheMatchmakersRoomCode()
+    {
+        var presenter = Native.New<RoomCodeDisplayPopupPresenter>();
+        var matchmaker = Native.New<IRoomMatchmaker>();
+        var codeText = Native.New<AutoplayNumberUI>();
+        string shown = null;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRoomMatchmaker>.NativeClassPtr, false, "get_RoomCode", "System.String"), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("K7Q2"));
+        Il2CppRuntimeHost.Register(Method<AutoplayNumberUI>("UpdateText", "System.Void", "System.String"),
+            (instance, args) => { if (instance == codeText.Pointer) shown = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; });
+        var view = new RoomCodeDisplayPopupView { copyButton = Native.New<UnityEngine.UI.Button>(), onOffButton = Native.New<UnityEngine.UI.Button>(), ViewNavigation = Native.New<ViewNavigation>() };
+        foreach (var (field, value) in new (string, object)[] { ("_roomMatchmaker", matchmaker), ("_view", view), ("_popupManager", Native.New<MibeVik.Popup.PopupManager>()) })
+            typeof(RoomCodeDisplayPopupPresenter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
+        Returns(Method<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
+        Returns(Method<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), () => Native.New<UniTask.Awaiter>().Pointer);
+        Returns(Method<UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
+        Returns(Method<MibeVik.Popup.PopupManager>("CloseAsync", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
+        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;
+        Returns(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponentInChildren", "T"), Il2CppClassPointerStore<AutoplayNumberUI>.NativeClassPtr), () => codeText.Pointer);
+        Returns(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonMonoBehaviour<GameInputManager>>.NativeClassPtr, false, "get_Instance", "T"), () => Native.New<GameInputManager>().Pointer);
+
+        presenter.OpenAsync();
+
+        Assert.Equal("K7Q2", shown);
     }
 }
