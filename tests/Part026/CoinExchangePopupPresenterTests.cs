@@ -124,8 +124,8 @@ public unsafe class CoinExchangePopupPresenterTests
     }
 
     [Theory]
-    [InlineData(ECoinExchangeDirection.WemToPC, 5_000)]
-    [InlineData(ECoinExchangeDirection.PCToWem, 40_000)]
+    [InlineData(ECoinExchangeDirection.WemToPC, 40_000)]
+    [InlineData(ECoinExchangeDirection.PCToWem, 5_000)]
     public void TheQuantityStaysBetweenOneStepAndTheBalanceOfTheSideSpent(ECoinExchangeDirection direction, long balance)
     {
         autoChange = (int)direction;
