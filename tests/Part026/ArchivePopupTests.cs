@@ -16,8 +16,8 @@ namespace Game.Tests.Part026;
 /// <summary>The archive popups, run as the engine runs them, the host answering the native calls: the glossary shows a
 /// term's localised title as it is and its description with tabs (outside Chinese) and then tooltips removed; the monster
 /// archive lists the table's distinct non-zero monster ids and the collected ids the table lacks, in ascending order, and,
-/// once open, a click its scroller model hands on selects that slot and shows its panel, whose subscription the next
-/// click's panel disposes.</summary>
+/// once open, a click its scroller model hands on selects that slot and shows its panel (also for a monster the table lists
+/// twice), whose subscription the next click's panel disposes.</summary>
 public unsafe class ArchivePopupTests
 {
     private static void Answer(IntPtr klass, string name, string returnType, Func<string, string> body, params string[] argTypes) =>
@@ -81,6 +81,30 @@ public unsafe class ArchivePopupTests
         var ids = (int[])typeof(ArchiveMonsterPopupPresenter).GetMethod("BuildMonsterIds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
 
         Assert.Equal(new[] { 1, 3, 5 }, ids);
+    }
+
+    [Fact]
+    public void MonsterArchiveShowsTheInfoPanelOfAMonsterThatTheTableListsTwice()
+    {
+        // The engine's part: the table holds monster 7 twice (the id list keeps it once); the info panel takes the slot's
+        // monster id when it is made, and has its type stream.
+        Answer<Singleton<TableBase>>("get_Instance", "T", Native.New<TableBase>().Pointer);
+        Answer<TableBase>("get_Monster", "GameCommon.Table.TMonster[]", Monsters(7, 7, 0).Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterInfoPanelModel>.NativeClassPtr, false, ".ctor", "System.Void", "De.Scenes.MonsterSlotModel", "System.Action"),
+            (instance, args) => { new MonsterInfoPanelModel(instance).MonsterId = 7; return IntPtr.Zero; });
+        var panelType = Answer<MonsterInfoPanelModel>("get_PanelType", "UniRx.ReactiveProperty<MonsterInfoPanelType>", Native.New<ReactiveProperty<MonsterInfoPanelType>>().Pointer);
+        Answer<MonsterInfoPanelModel>("get_MonsterInfoType", "System.IObservable<System.Object>", Native.New<Il2CppSystem.Object>().Pointer);
+        var shown = new List<(IntPtr, MonsterInfoPanelType)>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReactiveProperty<MonsterInfoPanelType>>.NativeClassPtr, false, "set_Value", "System.Void", "T"),
+            (instance, args) => { shown.Add((instance, *(MonsterInfoPanelType*)args[0])); return IntPtr.Zero; });
+        var slot = Native.New<MonsterSlotModel>();
+        slot.SetSelectable(Native.New<Selectable>());
+        slot.MonsterId = 7;
+        var presenter = new ArchiveMonsterPopupPresenter();
+
+        typeof(ArchiveMonsterPopupPresenter).GetMethod("OnSlotClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { slot });
+
+        Assert.Equal(new[] { (panelType, MonsterInfoPanelType.Info) }, shown);
     }
 
     [Fact]
