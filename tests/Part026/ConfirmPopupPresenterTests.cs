@@ -11,7 +11,8 @@ namespace Game.Tests.Part026;
 
 /// <summary>The confirm popups' input rules, run as the input system runs them. The consume confirm popup's cancel is
 /// refused while an input field has the focus, else it stops its UI input map and presses the view's cancel button; the
-/// employee change confirm popup closes Failed on Cancel and Esc and Success on Confirm.</summary>
+/// employee change confirm popup closes Failed on Cancel and Esc and Success on Confirm, once a press when its input is
+/// enabled again.</summary>
 public unsafe class ConfirmPopupPresenterTests
 {
     private readonly List<string> calls = new();
@@ -78,5 +79,36 @@ public unsafe class ConfirmPopupPresenterTests
             new Il2CppSystem.Action<InputAction.CallbackContext>(added[handlers[action]]).Invoke(null);
 
         Assert.Equal(new[] { "Failed", "Success", "Failed" }, presenter.Results);
+    }
+
+    [Fact]
+    public void EmployeeChangeInputEnabledAgainClosesOncePerCancelPress()
+    {
+        // The input system's part: the Cancel action keeps the handlers added to it, and a removal takes out the one equal
+        // to the handler removed.
+        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic);
+        Delegate Target(IntPtr handler) => (Delegate)targetOf.Invoke(null, new object[] { handler });
+        IntPtr input = Native.New<GameInputManager>().Pointer, ui = Native.New<InputActions.UiActions>().Pointer, keyboard = Native.New<InputActions.UiKeyboardActions>().Pointer;
+        IntPtr cancel = Native.New<InputAction>().Pointer, other = Native.New<InputAction>().Pointer;
+        Il2CppRuntimeHost.Register(Method<MyApp>("get_MyGameInput", "GameInputManager"), (instance, args) => input);
+        Il2CppRuntimeHost.Register(Native.Method<GameInputManager>(100663303), (instance, args) => ui);
+        Il2CppRuntimeHost.Register(Native.Method<GameInputManager>(100663305), (instance, args) => keyboard);
+        Il2CppRuntimeHost.Register(Method<InputActions.UiActions>("get_Cancel", "UnityEngine.InputSystem.InputAction"), (instance, args) => cancel);
+        Il2CppRuntimeHost.Register(Method<InputActions.UiActions>("get_Confirm", "UnityEngine.InputSystem.InputAction"), (instance, args) => other);
+        Il2CppRuntimeHost.Register(Method<InputActions.UiKeyboardActions>("get_Esc", "UnityEngine.InputSystem.InputAction"), (instance, args) => other);
+        var kept = new List<IntPtr>();
+        Il2CppRuntimeHost.Register(Method<InputAction>("add_performed", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
+            (instance, args) => { if (instance == cancel) kept.Add(((IntPtr*)args)[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<InputAction>("remove_performed", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
+            (instance, args) => { if (instance == cancel) kept.RemoveAll(h => Target(h).Equals(Target(((IntPtr*)args)[0]))); return IntPtr.Zero; });
+        var presenter = new ClosingChangePopup();
+        var enable = typeof(EmployeeChangeConfirmPopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        enable.Invoke(presenter, null);
+        enable.Invoke(presenter, null);
+        foreach (var handler in kept.ToArray())
+            new Il2CppSystem.Action<InputAction.CallbackContext>(handler).Invoke(null);
+
+        Assert.Equal(new[] { "Failed" }, presenter.Results);
     }
 }
