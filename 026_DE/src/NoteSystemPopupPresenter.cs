@@ -73,9 +73,11 @@ public partial class NoteSystemPopupPresenter : GamePopupPresenter
     
     protected override void OnInputEnabled()
     {
-        this.UiActions.Cancel.performed += _ => this.OnAdvanceOrCancel();
+        this.UiActions.Cancel.performed -= this.OnAdvancePerformed;
+        this.UiActions.Cancel.performed += this.OnAdvancePerformed;
         
-        this.UiActions.Submit.performed += _ => this.OnAdvanceOrCancel();
+        this.UiActions.Submit.performed -= this.OnAdvancePerformed;
+        this.UiActions.Submit.performed += this.OnAdvancePerformed;
         
         // A click waits one frame before advancing, so the note change lands after the click's own
         // frame has been handled.
@@ -85,6 +87,15 @@ public partial class NoteSystemPopupPresenter : GamePopupPresenter
     }
 
 
+
+    protected override void OnInputDisabled()
+    {
+        this.UiActions.Cancel.performed -= this.OnAdvancePerformed;
+        this.UiActions.Submit.performed -= this.OnAdvancePerformed;
+        base.OnInputDisabled();
+    }
+
+    private void OnAdvancePerformed(InputAction.CallbackContext _) => this.OnAdvanceOrCancel();
 
     private void OnAdvanceOrCancel()
     {
