@@ -61,19 +61,27 @@ public class GoodsQuantityPopupPresenter : GamePopupPresenter
     {
         var input = PlayerInputActions.Instance.GameInputActions;
 
-        input.UI.ScrollWheel.performed += ctx =>
-        {
-            OnScrollInput(ctx);
-        };
-        input.UIKeyboard.Confirm.performed += _ =>
-        {
-            OnConfirm();
-        };
-        input.UIKeyboard.Cancel.performed += _ =>
-        {
-            OnDecrease();
-        };
+        input.UI.ScrollWheel.performed -= OnScrollInput;
+        input.UI.ScrollWheel.performed += OnScrollInput;
+        input.UIKeyboard.Confirm.performed -= OnConfirmPerformed;
+        input.UIKeyboard.Confirm.performed += OnConfirmPerformed;
+        input.UIKeyboard.Cancel.performed -= OnCancelPerformed;
+        input.UIKeyboard.Cancel.performed += OnCancelPerformed;
     }
+
+    protected override void OnInputDisabled()
+    {
+        var input = PlayerInputActions.Instance.GameInputActions;
+
+        input.UI.ScrollWheel.performed -= OnScrollInput;
+        input.UIKeyboard.Confirm.performed -= OnConfirmPerformed;
+        input.UIKeyboard.Cancel.performed -= OnCancelPerformed;
+        base.OnInputDisabled();
+    }
+
+    private void OnConfirmPerformed(InputAction.CallbackContext _) => OnConfirm();
+
+    private void OnCancelPerformed(InputAction.CallbackContext _) => OnDecrease();
 
     private void OnScrollInput(InputAction.CallbackContext ctx)
     {
