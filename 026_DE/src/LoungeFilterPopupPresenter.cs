@@ -99,8 +99,17 @@ public partial class LoungeFilterPopupPresenter : GamePopupPresenter
         base.OnInputEnabled();
         // Gamepad navigation can change values outside the model bindings, so the view is resynced
         // from the model on every move.
-        UiActions.Navi.performed += ctx => RefreshUI();
+        UiActions.Navi.performed -= OnNaviPerformed;
+        UiActions.Navi.performed += OnNaviPerformed;
     }
+
+    protected override void OnInputDisabled()
+    {
+        UiActions.Navi.performed -= OnNaviPerformed;
+        base.OnInputDisabled();
+    }
+
+    private void OnNaviPerformed(InputAction.CallbackContext ctx) => RefreshUI();
 
     private void InitUI()
     {
