@@ -17,7 +17,7 @@ namespace Game.Tests.Part026;
 /// with its own model when its animation ends; the scroller keeps the cell extent along its scroller view's axis and builds a
 /// slot per campaign of its injected model's native collection, locked past the stage after the last cleared; the campaign popup's
 /// right tab moves from the last category toggle that is on back round to the first category (Story), whose toggle
-/// alone is turned on.</summary>
+/// alone is turned on, and its left tab input from the first round to the last.</summary>
 public unsafe class CampaignScreenTests
 {
     private readonly List<string> calls = new();
@@ -163,5 +163,46 @@ public unsafe class CampaignScreenTests
 
         Assert.Equal(GameCommon.Enum.ECampaignCategory.Story, presenter._category);
         Assert.Equal(new bool?[] { true, false, false }, on);
+    }
+
+    [Fact]
+    public void PopupLeftTabInputFromStoryWrapsToTheLastCategory()
+    {
+        // The category frame's part: three buttons, the first one's toggle on.
+        var buttons = new[] { Native.New<CategoryButton>(), Native.New<CategoryButton>(), Native.New<CategoryButton>() };
+        var toggles = new[] { Native.New<CategoryToggle>(), Native.New<CategoryToggle>(), Native.New<CategoryToggle>() };
+        var array = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<CategoryButton>(buttons);
+        var (frame, panel, view) = (Native.New<CampaignCategoryMenuFrame>(), Native.New<CampaignDetailPanel>(), Native.New<CampaignPopupView>());
+        SetField<CampaignPopupView>(view, "_detailPanel", panel.Pointer);
+        Il2CppRuntimeHost.Register(Method<CampaignDetailPanel>("get__campaignCategoryMenuFrame", "CampaignCategoryMenuFrame"), (instance, args) => frame.Pointer);
+        Il2CppRuntimeHost.Register(Method<CampaignCategoryMenuFrame>("get__categoryButtons", "CategoryButton[]"), (instance, args) => array.Pointer);
+        Il2CppRuntimeHost.Register(Method<CategoryButton>("get__toggle", "CategoryToggle"), (instance, args) => toggles[Array.FindIndex(buttons, b => b.Pointer == instance)].Pointer);
+        Il2CppRuntimeHost.Register(Method<CategoryToggle>("get_IsOn", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(instance == toggles[0].Pointer));
+        // The input's part: the base's input manager and its UI map, whose actions keep the handlers added to them (the
+        // action asset is not laid out here: any native object stands for it, as only its map getter is called).
+        IntPtr input = Native.New<GameInputManager>().Pointer, manager = Native.New<PlayerInputActionManager>().Pointer, inputs = Native.New<Il2CppSystem.Object>().Pointer;
+        Il2CppRuntimeHost.Register(Method<GamePopupPresenter>("get_GameInputManager", "MibeVik.Popup.InputManager"), (instance, args) => input);
+        Il2CppRuntimeHost.Register(Method<GameInputManager>("get_PlayerInputActionManager", "PlayerInputActionManager"), (instance, args) => manager);
+        Il2CppRuntimeHost.Register(Method<PlayerInputActionManager>("get_InputActions", "InputActions"), (instance, args) => inputs);
+        Il2CppRuntimeHost.Register((IntPtr)typeof(InputActions).GetField("NativeMethodInfoPtr_get_Ui_Public_get_UiActions_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null),
+            (instance, args) => Native.New<InputActions.UiActions>().Pointer);
+        var actions = new Dictionary<IntPtr, string>();
+        foreach (var name in new[] { "ClosePopup", "Back", "Tab", "LeftStickTab" })
+        {
+            var action = Native.New<UnityEngine.InputSystem.InputAction>().Pointer;
+            actions[action] = name;
+            Il2CppRuntimeHost.Register(Method<InputActions.UiActions>("get_" + name, "UnityEngine.InputSystem.InputAction"), (instance, args) => action);
+        }
+        var handlers = new List<(string Action, IntPtr Handler)>();
+        Il2CppRuntimeHost.Register(Method<UnityEngine.InputSystem.InputAction>("add_performed", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
+            (instance, args) => { handlers.Add((actions[instance], ((IntPtr*)args)[0])); return IntPtr.Zero; });
+        var presenter = new CampaignPopupPresenter { _view = view, _campaignManager = Native.New<GameCampaignManager>() };
+        SetField<CampaignPopupPresenter>(presenter, "_trashCloset", Native.New<TrashCloset>().Pointer);
+
+        Run(presenter, "OnInputEnabled");
+        foreach (var (_, handler) in handlers.Where(h => h.Action == "LeftStickTab"))
+            new Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>(handler).Invoke(Native.New<UnityEngine.InputSystem.InputAction.CallbackContext>());
+
+        Assert.Equal(GameCommon.Enum.ECampaignCategory.SubEp1, presenter._category);
     }
 }
