@@ -8,7 +8,8 @@ namespace Game.Tests.Part026;
 /// <summary>The artifact deal screens, run as the engine runs them, the host answering the native calls: the complete
 /// popup counts its price up to the deal price over half the duration it is given (after a delay of the other half); the
 /// back-out popup, opened, shows its bubble if hidden and types its message into it at ten characters a second; a matched deal
-/// slot whose prefix its card prefers and the pointer hovers turns its outlines off and its matched outline on.</summary>
+/// slot whose prefix its card prefers and the pointer hovers turns its outlines off and its matched outline on; a slot's
+/// remove animation fades its canvas group out over the duration it is given and waits that long.</summary>
 public unsafe class ArtifactDealScreenTests
 {
     [Fact]
@@ -91,5 +92,33 @@ public unsafe class ArtifactDealScreenTests
         presenter.SetHoverMatchedOutline(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>(new[] { 7 }));
 
         Assert.Equal(new[] { (matchedOutline.Pointer, false), (negativeOutline.Pointer, false), (matchedOutline.Pointer, true) }, shown);
+    }
+
+    [Fact]
+    public void SlotRemoveAnimationFadesItsCanvasGroupOutOverTheDuration()
+    {
+        IntPtr Method<T>(string name, string returnType, params string[] argTypes) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
+        IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+        // The engine's part: an object that exists is true, the fade and the wait are noted, and every awaited task is
+        // already done.
+        Il2CppRuntimeHost.Register(Method<UnityEngine.Object>("op_Implicit", "System.Boolean", "UnityEngine.Object"), (instance, args) => Il2CppRuntimeHost.Box((IntPtr)args[0] != IntPtr.Zero));
+        (IntPtr target, float endValue, float duration) fade = default;
+        var doFade = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("DOTween.Modules.dll", "DG.Tweening", "DOTweenModuleUI"), false, "DOFade",
+            "DG.Tweening.Core.TweenerCore<System.Single,System.Single,DG.Tweening.Plugins.Options.FloatOptions>", "UnityEngine.CanvasGroup", "System.Single", "System.Single");
+        Il2CppRuntimeHost.Register(doFade, (instance, args) => { fade = ((IntPtr)args[0], *(float*)args[1], *(float*)args[2]); return New<DG.Tweening.Tweener>(); });
+        double waited = 0;
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask>("Delay", "Cysharp.Threading.Tasks.UniTask", "System.TimeSpan", "Cysharp.Threading.Tasks.DelayType", "Cysharp.Threading.Tasks.PlayerLoopTiming", "System.Threading.CancellationToken"),
+            (instance, args) => { waited = (*(TimeSpan*)args[0]).TotalSeconds; return New<Cysharp.Threading.Tasks.UniTask>(); });
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask>("SuppressCancellationThrow", "Cysharp.Threading.Tasks.UniTask<System.Boolean>"), (instance, args) => New<Cysharp.Threading.Tasks.UniTask<bool>>());
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask<bool>>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask`1+Awaiter"), (instance, args) => New<Cysharp.Threading.Tasks.UniTask<bool>.Awaiter>());
+        Il2CppRuntimeHost.Register(Method<Cysharp.Threading.Tasks.UniTask<bool>.Awaiter>("get_IsCompleted", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(true));
+        var group = Game.Tests.Support.Native.New<UnityEngine.CanvasGroup>();
+        var presenter = new ArtifactDealSlotPresenter();
+        typeof(ArtifactDealSlotPresenter).GetProperty("CanvasGroupView", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, group);
+
+        presenter.PlayRemoveAnimationAsync(0.25f, System.Threading.CancellationToken.None);
+
+        Assert.Equal((group.Pointer, 0f, 0.25f), fade);
+        Assert.Equal(0.25, waited);
     }
 }
