@@ -61,10 +61,30 @@ public partial class ConsumeConfirmPopupPresenter : GamePopupPresenter
     {
         base.OnInputEnabled();
 
-        Container.Resolve<GameInputManager>().PlayerInputs.UI.Cancel.performed += _ => OnCancel();
-        Container.Resolve<GameInputManager>().PlayerInputs.UI.Submit.performed += _ => OnConfirm();
-        Container.Resolve<GameInputManager>().PlayerInputs.UI.Navigate.performed += _ => OnNavigate();
+        RemoveInputHandlers();
+        Container.Resolve<GameInputManager>().PlayerInputs.UI.Cancel.performed += OnCancelPerformed;
+        Container.Resolve<GameInputManager>().PlayerInputs.UI.Submit.performed += OnConfirmPerformed;
+        Container.Resolve<GameInputManager>().PlayerInputs.UI.Navigate.performed += OnNavigatePerformed;
     }
+
+    protected override void OnInputDisabled()
+    {
+        RemoveInputHandlers();
+        base.OnInputDisabled();
+    }
+
+    private void RemoveInputHandlers()
+    {
+        Container.Resolve<GameInputManager>().PlayerInputs.UI.Cancel.performed -= OnCancelPerformed;
+        Container.Resolve<GameInputManager>().PlayerInputs.UI.Submit.performed -= OnConfirmPerformed;
+        Container.Resolve<GameInputManager>().PlayerInputs.UI.Navigate.performed -= OnNavigatePerformed;
+    }
+
+    private void OnCancelPerformed(InputAction.CallbackContext _) => OnCancel();
+
+    private void OnConfirmPerformed(InputAction.CallbackContext _) => OnConfirm();
+
+    private void OnNavigatePerformed(InputAction.CallbackContext _) => OnNavigate();
 
     private void OnCancel()
     {

@@ -46,6 +46,8 @@ public unsafe class ConfirmPopupPresenterTests
         Il2CppRuntimeHost.Register(NativeGeneric.Close<GameInputManager>(Il2CppClassPointerStore<Container>.NativeClassPtr, "Resolve", "T"), (instance, args) => instance == container ? Native.New<GameInputManager>().Pointer : IntPtr.Zero);
         Il2CppRuntimeHost.Register(Method<GameInputManager>("get_PlayerInputs", "InputActions"), (instance, args) => inputs);
         Il2CppRuntimeHost.Register(Method<InputActions>("get_UI", "InputActions+UiActions"), (instance, args) => Native.New<InputActions.UiActions>().Pointer);
+        foreach (var action in new[] { "Cancel", "Submit", "Navigate" })
+            Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputActions.UiActions>.NativeClassPtr, false, "get_" + action, "UnityEngine.InputSystem.InputAction"), (instance, args) => Native.New<InputAction>().Pointer);
         Il2CppRuntimeHost.Register((IntPtr)typeof(InputActions.UiActions).GetField("NativeMethodInfoPtr_Disable_Public_Void_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null),
             (instance, args) => { calls.Add("Disable"); return IntPtr.Zero; });
 
