@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Unity.Netcode
 {
     /// <summary>
-    /// The native side of NetworkObject that its wrapper members (NetworkObject.2, .6) call: the
+    /// The native side of NetworkObject that its wrapper members (NetworkObject.NativeMethods.cs, NetworkObject.OwnershipEnumsAndSceneObject.cs) call: the
     /// class pointer, the method handles (looked up by name) and the pointer constructor, and the
     /// same for its nested SceneObject value; and the handles of the native fields that the
     /// ownership rules of NetworkObject.cs read (accessors in NetworkObject.Ownership.cs).

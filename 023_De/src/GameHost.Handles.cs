@@ -1,5 +1,5 @@
 // GameHost's class pointer, pointer constructor and the field handles that its wrapper copy
-// (De.InGame.dll.2.cs) uses and does not declare: looked up by name (the copy names no token for them).
+// (De.InGame.dll.GameHost.cs) uses and does not declare: looked up by name (the copy names no token for them).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

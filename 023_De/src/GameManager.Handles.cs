@@ -1,4 +1,4 @@
-// GameManager's native class, the field and method handles that its wrapper copies (De/InGame/GameManager.2.cs and .3.cs)
+// GameManager's native class, the field and method handles that its wrapper copies (De/InGame/GameManager.NativeMethods.cs and GameManager.LambdasAndFields.cs)
 // call and that no copy declares, and the members that the parts call and no copy holds: all looked up by name, since no
 // copy names a token for them.
 using System;

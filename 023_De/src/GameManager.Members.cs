@@ -29,7 +29,7 @@ public partial class GameManager
     private static readonly IntPtr NativeFieldInfoPtr__playerManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_playerManager");
     private static readonly IntPtr NativeFieldInfoPtr__userDataManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_userDataManager");
     private static readonly IntPtr NativeFieldInfoPtr__npcDialogManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_npcDialogManager");
-    // The popup manager's native field, which GameManager.3.cs's _popupManager reads (NpcHudPresenter shows its controller).
+    // The popup manager's native field, which GameManager.Fields.cs's _popupManager reads (NpcHudPresenter shows its controller).
     private static readonly IntPtr NativeFieldInfoPtr__popupManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GameManager"), "_popupManager");
 
     /// <summary>The managers NpcHudPresenter reads from their native fields.</summary>

@@ -1,4 +1,4 @@
-// Members of HitBox that HitBox.3.cs uses and no copy declares: native fields and methods looked up by name on the native class (De.InGame.dll, global namespace).
+// Members of HitBox that HitBox.HitDetection.cs uses and no copy declares: native fields and methods looked up by name on the native class (De.InGame.dll, global namespace).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

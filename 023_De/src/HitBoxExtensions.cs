@@ -1,4 +1,4 @@
-// Stand-in for the extension methods HitBox.3.cs calls on a vector, a float and the NetworkManager (De.InGame.dll; the parts name
+// Stand-in for the extension methods HitBox.HitDetection.cs calls on a vector, a float and the NetworkManager (De.InGame.dll; the parts name
 // only the methods, so the holder's name is this stand-in's own): native static methods looked up by name.
 using System;
 using Il2CppInterop.Runtime;

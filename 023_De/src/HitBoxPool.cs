@@ -1,4 +1,4 @@
-// Stand-in for the pool HitBox.3.cs returns itself to (De.InGame.dll; the parts name only its field _pool and the method Recycle, so the class name is this stand-in's own): only the members the parts call.
+// Stand-in for the pool HitBox.HitDetection.cs returns itself to (De.InGame.dll; the parts name only its field _pool and the method Recycle, so the class name is this stand-in's own): only the members the parts call.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

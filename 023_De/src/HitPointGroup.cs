@@ -1,4 +1,4 @@
-// Stand-in for HitPointGroup of the game's De.InGame.dll assembly (no part holds it; global namespace, assembly inferred from its caller HitBox.3.cs, which names it only through a member of that type): only the members the parts call.
+// Stand-in for HitPointGroup of the game's De.InGame.dll assembly (no part holds it; global namespace, assembly inferred from its caller HitBox.HitDetection.cs, which names it only through a member of that type): only the members the parts call.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// The members of De.InGame.dll's PlayerManager that its copies call and none of them holds (wrapper
-/// style): the class handle and the handles its copies call (looked up by name; PlayerManager.4.cs holds the pointer constructor).
+/// style): the class handle and the handles its copies call (looked up by name; PlayerManager.Fields.cs holds the pointer constructor).
 /// </summary>
 public partial class PlayerManager
 {

@@ -1,4 +1,4 @@
-// TycoonFinishResult's constructor from the outcome flags, which TycoonManager.3.cs calls and TycoonFinishResult.cs does not
+// TycoonFinishResult's constructor from the outcome flags, which TycoonManager.ArtifactSaleRequests.cs calls and TycoonFinishResult.cs does not
 // hold: the native constructor looked up by name.
 using System;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,5 @@
 // The class pointer, field and method handles that TycoonManager's wrapper copies use and that no copy
-// declares, and the server calls that TycoonManager.3.cs makes: looked up by name (the copies name no token for them).
+// declares, and the server calls that TycoonManager.ArtifactSaleRequests.cs makes: looked up by name (the copies name no token for them).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,4 +1,4 @@
-// Members of UnitCc that UnitModel.5.cs sets and UnitCc.cs does not declare, in UnitCc.cs's own form (plain properties).
+// Members of UnitCc that UnitModel.StatTablesAndSync.cs sets and UnitCc.cs does not declare, in UnitCc.cs's own form (plain properties).
 using GameCommon.Enum;
 using UniRx;
 

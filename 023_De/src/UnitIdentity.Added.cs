@@ -1,4 +1,4 @@
-// Members of UnitIdentity that HitBox.3.cs reads and UnitIdentity.cs does not declare: native getters looked up by name, called on the
+// Members of UnitIdentity that HitBox.HitDetection.cs reads and UnitIdentity.cs does not declare: native getters looked up by name, called on the
 // identity's own bytes (the struct stays blittable, as UnitIdentity.cs reads it straight from native memory).
 using System;
 using Il2CppInterop.Runtime;

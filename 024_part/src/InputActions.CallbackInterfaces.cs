@@ -1,5 +1,5 @@
 // Added for the build (not a file of the first commit): what the pieces of InputActions' callback interfaces
-// IPlayerActions and IPlayerFuncActions call but no piece declares. InputActions.18.cs holds their later handlers in
+// IPlayerActions and IPlayerFuncActions call but no piece declares. InputActions.IPlayerFuncActions.cs holds their later handlers in
 // interface form; in the wrapper form the other pieces use, each handler forwards to the native method as 17 and 19 do.
 using System;
 using Il2CppInterop.Runtime;

@@ -1,7 +1,7 @@
 // The rest of CharacterHudPresenter that its pieces need: its native class (the nested state machines and
 // closures of .3/.4 find themselves under it), the pointer constructor the object pool wraps it with, the
 // three HUD members BaseUnitHudPresenter asks of every unit HUD (forwarded to the native getters, as
-// ExtraUnitHudPresenter's are), and the handle fields of the closure __c__DisplayClass50_0 (.3 fills them).
+// ExtraUnitHudPresenter's are), and the handle fields of the closure __c__DisplayClass50_0 (CharacterHudPresenter.DisplayClassesAndParadoxStateMachine.cs fills them).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,4 +1,4 @@
-// The handle fields of CharacterInfoPanelView: CharacterInfoPanelView.2.cs's static constructor fills them, the
+// The handle fields of CharacterInfoPanelView: CharacterInfoPanelView.StaticConstructor.cs's static constructor fills them, the
 // getters and field accessors of .4 and Training/ read them; no copy declares them.
 using System;
 

@@ -1,6 +1,6 @@
 // The rest of InGameMiniMapPresenter that its copies use but none declares: the handles its static
 // constructor (InGameMiniMapPresenter.cs) fills, the pointer constructor the wrappers chain to, and the
-// native class and handles of the display class <>c__DisplayClass96_0 (InGameMiniMapPresenter.7.cs).
+// native class and handles of the display class <>c__DisplayClass96_0 (InGameMiniMapPresenter.MarkerScaleDisplayClass.cs).
 using System;
 using Il2CppInterop.Runtime;
 

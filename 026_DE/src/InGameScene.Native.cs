@@ -1,8 +1,8 @@
 // InGameScene (native class "" of De.Scenes.dll): what its copies use and none declares. The class pointer and the
 // field handles (by name) that InGameScene.cs's accessors read, the pointer constructor the object pool wraps it with,
 // the SelectedObject getter BaseScenePresenter asks of every scene (forwarded to the native getter), and the class
-// pointers and pointer constructors of the compiler-generated nested classes that InGameScene.2/.4 hold, with the
-// handles that InGameScene.4's <ShowDialogSelectionAsync> state machine fills but does not declare.
+// pointers and pointer constructors of the compiler-generated nested classes that InGameScene.KeyInteractionStateMachines/.NpcInteractionStateMachines hold, with the
+// handles that InGameScene.NpcInteractionStateMachines's <ShowDialogSelectionAsync> state machine fills but does not declare.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

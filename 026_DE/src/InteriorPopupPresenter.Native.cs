@@ -1,7 +1,7 @@
 // InteriorPopupPresenter (native class "" of De.Scenes.dll): the pointer constructor the object pool wraps it with
-// (InteriorPopupPresenter.4's state machines hand it out), and the class pointer, field handles and pointer
+// (InteriorPopupPresenter.StateMachines's state machines hand it out), and the class pointer, field handles and pointer
 // constructor of the <PlayInteriorTransition>d__49 state machine, whose field accessors stand in
-// InteriorPopupPresenter.4.cs and which no copy declares. Handles looked up by name.
+// InteriorPopupPresenter.StateMachines.cs and which no copy declares. Handles looked up by name.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,7 +1,7 @@
 // InventoryManagementPagePresenter (native class "" of De.Scenes.dll): the static constructor that no copy holds. It
 // sets the class pointer and fills, by name, the handles (declared in RIZE/.../InventoryManagementPagePresenter.cs)
-// that InventoryManagementPagePresenter.4's field accessors and method wrappers use, and those of the nested
-// __c__DisplayClass127_0 (InventoryManagementPagePresenter.6.cs), which no copy declares.
+// that InventoryManagementPagePresenter.NativeFieldsAndSlotClicks's field accessors and method wrappers use, and those of the nested
+// __c__DisplayClass127_0 (InventoryManagementPagePresenter.DisplayClassesAndLayout.cs), which no copy declares.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,4 +1,4 @@
-// The native form of MonsterWeakPointGaugePresenter that its callers use (InGameBossStatusCardView's WeakPointGauge getter, De.Scenes.3.cs, names it as the type of a native member and wraps its
+// The native form of MonsterWeakPointGaugePresenter that its callers use (InGameBossStatusCardView's WeakPointGauge getter, De.Scenes.InGameBossStatusCardView.cs, names it as the type of a native member and wraps its
 // pointer): its native class (De.Scenes.dll, global namespace) and the pointer constructor, beside the plain file.
 using System;
 using Il2CppInterop.Runtime;

@@ -1,6 +1,6 @@
 // The rest of TycoonMainPagePresenter that its copies use but none declares: the field and method handles that
 // DE/Scenes/TycoonMainPagePresenter.cs's static constructor fills and the wrappers there and in
-// TycoonMainPagePresenter.3.cs read, and the pointer constructor (TycoonMenuPopupView hands the page out through
+// TycoonMainPagePresenter.ClosuresAndFields.cs read, and the pointer constructor (TycoonMenuPopupView hands the page out through
 // Il2CppObjectPool).
 using System;
 

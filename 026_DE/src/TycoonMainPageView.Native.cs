@@ -1,5 +1,6 @@
 // The rest of TycoonMainPageView that its copies use but none declares: its native class, and the field and
-// method handles that the field accessors (.3, .4, .5) and the getters (.2, .3) read, looked up by name.
+// method handles that the field accessors (TycoonMainPageView.ArtifactInfoGettersAndHelpers.cs, .ButtonAndEmployeeInfoFields.cs,
+// .SpineBubbleAndArtifactFields.cs) and the getters (.LayoutAndEmployeeGetters.cs, .ArtifactInfoGettersAndHelpers.cs) read, looked up by name.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -3,7 +3,7 @@ using System;
 public partial class PrefabPalette
 {
     /// <summary>
-    /// The handles that PrefabPalette.4.cs's static constructor of this capture class fills and its
+    /// The handles that PrefabPalette.CategoryAndSingleTileDisplayClasses.cs's static constructor of this capture class fills and its
     /// members read (FindCategory's predicate over the captured category name).
     /// </summary>
     public sealed partial class __c__DisplayClass13_0

@@ -8,7 +8,7 @@ public unsafe class ConstTests
     [Fact]
     public void ConstantsTheHostSetReadBackThroughTheWrapper()
     {
-        // Const.Steam's handles are declared in Const.6 and resolved in De/Const.2: one class.
+        // Const.Steam's handles are declared in Const.TycoonSfxAndSpine and resolved in De/Const.TextTweenAndVfx: one class.
         var steam = Il2CppClassPointerStore<Const.Steam>.NativeClassPtr;
         uint appId = 480;
         IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(steam, "APP_ID"), &appId);

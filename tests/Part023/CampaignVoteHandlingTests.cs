@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Game.Tests.Part023;
 
-/// <summary>The campaign vote handling of GameCampaignManager (.2): a vote notice sets the voting campaign, difficulty and
+/// <summary>The campaign vote handling of GameCampaignManager (GameCampaignManager.CampaignLogic.cs): a vote notice sets the voting campaign, difficulty and
 /// anomaly (any anomaly on the wire stands for RaceEventOverflow, none for None), raises the vote-started event with them
 /// and has the UI confirm them. The manager is woken as the engine does (Awake), with its game manager injected; the native
 /// reactive properties, subject and UI it writes to are the host's, which records what reaches them. (The start notice's

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests.Part023;
 
-/// <summary>A character's light (CharacterModel.3): the fuel is the light points left, as a whole
+/// <summary>A character's light (De/InGame/CharacterModel.LightAndSyncState): the fuel is the light points left, as a whole
 /// percentage of the character's maximum, and the light is on while any point is left; both read as
 /// out until the model is initialised.</summary>
 public unsafe class CharacterLightTests

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests.Part023;
 
-/// <summary>GameManager's native calls as the part joins them (De/InGame/GameManager.3.cs, with the handles that
+/// <summary>GameManager's native calls as the part joins them (De/InGame/GameManager.LambdasAndFields.cs, with the handles that
 /// GameManager.Handles.cs looks up by name): an object argument goes to the host as its native object, a struct
 /// argument as the address of its payload, and the host's result comes back as its wrapper.</summary>
 public unsafe class GameManagerWrapperTests

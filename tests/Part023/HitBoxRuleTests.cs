@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests.Part023;
 
-/// <summary>HitBox's plain rules (HitBox.3.cs): an invincibility effect blocks the hit only for the
+/// <summary>HitBox's plain rules (HitBox.HitDetection.cs): an invincibility effect blocks the hit only for the
 /// side it guards, and the stun and invincibility states are single flags of the owner's entity
 /// type, set and cleared without touching the other. The owner's identity answers as the host.</summary>
 public unsafe class HitBoxRuleTests

@@ -1,6 +1,6 @@
 // Stand-in for the class of De.GameSceneManager._player.conditions' items of the game's De assembly (no part holds
 // it and no caller names it: named after the list; assembly name inferred): only the members the parts call
-// (LuaApi.4).
+// (LuaApi.ManagedScriptApi).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

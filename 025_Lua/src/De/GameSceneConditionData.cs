@@ -1,6 +1,6 @@
 // Stand-in for the class of a condition's data (De.GameSceneManager._player.conditions[i].data) of the game's De
 // assembly (no part holds it and no caller names it: named after the field; assembly name inferred): only the
-// members the parts call (LuaApi.4).
+// members the parts call (LuaApi.ManagedScriptApi).
 using System;
 using Il2CppInterop.Runtime;
 

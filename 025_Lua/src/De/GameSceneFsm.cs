@@ -1,6 +1,6 @@
 // Stand-in for the class of De.GameSceneManager._fsm of the game's De assembly (no part holds it and no caller
 // names it: named after the field; assembly name inferred): the scene's state machine; only the members the parts
-// call (LuaApi.4).
+// call (LuaApi.ManagedScriptApi).
 using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;

@@ -1,6 +1,6 @@
 // Stand-in for the slot class of De.GameSceneManager._inventory.filteredInventorySlots of the game's De assembly
 // (no part holds it and no caller names it: named after its list; assembly name inferred): only the members the
-// parts call (LuaApi.4).
+// parts call (LuaApi.ManagedScriptApi).
 using System;
 using Il2CppInterop.Runtime;
 

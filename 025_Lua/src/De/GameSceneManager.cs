@@ -1,5 +1,5 @@
 // Stand-in for De.GameSceneManager of the game's De assembly (no part holds it; assembly name inferred from its
-// namespace): only the members the parts call (LuaApi's plain C# piece, LuaApi.4). It names classes of parts
+// namespace): only the members the parts call (LuaApi's plain C# piece, LuaApi.ManagedScriptApi). It names classes of parts
 // (MonoBase, UniTask through its state machine), so it stands in the Lua part.
 using System;
 using Il2CppInterop.Runtime;

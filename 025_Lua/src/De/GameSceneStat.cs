@@ -1,5 +1,5 @@
 // Stand-in for the class of De.GameSceneManager._player.config.maxHp of the game's De assembly (no part holds it and
-// no caller names it: named for what it holds; assembly name inferred): only the members the parts call (LuaApi.4).
+// no caller names it: named for what it holds; assembly name inferred): only the members the parts call (LuaApi.ManagedScriptApi).
 using System;
 using Il2CppInterop.Runtime;
 

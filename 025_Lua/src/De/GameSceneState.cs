@@ -1,5 +1,5 @@
 // Stand-in for the class of De.GameSceneManager._state of the game's De assembly (no part holds it and no caller
-// names it: named after the field; assembly name inferred): only the members the parts call (LuaApi.4).
+// names it: named after the field; assembly name inferred): only the members the parts call (LuaApi.ManagedScriptApi).
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,5 @@
 // Stand-in for De.ReadyState of the game's De assembly (no part holds it; namespace of the state machine it is a
-// state of, assembly name inferred): the state LuaApi.4 moves the scene into; only the members the parts use.
+// state of, assembly name inferred): the state LuaApi.ManagedScriptApi moves the scene into; only the members the parts use.
 using System;
 using Il2CppInterop.Runtime;
 

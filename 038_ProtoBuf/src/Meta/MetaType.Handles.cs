@@ -5,7 +5,7 @@ namespace ProtoBuf.Meta
     public sealed partial class MetaType
     {
         // Handles of MetaType's native fields and methods: set by its static constructor (MetaType.cs)
-        // and read by its members in MetaType.cs, .2, .3, .4 and ProtoBuf.Meta.MetaType.cs.
+        // and read by its members in MetaType.cs, MetaType.MembersAndEnums.cs, MetaType.ValidationAndReservations.cs, MetaType.ComparerAndFields.cs and ProtoBuf.Meta.MetaType.cs.
         private static readonly IntPtr NativeFieldInfoPtr__Type_k__BackingField;
         private static readonly IntPtr NativeFieldInfoPtr__enums;
         private static readonly IntPtr NativeFieldInfoPtr__fields;

@@ -8,7 +8,7 @@ namespace ProtoBuf.Meta
 		{
 			// Handles of CompilerOptions' native fields and methods, set by its static constructor
 			// (RuntimeTypeModel+CompilerOptions.cs) and read by its members there and in
-			// RuntimeTypeModel.6.cs.
+			// RuntimeTypeModel.CompilerOptionsFieldsAndClosures.cs.
 			private static readonly IntPtr NativeFieldInfoPtr__TargetFrameworkName_k__BackingField;
 			private static readonly IntPtr NativeFieldInfoPtr__TargetFrameworkDisplayName_k__BackingField;
 			private static readonly IntPtr NativeFieldInfoPtr__TypeName_k__BackingField;

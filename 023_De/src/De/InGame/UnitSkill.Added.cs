@@ -1,4 +1,4 @@
-// Members of UnitSkill that UnitModel.5.cs sets and UnitSkill.cs does not declare: native fields looked up by name.
+// Members of UnitSkill that UnitModel.StatTablesAndSync.cs sets and UnitSkill.cs does not declare: native fields looked up by name.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

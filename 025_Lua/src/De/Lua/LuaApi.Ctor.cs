@@ -1,6 +1,6 @@
 // LuaApi's constructors, which none of its pieces declares: LuaRunner creates the api object that scripts call
 // (`new LuaApi()`), and the object pool wraps a native one by its pointer. The native constructor's handle is the
-// pieces' own (LuaApi.cs declares it, LuaApi.2.cs resolves it).
+// pieces' own (LuaApi.cs declares it, LuaApi.HandleLookup.cs resolves it).
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for the enum GameCommon.Data.EntityState of the game's GameCommon.dll assembly (no part holds it; namespace from its caller HitBox.3.cs's imports): only the members the parts name.
+// Stand-in for the enum GameCommon.Data.EntityState of the game's GameCommon.dll assembly (no part holds it; namespace from its caller HitBox.HitDetection.cs's imports): only the members the parts name.
 // HitBox sets and clears the states with | and &~, so they are flags: one bit each.
 namespace GameCommon.Data;
 
