@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed wrapper over a native cell object; every constructor and member forwards to the game's

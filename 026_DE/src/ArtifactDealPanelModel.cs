@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Panel model exposing four UniRx subjects stored as fields of the native object. Each one is read

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class ArtifactDealPanelPresenter : BasePanelPresenter
 {

@@ -1,6 +1,6 @@
 // The rest of ArtifactDealPopupPresenter that its copies use but none declares: its native class, the
 // field and method handles of the wrappers in ArtifactDealPopupPresenter.cs and
-// DE/Scenes/ArtifactDealPopupPresenter.cs (looked up by name), the IsInputActionPopup override
+// De/Scenes/ArtifactDealPopupPresenter.cs (looked up by name), the IsInputActionPopup override
 // (abstract in BasePopupPresenter) forwarded to the native getter, and the handles and pointer
 // constructors of the nested state machines whose copies hold only their members.
 using System;

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 #pragma warning disable CS1591
 
 /// <summary>

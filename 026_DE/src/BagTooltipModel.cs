@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 /// <summary>
 /// Managed wrapper over a native IL2CPP object; every member reads or writes native memory through
 /// pointers resolved once in the static constructor.

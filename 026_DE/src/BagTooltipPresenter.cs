@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 /// <summary>
 /// Managed wrapper over the native presenter; the method bodies run natively and are reached only
 /// through the method pointers resolved below.

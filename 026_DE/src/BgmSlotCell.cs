@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Empty subclass of BaseCell, giving the music-list entry its own cell type.

@@ -9,7 +9,7 @@ using UniRx;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
 using Spine.Unity;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Data handed to the tooltip panel when it is set up; it carries only the identifier of the status

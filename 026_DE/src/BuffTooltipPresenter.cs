@@ -7,7 +7,7 @@ using De.Base;
 using UnityEngine.Events;
 using UniRx;
 using Spine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class BuffTooltipPresenter : BasePanelPresenter
 {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy over a native runtime object; both properties read and write the native object's

@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 /// <summary>
 /// Declares no state of its own; the constructor only runs the base constructor.
 /// </summary>

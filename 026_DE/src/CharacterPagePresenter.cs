@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine.InputSystem;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using De.Scenes;
 
 /// <summary>

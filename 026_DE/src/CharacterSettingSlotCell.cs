@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Adds no members of its own, so every behaviour of this list cell comes from BaseCell.

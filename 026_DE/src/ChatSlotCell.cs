@@ -1,6 +1,6 @@
 using UnityEngine.UI;
 using MibeVik.Mvp;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Adds no members of its own; all its behavior comes from BaseCell.

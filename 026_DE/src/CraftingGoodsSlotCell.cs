@@ -1,6 +1,6 @@
 using UniRx;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Adds no members and relies entirely on BaseCell.

@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 public class CraftingMaterialPanelModel : BasePanelModel
 {
     public unsafe GameCommon.Table.TCrafting CraftingData

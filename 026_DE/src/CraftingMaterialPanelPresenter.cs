@@ -5,7 +5,7 @@ using MibeVik;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using VContainer;
 
 public partial class CraftingMaterialPanelPresenter : BasePanelPresenter

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UniRx;
 using De.Scenes;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy over a native IL2CPP object: every property reads or writes the native instance's

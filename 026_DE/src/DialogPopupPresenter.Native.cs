@@ -1,7 +1,7 @@
 // The rest of DialogPopupPresenter that DialogPopupPresenter.NativeMethods.cs (its native members) needs: the native class,
 // the method handles (looked up by name; no copy finds them), the pointer constructor the object pool and DialogPopupPresenter.NativeMethods.cs's
-// parameterless constructor chain to (it stands in DE/Scenes/DialogPopupPresenter.ScriptedDialogueAndBgm.cs, left out), and the
-// class and field handle of the nested state machine of DE/Scenes/DialogPopupPresenter.StateEnumAndImageAwaiter.cs.
+// parameterless constructor chain to (it stands in De/Scenes/DialogPopupPresenter.ScriptedDialogueAndBgm.cs, left out), and the
+// class and field handle of the nested state machine of De/Scenes/DialogPopupPresenter.StateEnumAndImageAwaiter.cs.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,4 +1,4 @@
-// EmployeeCardView's native class and the handles its pieces read (EmployeeCardView.ButtonAndInfoGetters.cs, EmployeeCardView.PanicAndSkillFieldAccessors.cs, De.Scenes.cs, DE/Scenes/EmployeeCardView.StatFieldAccessors.cs):
+// EmployeeCardView's native class and the handles its pieces read (EmployeeCardView.ButtonAndInfoGetters.cs, EmployeeCardView.PanicAndSkillFieldAccessors.cs, De.Scenes.cs, De/Scenes/EmployeeCardView.StatFieldAccessors.cs):
 // no copy finds them; fields and methods are looked up by name.
 using System;
 using Il2CppInterop.Runtime;

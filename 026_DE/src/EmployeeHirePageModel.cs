@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 // Auto-generated Il2Cpp Interop wrapper for EmployeeHirePageModel
 public class EmployeeHirePageModel : BasePanelModel

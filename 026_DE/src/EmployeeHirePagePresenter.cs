@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class EmployeeHirePagePresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public class EmployeeHirePagePresenter : De.Scenes.MVP_Base.BasePanelPresenter
 {
     static EmployeeHirePagePresenter()
     {

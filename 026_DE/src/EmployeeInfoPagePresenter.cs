@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class EmployeeInfoPagePresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public class EmployeeInfoPagePresenter : De.Scenes.MVP_Base.BasePanelPresenter
 {
     static EmployeeInfoPagePresenter()
     {

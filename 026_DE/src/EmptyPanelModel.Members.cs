@@ -1,5 +1,5 @@
 using System;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using Il2CppInterop.Runtime;
 using UniRx;
 

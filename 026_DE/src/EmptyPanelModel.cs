@@ -1,7 +1,7 @@
 using MibeVik;
 using UniRx;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public partial class EmptyPanelModel : BasePanelModel
 {

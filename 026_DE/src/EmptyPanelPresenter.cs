@@ -1,7 +1,7 @@
 using MibeVik.Mvp;
 using UniRx;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class EmptyPanelPresenter : BasePanelPresenter
 {

@@ -10,7 +10,7 @@ using UniRx;
 using UnityEngine;
 using UnityEngine.Events;
 using Action = System.Action;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class EquipmentInfoPanelModel : BasePanelModel
 {

@@ -1,6 +1,6 @@
 // Stand-in for EquipmentInfoPanelPresenter of the game's De.Scenes assembly (no part holds it; assembly name inferred from its users, the De.Scenes archive views): only the members the parts call.
 using System;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using Il2CppInterop.Runtime;
 
 public class EquipmentInfoPanelPresenter : BasePanelPresenter

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using GameCommon.Enum;
 using UniRx;
 using Runtime = Il2CppInterop.Runtime.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class EquipmentInventoryPanelModel : BasePanelModel
 {

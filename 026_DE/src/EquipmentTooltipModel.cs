@@ -7,7 +7,7 @@ using Cysharp.Threading.Tasks;
 using GameCommon.Data;
 using GameCommon;
 using Cysharp.Threading.Tasks.Triggers;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Settings for an equipment tooltip panel, passed through the BasePanelModel base type.

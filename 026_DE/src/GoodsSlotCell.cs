@@ -2,7 +2,7 @@ using GameCommon.Data;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Adds nothing beyond BaseCell; it serves as the list cell type for goods slots.

@@ -3,7 +3,7 @@ using DG.Tweening;
 using De.InGame;
 using MibeVik;
 using De.Framework.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class GoodsSlotRowCell : BaseCell, IReusableCell<GoodsSlotRowView>
 {

@@ -15,7 +15,7 @@ using UniRx;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy over a native game object; every member forwards to the native instance, so state

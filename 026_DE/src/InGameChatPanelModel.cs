@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using TMPro;
 using UniRx;
 using De.InGame;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Adds no members; exists so the chat panel has its own model type.

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class InGameQuickSlotPanelModel : BasePanelModel
 {

@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 /// <summary>
 /// Holds the character whose status this panel shows.
 /// </summary>

@@ -13,7 +13,7 @@ using De.Input;
 using System.Collections.Generic;
 using TMPro;
 using MibeVik.Log;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Presents the in-game status panel. The status-panel input map is switched in from Start, and

@@ -1,4 +1,4 @@
-// The part of De.Scenes.InventoryGoodsSlotPresenter (DE/Scenes/InventoryGoodsSlotPresenter.cs, the class's only copy) that
+// The part of De.Scenes.InventoryGoodsSlotPresenter (De/Scenes/InventoryGoodsSlotPresenter.cs, the class's only copy) that
 // its native callers need and the class itself lacks: its native class and the pointer constructor Il2CppObjectPool wraps
 // it through (with the parameterless constructor the class had before a constructor was declared beside it).
 using System;

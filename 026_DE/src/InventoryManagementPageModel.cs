@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 
 /// <summary>Named by its user only as the type of a native field; its native class and the pointer constructor
 /// the object pool wraps it with.</summary>
-public class InventoryManagementPageModel : DE.Scenes.MVP_Base.BasePanelModel
+public class InventoryManagementPageModel : De.Scenes.MVP_Base.BasePanelModel
 {
     static InventoryManagementPageModel()
     {

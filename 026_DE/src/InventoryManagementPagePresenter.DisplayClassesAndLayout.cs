@@ -1,6 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public partial class InventoryManagementPagePresenter : BasePanelPresenter {
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("InventoryManagementPagePresenter+<>c__DisplayClass127_0")]

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using MibeVik.Popup;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using MibeVik;
 
 public partial class InventoryManagementPagePresenter : BasePanelPresenter

@@ -9,7 +9,7 @@ using MibeVik;
 using Unity.Netcode;
 using UniRx;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 
 public partial class InventoryManagementPagePresenter : BasePanelPresenter

@@ -1,6 +1,6 @@
 using GameCommon.Data;
 using UniRx;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class ItemInfoPanelModel : BasePanelModel
 {

@@ -1,4 +1,4 @@
-// What DE/Scenes/ItemInfoPanelPresenter.cs, the class's only copy, lacks for its native callers (ArchiveGoodsPopupView
+// What De/Scenes/ItemInfoPanelPresenter.cs, the class's only copy, lacks for its native callers (ArchiveGoodsPopupView
 // hands it out through Il2CppObjectPool): its native class pointer and its pointer constructor.
 using System;
 using Il2CppInterop.Runtime;

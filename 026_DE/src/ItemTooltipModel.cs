@@ -1,5 +1,5 @@
 using GameCommon.Data;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public partial class ItemTooltipModel : BasePanelModel
 {

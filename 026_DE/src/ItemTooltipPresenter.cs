@@ -1,7 +1,7 @@
 using System;
 using GameCommon.Enum;
 using UniRx;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public partial class ItemTooltipPresenter : BasePanelPresenter
 {

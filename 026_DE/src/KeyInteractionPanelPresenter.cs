@@ -4,7 +4,7 @@ using De.InGame;
 using System;
 using UniRx;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using De.Scenes;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Proxy for the native key-setting row cell; it adds no members beyond construction.

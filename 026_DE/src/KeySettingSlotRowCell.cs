@@ -1,5 +1,5 @@
 using JetBrains.Annotations;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Marked as used implicitly because nothing in these files constructs the cell.

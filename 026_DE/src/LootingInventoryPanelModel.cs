@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 /// <summary>
 /// Every property reads or writes the native field directly, so values are live game state, not
 /// copies taken at construction.

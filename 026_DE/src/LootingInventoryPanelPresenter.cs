@@ -9,7 +9,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using MibeVik;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using De.Scenes;
 
 //ReSharper disable once CheckNamespace

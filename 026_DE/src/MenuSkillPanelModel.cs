@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using MibeVik.Mvp;
 using UniRx;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy over the native MenuSkillPanelModel; fields are reached by offset, and the

@@ -2,7 +2,7 @@
 // caller, MenuBuffPanelPresenter): the rule that shows or hides a panel's key hints, and the gamepad cursor's switch;
 // only the members the parts call, looked up by name.
 using System;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using Il2CppInterop.Runtime;
 
 public static class ModelUtil

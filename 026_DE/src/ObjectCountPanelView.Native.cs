@@ -1,6 +1,6 @@
 // The rest of ObjectCountPanelView that its copies use but none declares: its native class (De.Scenes.dll, global
 // namespace as ObjectCountPanelPresenter's) and the field and getter handles of the wrapper pieces (ObjectCountPanelView.InteractiveAndMapGetters.cs, .MapAndUnitGetters.cs,
-// .FieldHandlesAndInteractiveFields.cs, .InteractiveAndMapFields.cs, DE/Scenes/ObjectCountPanelView.MapAndUnitFieldAccessors.cs), looked up by name.
+// .FieldHandlesAndInteractiveFields.cs, .InteractiveAndMapFields.cs, De/Scenes/ObjectCountPanelView.MapAndUnitFieldAccessors.cs), looked up by name.
 using System;
 using Il2CppInterop.Runtime;
 

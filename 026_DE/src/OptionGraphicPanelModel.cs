@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 public class OptionGraphicPanelModel : BasePanelModel {
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>

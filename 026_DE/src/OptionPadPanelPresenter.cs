@@ -2,7 +2,7 @@ using System.Linq;
 using Cysharp.Threading.Tasks;
 using UniRx;
 using UniRx.Triggers;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using UnityEngine.UI;
 
 public class OptionPadPanelPresenter : BasePanelPresenter

@@ -8,7 +8,7 @@ using Il2CppSystem;
 using Il2CppSystem.Runtime.Versioning;
 using MibeVik.Mvp;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class OptionPageModel : BasePanelModel
 {

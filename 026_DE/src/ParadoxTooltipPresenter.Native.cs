@@ -3,7 +3,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public partial class ParadoxTooltipPresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public partial class ParadoxTooltipPresenter : De.Scenes.MVP_Base.BasePanelPresenter
 {
     static ParadoxTooltipPresenter()
     {

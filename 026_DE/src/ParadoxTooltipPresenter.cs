@@ -1,4 +1,4 @@
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 /// <summary>
 /// ParadoxText를 보여주기 위한 툴팁 프리젠터
 /// </summary>

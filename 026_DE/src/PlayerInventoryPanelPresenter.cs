@@ -1,6 +1,6 @@
 // Stand-in for PlayerInventoryPanelPresenter of the game's De.Scenes assembly (no part holds it; assembly name inferred from its users, the De.Scenes views): only the members the parts call.
 using System;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using Il2CppInterop.Runtime;
 
 /// <summary>The player's inventory panel that several popups embed.</summary>

@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy for the native PlayerSaveSlotCell; construction follows the same two-step pattern

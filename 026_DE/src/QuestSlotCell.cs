@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Attributes;
 using System.Runtime.CompilerServices;
 using De.Base;
 using GameCommon.Enum;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy for the native QuestSlotCell; each instance wraps a native object pointer and

@@ -1,5 +1,5 @@
 using UniRx;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 
 /// <summary>

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class QuickSlotSettingPanelPresenter : BasePanelPresenter
 {

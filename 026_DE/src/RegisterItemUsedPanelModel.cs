@@ -2,7 +2,7 @@ using Cysharp.Threading.Tasks;
 using GameCommon.Data;
 using UniRx;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// 登録済みアイテムの使用 PanelのModel

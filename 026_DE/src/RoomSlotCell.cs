@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using MibeVik.Mvp;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
  /// <summary>
  /// List cell for a room entry; it exposes only construction.

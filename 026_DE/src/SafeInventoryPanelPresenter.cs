@@ -4,7 +4,7 @@ using System.Linq;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public partial class SafeInventoryPanelPresenter : BasePanelPresenter
 {

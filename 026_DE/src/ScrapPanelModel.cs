@@ -2,7 +2,7 @@ using UniRx;
 using UnityEngine;
 using GameCommon.Data;
 using GameCommon.Table;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 
 /// <summary>

@@ -10,7 +10,7 @@ using EnhancedUI.EnhancedScroller;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Presents the shop panel: it builds the product grid, handles purchase confirmation and closing,

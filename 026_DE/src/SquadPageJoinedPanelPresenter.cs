@@ -6,7 +6,7 @@ using MibeVik.Popup;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using VContainer;
 using De.InGame;
 

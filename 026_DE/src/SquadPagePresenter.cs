@@ -12,7 +12,7 @@ using Il2CppSystem.Threading.Tasks;
 using MibeVik;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using De.Scenes;
 
 /// <summary>

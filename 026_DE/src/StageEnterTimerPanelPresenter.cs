@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 /// <summary>Named by its users only as the type of a native member; its native class and the pointer
 /// constructor the object pool wraps it with.</summary>
-public class StageEnterTimerPanelPresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public class StageEnterTimerPanelPresenter : De.Scenes.MVP_Base.BasePanelPresenter
 {
     static StageEnterTimerPanelPresenter()
     {

@@ -8,7 +8,7 @@ using MibeVik;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed proxy for the native StageResultPlayerInfoModel in De.Scenes.dll, holding one

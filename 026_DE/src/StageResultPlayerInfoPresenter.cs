@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using MibeVik.AssetManagement;
 using System;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Managed wrapper over a native presenter; all state lives in the native object and is reached

@@ -12,7 +12,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
 using GameCommon.Enum;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public class StashFilterPanelPresenter : BasePanelPresenter
 {

@@ -1,4 +1,4 @@
-// The rest of De.Scenes.StashPanelPresenter (DE/Scenes/StashPanelPresenter.cs) that its native callers need and the
+// The rest of De.Scenes.StashPanelPresenter (De/Scenes/StashPanelPresenter.cs) that its native callers need and the
 // class does not declare: its native class and the pointer constructor (several popup views hand it out through
 // Il2CppObjectPool).
 using System;

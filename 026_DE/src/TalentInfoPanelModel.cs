@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public partial class TalentInfoPanelModel : BasePanelModel
 {

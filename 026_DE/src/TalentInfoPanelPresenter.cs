@@ -14,7 +14,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using MibeVik.Popup;
 using UniRx;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using MibeVik;
 
 public class TalentInfoPanelPresenter : BasePanelPresenter

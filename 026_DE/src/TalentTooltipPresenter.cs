@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Object = UnityEngine.Object;
 using UnityEngine.UI;
 using Febucci.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 
 /// <summary>

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine.UI;
 using static Il2CppInterop.Runtime.IL2CPP;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using MibeVik;
 using De.InGame;
 using De.Scenes;

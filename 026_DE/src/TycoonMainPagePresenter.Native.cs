@@ -1,5 +1,5 @@
 // The rest of TycoonMainPagePresenter that its copies use but none declares: the field and method handles that
-// DE/Scenes/TycoonMainPagePresenter.cs's static constructor fills and the wrappers there and in
+// De/Scenes/TycoonMainPagePresenter.cs's static constructor fills and the wrappers there and in
 // TycoonMainPagePresenter.ClosuresAndFields.cs read, and the pointer constructor (TycoonMenuPopupView hands the page out through
 // Il2CppObjectPool).
 using System;

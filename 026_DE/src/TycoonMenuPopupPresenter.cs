@@ -15,7 +15,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UniRx;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using MibeVik;
 
 public class TycoonMenuPopupPresenter : GamePopupPresenter

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Wrapper around the native panel presenter: each property reads or writes the native object's

@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-public class WeaponRepairPanelPresenter : DE.Scenes.MVP_Base.BasePanelPresenter
+public class WeaponRepairPanelPresenter : De.Scenes.MVP_Base.BasePanelPresenter
 {
     static WeaponRepairPanelPresenter()
     {

@@ -2,7 +2,7 @@ using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using UniRx;
 using De.Scenes;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Panel presenter whose PanelModel is backed by _model, so the base class only sees a model once

@@ -3,7 +3,7 @@ using EnhancedUI.EnhancedScroller;
 using UniRx;
 
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 /// <summary>
 /// Adds no members, so all cell behaviour comes from BaseCell.

@@ -40,9 +40,9 @@ public unsafe class KeyInteractionPanelPresenterTests
         Answer(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "SMEventManager"), "ShowTip", "System.Void", _ => { seen += ",tip"; return IntPtr.Zero; }, "System.String");
         // The panel closes through its base's CloseAsync, on its cancellation token.
         var tokens = Native.New<Il2CppSystem.Threading.CancellationTokenSource>();
-        *(IntPtr*)(presenter.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DE.Scenes.MVP_Base.BasePanelPresenter>.NativeClassPtr, "cancellationTokenSource"))) = tokens.Pointer;
+        *(IntPtr*)(presenter.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<De.Scenes.MVP_Base.BasePanelPresenter>.NativeClassPtr, "cancellationTokenSource"))) = tokens.Pointer;
         Answer(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationTokenSource>.NativeClassPtr, "get_Token", "System.Threading.CancellationToken", _ => Native.New<Il2CppSystem.Threading.CancellationToken>().Pointer);
-        Answer(Il2CppClassPointerStore<DE.Scenes.MVP_Base.BasePanelPresenter>.NativeClassPtr, "CloseAsync", "Cysharp.Threading.Tasks.UniTask", _ => { seen += ",close"; return Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer; }, "System.Threading.CancellationToken");
+        Answer(Il2CppClassPointerStore<De.Scenes.MVP_Base.BasePanelPresenter>.NativeClassPtr, "CloseAsync", "Cysharp.Threading.Tasks.UniTask", _ => { seen += ",close"; return Native.New<Cysharp.Threading.Tasks.UniTask>().Pointer; }, "System.Threading.CancellationToken");
         Answer(Il2CppClassPointerStore<ReactiveProperty<KeyInteractionResult>>.NativeClassPtr, "set_Value", "System.Void", value => { seen += ",result " + *(KeyInteractionResult*)value; return IntPtr.Zero; }, "T");
         // The host's UniRx keeps the handler subscribed to the click subject.
         var handlers = Native.Subscriptions(Il2CppClassPointerStore<InventoryGoodsSlotModel>.NativeClassPtr);

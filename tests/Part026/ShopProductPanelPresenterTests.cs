@@ -35,7 +35,7 @@ public unsafe class ShopProductPanelPresenterTests
         var presenter = Native.New<ShopProductPanelPresenter>();
         var tokens = Native.New<Il2CppSystem.Threading.CancellationTokenSource>();
         var token = Native.New<Il2CppSystem.Threading.CancellationToken>();
-        SetField<DE.Scenes.MVP_Base.BasePanelPresenter>(presenter, "cancellationTokenSource", tokens);
+        SetField<De.Scenes.MVP_Base.BasePanelPresenter>(presenter, "cancellationTokenSource", tokens);
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Threading.CancellationTokenSource>("get_Token", "System.Threading.CancellationToken"), (instance, args) => instance == tokens.Pointer ? token.Pointer : IntPtr.Zero);
         // The host's UniRx keeps the handler subscribed to the message text.
         IntPtr handler = IntPtr.Zero;

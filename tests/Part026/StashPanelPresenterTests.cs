@@ -64,7 +64,7 @@ public unsafe class StashPanelPresenterTests
             IL2CPP.GetIl2CppMethod(zstring, true, "Concat", "System.String", "T1", "T2"), zstring)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { text, text }))));
         Il2CppRuntimeHost.Register(concat, (self, args) => IL2CPP.ManagedStringToIl2Cpp(IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0]) + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[1])));
         // The panel view the base holds, the stash view beside it, and the gamepad trigger on the view's game object.
-        IntPtr panelView = Native.New<DE.Scenes.MVP_Base.BasePanelView>().Pointer, transform = Native.New<Transform>().Pointer, viewObject = Native.New<GameObject>().Pointer;
+        IntPtr panelView = Native.New<De.Scenes.MVP_Base.BasePanelView>().Pointer, transform = Native.New<Transform>().Pointer, viewObject = Native.New<GameObject>().Pointer;
         var trigger = Native.New<GamepadNavUITrigger>();
         *(IntPtr*)(presenter.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.Scenes.dll", "De.Scenes.MVP_Base", "BasePanelPresenter"), "_panelView"))) = panelView;
         Il2CppRuntimeHost.Register(Method<Component>("get_transform", "UnityEngine.Transform"), (self, args) => self == panelView ? transform : IntPtr.Zero);

@@ -3,7 +3,7 @@ using MibeVik.AssetManagement;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 /// <summary>
 /// Managed wrapper over the native presenter; all state lives in the native object and is reached
 /// through the resolved field and method pointers.

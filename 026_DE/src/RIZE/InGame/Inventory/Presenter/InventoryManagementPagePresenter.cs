@@ -4,7 +4,7 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Runtime.CompilerServices;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 
 public partial class InventoryManagementPagePresenter : BasePanelPresenter

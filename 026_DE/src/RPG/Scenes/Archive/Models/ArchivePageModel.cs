@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using RPG;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace RPG.Scenes.Archive.Models
 

@@ -2,7 +2,7 @@ using Cysharp.Threading.Tasks;
 using De.Input;
 using DG.Tweening;
 using UniRx;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes
 {

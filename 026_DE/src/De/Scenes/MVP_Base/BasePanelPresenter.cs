@@ -4,7 +4,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace DE.Scenes.MVP_Base
+namespace De.Scenes.MVP_Base
 {
     public partial class BasePanelPresenter : MibeVik.Mvp.Presenter
     {

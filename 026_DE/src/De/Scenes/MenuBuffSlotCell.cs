@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes;
 

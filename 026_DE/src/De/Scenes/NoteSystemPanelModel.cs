@@ -8,7 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine.Events;
 using UnityEngine.Scripting;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes;
 

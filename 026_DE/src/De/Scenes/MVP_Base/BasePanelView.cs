@@ -2,7 +2,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace DE.Scenes.MVP_Base
+namespace De.Scenes.MVP_Base
 {
     public class BasePanelView : MibeVik.Mvp.View
     {

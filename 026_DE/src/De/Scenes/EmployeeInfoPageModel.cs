@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 namespace De.Scenes;
 /// <summary>
 /// Managed proxy for the native page model. It exposes only the click subject, which carries the

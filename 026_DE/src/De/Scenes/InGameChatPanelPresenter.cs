@@ -18,7 +18,7 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes;
 

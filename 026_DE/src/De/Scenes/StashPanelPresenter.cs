@@ -8,7 +8,7 @@ using UniRx;
 using UniRx.Triggers;
 using Unity.Netcode;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes;
 

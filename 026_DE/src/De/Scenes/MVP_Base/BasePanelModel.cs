@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace DE.Scenes.MVP_Base
+namespace De.Scenes.MVP_Base
 {
     /// <summary>
     /// Managed proxy for the native panel model; every property reads or writes the native object,

@@ -4,7 +4,7 @@ using System;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 
-namespace DE.Scenes.MVP_Base
+namespace De.Scenes.MVP_Base
 {
     public partial class BasePanelPresenter
     {
@@ -29,7 +29,7 @@ namespace DE.Scenes.MVP_Base
     }
 }
 
-namespace DE.Scenes.MVP_Base
+namespace De.Scenes.MVP_Base
 {
     /// <summary>BindModel, which ArtifactShopPopupPresenter calls on its inventory and stash panels (native, looked up by name).</summary>
     public partial class BasePanelPresenter

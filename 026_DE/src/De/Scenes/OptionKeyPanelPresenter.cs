@@ -16,7 +16,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Threading;
 using UniRx;
 using UnityEngine;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes;
 

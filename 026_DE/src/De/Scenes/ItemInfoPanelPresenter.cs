@@ -19,7 +19,7 @@ using UnityEngine.Rendering;
 using Unity.Mathematics;
 using Random = UnityEngine.Random;
 using De.Input;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes
 {

@@ -10,7 +10,7 @@ using DG.Tweening;
 using static InputActions;
 using De.Input;
 using De.InGame;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using MibeVik;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,4 @@
-// What DE/Scenes/MenuBuffPanelPresenter.cs, the class's only copy, lacks for its native callers (CharacterPageView hand it out through
+// What De/Scenes/MenuBuffPanelPresenter.cs, the class's only copy, lacks for its native callers (CharacterPageView hand it out through
 // Il2CppObjectPool): its native class pointer and its pointer constructor.
 using System;
 using Il2CppInterop.Runtime;

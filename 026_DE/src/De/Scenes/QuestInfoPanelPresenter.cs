@@ -1,6 +1,6 @@
 // Stand-in for QuestInfoPanelPresenter of the game's De.Scenes assembly (no part holds it; assembly name inferred from its user, ArchiveQuestPopupView, which names it in namespace De.Scenes): only the members the parts call.
 using System;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using Il2CppInterop.Runtime;
 
 namespace De.Scenes;

@@ -7,9 +7,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-    public unsafe class ScrapPanelPresenter : global::DE.Scenes.MVP_Base.BasePanelPresenter
+    public unsafe class ScrapPanelPresenter : global::De.Scenes.MVP_Base.BasePanelPresenter
     {
-        public override global::DE.Scenes.MVP_Base.BasePanelModel PanelModel
+        public override global::De.Scenes.MVP_Base.BasePanelModel PanelModel
         {
             [CallerCount(0)]
             get
@@ -23,7 +23,7 @@ using Il2CppInterop.Runtime.Runtime;
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero native pointer maps to null rather than to a wrapper around zero;
                 // otherwise the pool hands back a managed wrapper for the native object.
-                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DE.Scenes.MVP_Base.BasePanelModel>(result);
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::De.Scenes.MVP_Base.BasePanelModel>(result);
             }
         }
 

@@ -1,5 +1,5 @@
 using Il2CppInterop.Runtime;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 namespace De.Scenes
 {

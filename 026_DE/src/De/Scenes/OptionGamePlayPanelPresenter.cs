@@ -4,7 +4,7 @@ using System.Linq;
 using Cysharp.Threading.Tasks;
 using De.Input;
 using De.Scenes;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 using Febucci.UI;
 using GameCommon;
 using GameCommon.Enum;

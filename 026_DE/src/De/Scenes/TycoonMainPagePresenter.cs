@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 using De.Scenes;
-using DE.Scenes.MVP_Base;
+using De.Scenes.MVP_Base;
 
 public partial class TycoonMainPagePresenter : BasePanelPresenter
 {
