@@ -1,5 +1,4 @@
-// Members of UnitModel that its files (root UnitModel.*.cs, De/InGame/UnitModel*.cs, Il2Cpp/ and
-// DashFight/ copies) use and no copy declares: native fields and methods looked up by name on the
+// Members of UnitModel that its files (UnitModel.*.cs, De/InGame/UnitModel*.cs) use and no copy declares: native fields and methods looked up by name on the
 // native class (De.InGame.dll, global namespace), the skill classes its combat rules read, and the
 // plain lists those rules walk.
 using System;

@@ -1,5 +1,5 @@
 // InventoryManagementPagePresenter (native class "" of De.Scenes.dll): the static constructor that no copy holds. It
-// sets the class pointer and fills, by name, the handles (declared in RIZE/.../InventoryManagementPagePresenter.cs)
+// sets the class pointer and fills, by name, the handles (declared in InventoryManagementPagePresenter.HandleDeclarations.cs)
 // that InventoryManagementPagePresenter.NativeFieldsAndSlotClicks's field accessors and method wrappers use, and those of the nested
 // __c__DisplayClass127_0 (InventoryManagementPagePresenter.DisplayClassesAndLayout.cs), which no copy declares.
 using System;
