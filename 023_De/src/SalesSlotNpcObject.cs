@@ -40,7 +40,7 @@ public partial class SalesSlotNpcObject : NpcObject
 
     private void RegisterVariableEvents()
     {
-        _syncArtifactId.OnValueChanged += (changedArtifactId, syncArtifactId) =>
+        _syncArtifactId.OnValueChanged += (previousArtifactId, syncArtifactId) =>
         {
             RefreshArtifactIcon(syncArtifactId);
         };
@@ -88,8 +88,8 @@ public partial class SalesSlotNpcObject : NpcObject
 
     private int GetSalesSlotIndex()
     {
-        var salesSlotId = MasterDataReader.Find<TNpcFunction>(1);
+        var salesSlotFunction = MasterDataReader.Find<TNpcFunction>(1);
 
-        return salesSlotId?.GetP01AsInt() ?? -1;
+        return salesSlotFunction?.GetP01AsInt() ?? -1;
     }
 }
