@@ -27,9 +27,7 @@ public class StationaryUnitIdleState : ExtraUnitStateBase
 	{
 		// A null event keeps the unit idle; otherwise the event's own type becomes the next state,
 		// with no filtering here.
-		EActionState result = unitEvent != null ? unitEvent.EventType : EActionState.IDLE;
-
-		return result;
+		return unitEvent != null ? unitEvent.EventType : EActionState.IDLE;
 	}
 
 	public override Vector3 GetForward()
