@@ -7,9 +7,9 @@ public class SequentialTimelineObject : MonoBehaviour
 	private void Start()
 	{
 		// Hide every piece up front so later pieces stay invisible until their turn.
-		foreach (GameObject gameObject in this._timelineObjects)
+		foreach (GameObject timelineObject in this._timelineObjects)
 		{
-			gameObject.SetActive(false);
+			timelineObject.SetActive(false);
 		}
 		this.PlaySequenceAsync().Forget();
 	}
@@ -20,11 +20,11 @@ public class SequentialTimelineObject : MonoBehaviour
 		{
 			GameObject go = this._timelineObjects[i];
 			go.SetActive(true);
-			PlayableDirector componentInChildren = go.GetComponentInChildren<PlayableDirector>();
-			if (componentInChildren != null)
+			PlayableDirector director = go.GetComponentInChildren<PlayableDirector>();
+			if (director != null)
 			{
-				componentInChildren.Play();
-				await SequentialTimelineObject.WaitForDirectorAsync(componentInChildren);
+				director.Play();
+				await SequentialTimelineObject.WaitForDirectorAsync(director);
 			}
 			else
 			{
