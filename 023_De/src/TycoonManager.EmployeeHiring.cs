@@ -44,10 +44,10 @@ public partial class TycoonManager : MonoBase
 
                         // This uses the stored server number plus 10, not the fallback value
                         // computed above.
-                        var string1 = userInfoManager.physicsTradeData.serverNum + 10;
-                        var string2 =  TalkLocalizationManager.instance.StringWithParam("text_ui270",hireEmployee.name,string1);
-                        var string3 = TalkLocalizationManager.instance.StringWithParam("text_ui271", Character.GetName(Character.GetCharacterKind(employee.baseData.characterKind)), "<color=#FFFF00>" + string2 + "</color>");
-                        var msgData = new UIMessageNoticeData(0.0f, 0.0f,string3, 10.0f);
+                        var shownServerNum = userInfoManager.physicsTradeData.serverNum + 10;
+                        var employeeText =  TalkLocalizationManager.instance.StringWithParam("text_ui270",hireEmployee.name,shownServerNum);
+                        var noticeText = TalkLocalizationManager.instance.StringWithParam("text_ui271", Character.GetName(Character.GetCharacterKind(employee.baseData.characterKind)), "<color=#FFFF00>" + employeeText + "</color>");
+                        var msgData = new UIMessageNoticeData(0.0f, 0.0f,noticeText, 10.0f);
                         // Admin and GM users always broadcast the notice, even when the hired
                         // employee has no name.
                         if (userType == UserType.Admin || userType == UserType.GM)
