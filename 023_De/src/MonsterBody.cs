@@ -93,8 +93,7 @@ public partial class MonsterBody : MonoBase, IInteractiveObject
         }
         // Picks the first living inventory owned by this client or with ClientId 0, and only if it
         // is revealed for the current scene type and difficulty.
-        var r = LootingInventories.FirstOrDefault(a => !a.IsDead && (a.ClientId == sourceClientId || a.ClientId == 0) && a.CheckRevealed(_gameManager._currentGameScene._SceneType, _gameManager._difficultyType));
-        return r;
+        return LootingInventories.FirstOrDefault(a => !a.IsDead && (a.ClientId == sourceClientId || a.ClientId == 0) && a.CheckRevealed(_gameManager._currentGameScene._SceneType, _gameManager._difficultyType));
     }
 
     public bool IsAllRevealed()
@@ -106,16 +105,15 @@ public partial class MonsterBody : MonoBase, IInteractiveObject
         }
         // Dead inventories are skipped, but if all are dead the whole set is checked instead so
         // the result still depends on the reveal state.
-        var removal = LootingInventories.Where(a => !a.IsDead);
+        var candidates = LootingInventories.Where(a => !a.IsDead);
 
-        if (removal.Count() < 1)
+        if (candidates.Count() < 1)
         {
-            removal = LootingInventories;
+            candidates = LootingInventories;
         }
         // Counts as all revealed when every candidate's InventoryIndex passes the model's reveal
         // check; an inventory with no matching index keeps the body lootable.
-        bool isAllInventoryRevealed = removal.Count() <= removal.Where(a => _monsterModel.RevealedCondition.CheckRevealed((int)a.InventoryIndex)).Count();
-        return isAllInventoryRevealed;
+        return candidates.Count() <= candidates.Where(a => _monsterModel.RevealedCondition.CheckRevealed(a.InventoryIndex)).Count();
     }
 
     bool IInteractiveObject.CanInteract(UnitModel sourceModel)
