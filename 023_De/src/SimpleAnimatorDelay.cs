@@ -155,12 +155,12 @@ public partial class SimpleAnimatorDelay : MonoBehaviour
             {
                 return 1f;
             }
-            return (float)clip.length / _durationTargetSeconds;
+            return clip.length / _durationTargetSeconds;
         }
         // Other modes scale by target/length: a 2 s clip with a 4 s target gives 2 here.
         // MinDuration inverts it to 0.5, the same ratio the None branch yields.
-        float num = _durationTargetSeconds / clip.length;
-        return _durationMode == ParticleSetupTool.DurationMode.MinDuration ? 1f / num : num;
+        float durationRatio = _durationTargetSeconds / clip.length;
+        return _durationMode == ParticleSetupTool.DurationMode.MinDuration ? 1f / durationRatio : durationRatio;
     }
 
     private AnimationClip GetCurrentRegisteredClip()
@@ -206,10 +206,10 @@ public partial class SimpleAnimatorDelay : MonoBehaviour
             currentClip != null &&
             _durationTargetClips.Contains(currentClip))
         {
-            float num = Mathf.Clamp(GetEffectiveSpeed(), 0.1f, 2f);
+            float speed = Mathf.Clamp(GetEffectiveSpeed(), 0.1f, 2f);
             // Hold time is the target minus the clip's scaled play time. A 2 s clip at speed 0.5
             // takes 4 s, so a 5 s target holds 1 s. At zero or below there is no hold.
-            float holdSeconds = _durationTargetSeconds - currentClip.length / num;
+            float holdSeconds = _durationTargetSeconds - currentClip.length / speed;
             if (holdSeconds > 0f)
             {
                 _holdScheduledClip = currentClip;
