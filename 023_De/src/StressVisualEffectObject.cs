@@ -213,10 +213,8 @@ public class StressVisualEffectObject : MonoBase
     {
         // The tween starts 0.5 s into the sequence and runs for 0.2 s toward 1, reading its start
         // from _Float_5.
-        var s = DOTween.Sequence()
+        return DOTween.Sequence()
             .Insert(0.5f, DOTween.To(() => this.GetPropertyNumber(), x => this.SetPropertyNumber(x), 1, 0.2f));
-
-        return s;
     }
 
     private Sequence CreateLoopSequence()
@@ -238,17 +236,17 @@ public class StressVisualEffectObject : MonoBase
             return s;
         }
 
-        var s1 = DOTween.Sequence();
+        var loopSequence = DOTween.Sequence();
 
         // The tween runs from 0.2 to 10 over 0.2 s and writes only _Float_3. _loopDuration itself
         // keeps its value.
-        var t1 = DOTween.To(() => this._loopDuration, x => _material.SetFloat("_Float_3", x), 10f, this._loopDuration);
+        var float3Tween = DOTween.To(() => this._loopDuration, x => _material.SetFloat("_Float_3", x), 10f, this._loopDuration);
 
-        s1.Insert(0, t1);
+        loopSequence.Insert(0, float3Tween);
 
         // Each completion builds a new wrapper and replaces _visualEffectSequence. The repetition
         // continues until _isThisTimeActive becomes true.
-        s.Append(s1.Play().OnComplete(() => this.StartLoopSequence()));
+        s.Append(loopSequence.Play().OnComplete(() => this.StartLoopSequence()));
 
         return s;
     }
