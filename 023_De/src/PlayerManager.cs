@@ -253,7 +253,7 @@ public partial class PlayerManager : MonoBase
     
     private AccountContext CreateNewAccountContext()
     {
-        AccountContext newAccountContext = new AccountContext
+        return new AccountContext
         {
             playerSlots = _playerSlots,
             selectedPlayerSlot = _selectedPlayerSlot,
@@ -262,7 +262,5 @@ public partial class PlayerManager : MonoBase
             lastLoginedTickCount = DateTime.Now.Ticks,
             definedVersion = ""
         };
-
-        return newAccountContext;
     }
 }
