@@ -243,8 +243,7 @@ public class PetView : MonoBase
 
             // Position is saved and restored around the rotation so turning never shifts the pet.
             var pos = transform.position;
-            var trans = transform;
-            trans.eulerAngles = euler;
+            transform.eulerAngles = euler;
             transform.position = pos;
         }
     }
