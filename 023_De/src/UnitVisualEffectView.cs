@@ -204,16 +204,16 @@ public partial class UnitVisualEffectView : MonoBase
         });
 
         Color lightColor = visualData.LightColor;
-        Color color = visualData.ShadowColor;
+        Color shadowColor = visualData.ShadowColor;
         // Enemy units reuse the outer/inner material colors as their light/shadow state colors
         // instead of the dedicated light/shadow pair.
         if (this._unitModel.TemplateData.Side == ETeam.Enemy)
         {
             lightColor = visualData.OuterColor;
-            color = visualData.InnerColor;
+            shadowColor = visualData.InnerColor;
         }
 
-        this.SkeletonMaterialOverrider.SetStateColors(lightColor, color);
+        this.SkeletonMaterialOverrider.SetStateColors(lightColor, shadowColor);
     }
 
     /// <summary>
@@ -273,10 +273,10 @@ public partial class UnitVisualEffectView : MonoBase
         materialProperty.SetFloat(this._intensityProperty, intensity);
         materialProperty.SetFloat(this._propertyHitFlashIntensity, 0f);
         bodyRenderer.SetPropertyBlock(materialProperty);
-        SkeletonPartsRenderer skeletonRenderer = this._unitView.ArmContainer.Renderer;
+        SkeletonPartsRenderer armRenderer = this._unitView.ArmContainer.Renderer;
         materialProperty.SetFloat(this._intensityProperty, intensity);
         materialProperty.SetFloat(this._propertyHitFlashIntensity, 0f);
-        skeletonRenderer.SetPropertyBlock(materialProperty);
+        armRenderer.SetPropertyBlock(materialProperty);
     }
 
     private void PlayHitEffect()
