@@ -735,9 +735,9 @@ public partial class OutlineObject : MonoBehaviour
 
             // Empties every bake mesh, so skinned geometry must be baked again before it can be
             // drawn.
-            foreach (var mat in _skinnedBakeMeshes.Values)
+            foreach (var bakeMesh in _skinnedBakeMeshes.Values)
             {
-                mat.Clear();
+                bakeMesh.Clear();
             }
         }
 
