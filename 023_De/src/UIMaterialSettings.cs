@@ -114,20 +114,20 @@ public class UIMaterialSettings : ScriptableObject
     public void ApplyDefaultFrameProperties()
     {
         // 기본 색상들
-        Color defaultColor1 = Color.white;
-        Color defaultColor2 = new Color(1f, 1f, 1f, 0.5f);
-        Color defaultColor3 = new Color(0.1888145f, 0.1793839f, 0.1829f, 0.8f);
+        Color dissolveColor = Color.white;
+        Color smokeColor = new Color(1f, 1f, 1f, 0.5f);
+        Color ditheringColor = new Color(0.1888145f, 0.1793839f, 0.1829f, 0.8f);
 
         // These values are hard-coded; the serialized dissolve, smoke and dithering fields on this
         // asset are not read here, so editing them in the inspector does not change what this
         // method writes.
-        _defaultFrameMaterial.SetColor(_dissolveColorID, defaultColor1);
+        _defaultFrameMaterial.SetColor(_dissolveColorID, dissolveColor);
         _defaultFrameMaterial.SetFloat(_dissolvePatternScaleID, 2.0f);
         _defaultFrameMaterial.SetVector(_dissolveScaleID, new Vector2(50f, 5f));
-        _defaultFrameMaterial.SetColor(_smokeColorID, defaultColor2);
+        _defaultFrameMaterial.SetColor(_smokeColorID, smokeColor);
         _defaultFrameMaterial.SetFloat(_smokeSpeedID, 5.0f);
         _defaultFrameMaterial.SetFloat(_smokeScaleID, 1f);
-        _defaultFrameMaterial.SetColor(_ditheringColorID, defaultColor3);
+        _defaultFrameMaterial.SetColor(_ditheringColorID, ditheringColor);
         _defaultFrameMaterial.SetFloat(_ditheringSpeedID, 0.5f);
         _defaultFrameMaterial.SetFloat(_ditheringScaleID, 50.0f);
     }
@@ -138,15 +138,15 @@ public class UIMaterialSettings : ScriptableObject
     public void ApplyDefaultPanelProperties()
     {
         // The panel dithering colour is opaque white, unlike the frame's 0.8-alpha dark grey.
-        Color defaultColor2 = new Color(1f, 1f, 1f, 1f);
-        Color defaultColor3 = new Color(0.04f, 0.1658706f, 0.1968255f, 1f);
+        Color ditheringColor = new Color(1f, 1f, 1f, 1f);
+        Color backgroundColor = new Color(0.04f, 0.1658706f, 0.1968255f, 1f);
 
         // Only dithering and background are written to the panel material; its dissolve and smoke
         // properties keep whatever the material asset already holds.
-        _defaultPanelMaterial.SetColor(_ditheringColorID, defaultColor2);
+        _defaultPanelMaterial.SetColor(_ditheringColorID, ditheringColor);
         _defaultPanelMaterial.SetFloat(_ditheringSpeedID, 0.5f);
         _defaultPanelMaterial.SetFloat(_ditheringScaleID, 20f);
-        _defaultPanelMaterial.SetColor(_backgroundColorID, defaultColor3);
+        _defaultPanelMaterial.SetColor(_backgroundColorID, backgroundColor);
     }
 
     /// <summary>
@@ -157,8 +157,8 @@ public class UIMaterialSettings : ScriptableObject
 
         // Channels are written as 0-255 values over 255, so 47/255 ≈ 0.184 red and 38/255 ≈ 0.149
         // alpha, giving a dark, mostly transparent dissolve colour.
-        Color defaultColor1 = new Color(47f / 255f, 45f / 255f, 45f / 255f, 38f / 255f);
-        _dissolveFrameMaterial.SetColor(_dissolveColorID, defaultColor1);
+        Color dissolveColor = new Color(47f / 255f, 45f / 255f, 45f / 255f, 38f / 255f);
+        _dissolveFrameMaterial.SetColor(_dissolveColorID, dissolveColor);
     }
 
 
