@@ -86,18 +86,18 @@ public partial class UnitModel : NetworkBase
     {
         var rx = RxSkills;
 
-        var e = rx.ToList().GetEnumerator();
-        while (e.MoveNext())
-            rx[e.Current.Key] = null;
+        var existing = rx.ToList().GetEnumerator();
+        while (existing.MoveNext())
+            rx[existing.Current.Key] = null;
 
-        IEnumerator<UnitSkill> f = ((IEnumerable<UnitSkill>)skills).GetEnumerator();
+        IEnumerator<UnitSkill> fresh = ((IEnumerable<UnitSkill>)skills).GetEnumerator();
         // Skills are keyed by the int value of SkillCode, so two codes with the same value
         // overwrite each other.
-        while (f.MoveNext())
-            rx[(int)f.Current.SkillCode] = f.Current;
+        while (fresh.MoveNext())
+            rx[(int)fresh.Current.SkillCode] = fresh.Current;
 
-        e.Dispose();
-        f.Dispose();
+        existing.Dispose();
+        fresh.Dispose();
     }
     /// <summary>
     /// Buffs are only nulled and never refilled, so after a sync every buff key holds null.
@@ -106,21 +106,21 @@ public partial class UnitModel : NetworkBase
     {
         var rx = RxBuffs;
 
-        var e = rx.ToList().GetEnumerator();
-        while (e.MoveNext())
-            rx[e.Current.Key] = null;
+        var existing = rx.ToList().GetEnumerator();
+        while (existing.MoveNext())
+            rx[existing.Current.Key] = null;
 
-        e.Dispose();
+        existing.Dispose();
     }
     private void ProcessConsumableTypeCoolTimes()
     {
         var rx = RxConsumableTypeCoolTimes;
 
-        var e = rx.ToList().GetEnumerator();
-        while (e.MoveNext())
-            rx[e.Current.Key] = null;
+        var existing = rx.ToList().GetEnumerator();
+        while (existing.MoveNext())
+            rx[existing.Current.Key] = null;
 
-        e.Dispose();
+        existing.Dispose();
 
         // This query is lazy, so a fresh UnitItemCoolTime with a zero ratio is built for each type
         // as the loop reads it.
@@ -129,22 +129,22 @@ public partial class UnitModel : NetworkBase
             .Where(item => item != EConsumableType.None)
             .Select(item => new UnitItemCoolTime { ConsumableType = item, RxRatio = new ReactiveProperty<float>() });
 
-        var f = consumableTypes.GetEnumerator();
-        while (f.MoveNext())
-            rx[f.Current.ConsumableType] = f.Current;
+        var fresh = consumableTypes.GetEnumerator();
+        while (fresh.MoveNext())
+            rx[fresh.Current.ConsumableType] = fresh.Current;
 
-        f.Dispose();
+        fresh.Dispose();
     }
 
     private void ProcessCrowdControls()
     {
         var rx = RxCrowdControls;
 
-        var e = rx.ToList().GetEnumerator();
-        while (e.MoveNext())
-            rx[e.Current.Key] = null;
+        var existing = rx.ToList().GetEnumerator();
+        while (existing.MoveNext())
+            rx[existing.Current.Key] = null;
 
-        e.Dispose();
+        existing.Dispose();
 
         var crowdControlTypes = Enum.GetValues(typeof(ECrowdControlType))
             .Cast<ECrowdControlType>()
@@ -157,11 +157,11 @@ public partial class UnitModel : NetworkBase
                 RxRecoveryElapsedSec = new ReactiveProperty<float>()
             });
 
-        var f = crowdControlTypes.GetEnumerator();
-        while (f.MoveNext())
-            rx[f.Current.Code] = f.Current;
+        var fresh = crowdControlTypes.GetEnumerator();
+        while (fresh.MoveNext())
+            rx[fresh.Current.Code] = fresh.Current;
 
-        f.Dispose();
+        fresh.Dispose();
     }
 
     private void ProcessStats()
