@@ -168,43 +168,43 @@ public partial class CustomMultiAnchor : MonoBehaviour
     /// </summary>
     private CustomMultiAnchor.BoundsState CalculateBoundsState()
     {
-        float x = this.leftTarget.anchoredPosition.x;
-        float x2 = this.rightTarget.anchoredPosition.x;
-        float y = this.bottomTarget.anchoredPosition.y;
-        float y2 = this.topTarget.anchoredPosition.y;
-        float num = x + (float)this.leftOffset;
-        float num2 = x2 + (float)this.rightOffset;
-        float num3 = y + (float)this.bottomOffset;
-        float num4 = y2 + (float)this.topOffset;
+        float leftX = this.leftTarget.anchoredPosition.x;
+        float rightX = this.rightTarget.anchoredPosition.x;
+        float bottomY = this.bottomTarget.anchoredPosition.y;
+        float topY = this.topTarget.anchoredPosition.y;
+        float left = leftX + (float)this.leftOffset;
+        float right = rightX + (float)this.rightOffset;
+        float bottom = bottomY + (float)this.bottomOffset;
+        float top = topY + (float)this.topOffset;
         // A span narrower than MinSize, including an inverted one, is widened about its midpoint
         // to exactly MinSize. The sign keeps the original order, so an inverted pair stays
         // inverted. For example, with MinSize 10, edges 4 and 6 become -0 and 10, and edges 6 and
         // 4 become 10 and 0.
-        if (Mathf.Abs(num2 - num) < CustomMultiAnchor.MinSize)
+        if (Mathf.Abs(right - left) < CustomMultiAnchor.MinSize)
         {
-            float num5 = (num + num2) * 0.5f;
+            float midX = (left + right) * 0.5f;
             // When both edges coincide, the panel's current anchoredPosition relative to the
             // midpoint picks the direction. Mathf.Sign returns 1 for zero, so a panel sitting
             // exactly on the midpoint widens in the positive direction.
-            float num6 = Mathf.Sign((num2 != num) ? (num2 - num) : (this.rect.anchoredPosition.x - num5));
-            num = num5 - CustomMultiAnchor.MinSize * 0.5f * num6;
-            num2 = num5 + CustomMultiAnchor.MinSize * 0.5f * num6;
+            float signX = Mathf.Sign((right != left) ? (right - left) : (this.rect.anchoredPosition.x - midX));
+            left = midX - CustomMultiAnchor.MinSize * 0.5f * signX;
+            right = midX + CustomMultiAnchor.MinSize * 0.5f * signX;
         }
 
-        if (Mathf.Abs(num4 - num3) < CustomMultiAnchor.MinSize)
+        if (Mathf.Abs(top - bottom) < CustomMultiAnchor.MinSize)
         {
-            float num7 = (num3 + num4) * 0.5f;
-            float num8 =
-                Mathf.Sign((num4 != num3) ? (num4 - num3) : (this.rect.anchoredPosition.y - num7));
-            num3 = num7 - CustomMultiAnchor.MinSize * 0.5f * num8;
-            num4 = num7 + CustomMultiAnchor.MinSize * 0.5f * num8;
+            float midY = (bottom + top) * 0.5f;
+            float signY =
+                Mathf.Sign((top != bottom) ? (top - bottom) : (this.rect.anchoredPosition.y - midY));
+            bottom = midY - CustomMultiAnchor.MinSize * 0.5f * signY;
+            top = midY + CustomMultiAnchor.MinSize * 0.5f * signY;
         }
 
         BoundsState result = default(CustomMultiAnchor.BoundsState);
-        result.Left = num;
-        result.Right = num2;
-        result.Bottom = num3;
-        result.Top = num4;
+        result.Left = left;
+        result.Right = right;
+        result.Bottom = bottom;
+        result.Top = top;
         result.PivotX = this.rect.pivot.x;
         result.PivotY = this.rect.pivot.y;
         return result;
@@ -224,37 +224,37 @@ public partial class CustomMultiAnchor : MonoBehaviour
         }
 
         this.rect.GetWorldCorners(this.worldCorners);
-        Il2CppStructArray<Vector3> array = this.worldCorners;
+        Il2CppStructArray<Vector3> corners = this.worldCorners;
 
-        float x = array[0].x;
-        float num = x;
-        float y = array[0].y;
-        float num2 = y;
+        float minX = corners[0].x;
+        float maxX = minX;
+        float minY = corners[0].y;
+        float maxY = minY;
         // Takes the minimum and maximum over all four corners rather than fixed corner indices, so
         // the result holds even when the rect is rotated or mirrored.
         for (int i = 1; i < 4; i++)
         {
-            Vector3 vector = array[i];
-            if (vector.x < x)
-                x = vector.x;
-            if (vector.x > num)
-                num = vector.x;
-            if (vector.y < y)
-                y = vector.y;
-            if (vector.y > num2)
-                num2 = vector.y;
+            Vector3 corner = corners[i];
+            if (corner.x < minX)
+                minX = corner.x;
+            if (corner.x > maxX)
+                maxX = corner.x;
+            if (corner.y < minY)
+                minY = corner.y;
+            if (corner.y > maxY)
+                maxY = corner.y;
         }
 
         // A zero-width or zero-height rect makes these reciprocals infinite, and the edges that
         // depend on them come out non-finite.
-        float num3 = 1f / (num - x);
-        float num4 = 1f / (num2 - y);
+        float inverseWidth = 1f / (maxX - minX);
+        float inverseHeight = 1f / (maxY - minY);
         Vector3 position = this.rect.position;
         BoundsState result = default(CustomMultiAnchor.BoundsState);
-        result.Left = (x - position.x) * num3 * this.rect.sizeDelta.x + this.lastPivot.x;
-        result.Right = (num - position.x) * num3 * this.rect.sizeDelta.x + this.lastPivot.x;
-        result.Bottom = (y - position.y) * num4 * this.rect.sizeDelta.y + this.lastPivot.y;
-        result.Top = (num2 - position.y) * num4 * this.rect.sizeDelta.y + this.lastPivot.y;
+        result.Left = (minX - position.x) * inverseWidth * this.rect.sizeDelta.x + this.lastPivot.x;
+        result.Right = (maxX - position.x) * inverseWidth * this.rect.sizeDelta.x + this.lastPivot.x;
+        result.Bottom = (minY - position.y) * inverseHeight * this.rect.sizeDelta.y + this.lastPivot.y;
+        result.Top = (maxY - position.y) * inverseHeight * this.rect.sizeDelta.y + this.lastPivot.y;
         result.PivotX = 0f;
         result.PivotY = 0f;
         return result;
