@@ -69,11 +69,11 @@ public partial class BossMonsterHudPresenter : BaseUnitHudPresenter
     {
         WrappedDataExtensions.ObserveValueChanged(_monsterModel.unitData.Status.HealthPoint, (Pair<int> pair) => pair, FrameCountType.Update, false).Subscribe(delegate(Pair<int> pair)
         {
-            int newHpPoint2 = pair.Current;
+            int newHp = pair.Current;
             // Health fill is measured against max HP plus max shield, so a full HP bar with 1000
             // HP and 500 shield capacity shows 1000 / 1500 ≈ 0.67. If both maxima are zero the
             // division gives a non-finite fill amount.
-            _view.HpRateImage.fillAmount = (float)newHpPoint2 / ((float)_monsterModel.unitData.Status.MaxHp + (float)_monsterModel.unitData.Status.MaxShield);
+            _view.HpRateImage.fillAmount = (float)newHp / ((float)_monsterModel.unitData.Status.MaxHp + (float)_monsterModel.unitData.Status.MaxShield);
             UpdateHpDelayImage();
         }).AddTo(_disposable);
         // The model is copied into a local so the pointer-enter delegate reads the model that was
@@ -88,14 +88,13 @@ public partial class BossMonsterHudPresenter : BaseUnitHudPresenter
         // The name prefix and level string are captured once at Start. A level or nickname change
         // after that is not picked up on pointer exit.
         string unitName = Util.ZString(monsterModel.unitData.UserData.UserNickname, "[<color=#FFFFFF>");
-        string text4 = UtilForUnit.GetMonsterLevelString(monsterModel.unitData.Status.MonsterLevel);
+        string levelString = UtilForUnit.GetMonsterLevelString(monsterModel.unitData.Status.MonsterLevel);
         Action pointerExit = delegate
         {
             SetWalkingNameTextObjectActive(false);
-            _view.UnitNameText.text = ZString.Concat(unitName, text4);
+            _view.UnitNameText.text = ZString.Concat(unitName, levelString);
         };
-        TextMeshProUGUI unitNameText = _view.UnitNameText;
-        SetWalkingText(currWalkingText, pointerEnter, pointerExit, unitNameText, UpdateHpGauge);
+        SetWalkingText(currWalkingText, pointerEnter, pointerExit, _view.UnitNameText, UpdateHpGauge);
         MonsterView.DebuffBase.SetPositionViewColor(0, AggroType.Aggressive, 0, true, null);
         DataStoreExtentionsForUnitEntityController.ObserveReceived<NtfUnitMonologueText>(_gameChannel.GetChannel(0), false).Where((NtfUnitMonologueText _) => _monsterModel.isAlive).Subscribe(delegate(NtfUnitMonologueText monologue)
         {
