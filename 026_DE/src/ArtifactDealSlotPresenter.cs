@@ -36,23 +36,23 @@ public partial class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealS
 	{
 		// Previous match state, kept so sound and highlight fire only on a false-to-true change,
 		// or again when the view is hidden.
-		var isMatched = IsMatched;
+		var wasMatched = IsMatched;
 		IsMatched = _model.IsTopCardMatchFrame;
-		var isVisible = CanvasGroupView?.alpha;
+		var alpha = CanvasGroupView?.alpha;
 		// A slot whose canvas group sits at alpha 0 replays the match effect even if it was
 		// already matched; a null view never counts as hidden.
-		if (IsMatched && (!isMatched || isVisible == 0.0f))
+		if (IsMatched && (!wasMatched || alpha == 0.0f))
 		{
 			Signals.Get<PlaySeMessage>().Dispatch("SE_UI_006_5_10");
 			_view.PlayMatchedAnimationAsync(destroyCancellationToken).Forget();
 
-			UpdateBenefit(_view._matchedFlagDefault, _view._matchedTextDefault, _view._matchedFlagDiscount, _view._matchedTextDiscount, flag: true);
+			UpdateBenefit(_view._matchedFlagDefault, _view._matchedTextDefault, _view._matchedFlagDiscount, _view._matchedTextDiscount, isMatched: true);
 		}
-		else if (!IsMatched && isMatched)
+		else if (!IsMatched && wasMatched)
 		{
 			_view.StopAnimation();
 
-			UpdateBenefit(_view._matchedFlagDefault, _view._matchedTextDefault, _view._matchedFlagDiscount, _view._matchedTextDiscount, flag: false);
+			UpdateBenefit(_view._matchedFlagDefault, _view._matchedTextDefault, _view._matchedFlagDiscount, _view._matchedTextDiscount, isMatched: false);
 		}
 	}
 
@@ -75,7 +75,7 @@ public partial class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealS
 		}
 	}
 
-	private void UpdateBenefit(GameObject matchedFlagDefault, TextMeshProUGUI matchedTextDefault, GameObject matchedFlagDiscount, TextMeshProUGUI matchedTextDiscount, bool flag)
+	private void UpdateBenefit(GameObject matchedFlagDefault, TextMeshProUGUI matchedTextDefault, GameObject matchedFlagDiscount, TextMeshProUGUI matchedTextDiscount, bool isMatched)
 	{
 		// Prepend pushes the current cost first, so the texts are filled at once and then on every
 		// cost change until the button is destroyed.
@@ -84,7 +84,7 @@ public partial class ArtifactDealSlotPresenter : BaseSlotPresenter<ArtifactDealS
 			{
 				// Matched with a nonzero cost shows "(-n)"; otherwise "+n". For benefit 3: cost 5
 				// matched gives "(-3)", cost 0 gives "+3".
-				var value = flag && cost != 0 ? $"(-{_model.GetBenefitValue()})" : $"+{_model.GetBenefitValue()}";
+				var value = isMatched && cost != 0 ? $"(-{_model.GetBenefitValue()})" : $"+{_model.GetBenefitValue()}";
 				using (var sb = ZString.CreateStringBuilder())
 				{
 					sb.Append(value);
