@@ -92,9 +92,9 @@ public class ArtifactShopPopupPresenter : GamePopupPresenter
         UiActions.Option.performed -= OnOptionPerformed;
     }
 
-    private void OnBackPerformed(InputAction.CallbackContext a) => _uiEventSystem.OnClickBack();
+    private void OnBackPerformed(InputAction.CallbackContext context) => _uiEventSystem.OnClickBack();
 
-    private void OnOptionPerformed(InputAction.CallbackContext a) => _uiEventSystem.OnClickHome();
+    private void OnOptionPerformed(InputAction.CallbackContext context) => _uiEventSystem.OnClickHome();
 
     private void SetLayoutInputEnabled(bool enable)
     {
