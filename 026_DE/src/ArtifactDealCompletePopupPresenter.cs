@@ -49,10 +49,10 @@ public class ArtifactDealCompletePopupPresenter : GamePopupPresenter
     {
         base.OnInputEnabled();
         _view.DirectInputListener.OnDirectInputDown
-            .Subscribe(a =>
+            .Subscribe(context =>
             {
                 // Only actions the input manager accepts close the popup. Other keys are ignored.
-                if (GameInputManager.IsValidInputAction(a.action.name))
+                if (GameInputManager.IsValidInputAction(context.action.name))
                 {
                     Close();
                 }
