@@ -34,8 +34,8 @@ public partial class CharacterSettingScrollerPresenter : HorizontalScrollerPrese
         _disposable = new CompositeDisposable();
         // Skip(1) ignores the current value delivered on subscribe, so only real toggles of manage
         // mode run this.
-        _model.IsManage.Skip(1).Subscribe(flag => {
-            if (flag)
+        _model.IsManage.Skip(1).Subscribe(isManage => {
+            if (isManage)
             {
                 Debug.Log($"SelCharID {_model.SelectedCharacterId.Value}");
                 if (_model.SelectedCharacterId.Value == 0)
@@ -83,11 +83,10 @@ public partial class CharacterSettingScrollerPresenter : HorizontalScrollerPrese
         charSlots.ForEach(s => charData.Add(s));
         // Rounds the slot count up to whole rows of three, e.g. 7 characters give ceil(7/3)*3 = 9,
         // so two empty slots pad the last row; zero characters give no slots.
-        int add = (int)Mathf.Ceil((float)charSlots.Count / GetColumnCount()) * 3;
-        for (int dataCount = charSlots.Count; dataCount < add; dataCount++)
+        int slotCount = (int)Mathf.Ceil((float)charSlots.Count / GetColumnCount()) * 3;
+        for (int dataCount = charSlots.Count; dataCount < slotCount; dataCount++)
         {
-            var model = new CharacterSettingSlotModel();
-            charData.Add(model);
+            charData.Add(new CharacterSettingSlotModel());
         }
 
         return charData;
