@@ -69,13 +69,13 @@ namespace De.Scenes
 				{
 					// The index is looked up when the event fires, so it always refers to the
 					// current model list.
-					int data = this.CellViewModels.IndexOf(x);
-					this.OnSelect(data);
+					int index = this.CellViewModels.IndexOf(x);
+					this.OnSelect(index);
 				}).AddTo(this._slotDisposable);
 				slot.OnDeselect.ThrottleFirstFrame(1).Subscribe(delegate(TSlot x)
 				{
-					int data = this.CellViewModels.IndexOf(x);
-					this.OnDeselect(data);
+					int index = this.CellViewModels.IndexOf(x);
+					this.OnDeselect(index);
 				}).AddTo(this._slotDisposable);
 				slot.OnRectTransformDimensionsChangeEvent.Subscribe(delegate(TSlot x)
 				{
@@ -123,10 +123,10 @@ namespace De.Scenes
 				return;
 			}
 			IEnumerable<int> indices = Enumerable.Range(0, this.Selectables.Count);
-			int[] array = (from x in indices
+			int[] otherIndices = (from x in indices
 			where x != index
 			select x).ToArray<int>();
-			foreach (int otherIndex in array)
+			foreach (int otherIndex in otherIndices)
 			{
 				this.Selectables[otherIndex].Deselect();
 			}
