@@ -132,7 +132,7 @@ namespace De.Scenes
 			for (int i = 0; i < 3; i++)
 			{
 				var view = _view.ListInventoryItemView[i];
-				var icon = view.Icon.gameObject.GetOrAddComponent<ToolTip>();
+				var toolTip = view.Icon.gameObject.GetOrAddComponent<ToolTip>();
 				// An empty slot hides the stack counter's parent and leaves the icon unchanged;
 				// only the tooltip text is reset.
 				if (itemSlot[i].Count == 0)
@@ -140,7 +140,7 @@ namespace De.Scenes
 					view.ItemStack.transform.parent.gameObject.SetActive(false);
 
 					// set tooltip text 
-					icon.showText = "Null";
+					toolTip.showText = "Null";
 					
 				}
 				else
@@ -153,7 +153,7 @@ namespace De.Scenes
 						view.ItemStack.transform.parent.gameObject.SetActive(true);
 
 						// set tooltip text 
-						icon.showText = $"{itemData[i].Name}\n{itemData[i].Title}";
+						toolTip.showText = $"{itemData[i].Name}\n{itemData[i].Title}";
 						view.ItemStack.SetActive(true);
 						view.ItemStack.GetComponentInChildren<TextMeshProUGUI>().text = item.Value.ToString();
 						UpdateItemIcon(_view.ListInventoryItemView[i].Icon, itemData[i].Icon);
