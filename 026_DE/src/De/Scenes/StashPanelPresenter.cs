@@ -198,9 +198,9 @@ public partial class StashPanelPresenter : BasePanelPresenter
             value => _model.EmptyPanelModel.OnEmptyFocused(ENavDir.INSIDE));
     }
 
-    private void FocusPanel(EFocusPanel data, ENavDir dir)
+    private void FocusPanel(EFocusPanel panel, ENavDir dir)
     {
-        switch (data)
+        switch (panel)
         {
             case EFocusPanel.Filter:
                 // The handler is attached before focus moves, so leaving through the bottom of the
@@ -225,10 +225,10 @@ public partial class StashPanelPresenter : BasePanelPresenter
 
         // Only Filter, Scroller and Empty are recorded; None or any other value returns early and
         // leaves FocusedPanel unchanged.
-        FocusedPanel = data;
+        FocusedPanel = panel;
     }
 
-    private void OnFilterPanelOutOfBottom(Unit obj)
+    private void OnFilterPanelOutOfBottom(Unit _)
     {
         FocusPanel(EFocusPanel.Scroller, ENavDir.OUTSIDE_TB);
         _model.FilterPanelModel.OutOfBottomEvent -= OnFilterPanelOutOfBottom;
