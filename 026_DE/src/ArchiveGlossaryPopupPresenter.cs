@@ -95,19 +95,19 @@ public class ArchiveGlossaryPopupPresenter : GamePopupPresenter
             // line breaks and tooltips are stripped, so entries whose description is only
             // whitespace markup are dropped.
             var targetKey    = $"Glossary_{tableDatas[i]._keyword}_Desc";
-            var targetName   = MultilingualismUtil.GetString(targetKey);
-            if (targetName == null)
+            var targetDesc   = MultilingualismUtil.GetString(targetKey);
+            if (targetDesc == null)
                 continue;
             // Tabs are kept when Chinese text is needed, matching the display path in
             // ShowGlossary.
             if (MultilingualismUtil.IsNeedChinese() == false)
-                targetName   = targetName.RemoveTab();
+                targetDesc   = targetDesc.RemoveTab();
             // Line breaks are stripped only for this emptiness check; ShowGlossary keeps them when
             // it displays the text.
-            targetName = targetName.RemoveLineBreak();
-            targetName = targetName.RemoveTooltips();
+            targetDesc = targetDesc.RemoveLineBreak();
+            targetDesc = targetDesc.RemoveTooltips();
 
-            if (string.IsNullOrEmpty(targetName) == false)
+            if (string.IsNullOrEmpty(targetDesc) == false)
             {
                 visibleDatas.Add(tableDatas[i]);
             }
@@ -197,15 +197,15 @@ public class ArchiveGlossaryPopupPresenter : GamePopupPresenter
     public void ShowGlossary(TGlossary data)
     {
         // 타이틀 변경
-        var targetKey1       = $"Glossary_{data._keyword}_Title";
+        var titleKey         = $"Glossary_{data._keyword}_Title";
         // Unlike the listing filter, the title is not null-checked, so a missing title key writes
         // whatever GetString returns.
-        var targetTitle      = MultilingualismUtil.GetString(targetKey1);
+        var targetTitle      = MultilingualismUtil.GetString(titleKey);
         _view._xTitleText.text = targetTitle;
 
         // 설명 변경
-        var targetKey2       = $"Glossary_{data._keyword}_Desc";
-        var targetText       = MultilingualismUtil.GetString(targetKey2);
+        var descKey          = $"Glossary_{data._keyword}_Desc";
+        var targetText       = MultilingualismUtil.GetString(descKey);
         // This applies the same tab rule as the filter, so the shown description matches the one
         // that passed it.
         if (MultilingualismUtil.IsNeedChinese() == false)
