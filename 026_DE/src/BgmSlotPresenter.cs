@@ -5,7 +5,7 @@ using De.Scenes;
 
 public partial class BgmSlotPresenter : BaseSlotPresenter<BgmSlotModel>
 {
-    public override BgmSlotModel SlotModel => (BgmSlotModel)_model;
+    public override BgmSlotModel SlotModel => _model;
 
     BgmSlotModel _model;
     BgmSlotView _view;
