@@ -64,9 +64,9 @@ public partial class RoomCodeDisplayPopupPresenter : GamePopupPresenter
     
     private void InitGamePadNav()
     {
-        var exitButton = _view._copyRoomCodeButton;
+        var copyButton = _view._copyRoomCodeButton;
         // Gamepad focus starts on the copy button, so confirm copies the code right away.
-        _view.ViewNavigation.Select(exitButton);
+        _view.ViewNavigation.Select(copyButton);
     }
 
     protected override void OnInputEnabled()
