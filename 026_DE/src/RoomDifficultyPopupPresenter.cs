@@ -92,7 +92,7 @@ public class RoomDifficultyPopupPresenter : GamePopupPresenter
         inputAction.canceled += OnBackCanceled;
     }
 
-    private void OnBackCanceled(InputAction.CallbackContext a)
+    private void OnBackCanceled(InputAction.CallbackContext context)
     {
         OnConfirmButtonClick();
     }
