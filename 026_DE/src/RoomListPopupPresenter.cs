@@ -175,10 +175,10 @@ public class RoomListPopupPresenter : GamePopupPresenter
         }
         await _appManager.CloseLoadingFakeAsync();
         // All three animators get the same trigger so both panels and the popup close together.
-        Animator[] array = new Animator[3] { _view.TopPanel.Animator, _view.BottomPanel.Animator, _view._animatorForceClose };
-        for (int i = 0; i < array.Length; i++)
+        Animator[] animators = new Animator[3] { _view.TopPanel.Animator, _view.BottomPanel.Animator, _view._animatorForceClose };
+        for (int i = 0; i < animators.Length; i++)
         {
-            array[i].SetTrigger("forceClose");
+            animators[i].SetTrigger("forceClose");
         }
         // Notifier listening stops before entering the lobby so the scroller no longer receives
         // room updates.
