@@ -107,10 +107,10 @@ public partial class SafeInventoryPanelPresenter : BasePanelPresenter
       this._view.ItemBagGO.ResetIconUI(this._view.ItemBagGO.lstItems.Take(this.SafeSlotCounts).ToList(), this._safeSlotModels.OfType<SafeInventoryItemForPublic>().Take(this.SafeSlotCounts).Cast<ItemLoader>().ToList());
       this._view.ItemBagGO.SetFilterMethod(this.CheckFilter);
       // Shows 3 slots per list row by default, or 2 when talent 519 is active.
-      int num = 3;
+      int showListCount = 3;
       if (this.Player.CheckTalentState(519))
-        num = 2;
-      this._view.ItemBagGO.SetShowListCount(num);
+        showListCount = 2;
+      this._view.ItemBagGO.SetShowListCount(showListCount);
       foreach (SafeInventoryItemForPublic safeSlotModel in this._safeSlotModels.OfType<SafeInventoryItemForPublic>())
       {
         safeSlotModel.OnCursorEnter += new Action<InventoryGoodsSlotModel>(this.OnSafeSlotEnter);
@@ -131,14 +131,14 @@ public partial class SafeInventoryPanelPresenter : BasePanelPresenter
     private void OnSafeInventoryChanged(IList<GoodsSlotChangeData> changeDatas)
     {
       // The packet can carry changes for every pack type; only Safe entries belong to this panel.
-      List<GoodsSlotChangeData> list = changeDatas.Where(_ => _.PackType == InventoryPackType.Safe).ToList();
-      foreach (GoodsSlotChangeData goodsSlotChangeData in list)
+      List<GoodsSlotChangeData> safeChanges = changeDatas.Where(_ => _.PackType == InventoryPackType.Safe).ToList();
+      foreach (GoodsSlotChangeData goodsSlotChangeData in safeChanges)
       {
-        List<InventoryGoodsSlotModel> source1 = this._safeSlotModels.Where(_ => _.InventoryIndex == goodsSlotChangeData.Index).ToList();
+        List<InventoryGoodsSlotModel> slotsAtIndex = this._safeSlotModels.Where(_ => _.InventoryIndex == goodsSlotChangeData.Index).ToList();
         Func<InventoryGoodsSlotModel, bool> predicate = _ => _.GoodsId == goodsSlotChangeData.GoodsData.Id;
         // Prefer the model at this index holding the same goods id; otherwise fall back to the
         // first model at that index. No match leaves the change ignored.
-        InventoryGoodsSlotModel inventoryGoodsSlotModel = source1.FirstOrDefault(predicate) ?? source1.FirstOrDefault();
+        InventoryGoodsSlotModel inventoryGoodsSlotModel = slotsAtIndex.FirstOrDefault(predicate) ?? slotsAtIndex.FirstOrDefault();
         if (inventoryGoodsSlotModel != null)
           inventoryGoodsSlotModel.OnInventoryGoodsSlotChanged(goodsSlotChangeData);
       }
