@@ -97,20 +97,18 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 		this.OnStashChanged();
 		this._gameManager.UserData.talentCoin.Subscribe(delegate(Unit _)
 		{
-			foreach (int num in this.StashSlots.Keys)
+			foreach (int slotIndex in this.StashSlots.Keys)
 			{
 				// _slotModels is indexed by stash key, so this assumes the keys are 0..n-1 in the
 				// same order InitSlots enumerated them.
-				InventoryGoodsSlotModel inventoryGoodsSlotModel = this._slotModels[num];
-				inventoryGoodsSlotModel.SetInvestable(this.MyPlayer.CanInvestStash(num));
+				this._slotModels[slotIndex].SetInvestable(this.MyPlayer.CanInvestStash(slotIndex));
 			}
 		}).AddTo(this._disposable);
 		this._model.slotOpenStateSubject.Subscribe(delegate(Talent _)
 		{
-			foreach (int num in this.StashSlots.Keys)
+			foreach (int slotIndex in this.StashSlots.Keys)
 			{
-				InventoryGoodsSlotModel inventoryGoodsSlotModel = this._slotModels[num];
-				inventoryGoodsSlotModel.SetLocked(!this.MyPlayer.IsUnlockedStash(num));
+				this._slotModels[slotIndex].SetLocked(!this.MyPlayer.IsUnlockedStash(slotIndex));
 			}
 		}).AddTo(this._disposable);
 		// When the stash becomes empty, all highlights are cleared and the locked states are
@@ -121,9 +119,9 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 			{
 				inventoryGoodsSlotModel.SetHighlighted(false);
 			}
-			foreach (int num in this.StashSlots.Keys)
+			foreach (int slotIndex in this.StashSlots.Keys)
 			{
-				this._slotModels[num].SetLocked(!this.MyPlayer.IsUnlockedStash(num));
+				this._slotModels[slotIndex].SetLocked(!this.MyPlayer.IsUnlockedStash(slotIndex));
 			}
 		}).AddTo(this._disposable);
 		this._model.isEmpty.Where((bool isEmpty) => !isEmpty).Subscribe(delegate(bool _)
@@ -136,11 +134,11 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 	private void InitSlots()
 	{
 		this._slotModels = new List<InventoryGoodsSlotModel>();
-		foreach (int num in this.StashSlots.Keys)
+		foreach (int slotIndex in this.StashSlots.Keys)
 		{
 			// One model is created per stash key at injection. Slots added to the stash later get
 			// no model until InitSlots runs again.
-			InventoryGoodsSlotModel inventoryGoodsSlotModel = new InventoryGoodsSlotModel(num, this.StashSlots[num], 3);
+			InventoryGoodsSlotModel inventoryGoodsSlotModel = new InventoryGoodsSlotModel(slotIndex, this.StashSlots[slotIndex], 3);
 			inventoryGoodsSlotModel.OnSlotEnterEvent += new Action<InventoryGoodsSlotModel>(this.OnSlotEnter);
 			inventoryGoodsSlotModel.OnSlotExitEvent += new Action<InventoryGoodsSlotModel>(this.OnSlotExit);
 			this._slotModels.Add(inventoryGoodsSlotModel);
