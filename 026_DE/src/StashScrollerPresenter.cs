@@ -155,24 +155,24 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 		InventoryGoodsSlotModel[] slots = (from _ in this._slotModels
 		where this.CheckFilter(this.StashSlots[_.Index])
 		select _).ToArray<InventoryGoodsSlotModel>();
-		InventoryGoodsSlotModel inventoryGoodsSlotModel = null;
-		foreach (InventoryGoodsSlotModel inventoryGoodsSlotModel2 in slots)
+		InventoryGoodsSlotModel defaultSelection = null;
+		foreach (InventoryGoodsSlotModel slotModel in slots)
 		{
-			inventoryGoodsSlotModel2.SetLocked(!this.MyPlayer.IsUnlockedStash(inventoryGoodsSlotModel2.Index));
-			inventoryGoodsSlotModel2.SetInvestable(this.MyPlayer.CanInvestStash(inventoryGoodsSlotModel2.Index));
+			slotModel.SetLocked(!this.MyPlayer.IsUnlockedStash(slotModel.Index));
+			slotModel.SetInvestable(this.MyPlayer.CanInvestStash(slotModel.Index));
 			// The default selection is the first unlocked slot with the highest Quality. A locked
 			// slot is picked only while nothing unlocked has been seen, and on equal Quality the
 			// earlier slot is kept.
-			if (inventoryGoodsSlotModel == null || (!inventoryGoodsSlotModel2.IsLocked && (inventoryGoodsSlotModel.IsLocked || inventoryGoodsSlotModel2.Quality > inventoryGoodsSlotModel.Quality)))
+			if (defaultSelection == null || (!slotModel.IsLocked && (defaultSelection.IsLocked || slotModel.Quality > defaultSelection.Quality)))
 			{
-				inventoryGoodsSlotModel = inventoryGoodsSlotModel2;
+				defaultSelection = slotModel;
 			}
 		}
-		if (inventoryGoodsSlotModel != null)
+		if (defaultSelection != null)
 		{
 			// No slot is marked selected while the model is in modal state. When the filter leaves
 			// no slots, nothing is selected.
-			inventoryGoodsSlotModel.SetSelected(!this._model.isInModalState);
+			defaultSelection.SetSelected(!this._model.isInModalState);
 		}
 		return slots;
 	}
