@@ -204,11 +204,11 @@ public partial class StashScrollerPresenter : GridScrollerPresenter<InventoryGoo
 				// Otherwise the artifact's own equip availability decides, and the subtype check
 				// below is not reached.
 				EArtifactCategory artifactCategory = ((MainArtifactNodeData)StaticDataManager.Table.Artifact.Find(goodsSlot.cellItem.id)).category;
-				foreach (EVisibleSubType type2 in StaticDataManager.Table.Player.FindCategory<EVisibleSubType>(base.gameObject.name))
+				foreach (EVisibleSubType type in StaticDataManager.Table.Player.FindCategory<EVisibleSubType>(base.gameObject.name))
 				{
-					if (StaticDataManager.Table.Player.Find<EStashSubCDT>(type2).visibleSubTypes.Contains(EGoodsType.ARTIFACT))
+					if (StaticDataManager.Table.Player.Find<EStashSubCDT>(type).visibleSubTypes.Contains(EGoodsType.ARTIFACT))
 					{
-						if (StaticDataManager.Table.Player.Find<EStashSubCDT>(type2).artifactCategory == artifactCategory)
+						if (StaticDataManager.Table.Player.Find<EStashSubCDT>(type).artifactCategory == artifactCategory)
 						{
 							return true;
 						}
