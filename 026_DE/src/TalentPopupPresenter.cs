@@ -143,10 +143,10 @@ public class TalentPopupPresenter : GamePopupPresenter
     {
         // The indexer throws if the id was never built into _talentSlotModels, so only buttons
         // created in BuildTalentSlots may raise this.
-        TalentSlotModel talentData = _talentSlotModels[talentId];
+        TalentSlotModel slotModel = _talentSlotModels[talentId];
 
-        UpdateSelectedObject(talentData);
-        ScrollToSelectable(talentData.View.Button);
+        UpdateSelectedObject(slotModel);
+        ScrollToSelectable(slotModel.View.Button);
     }
 
     void ScrollToSelectable(Button button)
