@@ -54,7 +54,7 @@ public partial class TextSlotScrollerPresenter : VerticalScrollerPresenter<TextS
     {
         var cellView = scroller.GetCellView(_cellViewPrefab);
         cellView.name = "DayCell " + (dataIndex * GetColumnCount() + cellIndex);
-        var dayCellView = cellView.GetComponent<TextSlotCellView>();
+        var slotCellView = cellView.GetComponent<TextSlotCellView>();
 
         var cellDatas = ScrollerModel._cellDatas;
 
@@ -63,13 +63,13 @@ public partial class TextSlotScrollerPresenter : VerticalScrollerPresenter<TextS
         {
             // With one column the flat index dataIndex * 1 + cellIndex equals dataIndex, so row 3
             // reads cell data 3.
-            dayCellView.SetData(cellDatas[dataIndex * GetColumnCount() + cellIndex]);
+            slotCellView.SetData(cellDatas[dataIndex * GetColumnCount() + cellIndex]);
         }
         else
         {
             // Rows past the end of the cell data are still handed out but cleared with null rather
             // than indexed out of range.
-            dayCellView.SetData(null);
+            slotCellView.SetData(null);
         }
 
         return cellView;
