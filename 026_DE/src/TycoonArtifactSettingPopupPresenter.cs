@@ -67,8 +67,7 @@ public class TycoonArtifactSettingPopupPresenter : GamePopupPresenter
 		if ( ShouldAutoSwitchToStash() )
 		{
 			_itemPanelType = EItemPanelType.Stash;
-			// 1 matches EItemPanelType.Stash.
-			_view.TogglePanelType(1);
+			_view.TogglePanelType((int)EItemPanelType.Stash);
 			InitStashPanel();
 		}
 	}
