@@ -223,15 +223,15 @@ public class WeaponRepairPopupPresenter : GamePopupPresenter
     private void UpdateRepairAllUi()
     {
         var totalCost = 0;
-        var calced = _inventoryPanelModel.InventoryGoodsList
+        var repairableGoods = _inventoryPanelModel.InventoryGoodsList
             .Where(x => x.IsDurabilityCanRepair.Value).ToList();
 
-        for (var i = 0; i < calced.Count; i++)
+        for (var i = 0; i < repairableGoods.Count; i++)
         {
             // The total is the sum of per-item costs for items flagged repairable. It can be
             // positive even when the broken-slot list is empty, because the two use different
             // criteria.
-            totalCost += calced[i].GetRepairCost();
+            totalCost += repairableGoods[i].GetRepairCost();
         }
 
         _totalRepairCost = totalCost;
@@ -404,7 +404,7 @@ public class WeaponRepairPopupPresenter : GamePopupPresenter
         var result = await resPopup.GetResultAsync<object>();
         // Only a ResRepairGoods result proceeds. A cancelled or any other result returns before
         // any request is sent.
-        if (result is not ResRepairGoods resRepairAllGoods)
+        if (result is not ResRepairGoods resRepairGoods)
             return;
 
         // 서버에 수리 요청
