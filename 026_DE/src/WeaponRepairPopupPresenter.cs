@@ -332,7 +332,7 @@ public class WeaponRepairPopupPresenter : GamePopupPresenter
         }
 
         // 서버에 배열 재전달
-        var result2 =
+        var repairAllResponse =
             await _gameManager.RequestMessageAsync<ResRepairAllGoods>(
                 new ReqRepairAllGoods
                 {
