@@ -45,8 +45,7 @@ public partial class PlayerSlotPresenter : BaseSlotPresenter<PlayerSlotModel>
         Playerdata player;
         // The slot index is the dictionary key. A missing key means nobody holds this position, so
         // the empty-slot label is shown.
-        bool isExist = _playerManager._playerDictionary.TryGetValue(_model.PlayerSlotIndex, out player);
-        if (isExist)
+        if (_playerManager._playerDictionary.TryGetValue(_model.PlayerSlotIndex, out player))
         {
             _view.NicknameText.text = player.Nickname;
         }
