@@ -66,9 +66,7 @@ public partial class NoteSystemPopupPresenter : GamePopupPresenter
             return null;
         
         var window = this._view.OriginalPanelTr.GetChild(0).gameObject;
-        var presenter = window.AddComponent(Il2CppType.From(typeof(NoteSystemPanelPresenter))).Cast<NoteSystemPanelPresenter>();
-
-        return presenter;
+        return window.AddComponent(Il2CppType.From(typeof(NoteSystemPanelPresenter))).Cast<NoteSystemPanelPresenter>();
     }
     
     protected override void OnInputEnabled()
