@@ -114,7 +114,7 @@ public class ParadoxPurifyPopupPresenter : GamePopupPresenter
 			var popup = await this._popupManager.OpenPopupAsync<ParadoxConfirmPopupPresenter>();
 			popup.BuyFinalSpell(paradoxData);
 
-			var confirmResult  = await popup.View.WaitForCloseAsync();
+			await popup.View.WaitForCloseAsync();
 			return false;
 		}
 		else
