@@ -86,8 +86,7 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
     {
         // Range with int arguments excludes the upper bound, so any index from 0 to Length-1 can
         // be picked; an empty array makes the index out of range.
-        var targetText = texts[UnityEngine.Random.Range(0, texts.Length)];
-        return targetText;
+        return texts[UnityEngine.Random.Range(0, texts.Length)];
     }
 
     /// <summary>
@@ -100,8 +99,7 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
         // The integer Range excludes the upper bound, so iSE is 1, 2 or 3, giving voice_01 to
         // voice_03.
         var iSE = UnityEngine.Random.Range(1, 4);
-        var targetText = "voice_0" + iSE.ToString();
-        return targetText;
+        return "voice_0" + iSE.ToString();
     }
 
     /// <summary>
