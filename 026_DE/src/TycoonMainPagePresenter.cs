@@ -342,8 +342,8 @@ public partial class TycoonMainPagePresenter : BasePanelPresenter
         
         // The offset moves the cursor target 200 right and 500 up from the centre of the play
         // button's collider.
-        var v3 = new Vector3(_buttonChange._collider.bounds.center.x+offsetX, _buttonChange._collider.bounds.center.y+offsetY, 0);
-        MouseCursorMover.Instance.MouseCursorMove(v3);
+        var cursorTarget = new Vector3(_buttonChange._collider.bounds.center.x+offsetX, _buttonChange._collider.bounds.center.y+offsetY, 0);
+        MouseCursorMover.Instance.MouseCursorMove(cursorTarget);
     }
 
     /// <summary>
