@@ -127,11 +127,7 @@ public partial class StartScene : BaseScenePresenter
             return;
         }
 
-        YieldAwaitable delay;
-
-        delay = UniTask.Yield();
-
-        await delay;
+        await UniTask.Yield();
 
         await this.InputUserNameAsync();
 
@@ -168,11 +164,7 @@ public partial class StartScene : BaseScenePresenter
     async UniTask OnSettingsButtonClickAsync()
     {
         this.btnSetting.onClick.RemoveAllListeners();
-        YieldAwaitable delay;
-
-        delay = UniTask.Yield();
-
-        await delay;
+        await UniTask.Yield();
     }
 
     async void OnQuitButtonClick()
