@@ -234,9 +234,7 @@ namespace Scenes
 
 		private void ShowConsumeGauge(long throwItemCounts)
 		{
-            var remainingCount = throwItemCounts;
-
-            _showConsumeGauge(remainingCount);
+            _showConsumeGauge(throwItemCounts);
 
             // This returns immediately for a zero count. It also stops without scheduling when the
             // current item has no ItemUseSpeedAmplifierEffect amplifier, so the gauge only
