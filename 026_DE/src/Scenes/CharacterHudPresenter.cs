@@ -211,18 +211,18 @@ namespace Scenes
 				// The bonus is the largest speed amplifier on the item, taken as a whole percent.
 				// For example, an effectValue of 1.5 gives 150, and 0.25 gives 25 because the
 				// fraction is truncated.
-				var floatValue = data.Where(b => b.Value.Any(c =>
+				var speedBonus = data.Where(b => b.Value.Any(c =>
 					 GameCommon.RuntimeData.gameCommon.AllBuffData.GetEffectDataByType<ItemUseSpeedAmplifierEffect>(c.effectType) != null))
 					.Select(a => a.Value?.Where(b => GameCommon.RuntimeData.gameCommon.AllBuffData
 							.GetEffectDataByType<ItemUseSpeedAmplifierEffect>(b.effectType) != null)
 						.Select(c => (int)(c.effectValue * 100)).Max()).Max();
 
 
-				usedItemEffect.CommandPlaySpeed(UnitManager.localBaseUnit._currentUseableItemKey, DataUtil.GetString("feed_back_effect_atc"), floatValue / 100f);
+				usedItemEffect.CommandPlaySpeed(UnitManager.localBaseUnit._currentUseableItemKey, DataUtil.GetString("feed_back_effect_atc"), speedBonus / 100f);
 				// The thrown count is scaled by the bonus percent. Once the stopwatch has passed
 				// preloadTimeCount, it is divided back by 100 with integer truncation. For
 				// example, 2 throws at 150 gives 300, and then 3.
-				throwItemCount *= floatValue;
+				throwItemCount *= speedBonus;
 				if (VariableTable.myStopWatch.Elapsed.TotalMilliseconds >= PreloadAction.preloadTimeCount)
 					throwItemCount /= 100;
 
@@ -258,7 +258,7 @@ namespace Scenes
                 if (itemSpeed == null || itemSpeed == false)
                     return true;
                         
-                var floatValue = data.Where(a => a.Value.Any(b =>
+                var speedBonus = data.Where(a => a.Value.Any(b =>
                         GameCommon.RuntimeData.gameCommon.AllBuffData
                             .GetEffectDataByType<ItemUseSpeedAmplifierEffect>(b.effectType) != null))
                     .Select(a => a.Value?.Where(b => GameCommon.RuntimeData.gameCommon.AllBuffData
@@ -269,11 +269,11 @@ namespace Scenes
                 // delay shrinks as the bonus grows. With a bonus of 150 the delay is about 0.167
                 // seconds, and with 100 it is 0.25 seconds. Steps are chained recursively, one per
                 // remaining count.
-                DOVirtual.DelayedCall(0.25f / floatValue * 100, () =>
+                DOVirtual.DelayedCall(0.25f / speedBonus * 100, () =>
                 {
-                    floatValue /= 100;
+                    speedBonus /= 100;
                     if (VariableTable.myStopWatch.Elapsed.TotalMilliseconds >= PreloadAction.preloadTimeCount)
-                        floatValue *= 100;
+                        speedBonus *= 100;
 
                     if (ItemButtons == null)
                         return;
@@ -281,7 +281,7 @@ namespace Scenes
                     try
                     {
                         if (showSplitCounts > 0)
-                            ItemButtons[itemSkillId].OnClickButton(floatValue);
+                            ItemButtons[itemSkillId].OnClickButton(speedBonus);
 
                         // The recursive call returns false while a further step is scheduled and
                         // true once the count reaches zero or no speed bonus applies. That keeps
