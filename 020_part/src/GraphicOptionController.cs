@@ -108,13 +108,13 @@ public partial class GraphicOptionController : MonoBehaviour
 		}
 		// Any level above Off enables the shadows. Low also turns on downsampling, and High leaves
 		// it off.
-		bool flag = this._screenSpaceShadowOption > EGraphicOption.Off;
+		bool isEnabled = this._screenSpaceShadowOption > EGraphicOption.Off;
 		// SetActive is called only when the state actually changes.
-		if (screenSpaceShadowRendererFeature.isActive != flag)
+		if (screenSpaceShadowRendererFeature.isActive != isEnabled)
 		{
-			screenSpaceShadowRendererFeature.SetActive(flag);
+			screenSpaceShadowRendererFeature.SetActive(isEnabled);
 		}
-		if (flag)
+		if (isEnabled)
 		{
 			screenSpaceShadowRendererFeature.settings.Downsample = this._screenSpaceShadowOption == EGraphicOption.Low;
 		}
@@ -128,9 +128,8 @@ public partial class GraphicOptionController : MonoBehaviour
 			return false;
 		case EGraphicOption.High:
 		{
-			bool flag;
 			// With no model assigned, High always counts as valid.
-			return this._graphicOptionModel == null || (flag = this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(false)) || this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(true);
+			return this._graphicOptionModel == null || this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(false) || this._graphicOptionModel.PlaneReflectionOption.IsTargetSceneActive(true);
 		}
 		default:
 			// Only Off and High are handled, so any other option value, such as Low, throws here.
@@ -186,8 +185,8 @@ public partial class GraphicOptionController : MonoBehaviour
 	{
 		// The degree is mapped with the exponent bounds from the constants below, and the result
 		// is written as a shader global rather than per material.
-		float num = ExtMath.AngleToGamma(this._gammaDegree, GraphicOptionController._gammaExponentMin, GraphicOptionController._gammaExponentMax);
-		Shader.SetGlobalFloat(this._globalGammaProperty, num);
+		float gamma = ExtMath.AngleToGamma(this._gammaDegree, GraphicOptionController._gammaExponentMin, GraphicOptionController._gammaExponentMax);
+		Shader.SetGlobalFloat(this._globalGammaProperty, gamma);
 	}
 
 	private bool IsDynamicVignetteValid()
@@ -249,13 +248,13 @@ public partial class GraphicOptionController : MonoBehaviour
 		{
 			return;
 		}
-		bool flag = this._campaignTiltActive;
+		bool isActive = this._campaignTiltActive;
 		// The global gate is written on every call, even when the feature's active state is
 		// unchanged, so shaders follow the flag.
-		GraphicOptionController.SetGateGlobal(GraphicOptionController._gateCampaignTilt, flag);
-		if (campaignTiltRendererFeature.isActive != flag)
+		GraphicOptionController.SetGateGlobal(GraphicOptionController._gateCampaignTilt, isActive);
+		if (campaignTiltRendererFeature.isActive != isActive)
 		{
-			campaignTiltRendererFeature.SetActive(flag);
+			campaignTiltRendererFeature.SetActive(isActive);
 		}
 	}
 
