@@ -92,11 +92,11 @@ public partial class PrefabPalette : ScriptableObject
 				return variations[index % variations.Count];
 			}
 			// Only non-null entries are eligible for random selection.
-			var r = variations.FindAll(v => v != null);
+			var nonNullVariations = variations.FindAll(v => v != null);
 			// Integer Random.Range excludes its upper bound, and the roll is then wrapped over the
 			// non-null count. For example, randomIndex 5 with 2 non-null entries rolls 0 to 4,
 			// then applies % 2.
-			return r[UnityEngine.Random.Range(0, randomIndex) % r.Count];
+			return nonNullVariations[UnityEngine.Random.Range(0, randomIndex) % nonNullVariations.Count];
 		}
 
 		/// <summary>
