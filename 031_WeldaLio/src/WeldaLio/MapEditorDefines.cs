@@ -202,8 +202,6 @@ namespace WeldaLio
                 };
             }
 
-            int result = -1;
-
             for (int i = 0; i < DefaultLevelInfos.Count; i++)
             {
                 if (levelName == DefaultLevelInfos[i].Name)
@@ -212,7 +210,7 @@ namespace WeldaLio
                 }
             }
 
-            return result;
+            return -1;
         }
 
         /// <summary>
