@@ -366,9 +366,9 @@ public partial class AnalyticsController : MonoBase
         // System 계열 (BCL) 스킵 — 라이브러리가 아닌 진짜 앱 프레임 획득
         foreach (var line in stackTrace.Split('\n'))
         {
-            var f = ExtractFrame(line);
-            if (f != null && !f.StartsWith("System."))
-                return f;
+            var frame = ExtractFrame(line);
+            if (frame != null && !frame.StartsWith("System."))
+                return frame;
         }
         return "";
     }
