@@ -100,17 +100,17 @@ namespace Unity.Netcode.Components
             // round-trips bit for bit.
             if (AxisToSynchronize.x)
             {
-                var val = (ushort)Axis.x.value;
+                var val = Axis.x.value;
                 writer.WriteValue(val);
             }
             if (AxisToSynchronize.y)
             {
-                var val = (ushort)Axis.y.value;
+                var val = Axis.y.value;
                 writer.WriteValue(val);
             }
             if (AxisToSynchronize.z)
             {
-                var val = (ushort)Axis.z.value;
+                var val = Axis.z.value;
                 writer.WriteValue(val);
             }
         }
@@ -125,17 +125,17 @@ namespace Unity.Netcode.Components
             if (AxisToSynchronize.x)
             {
                 reader.ReadValue(out ushort val);
-                Axis.x.value = (ushort)val;
+                Axis.x.value = val;
             }
             if (AxisToSynchronize.y)
             {
                 reader.ReadValue(out ushort val);
-                Axis.y.value = (ushort)val;
+                Axis.y.value = val;
             }
             if (AxisToSynchronize.z)
             {
                 reader.ReadValue(out ushort val);
-                Axis.z.value = (ushort)val;
+                Axis.z.value = val;
             }
         }
 
@@ -287,11 +287,11 @@ namespace Unity.Netcode.Components
             // only need to write out the first 3, the last will be W which is always needed for a Quaternion
             for (var i = 0; i < Length - 1; i++)
             {
-                var val = (ushort)Axis[i].value;
+                var val = Axis[i].value;
                 writer.WriteValue(val);
             }
             // W goes last on the wire, so the reader must read it fourth.
-            writer.WriteValue((ushort)Axis[Length - 1].value);
+            writer.WriteValue(Axis[Length - 1].value);
         }
 
         /// <summary>
