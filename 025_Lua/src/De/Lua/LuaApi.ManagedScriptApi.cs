@@ -39,7 +39,7 @@ public partial class LuaApi
     {
         var gameSceneManager = De.GameSceneManager.Instance;
         // Counts slots whose CheckState is false, among the filtered slots only.
-        return gameSceneManager._inventory.filteredInventorySlots.FindAll(i => !i.CheckState()).Count;
+        return gameSceneManager._inventory.filteredInventorySlots.FindAll(slot => !slot.CheckState()).Count;
     }
     #endregion
 
