@@ -54,7 +54,7 @@ public class AssetContainer<T> : IAssetContainer
     [HideFromIl2Cpp]
     void IAssetContainer.Release(string label, Il2CppSystem.Collections.Generic.IList<IResourceLocation> locations)
     {
-        if (_handles.TryGetValue(label, out var val))
+        if (_handles.TryGetValue(label, out var handle))
         {
             _handles.Remove(label);
             // Keys are removed for every given location, including filtered ones that were never
@@ -63,7 +63,7 @@ public class AssetContainer<T> : IAssetContainer
             {
                 _objects.Remove(loc.PrimaryKey);
             }
-            Addressables.Release(val);
+            Addressables.Release(handle);
         }
         else
         {
@@ -116,7 +116,7 @@ public class AssetContainer<T> : IAssetContainer
             var shortId = id.Substring(0, id.LastIndexOf('/'));
             // For example, "ui/cat_atlas/cat.png" gives "ui/cat_atlas", which ends with
             // "cat_atlas", so that texture is skipped.
-            if (atlasKeys.Any(a => shortId.EndsWith(a)))
+            if (atlasKeys.Any(atlasKey => shortId.EndsWith(atlasKey)))
                 return false;
             return true; // still load
         }).ToArray();
