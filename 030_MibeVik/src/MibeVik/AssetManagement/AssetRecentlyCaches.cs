@@ -52,8 +52,8 @@ namespace MibeVik.AssetManagement
         public IRecentlyCache GetRecentlyCache<T>(string category) where T : class
         {
             // Null when no cache is registered for this type and category pair.
-            _caches.TryGetValue(typeof(T), category, out var recent_tmp);
-            return recent_tmp;
+            _caches.TryGetValue(typeof(T), category, out var recent);
+            return recent;
         }
 
         /// <summary>
