@@ -27,7 +27,7 @@ namespace MibeVik.AssetManagement
         public async UniTask EnsureAssetAsync(string key)
         {
             // A key already cached returns at once and keeps its place in the eviction order.
-            if(_objects.TryGetValue(key, out var result))
+            if(_objects.TryGetValue(key, out _))
                 return;
             
             var handle = await AssetLoader.LoadAsync<T>(key).ToUniTask();
@@ -50,7 +50,7 @@ namespace MibeVik.AssetManagement
                     _recentlyKeys.RemoveFirst();
                     // The handle is released before the object is dropped. A key with no stored
                     // handle is only removed from _objects.
-                    if (_handles.TryGetValue(deleted, out var tmp))
+                    if (_handles.TryGetValue(deleted, out _))
                     {
                         AddressableLoader.Release(_handles[deleted]);
                         _handles.Remove(deleted);
@@ -63,7 +63,7 @@ namespace MibeVik.AssetManagement
 
         public void Release(string key)
         {
-            if (_handles.TryGetValue(key, out var value))
+            if (_handles.TryGetValue(key, out _))
             {
                 AddressableLoader.Release(_handles[key]);
                 _handles.Remove(key);
@@ -97,7 +97,7 @@ namespace MibeVik.AssetManagement
                 var deleted = _recentlyKeys.First;
                 _recentlyKeys.RemoveFirst();
 
-                if (_handles.TryGetValue(deleted.Value, out var tmp))
+                if (_handles.TryGetValue(deleted.Value, out _))
                 {
                     AddressableLoader.Release(_handles[deleted.Value]);
                     _handles.Remove(deleted.Value);
