@@ -23,17 +23,17 @@ namespace UnityEngine.Identifiers
 
         public static string GetInstallationId()
         {
-            ManagedSpanWrapper _unity_self = default;
+            ManagedSpanWrapper installationIdSpan = default;
             string returnValue;
             try
             {
-                GetInstallationId_Injected(out _unity_self);
+                GetInstallationId_Injected(out installationIdSpan);
             }
             finally
             {
                 // Conversion sits in finally so the native buffer is always released, even if the
                 // native call throws.
-                returnValue = OutStringMarshaller.GetStringAndDispose(_unity_self);
+                returnValue = OutStringMarshaller.GetStringAndDispose(installationIdSpan);
             }
 
             return returnValue;
