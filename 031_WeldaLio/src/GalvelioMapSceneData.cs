@@ -38,11 +38,11 @@ public class GalvelioMapSceneData : MonoBehaviour
 		// duplicates.
 		this.areaPositions.Clear();
 		this.waterBottomPositions.Clear();
-		this.levelDataList.Where(delegate(LevelInfo b)
+		this.levelDataList.Where(delegate(LevelInfo level)
 		{
 			// The filter passes a level if any BlockArea under it, searched including inactive
 			// ones, is active in the hierarchy.
-			BlockArea blockArea = b.levelSceneObject.GetComponentsInChildren<BlockArea>(true).FirstOrDefault((BlockArea a) => a.gameObject.activeInHierarchy);
+			BlockArea blockArea = level.levelSceneObject.GetComponentsInChildren<BlockArea>(true).FirstOrDefault((BlockArea area) => area.gameObject.activeInHierarchy);
 			return blockArea != null && blockArea.gameObject.activeInHierarchy;
 		}).ToList<LevelInfo>().ForEach(delegate(LevelInfo levelInfo)
 		{
@@ -75,8 +75,8 @@ public class GalvelioMapSceneData : MonoBehaviour
 		{
 			return;
 		}
-		GameObject gameObject = new GameObject();
-		gameObject.name = "Pivot";
-		this._mapEditorPivotMarker = gameObject.AddComponent<MapEditorPivotMarker>();
+		GameObject pivotObject = new GameObject();
+		pivotObject.name = "Pivot";
+		this._mapEditorPivotMarker = pivotObject.AddComponent<MapEditorPivotMarker>();
 	}
 }
