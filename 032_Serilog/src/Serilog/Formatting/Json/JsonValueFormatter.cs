@@ -321,9 +321,9 @@ public partial class JsonValueFormatter : LogEventPropertyValueVisitor<TextWrite
     {
         output.Write('\"');
 
-        foreach (var t in str)
+        foreach (var ch in str)
         {
-            switch (t)
+            switch (ch)
             {
                 case '"':
                     output.Write("\\\"");
@@ -366,7 +366,7 @@ public partial class JsonValueFormatter : LogEventPropertyValueVisitor<TextWrite
                     break;
 
                 default:
-                    int charCode = t;
+                    int charCode = ch;
                     if (charCode < 32 || charCode > 126)
                     {
                         output.Write("\\u");
@@ -374,7 +374,7 @@ public partial class JsonValueFormatter : LogEventPropertyValueVisitor<TextWrite
                     }
                     else
                     {
-                        output.Write(t);
+                        output.Write(ch);
                     }
 
                     break;
