@@ -23,7 +23,7 @@ namespace ProtoBuf.Internal.Serializers
 		{
 			// Narrowing keeps only the low byte, so out-of-range wire values wrap instead of
 			// failing; 200 reads as -56, and 4294967295 reads back as -1.
-			return (sbyte)(uint)state.ReadUInt32();
+			return (sbyte)state.ReadUInt32();
 		}
 
 		public void Write(ref ProtoWriter.State state, object value)
