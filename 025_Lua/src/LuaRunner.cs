@@ -30,11 +30,11 @@ public class LuaRunner : MonoBase {
         MapStruct mapStruct = mapManger.CurStruct;
         string globalScriptString = mapStruct.scriptData.globalScript;
         
-        string script1 = GlobalFunc.LoadLuaFileByName(globalScriptString);
+        string globalScriptText = GlobalFunc.LoadLuaFileByName(globalScriptString);
 
         // A Script is created only when the file text was returned. If two script names are equal,
         // they share one Script, and both files run in it in order.
-        if(script1!=null)
+        if(globalScriptText!=null)
             _luaScripts[globalScriptString] = new Script();
         // The LuaApi type is registered with MoonSharp before an instance is wrapped, so scripts
         // can call its members.
@@ -44,15 +44,15 @@ public class LuaRunner : MonoBase {
         _logger.Debug("{ClassName} {MethodName} {globalScript} ",nameof(LuaRunner),nameof(LoadLuaScript),globalScriptString);
         
         string spawnScriptString = mapStruct.scriptData.spawnScript;
-        string script2 = GlobalFunc.LoadLuaFileByName(spawnScriptString);
+        string spawnScriptText = GlobalFunc.LoadLuaFileByName(spawnScriptString);
         
-        if(script2!=null)
+        if(spawnScriptText!=null)
             _luaScripts[spawnScriptString] = new Script();
 
         string triggerScriptString = mapStruct.scriptData.triggerScript;
-        string script3 = GlobalFunc.LoadLuaFileByName(triggerScriptString);
+        string triggerScriptText = GlobalFunc.LoadLuaFileByName(triggerScriptString);
         
-        if(script3!=null)
+        if(triggerScriptText!=null)
             _luaScripts[triggerScriptString] = new Script();
 
         // All three script names must have loaded, or the indexer throws. The api global is set
@@ -63,9 +63,9 @@ public class LuaRunner : MonoBase {
 
         // Execution order is global, then spawn, then trigger, so later scripts can see globals
         // defined by earlier ones only when they share a Script.
-        if(script1!=null) _luaScripts[globalScriptString].DoString(script1);
-        if(script2!=null) _luaScripts[spawnScriptString].DoString(script2);
-        if(script3!=null) _luaScripts[triggerScriptString].DoString(script3);
+        if(globalScriptText!=null) _luaScripts[globalScriptString].DoString(globalScriptText);
+        if(spawnScriptText!=null) _luaScripts[spawnScriptString].DoString(spawnScriptText);
+        if(triggerScriptText!=null) _luaScripts[triggerScriptString].DoString(triggerScriptText);
         
         _logger.Debug("{ClassName} {MethodName} {spawnScript} ",nameof(LuaRunner),nameof(LoadLuaScript),spawnScriptString);
         _logger.Debug("{ClassName} {MethodName} {triggerScript} ",nameof(LuaRunner),nameof(LoadLuaScript),triggerScriptString);
@@ -82,9 +82,9 @@ public class LuaRunner : MonoBase {
         string globalScriptString = mapStruct.scriptData.globalScript;
         // DesCrypt is applied to each file through the loader callback before the text reaches
         // Lua.
-        string script1 = GlobalFunc.LoadLuaFileByName(globalScriptString,path=>DesCrypt(path));
+        string globalScriptText = GlobalFunc.LoadLuaFileByName(globalScriptString,path=>DesCrypt(path));
             
-        if(script1!=null)
+        if(globalScriptText!=null)
             _luaScripts[globalScriptString] = new Script();
 
         _dynLuaApi= UserData.Create(new LuaApi());
@@ -92,15 +92,15 @@ public class LuaRunner : MonoBase {
         _logger.Debug("{ClassName} {MethodName} {globalScript} ",nameof(LuaRunner),nameof(LoadEncryptLuaScript),globalScriptString);
         
         string spawnScriptString = mapStruct.scriptData.spawnScript;
-        string script2 = GlobalFunc.LoadLuaFileByName(spawnScriptString,path=>DesCrypt(path));
+        string spawnScriptText = GlobalFunc.LoadLuaFileByName(spawnScriptString,path=>DesCrypt(path));
         
-        if(script2!=null)
+        if(spawnScriptText!=null)
             _luaScripts[spawnScriptString] = new Script();
 
         string triggerScriptString = mapStruct.scriptData.triggerScript;
-        string script3 = GlobalFunc.LoadLuaFileByName(triggerScriptString,path=>DesCrypt(path));
+        string triggerScriptText = GlobalFunc.LoadLuaFileByName(triggerScriptString,path=>DesCrypt(path));
         
-        if(script3!=null)
+        if(triggerScriptText!=null)
             _luaScripts[triggerScriptString] = new Script();
 
         // All three scripts must have loaded, and api is assigned before execution, as in
@@ -109,9 +109,9 @@ public class LuaRunner : MonoBase {
         _luaScripts[spawnScriptString].Globals["api"] = _dynLuaApi;
         _luaScripts[triggerScriptString].Globals["api"] = _dynLuaApi;
 
-        if(script1!=null) _luaScripts[globalScriptString].DoString(script1);
-        if(script2!=null) _luaScripts[spawnScriptString].DoString(script2);
-        if(script3!=null) _luaScripts[triggerScriptString].DoString(script3);
+        if(globalScriptText!=null) _luaScripts[globalScriptString].DoString(globalScriptText);
+        if(spawnScriptText!=null) _luaScripts[spawnScriptString].DoString(spawnScriptText);
+        if(triggerScriptText!=null) _luaScripts[triggerScriptString].DoString(triggerScriptText);
         
         _logger.Debug("{ClassName} {MethodName} {spawnScript} ",nameof(LuaRunner),nameof(LoadEncryptLuaScript),spawnScriptString);
         _logger.Debug("{ClassName} {MethodName} {triggerScript} ",nameof(LuaRunner),nameof(LoadEncryptLuaScript),triggerScriptString);
