@@ -44,10 +44,10 @@ namespace VContainer.Unity
         /// </summary>
         public static GameObject Instantiate(this IObjectResolver resolver, GameObject prefab)
         {
-            var go = Instantiate<Transform>(resolver, prefab.transform);
+            var instanceTransform = Instantiate<Transform>(resolver, prefab.transform);
             // Unity's null check also catches a destroyed instance, returning null rather than a
             // dead reference.
-            return go != null ? go.gameObject : null;
+            return instanceTransform != null ? instanceTransform.gameObject : null;
         }
 
         static void SetName(Object instance, Object prefab)
