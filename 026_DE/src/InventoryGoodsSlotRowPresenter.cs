@@ -12,7 +12,7 @@ public class InventoryGoodsSlotRowPresenter : BaseRowSlotPresenter<InventoryGood
 	/// Supplies the shared row logic with the view's slot objects, so it returns null if the view
 	/// was never assigned.
 	/// </summary>
-	protected override GameObject[] Slots => ((InventoryGoodsSlotRowView) _view).Slots;
+	protected override GameObject[] Slots => _view.Slots;
 
 	/// <summary>
 	/// Called by injection rather than directly, so _model stays null until injection runs.
