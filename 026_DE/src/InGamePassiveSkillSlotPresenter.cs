@@ -22,8 +22,8 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 	{
 		// The combined value is ignored; Set100001 runs on every cooldown or episode change,
 		// whether or not the skill is ready in battle.
-		IDisposable disposable = model.Skill001.CoolTimeRemaining.CombineLatest(owner.Episode, (skillCoolTime, episode) => skillCoolTime <= 0 && episode == Episode.Battle).Subscribe(_ => Set100001());
-		IDisposable disposable2 = DisposableEx.Join(model.Skill003.LoadRate.Subscribe(_ => Set100003()), DisposableEx.Join(model.Skill003.BasicAttackStack.Subscribe(delegate(int stack)
+		IDisposable skill001Subscription = model.Skill001.CoolTimeRemaining.CombineLatest(owner.Episode, (skillCoolTime, episode) => skillCoolTime <= 0 && episode == Episode.Battle).Subscribe(_ => Set100001());
+		IDisposable otherSkillSubscriptions = DisposableEx.Join(model.Skill003.LoadRate.Subscribe(_ => Set100003()), DisposableEx.Join(model.Skill003.BasicAttackStack.Subscribe(delegate(int stack)
 		{
 			UpdateBasicAttackStack(stack, model.Skill003.SkillData);
 		}), DisposableEx.Join(model.Skill004.StackTime.Subscribe(_ => Set100004()), model.Skill005.BuffRemainingTime.Subscribe(_ => Set100005()))));
@@ -31,8 +31,8 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 		// until the Destroyed event disposes them.
 		AddDisposable(ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.Destroyed, delegate
 		{
-			disposable.Dispose();
-			disposable2.Dispose();
+			skill001Subscription.Dispose();
+			otherSkillSubscriptions.Dispose();
 		}));
 	}
 
