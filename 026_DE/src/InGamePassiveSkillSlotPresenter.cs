@@ -98,26 +98,26 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 			canvasGroup.alpha = 1f;
 			levelGraphics.color = Color.white;
 			passiveGauge.color = Skill003GaugeColor;
-			foreach (CustomImage graphicsImage2 in graphicsImages)
+			foreach (CustomImage graphicsImage in graphicsImages)
 			{
-				graphicsImage2.color = Color.white;
+				graphicsImage.color = Color.white;
 			}
 			graphics.DOColor(Color.red, 0.25f).SetLoops(-1, LoopType.Yoyo);
 			passiveGauge.value = 0f;
 			canvasGroup.DOFade(0.25f, 0.25f).SetLoops(-1, LoopType.Yoyo);
 			levelGraphics.DOColor(Color.red, 0.25f).SetLoops(-1, LoopType.Yoyo);
-			foreach (CustomImage graphicsImage3 in graphicsImages)
+			foreach (CustomImage graphicsImage in graphicsImages)
 			{
-				graphicsImage3.DOColor(Color.red, 0.25f).SetLoops(-1, LoopType.Yoyo);
+				graphicsImage.DOColor(Color.red, 0.25f).SetLoops(-1, LoopType.Yoyo);
 			}
 		}
 		else
 		{
 			graphics.color = Color.white;
 			levelGraphics.color = Color.white;
-			foreach (CustomImage graphicsImage4 in graphicsImages)
+			foreach (CustomImage graphicsImage in graphicsImages)
 			{
-				graphicsImage4.color = Color.white;
+				graphicsImage.color = Color.white;
 			}
 			if (AccountDataCore.Local.SelectedCommanderIDData == 2)
 			{
