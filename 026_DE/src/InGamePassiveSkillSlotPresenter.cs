@@ -145,7 +145,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 		gaugeImage.color = Skill004GaugeColor;
 		int maxValue = base.BindModel.Skill004.SkillData.ActiveBuff.Buffs.Length;
 		ITask task = UniTaskEx.WaitWhile(gameObject, () => base.BindModel != null && base.BindModel.Skill004 != null && base.BindModel.Skill004.SkillState <= InGameSkillSlotModel.Skill.State.Activating);
-		ITask task2 = task.ContinueWith(delegate
+		ITask continuationTask = task.ContinueWith(delegate
 		{
 			if (!(base.BindModel == null) && base.BindModel.Skill004 != null)
 			{
@@ -154,7 +154,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 				passiveGauge.value = (float)base.BindModel.Skill004.StackTime.Value / (float)maxValue;
 			}
 		});
-		if (task2 != null)
+		if (continuationTask != null)
 		{
 			ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.ReturnedToNormalUnit, delegate
 			{
