@@ -67,8 +67,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 		_loadReloadDisposable = ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
 		{
 			passiveGauge.value = ((skillData != null) ? (1f / (float)skillData.LoadTime) : 0f);
-			Il2CppSystem.IObservable<long> observable = Observable.EveryFixedUpdate();
-			observable.TakeWhile((long _) => passiveGauge.value < 1f).Subscribe(delegate
+			Observable.EveryFixedUpdate().TakeWhile((long _) => passiveGauge.value < 1f).Subscribe(delegate
 			{
 				// The gauge rises by one physics step of seconds per tick, so a refill from near 0
 				// takes about one second whatever LoadTime is.
@@ -131,8 +130,7 @@ public class InGamePassiveSkillSlotPresenter : InGameSkillSlotPresenter
 			_stackReloadDisposable = ReactiveCommandEx.Subscribe(this, InGameSkillSlotPresenter.Event.StartSkillReload, delegate
 			{
 				passiveGauge.value = (skillData != null) ? (1f / (float)skillData.LoadTime) : 0f;
-				Il2CppSystem.IObservable<long> observable = Observable.EveryFixedUpdate();
-				observable.TakeWhile((long _) => passiveGauge.value < 1f).Subscribe(delegate
+				Observable.EveryFixedUpdate().TakeWhile((long _) => passiveGauge.value < 1f).Subscribe(delegate
 				{
 					passiveGauge.value += Time.fixedDeltaTime;
 				}).AddTo(this);
