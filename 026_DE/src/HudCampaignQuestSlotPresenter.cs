@@ -41,15 +41,15 @@ public class HudCampaignQuestSlotPresenter : Presenter
 		GameMissionManager.MissionStatus status = this._model._missionInfo.Status;
 		// Sorted by _taskId descending so the loop picks the highest-id task that is available or
 		// achieved; null when none qualifies.
-		CampaignTask[] array = (from x in this._campaignManager.CampaignTasks.Values
+		CampaignTask[] sortedTasks = (from x in this._campaignManager.CampaignTasks.Values
 		orderby x._taskId descending
 		select x).ToArray<CampaignTask>();
 		CampaignTask campaignTask = null;
-		foreach (CampaignTask campaignTask2 in array)
+		foreach (CampaignTask candidate in sortedTasks)
 		{
-			if (this._campaignManager.IsNowAvailable(campaignTask2) || this._campaignManager.IsNowAchieved(campaignTask2))
+			if (this._campaignManager.IsNowAvailable(candidate) || this._campaignManager.IsNowAchieved(candidate))
 			{
-				campaignTask = campaignTask2;
+				campaignTask = candidate;
 				break;
 			}
 		}
