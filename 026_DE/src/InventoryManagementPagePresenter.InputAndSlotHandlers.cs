@@ -438,9 +438,9 @@ public partial class InventoryManagementPagePresenter : BasePanelPresenter {
         SetModelDataBase(slotModel, 0);
         // Unlike the left click, these checks ignore which button has focus. Either an empty safe
         // list or a full backpack blocks a non-empty slot.
-        var isBagButtonStackEmpty = this.Model.SafeSettlement.RawSafeSettlements.Count == 0;
-        var isSafeButtonStackEmpty = this.GoodsModelService.GetNormalGoodsCount() >=
-                                     this.PlayerManagerService.Player.GetPackageMaxBackpackCapacity();
+        var isSafeButtonStackEmpty = this.Model.SafeSettlement.RawSafeSettlements.Count == 0;
+        var isBagButtonStackEmpty = this.GoodsModelService.GetNormalGoodsCount() >=
+                                    this.PlayerManagerService.Player.GetPackageMaxBackpackCapacity();
         if (((isBagButtonStackEmpty || isSafeButtonStackEmpty) && slotModel is { IsEmpty: false }) ||
             slotModel.IsNull())
             return;
