@@ -324,15 +324,15 @@ public partial class InventoryManagementPagePresenter : BasePanelPresenter {
     /// <param name="context">上下文</param>
     public void OnPadDragAndDrop(InputAction.CallbackContext context) {
         // A zero reading means no direction, so nothing is moved.
-        var readFixedUpdate2 = context.ReadFixedUpdate2();
-        if (readFixedUpdate2 == 0)
+        var dragDirection = context.ReadFixedUpdate2();
+        if (dragDirection == 0)
             return;
 
         // The sign picks the target and StateIndex picks the source list. With StateIndex 0
         // (looting), positive goes to the looting insert and negative to the safe container. With
         // StateIndex 1 (safe), negative goes to the bag and positive to the safe insert.
         // SelectedIndex must be within the source list.
-        switch (readFixedUpdate2) {
+        switch (dragDirection) {
             case > 0 when this.Model.StateIndex == 0:
                 _ = this.GoodsModelService
                    .InsertLootingGoodsAsync(this.Model.Looting.RawLootingSettleMents[this.Model.SelectedIndex].OnModelUniqueKey());
@@ -348,7 +348,7 @@ public partial class InventoryManagementPagePresenter : BasePanelPresenter {
             // A non-zero reading with a StateIndex other than 0 or 1 falls through here and does
             // nothing.
             default: {
-                if (readFixedUpdate2 > 0 && this.Model.StateIndex == 1)
+                if (dragDirection > 0 && this.Model.StateIndex == 1)
                     _                       = this.GoodsModelService
                        .InsertSafeGoodsAsync(this.Model.SafeSettlement.RawSafeSettlements[this.Model.SelectedIndex].OnModelUniqueKey());
                 break;
