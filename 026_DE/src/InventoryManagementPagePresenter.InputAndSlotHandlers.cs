@@ -299,8 +299,8 @@ public partial class InventoryManagementPagePresenter : BasePanelPresenter {
 
         // Except on a one-element array gives an empty result exactly when SelectedId is already
         // in the looting list. That duplicate aborts the insert.
-        var array      = this.Model.Looting.RawLootingSettleMents.Select(t => t.OnModelUniqueKey()).ToArray();
-        var uniqueKeys = new[] { this.Model.SelectedId, }.Except(array).ToArray();
+        var storedKeys = this.Model.Looting.RawLootingSettleMents.Select(t => t.OnModelUniqueKey()).ToArray();
+        var uniqueKeys = new[] { this.Model.SelectedId, }.Except(storedKeys).ToArray();
         if (uniqueKeys.Length == 0) {
             WDebug.Log("当前物品栏已存在选择物品");
             return;
@@ -308,8 +308,8 @@ public partial class InventoryManagementPagePresenter : BasePanelPresenter {
 
         // The same duplicate check is applied to the safe container. The item is inserted only if
         // it is in neither list.
-        array = this.Model.SafeSettlement.RawSafeSettlements.Select(t => t.OnModelUniqueKey()).ToArray();
-        uniqueKeys = new[] { this.Model.SelectedId, }.Except(array).ToArray();
+        storedKeys = this.Model.SafeSettlement.RawSafeSettlements.Select(t => t.OnModelUniqueKey()).ToArray();
+        uniqueKeys = new[] { this.Model.SelectedId, }.Except(storedKeys).ToArray();
         if (uniqueKeys.Length == 0) {
             WDebug.Log("当前安全容器已存在选择物品");
             return;
