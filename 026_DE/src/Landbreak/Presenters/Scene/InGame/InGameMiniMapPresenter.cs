@@ -277,11 +277,11 @@ namespace Landbreak.Presenters.Scene.InGame
 
             while (iter.MoveNext())
             {
-                var hoverButton = iter.Current;
+                var progressBar = iter.Current;
 
                 // Removes each progress bar's model from the marker model's children before the
                 // health bar itself is released.
-                markerModel.Model.RemoveChild(hoverButton.Model.Id);
+                markerModel.Model.RemoveChild(progressBar.Model.Id);
             }
 
             View.ReleaseHpBar(monsterController.GetController<MonsterHpController>().HealthProgressBar);
