@@ -28,14 +28,14 @@ public partial class LostItemScrollerPresenter : VerticalScrollerPresenter<LostI
         this._model = model;
 
         // なくすリスト表示用
-        this._model.SelectedSlotModel.Where(_ => _ != null && this._model.Model.IsBroken == true).
+        this._model.SelectedSlotModel.Where(slotModel => slotModel != null && this._model.Model.IsBroken == true).
             Subscribe(_ => {
                 this._model.Reload();
             }).
             AddTo(this._disposable);
 
         // おさめるリスト表示用
-        this._model.SelectedSlotModel.Where(_ => _ != null && this._model.Model.IsBroken == false).
+        this._model.SelectedSlotModel.Where(slotModel => slotModel != null && this._model.Model.IsBroken == false).
             Subscribe(_ => {
                 this._model.Reload();
             }).
@@ -62,12 +62,12 @@ public partial class LostItemScrollerPresenter : VerticalScrollerPresenter<LostI
         {
             // なくなっている服
             if (this._model.SelectedSlotModel.Value.IsBroken) {
-                return this._model.SlotModels.Where(_ => _.ItemType == this._model.SelectedSlotModel.Value.ItemType && _.IsBroken == true && _.LostType == LostItemType.UseLost).ToList();
+                return this._model.SlotModels.Where(slot => slot.ItemType == this._model.SelectedSlotModel.Value.ItemType && slot.IsBroken == true && slot.LostType == LostItemType.UseLost).ToList();
             }
             // おさめている服
             else
             {
-                return this._model.SlotModels.Where(_ => _.ItemType == this._model.SelectedSlotModel.Value.ItemType && _.IsBroken == false && _.LostType == LostItemType.UseLost).ToList();
+                return this._model.SlotModels.Where(slot => slot.ItemType == this._model.SelectedSlotModel.Value.ItemType && slot.IsBroken == false && slot.LostType == LostItemType.UseLost).ToList();
             }
         }
         else
