@@ -58,9 +58,7 @@ public partial class InGameScene : BaseScenePresenter
 				if (levelResult is not null)
 					answer?.Set(resLevelUp);
 			}
-			var popup = Ui.PeekPopup<DialogPopupPresenter>();
-
-			return popup;
+			return Ui.PeekPopup<DialogPopupPresenter>();
 		}
 
 		async UniTask<DialogPopupPresenter> OnLobby_Join()
