@@ -97,10 +97,10 @@ public partial class InGameScene : BaseScenePresenter
 		}
 		async UniTask<DialogPopupPresenter> OnMultiplayLeaveAsync()
 		{
-			var bag = await model.PopupMultiplayQuitConfimationAsync();
+			var quitChoice = await model.PopupMultiplayQuitConfimationAsync();
 			// Leaving only happens when the confirmation returns 1 and the current map is a
 			// network map.
-			if (bag == 1 && model.NetMap is { } netMap)
+			if (quitChoice == 1 && model.NetMap is { } netMap)
 			{
 				await netMap.OnLeaveNetBtnPushedAsync();
 			}
