@@ -343,11 +343,9 @@ public partial class InteriorPopupPresenter : GamePopupPresenter
         // purchase reaches this point.
         Debug.Assert(_page != null);
 
-        UniTask task = _page.PlayTransition(EnumInGameStaticData.ETransitionProcess.Ready,
+        return _page.PlayTransition(EnumInGameStaticData.ETransitionProcess.Ready,
             ($"ready_modeChange", onApply), ($"ready_modeChange_wait", null),
             ($"ready_modeChange_b", null), ($"ready_modeChange_sfx", null));
-
-        return task;
     }
 
     #endregion
