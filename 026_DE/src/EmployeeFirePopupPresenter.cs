@@ -146,7 +146,7 @@ public partial class EmployeeFirePopupPresenter : GamePopupPresenter
         
         InitGamePadNav();
         
-        UiActions.OP_Select.started += (a) =>
+        UiActions.OP_Select.started += (_) =>
         {
             if (!_view.ChoiceButton_1.button || !_view.ChoiceButton_1.button.isActiveAndEnabled)
                 return;
