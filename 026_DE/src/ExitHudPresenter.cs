@@ -87,17 +87,17 @@ public class ExitHudPresenter : Presenter
                 })
                 .AddTo(this);
             GameContext.ExitInfo.EscapeTimerValue.Where(_ => _exitObject != null)
-                .Subscribe(_ =>
+                .Subscribe(seconds =>
                 {
                     // The timer value is taken as seconds.
-                    _exitObject._exitTimer.text = TimeSpan.FromSeconds(_).To3DigitTimeString(true);
+                    _exitObject._exitTimer.text = TimeSpan.FromSeconds(seconds).To3DigitTimeString(true);
                 })
                 .AddTo(this);
             GameContext.ExitInfo.EscapeStateValue.Where(_ => _exitObject != null)
-                .Subscribe(_ =>
+                .Subscribe(escapeState =>
                 {
                     var targetModel = _exitObject._exitManager._viewTargetModels.First(t => t.DbId == _gameContext.ExitGauge.GetViewTargetPlayerDbId()).TryCast<CharacterModel>();
-                    _exitObject.SetExitTimerUI(targetModel, (int)_, true);
+                    _exitObject.SetExitTimerUI(targetModel, (int)escapeState, true);
                 })
                 .AddTo(this);
             _gameManager.MainUIRoot.ExitGauge.TargetDbIdValue.Where(_ => _exitObject != null)
@@ -108,9 +108,9 @@ public class ExitHudPresenter : Presenter
                 })
                 .AddTo(this);
             GameContext.ExitInfo.ExitEscapeGaugeValue.Where(_ => _exitObject != null).Subscribe(
-                _ =>
+                gauge =>
                 {
-                    _exitObject._exitUI.UpdateEscapeGauge(_);
+                    _exitObject._exitUI.UpdateEscapeGauge(gauge);
                 })
                 .AddTo(this);
         }
