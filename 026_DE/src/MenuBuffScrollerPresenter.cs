@@ -45,7 +45,7 @@ public partial class MenuBuffScrollerPresenter : VerticalScrollerPresenter<MenuB
 
         // Every slot's lock callback refreshes all slots, not just the one that changed, so one
         // lock change rebuilds the skill data of the whole list.
-        _model.Data.OfType<MenuBuffSlotModel>().ForEach(t => t.OnLockCallback = t1 => UpdateSlots());
+        _model.Data.OfType<MenuBuffSlotModel>().ForEach(t => t.OnLockCallback = _ => UpdateSlots());
     }
 
     public override Il2CppSystem.Collections.Generic.List<MenuBuffSlotModel> BuildSlotModels()
