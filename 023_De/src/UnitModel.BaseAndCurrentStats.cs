@@ -14,7 +14,6 @@ using UnityEngine;
             {
                 UnitOption unitPassiveOption = basicStat;
                 var baseValue = 0f;
-                float cost;
                 // Zero means "not configured", so an option that should genuinely cost nothing
                 // still falls through to the rarity table.
                 if (unitPassiveOption.runStaminaCost != 0)
@@ -40,9 +39,7 @@ using UnityEngine;
                 // about 9.43. Level 1 leaves the base unchanged, and a level of 0 or below makes
                 // the divisor smaller than 1 and raises the cost.
                 float upgradePersent = (GetLevel() - 1) * 0.006f;
-                cost = baseValue / (1f + upgradePersent);
-
-                return cost;
+                return baseValue / (1f + upgradePersent);
             }
         }
 
@@ -58,10 +55,10 @@ using UnityEngine;
                 // Logs on every read, so calling this getter every frame writes a log line every
                 // frame.
                 Debug.Log("----BaseRunIncreaseSpeed");
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.runIncreaseSpeed != 0)
                 {
-                    upgradePersent = unitPassiveOption.runIncreaseSpeed;
+                    baseValue = unitPassiveOption.runIncreaseSpeed;
                 }
                 else
                 {
@@ -71,10 +68,10 @@ using UnityEngine;
                         rareIndex = runIncreaseSpeedTable.Length - 1;
                     }
 
-                    upgradePersent = runIncreaseSpeedTable[rareIndex];
+                    baseValue = runIncreaseSpeedTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -104,10 +101,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.atkPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.atkPercent;
+                    baseValue = unitPassiveOption.atkPercent;
                 }
                 else
                 {
@@ -117,10 +114,10 @@ using UnityEngine;
                         rareIndex = atkPercentTable.Length - 1;
                     }
 
-                    upgradePersent = atkPercentTable[rareIndex];
+                    baseValue = atkPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -129,10 +126,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.defPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.defPercent;
+                    baseValue = unitPassiveOption.defPercent;
                 }
                 else
                 {
@@ -142,10 +139,10 @@ using UnityEngine;
                         rareIndex = defPercentTable.Length - 1;
                     }
 
-                    upgradePersent = defPercentTable[rareIndex];
+                    baseValue = defPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -154,10 +151,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.moveSpeedPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.moveSpeedPercent;
+                    baseValue = unitPassiveOption.moveSpeedPercent;
                 }
                 else
                 {
@@ -167,10 +164,10 @@ using UnityEngine;
                         rareIndex = moveSpeedPercentTable.Length - 1;
                     }
 
-                    upgradePersent = moveSpeedPercentTable[rareIndex];
+                    baseValue = moveSpeedPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -179,10 +176,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.atkSpeedPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.atkSpeedPercent;
+                    baseValue = unitPassiveOption.atkSpeedPercent;
                 }
                 else
                 {
@@ -192,10 +189,10 @@ using UnityEngine;
                         rareIndex = atkSpeedPercentTable.Length - 1;
                     }
 
-                    upgradePersent = atkSpeedPercentTable[rareIndex];
+                    baseValue = atkSpeedPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -204,10 +201,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.hpMaxPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.hpMaxPercent;
+                    baseValue = unitPassiveOption.hpMaxPercent;
                 }
                 else
                 {
@@ -217,10 +214,10 @@ using UnityEngine;
                         rareIndex = hpMaxPercentTable.Length - 1;
                     }
 
-                    upgradePersent = hpMaxPercentTable[rareIndex];
+                    baseValue = hpMaxPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -229,10 +226,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.hpRegenPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.hpRegenPercent;
+                    baseValue = unitPassiveOption.hpRegenPercent;
                 }
                 else
                 {
@@ -242,10 +239,10 @@ using UnityEngine;
                         rareIndex = hpRegenPercentTable.Length - 1;
                     }
 
-                    upgradePersent = hpRegenPercentTable[rareIndex];
+                    baseValue = hpRegenPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -254,10 +251,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.stressIntervalPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.stressIntervalPercent;
+                    baseValue = unitPassiveOption.stressIntervalPercent;
                 }
                 else
                 {
@@ -267,10 +264,10 @@ using UnityEngine;
                         rareIndex = stressIntervalPercentTable.Length - 1;
                     }
 
-                    upgradePersent = stressIntervalPercentTable[rareIndex];
+                    baseValue = stressIntervalPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -279,10 +276,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.penetration != 0)
                 {
-                    upgradePersent = unitPassiveOption.penetration;
+                    baseValue = unitPassiveOption.penetration;
                 }
                 else
                 {
@@ -292,10 +289,10 @@ using UnityEngine;
                         rareIndex = penetrationTable.Length - 1;
                     }
 
-                    upgradePersent = penetrationTable[rareIndex];
+                    baseValue = penetrationTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
         
@@ -309,10 +306,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.penetrationPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.penetrationPercent;
+                    baseValue = unitPassiveOption.penetrationPercent;
                 }
                 else
                 {
@@ -322,10 +319,10 @@ using UnityEngine;
                         rareIndex = penetrationPercentTable.Length - 1;
                     }
 
-                    upgradePersent = penetrationPercentTable[rareIndex];
+                    baseValue = penetrationPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -334,10 +331,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.criticalChancePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.criticalChancePercent;
+                    baseValue = unitPassiveOption.criticalChancePercent;
                 }
                 else
                 {
@@ -347,10 +344,10 @@ using UnityEngine;
                         rareIndex = criticalChancePercentTable.Length - 1;
                     }
 
-                    upgradePersent = criticalChancePercentTable[rareIndex];
+                    baseValue = criticalChancePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -363,10 +360,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.criticalTakenChancePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.criticalTakenChancePercent;
+                    baseValue = unitPassiveOption.criticalTakenChancePercent;
                 }
                 else
                 {
@@ -376,10 +373,10 @@ using UnityEngine;
                         rareIndex = criticalTakenChancePercentTable.Length - 1;
                     }
 
-                    upgradePersent = criticalTakenChancePercentTable[rareIndex];
+                    baseValue = criticalTakenChancePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -388,10 +385,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.criticalDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.criticalDamagePercent;
+                    baseValue = unitPassiveOption.criticalDamagePercent;
                 }
                 else
                 {
@@ -401,10 +398,10 @@ using UnityEngine;
                         rareIndex = criticalDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = criticalDamagePercentTable[rareIndex];
+                    baseValue = criticalDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -413,10 +410,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.weaknessDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.weaknessDamagePercent;
+                    baseValue = unitPassiveOption.weaknessDamagePercent;
                 }
                 else
                 {
@@ -426,10 +423,10 @@ using UnityEngine;
                         rareIndex = weaknessDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = weaknessDamagePercentTable[rareIndex];
+                    baseValue = weaknessDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -438,10 +435,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.cooldownReductionPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.cooldownReductionPercent;
+                    baseValue = unitPassiveOption.cooldownReductionPercent;
                 }
                 else
                 {
@@ -451,10 +448,10 @@ using UnityEngine;
                         rareIndex = cooldownReductionPercentTable.Length - 1;
                     }
 
-                    upgradePersent = cooldownReductionPercentTable[rareIndex];
+                    baseValue = cooldownReductionPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -463,10 +460,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.additionalAttackDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.additionalAttackDamagePercent;
+                    baseValue = unitPassiveOption.additionalAttackDamagePercent;
                 }
                 else
                 {
@@ -476,10 +473,10 @@ using UnityEngine;
                         rareIndex = additionalAttackDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = additionalAttackDamagePercentTable[rareIndex];
+                    baseValue = additionalAttackDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -488,10 +485,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.reductionDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.reductionDamagePercent;
+                    baseValue = unitPassiveOption.reductionDamagePercent;
                 }
                 else
                 {
@@ -501,10 +498,10 @@ using UnityEngine;
                         rareIndex = reductionDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = reductionDamagePercentTable[rareIndex];
+                    baseValue = reductionDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -514,10 +511,10 @@ using UnityEngine;
             {
                 UnitOption unitPassiveOption = basicStat;
 
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.backAttackDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.backAttackDamagePercent;
+                    baseValue = unitPassiveOption.backAttackDamagePercent;
                 }
                 else
                 {
@@ -527,10 +524,10 @@ using UnityEngine;
                         rareIndex = backAttackDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = backAttackDamagePercentTable[rareIndex];
+                    baseValue = backAttackDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -539,10 +536,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.dashDistancePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.dashDistancePercent;
+                    baseValue = unitPassiveOption.dashDistancePercent;
                 }
                 else
                 {
@@ -552,10 +549,10 @@ using UnityEngine;
                         rareIndex = dashDistancePercentTable.Length - 1;
                     }
 
-                    upgradePersent = dashDistancePercentTable[rareIndex];
+                    baseValue = dashDistancePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
         /// <summary>
@@ -567,10 +564,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.fireResistancePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.fireResistancePercent;
+                    baseValue = unitPassiveOption.fireResistancePercent;
                 }
                 else
                 {
@@ -580,10 +577,10 @@ using UnityEngine;
                         rareIndex = fireResistancePercentTable.Length - 1;
                     }
 
-                    upgradePersent = fireResistancePercentTable[rareIndex];
+                    baseValue = fireResistancePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
         public float BaseWaterResistancePercent
@@ -591,10 +588,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.waterResistancePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.waterResistancePercent;
+                    baseValue = unitPassiveOption.waterResistancePercent;
                 }
                 else
                 {
@@ -604,10 +601,10 @@ using UnityEngine;
                         rareIndex = waterResistancePercentTable.Length - 1;
                     }
 
-                    upgradePersent = waterResistancePercentTable[rareIndex];
+                    baseValue = waterResistancePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
         public float BaseWindResistancePercent
@@ -615,10 +612,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.windResistancePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.windResistancePercent;
+                    baseValue = unitPassiveOption.windResistancePercent;
                 }
                 else
                 {
@@ -628,10 +625,10 @@ using UnityEngine;
                         rareIndex = windResistancePercentTable.Length - 1;
                     }
 
-                    upgradePersent = windResistancePercentTable[rareIndex];
+                    baseValue = windResistancePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
         public float BaseFireDamagePercent
@@ -639,10 +636,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.fireDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.fireDamagePercent;
+                    baseValue = unitPassiveOption.fireDamagePercent;
                 }
                 else
                 {
@@ -652,10 +649,10 @@ using UnityEngine;
                         rareIndex = fireDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = fireDamagePercentTable[rareIndex];
+                    baseValue = fireDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
         public float BaseWaterDamagePercent
@@ -663,10 +660,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.waterDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.waterDamagePercent;
+                    baseValue = unitPassiveOption.waterDamagePercent;
                 }
                 else
                 {
@@ -676,10 +673,10 @@ using UnityEngine;
                         rareIndex = waterDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = waterDamagePercentTable[rareIndex];
+                    baseValue = waterDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
         public float BaseWindDamagePercent
@@ -687,10 +684,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.windDamagePercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.windDamagePercent;
+                    baseValue = unitPassiveOption.windDamagePercent;
                 }
                 else
                 {
@@ -700,10 +697,10 @@ using UnityEngine;
                         rareIndex = windDamagePercentTable.Length - 1;
                     }
 
-                    upgradePersent = windDamagePercentTable[rareIndex];
+                    baseValue = windDamagePercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -717,10 +714,10 @@ using UnityEngine;
             {
                 UnitOption unitPassiveOption = basicStat;
 
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.runStaminaCostPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.runStaminaCostPercent;
+                    baseValue = unitPassiveOption.runStaminaCostPercent;
                 }
                 else
                 {
@@ -730,10 +727,10 @@ using UnityEngine;
                         rareIndex = runStaminaCostPercentTable.Length - 1;
                     }
 
-                    upgradePersent = runStaminaCostPercentTable[rareIndex];
+                    baseValue = runStaminaCostPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
@@ -746,10 +743,10 @@ using UnityEngine;
             get
             {
                 UnitOption unitPassiveOption = basicStat;
-                float upgradePersent;
+                float baseValue;
                 if (unitPassiveOption.runIncreaseSpeedPercent != 0)
                 {
-                    upgradePersent = unitPassiveOption.runIncreaseSpeedPercent;
+                    baseValue = unitPassiveOption.runIncreaseSpeedPercent;
                 }
                 else
                 {
@@ -759,10 +756,10 @@ using UnityEngine;
                         rareIndex = runIncreaseSpeedPercentTable.Length - 1;
                     }
 
-                    upgradePersent = runIncreaseSpeedPercentTable[rareIndex];
+                    baseValue = runIncreaseSpeedPercentTable[rareIndex];
                 }
 
-                return upgradePersent;
+                return baseValue;
             }
         }
 
