@@ -90,42 +90,42 @@ public partial class CharacterController
         else
         {
             Vector2Int stashSize = Character.Stash.GetStashSize();
-            Vector2Int vector2Int = new Vector2Int(stashSize.x * stashSize.y, 1);
-            while (vector2Int.x < 128)
+            Vector2Int stashAndInventorySlot = new Vector2Int(stashSize.x * stashSize.y, 1);
+            while (stashAndInventorySlot.x < 128)
             {
-                if (Character.Stash.GetInt($"S_{vector2Int.x}", 0) != 0)
+                if (Character.Stash.GetInt($"S_{stashAndInventorySlot.x}", 0) != 0)
                 {
-                    vector2Int.x++;
-                    if (vector2Int.x % stashSize.x == 0)
+                    stashAndInventorySlot.x++;
+                    if (stashAndInventorySlot.x % stashSize.x == 0)
                     {
-                        vector2Int.x += stashSize.x;
+                        stashAndInventorySlot.x += stashSize.x;
                     }
                 }
                 else
                 {
-                    string name = $"I_{vector2Int.y}";
+                    string name = $"I_{stashAndInventorySlot.y}";
                     int cell = Character.Inventory.GetInt(name, 0);
                     DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Inventory, cell);
                     if (equipmentInfoByCell != null)
                     {
-                        Character.Stash.SetValue($"S_{vector2Int.x}", cell);
+                        Character.Stash.SetValue($"S_{stashAndInventorySlot.x}", cell);
                         Character.AddItem(DEquipmentInfo.PickupItem(equipmentInfoByCell));
                     }
 
-                    vector2Int.x++;
-                    vector2Int.y++;
-                    if (vector2Int.y >= 22 && vector2Int.y <= 24)
+                    stashAndInventorySlot.x++;
+                    stashAndInventorySlot.y++;
+                    if (stashAndInventorySlot.y >= 22 && stashAndInventorySlot.y <= 24)
                     {
-                        vector2Int.y = 25;
+                        stashAndInventorySlot.y = 25;
                     }
-                    else if (vector2Int.y > 27)
+                    else if (stashAndInventorySlot.y > 27)
                     {
                         break;
                     }
 
-                    if (vector2Int.x % stashSize.x == 0)
+                    if (stashAndInventorySlot.x % stashSize.x == 0)
                     {
-                        vector2Int.x += stashSize.x;
+                        stashAndInventorySlot.x += stashSize.x;
                     }
                 }
             }
@@ -136,17 +136,17 @@ public partial class CharacterController
     {
         if (Character != null && message != null)
         {
-            int num = Character.Inventory.GetInt(message.Name, 0);
-            if (num > 0 && CheckPoint(message.Point))
+            int cell = Character.Inventory.GetInt(message.Name, 0);
+            if (cell > 0 && CheckPoint(message.Point))
             {
-                DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Inventory, num);
+                DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Inventory, cell);
                 if (equipmentInfoByCell != null)
                 {
                     Character.Inventory.SetValue(message.Name, 0);
                     Character.AddDropItem(DEquipmentInfo.PickupItem(equipmentInfoByCell), message.Point);
-                    if (message.Name.IndexOf("G_") >= 0 && num >= 42 && num <= 44 && !Character.Inventory.GetBool("A_RP", false))
+                    if (message.Name.IndexOf("G_") >= 0 && cell >= 42 && cell <= 44 && !Character.Inventory.GetBool("A_RP", false))
                     {
-                        Character.Inventory.SetConsecrationObjectList(num);
+                        Character.Inventory.SetConsecrationObjectList(cell);
                     }
                 }
                 else
@@ -165,22 +165,22 @@ public partial class CharacterController
     {
         if (Character != null && message != null)
         {
-            int cell = Character.Inventory.GetInt(message.Name0, 0);
-            int cell2 = Character.Inventory.GetInt(message.Name1, 0);
-            DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Inventory, cell2);
+            int cell0 = Character.Inventory.GetInt(message.Name0, 0);
+            int cell1 = Character.Inventory.GetInt(message.Name1, 0);
+            DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Inventory, cell1);
             if (equipmentInfoByCell != null)
             {
-                Character.Inventory.SetValue(message.Name0, cell2);
-                Character.Inventory.SetValue(message.Name1, cell);
-                if (message.Name0.Equals("G_RP", StringComparison.Ordinal) && cell2 >= 42 && cell2 <= 44 && !Character.Inventory.GetBool("A_RP", false))
+                Character.Inventory.SetValue(message.Name0, cell1);
+                Character.Inventory.SetValue(message.Name1, cell0);
+                if (message.Name0.Equals("G_RP", StringComparison.Ordinal) && cell1 >= 42 && cell1 <= 44 && !Character.Inventory.GetBool("A_RP", false))
                 {
-                    Character.Inventory.SetConsecrationObjectList(cell2);
+                    Character.Inventory.SetConsecrationObjectList(cell1);
                 }
             }
             else
             {
-                Character.Inventory.SetValue(message.Name0, cell2);
-                Character.Inventory.SetValue(message.Name1, cell);
+                Character.Inventory.SetValue(message.Name0, cell1);
+                Character.Inventory.SetValue(message.Name1, cell0);
             }
         }
         else

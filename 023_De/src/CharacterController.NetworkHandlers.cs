@@ -70,10 +70,10 @@ public partial class CharacterController
         }
 
         DLantern equippedLantern = DLantern.GetEquippedLantern(Character);
-        int num = ((equippedLantern != null && equippedLantern.GetConsumable() == null) ? message.ReagentId : 0);
-        if (num != 0)
+        int reagentId = ((equippedLantern != null && equippedLantern.GetConsumable() == null) ? message.ReagentId : 0);
+        if (reagentId != 0)
         {
-            Character.Lantern.SetValue("ReagentId", num);
+            Character.Lantern.SetValue("ReagentId", reagentId);
         }
 
         Character.Lantern.SetFuel(message.Fuel);
@@ -120,20 +120,20 @@ public partial class CharacterController
                 return;
             }
 
-            LevelZoneMarkers component = UEStaticClass<MonoBehaviourSingletonHelper>.Get<GManager>(() => levelLoaderObj.GetComponentInParent<GManager>()).GetComponent<LevelZoneMarkers>();
-            if (component == null)
+            LevelZoneMarkers zoneMarkers = UEStaticClass<MonoBehaviourSingletonHelper>.Get<GManager>(() => levelLoaderObj.GetComponentInParent<GManager>()).GetComponent<LevelZoneMarkers>();
+            if (zoneMarkers == null)
             {
                 NemoLog.BattleLog.Error("装备系统");
                 return;
             }
 
             Vector3 position = new Vector3(message.X, message.Y, message.Z);
-            int num = component.AddUserDefinedMarker(position);
-            if (num >= 0)
+            int markerId = zoneMarkers.AddUserDefinedMarker(position);
+            if (markerId >= 0)
             {
-                ReqAddPointMarker obj = new ReqAddPointMarker(num, message.X, message.Y, message.Z, message.ColorId);
-                obj.OwnID = message.OwnID;
-                Character.Peer.SendPacketSync(obj, ReliabilityType.Reliable);
+                ReqAddPointMarker request = new ReqAddPointMarker(markerId, message.X, message.Y, message.Z, message.ColorId);
+                request.OwnID = message.OwnID;
+                Character.Peer.SendPacketSync(request, ReliabilityType.Reliable);
             }
         }
         else
@@ -158,12 +158,12 @@ public partial class CharacterController
                 return;
             }
 
-            LevelZoneMarkers component = UEStaticClass<MonoBehaviourSingletonHelper>.Get<GManager>(() => levelLoaderObj.GetComponentInParent<GManager>()).GetComponent<LevelZoneMarkers>();
-            if (component == null)
+            LevelZoneMarkers zoneMarkers = UEStaticClass<MonoBehaviourSingletonHelper>.Get<GManager>(() => levelLoaderObj.GetComponentInParent<GManager>()).GetComponent<LevelZoneMarkers>();
+            if (zoneMarkers == null)
             {
                 NemoLog.BattleLog.Error("装备系统");
             }
-            else if (!component.RemoveUserDefinedMarker(message.MarkerId))
+            else if (!zoneMarkers.RemoveUserDefinedMarker(message.MarkerId))
             {
                 NemoLog.BattleLog.Error("装备系统");
             }

@@ -93,17 +93,17 @@ public partial class CharacterController
     {
         if (Character != null && message != null)
         {
-            int num = Character.Safe.GetInt(message.Name, 0);
-            if (num > 0 && CheckPoint(message.Point))
+            int cell = Character.Safe.GetInt(message.Name, 0);
+            if (cell > 0 && CheckPoint(message.Point))
             {
-                DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Safe, num);
+                DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Safe, cell);
                 if (equipmentInfoByCell != null)
                 {
                     Character.Safe.SetValue(message.Name, 0);
                     Character.AddDropItem(DEquipmentInfo.PickupItem(equipmentInfoByCell), message.Point);
-                    if (message.Name.IndexOf("G_") >= 0 && num >= 42 && num <= 44 && !Character.Safe.GetBool("A_RP", false))
+                    if (message.Name.IndexOf("G_") >= 0 && cell >= 42 && cell <= 44 && !Character.Safe.GetBool("A_RP", false))
                     {
-                        Character.Safe.SetConsecrationObjectList(num);
+                        Character.Safe.SetConsecrationObjectList(cell);
                     }
                 }
                 else
@@ -122,22 +122,22 @@ public partial class CharacterController
     {
         if (Character != null && message != null)
         {
-            int cell = Character.Safe.GetInt(message.Name0, 0);
-            int cell2 = Character.Safe.GetInt(message.Name1, 0);
-            DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Safe, cell2);
+            int cell0 = Character.Safe.GetInt(message.Name0, 0);
+            int cell1 = Character.Safe.GetInt(message.Name1, 0);
+            DEquipmentInfo equipmentInfoByCell = DEquipmentInfo.GetEquipmentInfoByCell(Character.Safe, cell1);
             if (equipmentInfoByCell != null)
             {
-                Character.Safe.SetValue(message.Name0, cell2);
-                Character.Safe.SetValue(message.Name1, cell);
-                if (message.Name0.Equals("G_RP", StringComparison.Ordinal) && cell2 >= 42 && cell2 <= 44 && !Character.Safe.GetBool("A_RP", false))
+                Character.Safe.SetValue(message.Name0, cell1);
+                Character.Safe.SetValue(message.Name1, cell0);
+                if (message.Name0.Equals("G_RP", StringComparison.Ordinal) && cell1 >= 42 && cell1 <= 44 && !Character.Safe.GetBool("A_RP", false))
                 {
-                    Character.Safe.SetConsecrationObjectList(cell2);
+                    Character.Safe.SetConsecrationObjectList(cell1);
                 }
             }
             else
             {
-                Character.Safe.SetValue(message.Name0, cell2);
-                Character.Safe.SetValue(message.Name1, cell);
+                Character.Safe.SetValue(message.Name0, cell1);
+                Character.Safe.SetValue(message.Name1, cell0);
             }
         }
         else
@@ -150,13 +150,13 @@ public partial class CharacterController
     {
         if (Character != null && message != null)
         {
-            int num = message.Grid;
-            if (num >= 0 && num < 28 && Character.Safe.GetInt(message.Name, 0) == 0 && Character.Looting.GetTooltip(num)?.DEquipmentInfo != null && Character.ItemList.Count > num)
+            int grid = message.Grid;
+            if (grid >= 0 && grid < 28 && Character.Safe.GetInt(message.Name, 0) == 0 && Character.Looting.GetTooltip(grid)?.DEquipmentInfo != null && Character.ItemList.Count > grid)
             {
-                if (Character.Looting.GetTooltip(num) is TooltipGridCell tooltipGridCell)
+                if (Character.Looting.GetTooltip(grid) is TooltipGridCell tooltipGridCell)
                 {
                     Character.Safe.SetValue(message.Name, tooltipGridCell.CurrentInfoInt);
-                    Character.Looting.RemoveAtFromCell(num, (Character)null);
+                    Character.Looting.RemoveAtFromCell(grid, (Character)null);
                 }
                 else
                 {
