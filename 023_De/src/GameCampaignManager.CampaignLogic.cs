@@ -291,8 +291,8 @@ public partial class GameCampaignManager : MonoBase
 
         // Campaigns are matched by stage_id against stage ids gathered above, and tutorials are
         // dropped.
-        var normalCampaigns = allCampaigns.Where(crg =>
-            normalCampaignIds.Contains(crg.stage_id) && crg.category != (byte)ECampaignCategory.Tutorial).ToArray();
+        var normalCampaigns = allCampaigns.Where(campaign =>
+            normalCampaignIds.Contains(campaign.stage_id) && campaign.category != (byte)ECampaignCategory.Tutorial).ToArray();
 
 
         // A failed cost calculation only logs, and the previous playable list stays in place.
@@ -476,7 +476,7 @@ public partial class GameCampaignManager : MonoBase
             // CampaignByPassId. An empty map gives the int default.
             _rxCampaignStepId.Value = NetworkManager.Singleton.IsServer
                 ? 1
-                : GameContext.CampaignByPassId.GetValueOrDefault((int)UnityEngine.Random.Range(0, GameContext.CampaignByPassId.Count));
+                : GameContext.CampaignByPassId.GetValueOrDefault(UnityEngine.Random.Range(0, GameContext.CampaignByPassId.Count));
             Send(GameCampaignEvent.EventType.CompleteCampaign);
         }
     }
@@ -577,13 +577,13 @@ public partial class GameCampaignManager : MonoBase
 
     private int? GetCampaignAnomalyId()
     {
-        TCampaign campaignId;
+        TCampaign campaign;
         if (NetworkManager.Singleton.IsServer)
-            campaignId = _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == (int)_gameManager.CampaignManager.CampaignId);
+            campaign = _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == _gameManager.CampaignManager.CampaignId);
         else
-            campaignId = _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == _votingCampaignId.Value);
+            campaign = _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == _votingCampaignId.Value);
         
-        if (campaignId is null)
+        if (campaign is null)
             return null;
 
         // The server reads the anomaly from its own rolled list, a client from the vote it
@@ -592,20 +592,20 @@ public partial class GameCampaignManager : MonoBase
         if (NetworkManager.Singleton.IsServer)
         {
             var type = (int)EAnomalyType.RaceEventOverflow;
-            campaignId ??= _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == (int)_gameManager.CampaignManager.CampaignId);
-            type = GetCampaignAnomalyType((int)_gameManager.CampaignManager.CampaignId) == EAnomalyType.RaceEventOverflow ? type : 0;
+            campaign ??= _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == _gameManager.CampaignManager.CampaignId);
+            type = GetCampaignAnomalyType(_gameManager.CampaignManager.CampaignId) == EAnomalyType.RaceEventOverflow ? type : 0;
         
-            return campaignId?.anomaly != null && campaignId.anomaly.anomaly_type == type
-                ? campaignId.anomaly.anomaly_group
+            return campaign?.anomaly != null && campaign.anomaly.anomaly_type == type
+                ? campaign.anomaly.anomaly_group
                 : null;
         }
         else
         {
             var type = _votingAnomalyType.Value == EAnomalyType.RaceEventOverflow ? (int)EAnomalyType.RaceEventOverflow : 0;
-            campaignId ??= _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == _votingCampaignId.Value);
+            campaign ??= _gameManager.DataManager.GetTable<TCampaign>().FirstOrDefault(x => x.Id == _votingCampaignId.Value);
         
-            return campaignId?.anomaly != null && campaignId.anomaly.anomaly_type == type
-                ? campaignId.anomaly.anomaly_group
+            return campaign?.anomaly != null && campaign.anomaly.anomaly_type == type
+                ? campaign.anomaly.anomaly_group
                 : null;
         }
     }
