@@ -607,21 +607,21 @@ public partial class GameManager : MonoBase
         });
     }
 
-    private void OnConnectionDataSet((string address, ushort port) t)
+    private void OnConnectionDataSet((string address, ushort port) connectionData)
     {
         const int Interval = 8;
 
         ClearStageResult();
 
-        CachedAddress = t.address;
-        CachedPort = t.port;
+        CachedAddress = connectionData.address;
+        CachedPort = connectionData.port;
 
-        var currentInterval = (DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+        var unixSeconds = (DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
         // Rounds the current Unix time down to a multiple of Interval seconds, then scales by
         // 1000, so every connection made within the same 8-second window gets the same code.
         // Example: 1700000013 s gives 1700000013 / 8 = 212500001, times 8 = 1700000008, times
         // 1000. The int cast of that product can overflow for present-day timestamps.
-        CachedConnectionResultCode = (int)(currentInterval / Interval) * Interval * 1000;
+        CachedConnectionResultCode = (int)(unixSeconds / Interval) * Interval * 1000;
 
         var roundToStatisticsData = ResMatchFinish.Instance.GetRoundToStatisticsData(_settings.Difficulty);
 
@@ -699,21 +699,21 @@ public partial class GameManager : MonoBase
         }
 
 
-        void IssueCharacterSpawned(CharacterController x)
+        void IssueCharacterSpawned(CharacterController characterController)
         {
-            _characterControllers.Add(x);
-            _characterModels.Add(x.Model);
+            _characterControllers.Add(characterController);
+            _characterModels.Add(characterController.Model);
 
             if (player.ClientId == LocalClientId)
             {
                 ChangeViewTarget();
 
-                OnMyCharacterSpawned.OnNext(x.Model);
+                OnMyCharacterSpawned.OnNext(characterController.Model);
             }
 
-            x.Model.IsUnexpectedFinish.TakeUntilDestroy(player).Subscribe(x =>
+            characterController.Model.IsUnexpectedFinish.TakeUntilDestroy(player).Subscribe(isUnexpectedFinish =>
             {
-                if (x)
+                if (isUnexpectedFinish)
                 {
                     _logger.Info($">>>>>>>> Is Unexpected Finish !!!!!!!!!!");
                     _isUnexpectedBackToSinglePlay = true;
@@ -721,7 +721,7 @@ public partial class GameManager : MonoBase
             }).AddTo(player);
 
 
-            OnCharacterSpawned.OnNext(x);
+            OnCharacterSpawned.OnNext(characterController);
         }
     }
 
@@ -1140,7 +1140,7 @@ public partial class GameManager : MonoBase
 
     internal void TriggerStageStart()
     {
-        void impl(CharacterModel characterModel)
+        void TrackStageStart(CharacterModel characterModel)
         {
             _analytics.track
                 .gameplay_stage_start(GetMyCharacterId(), GetAnomalyId());
@@ -1169,7 +1169,7 @@ public partial class GameManager : MonoBase
             // SpawnCharacters[0].ClientId.
             var hostCharacterModel = _characterModels.FirstOrDefault(model => model.ClientId == _gameHost!.SpawnCharacters[0]!.ClientId);
             if (hostCharacterModel == null) return;
-            impl(hostCharacterModel);
+            TrackStageStart(hostCharacterModel);
             return;
         }
 
@@ -1178,20 +1178,18 @@ public partial class GameManager : MonoBase
         // all-intro-finished notice gets another chance.
         if (_characterModels.TryGetFirst(x => x.ActionState == EActionState.Active, out CharacterModel? characterModel))
         {
-            impl(characterModel);
+            TrackStageStart(characterModel);
         }
     }
 
     internal void TriggerStageEnd(bool forcedStop)
     {
         // Finish analytics are sent only in the Ending state.
-        bool isNotMatch = RxStageState.Value != EStageState.Ending;
-        if (isNotMatch) return;
+        if (RxStageState.Value != EStageState.Ending) return;
 
         // This is a null check on the property object, which is always set, so the check does not
         // stop anything. The later model lookup can still be null for an unknown client id.
-        bool hasPlayer = RxViewTargetClientId != null;
-        if (!hasPlayer) return;
+        if (RxViewTargetClientId == null) return;
 
         var myPlayerCharacterModel = FindCharacterModel(RxViewTargetClientId.Value);
 
@@ -1280,7 +1278,7 @@ public partial class GameManager : MonoBase
 
         int parsedMissionWatchStringIndex = 0;
 
-        char[] bar = new[] { '-' };
+        char[] dashSeparator = new[] { '-' };
 
         // An empty preference leaves MissionIds untouched.
         if (missionWatchStrings.Length == 0)
@@ -1296,7 +1294,7 @@ public partial class GameManager : MonoBase
             .Select(x => x.Trim())
             .ToMonadList()
             .Apply(ms => (ms.Count > 0
-                    ? ms.First().Split(bar, StringSplitOptions.RemoveEmptyEntries)
+                    ? ms.First().Split(dashSeparator, StringSplitOptions.RemoveEmptyEntries)
                     : new[] { "0" })
                 .Single()
                 .Split(' ', StringSplitOptions.RemoveEmptyEntries)
