@@ -219,15 +219,15 @@ public partial class UnitDyingState : UnitStateBase
 		
 		// The +1 below counts this unit on top of the other members.
 		var membercount = Unit.GetManager<RaidManager>().GetOtherMember().Count;
-		var sbSameSeedFGallregexlog = new System.Text.StringBuilder();
-		sbSameSeedFGallregexlog.Append($"[{Unit.name}] 부활 판정 timestamp={Il2CppSystem.DateTime.Now} -  ⚠간만에:{GameDB.character.GetName(Unit.ScriptId)}\n");
-		sbSameSeedFGallregexlog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ characterModel:{(characterModel == null ? "(null)" : characterModel.name)}\n");
-		sbSameSeedFGallregexlog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ totalSelfReviveRate={totalSelfReviveRate}, rate={rate}\n");
-		sbSameSeedFGallregexlog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ membercount={membercount}\n");
+		var reviveRollLog = new System.Text.StringBuilder();
+		reviveRollLog.Append($"[{Unit.name}] 부활 판정 timestamp={Il2CppSystem.DateTime.Now} -  ⚠간만에:{GameDB.character.GetName(Unit.ScriptId)}\n");
+		reviveRollLog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ characterModel:{(characterModel == null ? "(null)" : characterModel.name)}\n");
+		reviveRollLog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ totalSelfReviveRate={totalSelfReviveRate}, rate={rate}\n");
+		reviveRollLog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ membercount={membercount}\n");
 		foreach (var dieData in values)
 		{
 			PLog.LogAssert("Dying", $"{GameDB.character.GetName(Unit.ScriptId)}⚠ dieData.NowDied={dieData.NowDied}, rank={dieData.rank}");
-			sbSameSeedFGallregexlog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ dieData.NowDied={dieData.NowDied}, rank={dieData.rank}\n");
+			reviveRollLog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ dieData.NowDied={dieData.NowDied}, rank={dieData.rank}\n");
 
 			// Only entries flagged NowDied are counted. Entries for players who died earlier but
 			// are marked otherwise do not count.
@@ -241,15 +241,15 @@ public partial class UnitDyingState : UnitStateBase
 		{
 			totalSelfReviveRate = 100f;
 			PLog.LogAssert("Dying", $"{GameDB.character.GetName(Unit.ScriptId)}⚠ 마지막 사망자이므로 자가부활 확률 100%로 설정 totalSelfReviveRate={totalSelfReviveRate}");
-			sbSameSeedFGallregexlog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ 마지막 사망자이므로 자가부활 확률 100%로 설정 totalSelfReviveRate={totalSelfReviveRate}\n");
+			reviveRollLog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ 마지막 사망자이므로 자가부활 확률 100%로 설정 totalSelfReviveRate={totalSelfReviveRate}\n");
 		}
 		else
 		{
-			sbSameSeedFGallregexlog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ 마지막 사망자가 아니므로 자가부활 확률 {totalSelfReviveRate} 유지 \n");
+			reviveRollLog.Append($"{GameDB.character.GetName(Unit.ScriptId)}⚠ 마지막 사망자가 아니므로 자가부활 확률 {totalSelfReviveRate} 유지 \n");
 		}
 
 		PLog.LogAssert("Dying", $"deb:{GameDB.character.GetName(Unit.ScriptId)}⚠ skill rate check: membercount={membercount}, deathCountOnScene(by dieData.NowDied)={deathCountOnScene}, totalSelfReviveRate={totalSelfReviveRate}, rate={rate}");
-		PLog.LogAssert("Dying", sbSameSeedFGallregexlog.ToString());
+		PLog.LogAssert("Dying", reviveRollLog.ToString());
 
 		// The key combines session and frame, so one callback is registered per session per frame.
 		var uuidStr = $"{Client.LocalPlayer.SessionId}_{Time.Frame}";
