@@ -167,11 +167,11 @@ public partial class CharacterView : UnitView
         Ray mouseRay = View.MainCamera.ScreenPointToRay(aimPos);
         // The plane sits at the character's own height, so the aim point is where the mouse ray
         // meets the floor the character stands on, not world height zero.
-        Plane zeroHeightPlane = new Plane(Vector3.up, Model.Position.y);
+        Plane floorPlane = new Plane(Vector3.up, Model.Position.y);
         // If the ray is parallel to the plane or points away from it, aimPos keeps the raw
         // screen-space mouse position and the distance ordering below compares against that
         // instead.
-        if (zeroHeightPlane.Raycast(mouseRay, out float distance))
+        if (floorPlane.Raycast(mouseRay, out float distance))
         {
             aimPos = mouseRay.GetPoint(distance);
         }
