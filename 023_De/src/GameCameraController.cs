@@ -67,13 +67,13 @@ public partial class GameCameraController : MonoBase
         // Cleared and non-cleared endings are routed separately, but both currently end in Clear.
         _gameManager
             .OnStageEnded
-            .Where(a => a == EStageState.Cleared)
+            .Where(state => state == EStageState.Cleared)
             .Subscribe(_ => OnStageClosed())
             .AddTo(this);
 
         _gameManager
             .OnStageEnded
-            .Where(a => a != EStageState.Cleared)
+            .Where(state => state != EStageState.Cleared)
             .Subscribe(_ => OnStageEnded())
             .AddTo(this);
 
@@ -206,7 +206,7 @@ public partial class GameCameraController : MonoBase
 
         // This can be null when no entry matches the state. It is only dereferenced inside the
         // one-shot tweens below.
-        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(a => a.State == stressState);
+        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(effect => effect.State == stressState);
 
         if (!IsValidOneShotEffect())
         {
@@ -300,7 +300,7 @@ public partial class GameCameraController : MonoBase
         timer.Join(DOVirtual.DelayedCall(_stressCameraEffectSettings.LoopDelayTime, StartLoopSequence));
 
         // 스트레스 상태 체크
-        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(a => a.State == stressState);
+        var stressStateEffect = _stressCameraEffectSettings.StressStateEffectList.FirstOrDefault(effect => effect.State == stressState);
         // FirstOrDefault returns null when no entry matches _prevStressState, and this line then
         // throws.
         _cameraManager.MainCamera.SetPostProcessingState(stressStateEffect.PostProcessingValue);
@@ -326,11 +326,11 @@ public partial class GameCameraController : MonoBase
         // For example, with a magnitude of 0.5 and effectDistance of 2, the offset stays within 1
         // unit of centre.
         cameraSequence.Append(DOTween.To(() => UnityEngine.Random.insideUnitCircle * _stressCameraEffectSettings.PositionNoiseMagnitude * effectDistance,
-            a => _cameraManager.MainCamera.LocalPositionNoise = (Vector2)a, UnityEngine.Random.insideUnitCircle * _stressCameraEffectSettings.PositionNoiseMagnitude * effectDistance,
+            noise => _cameraManager.MainCamera.LocalPositionNoise = (Vector2)noise, UnityEngine.Random.insideUnitCircle * _stressCameraEffectSettings.PositionNoiseMagnitude * effectDistance,
             _stressCameraEffectSettings.PositionNoiseFrequency * effectDistance));
 
         cameraSequence.Join(DOTween.To(() => UnityEngine.Random.insideUnitCircle * _stressCameraEffectSettings.RotationNoiseMagnitude * effectDistance,
-            a => _cameraManager.MainCamera.LocalRotationNoise = (Vector2)a, UnityEngine.Random.insideUnitCircle * _stressCameraEffectSettings.RotationNoiseMagnitude * effectDistance,
+            noise => _cameraManager.MainCamera.LocalRotationNoise = (Vector2)noise, UnityEngine.Random.insideUnitCircle * _stressCameraEffectSettings.RotationNoiseMagnitude * effectDistance,
             _stressCameraEffectSettings.RotationNoiseFrequency * effectDistance));
 
         cameraSequence.Join(DOTween.To(() => _stressCameraEffectSettings.DefaultOrthographicSize,
@@ -424,17 +424,17 @@ public partial class GameCameraController : MonoBase
         // approach the peak progressively instead of following one fixed curve, and the three
         // values are pushed to the camera on every update.
         _oneShotStressEffectTween = DOTween.To(() => 0f,
-            a =>
+            progress =>
             {
                 var peakValue = oneShotEffect.PeakValue;
 
-                var vignetteValue = Mathf.SmoothStep(oneShotEffect.VignetteIntensity, peakValue, a);
+                var vignetteValue = Mathf.SmoothStep(oneShotEffect.VignetteIntensity, peakValue, progress);
                 oneShotEffect.VignetteIntensity = vignetteValue;
 
-                var chromaticValue = Mathf.SmoothStep(oneShotEffect.ChromaticAberrationIntensity, peakValue, a);
+                var chromaticValue = Mathf.SmoothStep(oneShotEffect.ChromaticAberrationIntensity, peakValue, progress);
                 oneShotEffect.ChromaticAberrationIntensity = chromaticValue;
 
-                var filmGrainValue = Mathf.SmoothStep(oneShotEffect.FilmGrainIntensity, peakValue, a);
+                var filmGrainValue = Mathf.SmoothStep(oneShotEffect.FilmGrainIntensity, peakValue, progress);
                 oneShotEffect.FilmGrainIntensity = filmGrainValue;
 
                 _cameraManager.MainCamera.SetPostProcessingState(new CameraPostProcessingValue(vignetteValue, chromaticValue, filmGrainValue));
