@@ -140,17 +140,17 @@ public partial class HitBox : NetworkBase
         }
     }
 
-    public bool CheckHitable(BuffEffectInfo<InvincibilityEffect> a) //if invincibility -> return false
+    public bool CheckHitable(BuffEffectInfo<InvincibilityEffect> invincibility) //if invincibility -> return false
     {
         // A null effect means the target has no invincibility buff.
-        if (a == null)
+        if (invincibility == null)
             return true;
-        InvincibilityEffect left_condition = a._effect;
+        InvincibilityEffect immunity = invincibility._effect;
         // Immunity is checked against the attacker's team: a target immune to the left side blocks
         // hits from left-team hitboxes.
-        if (_ownerIdentity._team == EBattleTeam.Team_0_LEFT && left_condition._immuneLeftSide)//피격 진영이 left 고 left 면역인 경우
+        if (_ownerIdentity._team == EBattleTeam.Team_0_LEFT && immunity._immuneLeftSide)//피격 진영이 left 고 left 면역인 경우
             return false; // target left don't hit left block skill
-        if (_ownerIdentity._team == EBattleTeam.Team_1_RIGHT && left_condition._immuneRightSide)
+        if (_ownerIdentity._team == EBattleTeam.Team_1_RIGHT && immunity._immuneRightSide)
             return false;
         return true;
     }
@@ -221,13 +221,13 @@ public partial class HitBox : NetworkBase
     /// </summary>
     private bool CheckFrontGuard(UnitModel instigatedParent)
     {
-        var value = instigatedParent._PassiveBuffController.FindBuffEffect<FrontGuardEffect>();
-        if (value == null)
+        var frontGuard = instigatedParent._PassiveBuffController.FindBuffEffect<FrontGuardEffect>();
+        if (frontGuard == null)
             return false;
-        else if (value._effect._hitCount <= 0)
+        else if (frontGuard._effect._hitCount <= 0)
             return false;
 
-        if (value._effect.CheckGuardedAtk(_ownerUnitModel._CachedLocationPoint
+        if (frontGuard._effect.CheckGuardedAtk(_ownerUnitModel._CachedLocationPoint
 , instigatedParent._CachedLocationPoint
 ))
         {
@@ -240,11 +240,11 @@ public partial class HitBox : NetworkBase
             }
             // A mismatched guard area also counts as guarded without using a count. Only a
             // matching area consumes one.
-            if (basedValue.GetMirroredPosition() != value._effect._frontGuardArea)
+            if (basedValue.GetMirroredPosition() != frontGuard._effect._frontGuardArea)
             {
                 return true;
             }
-            value._effect.UseHitCount();
+            frontGuard._effect.UseHitCount();
             return true;
         }
         return false;
