@@ -28,12 +28,12 @@ public abstract partial class UnitModel
     public List<int> GetActiveSkillIds()
     {
         // Returns a new list each call, so callers may modify it without affecting Skills.
-        List<int> list = new List<int>();
+        List<int> skillIds = new List<int>();
         foreach (UnitModel.Skill skill in this.SkillList)
         {
-            list.Add(skill.Id);
+            skillIds.Add(skill.Id);
         }
-        return list;
+        return skillIds;
     }
 
     /// <summary>
