@@ -47,14 +47,14 @@ using De.InGame;
             // setup and teardown still run; removing either call would skip it.
             BindEtc();
 
-            var handler = PlayerManager.I;
+            var playerManager = PlayerManager.I;
             // Reacts to every synced spawn but only acts for a spawned local player, so remote
             // spawns fire the timer and then do nothing.
-            handler.OnSyncSpawnEvent.Subscribe(player =>
+            playerManager.OnSyncSpawnEvent.Subscribe(player =>
             {
                 // Waits one second after the spawn event before checking IsSpawned and
                 // IsLocalPlayer; the timer is tied to the player manager.
-                NTimer.once(handler, 1.0f, () =>
+                NTimer.once(playerManager, 1.0f, () =>
                 {
                     if (player.IsSpawned && player.IsLocalPlayer)
                     {
