@@ -32,10 +32,10 @@ public partial class EnemyVisualEffectView : UnitVisualEffectView
         _lightIntensityID = Shader.PropertyToID("_LightIntensity");
         // Registration waits for the LUT auto-load callback; materials are added only when the
         // loaded component is non-null.
-        Core.Scene.GetObject(EditorCameraType.BattleEnemy).GetComponent<BattleUnitCamera>()._ppv._lut.OnAutoLoadComplete.Add(x =>
+        Core.Scene.GetObject(EditorCameraType.BattleEnemy).GetComponent<BattleUnitCamera>()._ppv._lut.OnAutoLoadComplete.Add(lut =>
         {
-            if (x)
-                x.AddMaterials(_materials.ToList().Where(item =>
+            if (lut)
+                lut.AddMaterials(_materials.ToList().Where(item =>
                    {
                        // Only materials whose name contains this marker are registered with the
                        // colour grading.
@@ -71,9 +71,9 @@ public partial class EnemyVisualEffectView : UnitVisualEffectView
         // Materials without the property are skipped so SetFloat only touches shaders that declare
         // it.
         var materials = _materials.ToList().Where(x => x.HasFloat(_lightIntensityID));
-        foreach (var mate in materials)
+        foreach (var material in materials)
         {
-            mate.SetFloat(_lightIntensityID, 0);
+            material.SetFloat(_lightIntensityID, 0);
         }
     }
     private void PlayLightVisualEffect()
@@ -86,12 +86,12 @@ public partial class EnemyVisualEffectView : UnitVisualEffectView
         // curve's shape for the whole duration.
         _lightEffectTween = DOTween.To(
             () => _lightEffectCurve.Evaluate(0)
-            , x =>
+            , intensity =>
             {
                 var materials = this._materials.ToList().Where(x => x.HasFloat(_lightIntensityID));
-                foreach (var mate in materials)
+                foreach (var material in materials)
                 {
-                    mate.SetFloat(_lightIntensityID, x);
+                    material.SetFloat(_lightIntensityID, intensity);
                 }
             }
             , 1f
@@ -101,9 +101,9 @@ public partial class EnemyVisualEffectView : UnitVisualEffectView
             .OnComplete(() =>
             {
                 var materials = this._materials.ToList().Where(x => x.HasFloat(_lightIntensityID));
-                foreach (var mate in materials)
+                foreach (var material in materials)
                 {
-                    mate.SetFloat(_lightIntensityID, 0);
+                    material.SetFloat(_lightIntensityID, 0);
                 }
             });
     }
