@@ -95,9 +95,9 @@ namespace De.InGame.Fsm
         /// </summary>
         public void Clear()
         {
-            new List<UnitStateBase>(_states.Values).ForEach(a =>
+            new List<UnitStateBase>(_states.Values).ForEach(state =>
             {
-                a.Clear();
+                state.Clear();
             });
         }
     }
