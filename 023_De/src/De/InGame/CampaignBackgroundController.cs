@@ -58,9 +58,9 @@ namespace De.InGame
 			this.CurrentTween = DOTween.To(() => 
 			this.Timeline.time - this.PlayingStartTime,
 			delegate(double 
-			x)
+			elapsed)
 			{
-				this.Timeline.time = this.PlayingStartTime + x;
+				this.Timeline.time = this.PlayingStartTime + elapsed;
 			}, (double)this.CurrentPlayingDuration, this.CurrentPlayingDuration).OnComplete(delegate
 			{
 				// Snaps to the end without extra delay, so completion fires as soon as the
