@@ -117,7 +117,7 @@ public partial class CharacterController
             removedSlots = 
                 wearSlots.Values.ToList()
                   .Where(slot => slot.GoodsType == GoodsType.Bag)
-                  .Select(kvp => kvp)
+                  .Select(slot => slot)
                   .ToList();
         }
 
