@@ -249,6 +249,26 @@ public unsafe class InGamePanelPresenterTests
         Assert.Same(wave, presenter._currentWave);
     }
 
+    /// <summary>The host's quick slot model of quick slot 2: its slot data, whose replacements of all rows (<c>replaced</c>)
+    /// and of row 0 (<c>rowReplaced</c>) the presenter follows; UniRx's Where keeps each filter by its source in
+    /// <c>filters</c>, and Subscribe each handler by its source in <c>handlers</c>.</summary>
+    private static (IntPtr replaced, IntPtr rowReplaced, System.Collections.Generic.Dictionary<IntPtr, IntPtr> filters, System.Collections.Generic.Dictionary<IntPtr, IntPtr> handlers) QuickSlotStreams()
+    {
+        IntPtr data = Native.New<SlotDataCollection>().Pointer, row = Native.New<UniRx.ReactiveCollection<Il2CppSystem.Object>>().Pointer;
+        IntPtr replaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer, rowReplaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer;
+        Answer<InGameQuickSlotModel>("get_SlotData", "SlotDataCollection", (instance, args) => data);
+        Answer<InGameQuickSlotModel>("get_QuickSlotIndex", "System.Int32", (instance, args) => Il2CppRuntimeHost.Box(2));
+        Answer<SlotDataCollection>("ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<System.Object>>", (instance, args) => replaced);
+        Answer<SlotDataCollection>("get_Item", "UniRx.ReactiveCollection<System.Object>", (instance, args) => *(int*)args[0] == 0 ? row : IntPtr.Zero, "System.Int32");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>"), (instance, args) => instance == row ? rowReplaced : IntPtr.Zero);
+        var filters = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+        var rx = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(rx, IL2CPP.GetIl2CppMethod(rx, true, "Where", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
+            (instance, args) => { filters[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
+        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Replace>.NativeClassPtr);
+        return (replaced, rowReplaced, filters, handlers);
+    }
+
     [Theory]
     [InlineData(10f, 4f, 0.6f)]
     [InlineData(10f, 12f, -0.2f)]
@@ -274,19 +294,8 @@ public unsafe class InGamePanelPresenterTests
         *Field<int, GoodsSlotModel>(slot, "Index") = 2;
         *Field<int, GoodsSlotModel>(slot, "Quantity") = 1;
         *Field<IntPtr, GoodsSlotModel>(slot, "ItemRef") = Native.New<ItemRef>().Pointer;
-        IntPtr data = Native.New<SlotDataCollection>().Pointer, row = Native.New<UniRx.ReactiveCollection<Il2CppSystem.Object>>().Pointer;
-        IntPtr replaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer, rowReplaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer;
-        Answer<InGameQuickSlotModel>("get_SlotData", "SlotDataCollection", (instance, args) => data);
-        Answer<InGameQuickSlotModel>("get_QuickSlotIndex", "System.Int32", (instance, args) => Il2CppRuntimeHost.Box(2));
-        Answer<SlotDataCollection>("ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<System.Object>>", (instance, args) => replaced);
-        Answer<SlotDataCollection>("get_Item", "UniRx.ReactiveCollection<System.Object>", (instance, args) => *(int*)args[0] == 0 ? row : IntPtr.Zero, "System.Int32");
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>"), (instance, args) => instance == row ? rowReplaced : IntPtr.Zero);
+        var (replaced, rowReplaced, filters, handlers) = QuickSlotStreams();
         Answer<Replace>("get_NewValue", "T", (instance, args) => slot.Pointer);
-        var filters = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
-        var rx = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(rx, IL2CPP.GetIl2CppMethod(rx, true, "Where", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
-            (instance, args) => { filters[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
-        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Replace>.NativeClassPtr);
         var presenter = new InGameQuickSlotPresenter();
         Set(presenter, "_view", view);
         Set(presenter, "_playerManager", Native.New<PlayerManager>());
@@ -319,21 +328,10 @@ public unsafe class InGamePanelPresenterTests
         var slot = Native.New<GoodsSlotModel>();
         *Field<int, GoodsSlotModel>(slot, "Index") = 2;
         *Field<IntPtr, GoodsSlotModel>(slot, "ItemRef") = Native.New<ItemRef>().Pointer;
-        IntPtr data = Native.New<SlotDataCollection>().Pointer, row = Native.New<UniRx.ReactiveCollection<Il2CppSystem.Object>>().Pointer;
-        IntPtr replaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer, rowReplaced = Native.New<Il2CppSystem.IObservable<Replace>>().Pointer;
-        Answer<InGameQuickSlotModel>("get_SlotData", "SlotDataCollection", (instance, args) => data);
-        Answer<InGameQuickSlotModel>("get_QuickSlotIndex", "System.Int32", (instance, args) => Il2CppRuntimeHost.Box(2));
-        Answer<SlotDataCollection>("ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<System.Object>>", (instance, args) => replaced);
-        Answer<SlotDataCollection>("get_Item", "UniRx.ReactiveCollection<System.Object>", (instance, args) => *(int*)args[0] == 0 ? row : IntPtr.Zero, "System.Int32");
-        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ReactiveCollection`1"), false, "ObserveReplace", "System.IObservable<UniRx.CollectionReplaceEvent<T>>"), (instance, args) => instance == row ? rowReplaced : IntPtr.Zero);
+        var (_, rowReplaced, filters, handlers) = QuickSlotStreams();
         IntPtr oldValue = IntPtr.Zero, newValue = slot.Pointer;
         Answer<Replace>("get_OldValue", "T", (instance, args) => oldValue);
         Answer<Replace>("get_NewValue", "T", (instance, args) => newValue);
-        var filters = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
-        var rx = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "Observable");
-        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(rx, IL2CPP.GetIl2CppMethod(rx, true, "Where", "System.IObservable<T>", "System.IObservable<T>", "System.Func<T,System.Boolean>"), Il2CppClassPointerStore<Replace>.NativeClassPtr),
-            (instance, args) => { filters[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
-        var handlers = Native.Subscriptions(Il2CppClassPointerStore<Replace>.NativeClassPtr);
         var presenter = new InGameQuickSlotPresenter();
         Set(presenter, "_view", view);
         Set(presenter, "_playerManager", Native.New<PlayerManager>());
