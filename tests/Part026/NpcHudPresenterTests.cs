@@ -23,12 +23,37 @@ public unsafe class NpcHudPresenterTests
     private static void Set<T>(Il2CppSystem.Object owner, string name, IntPtr value) =>
         *(IntPtr*)(owner.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name))) = value;
 
+    /// <summary>The view's marks and buttons, each a game object of its own.</summary>
+    private static readonly string[] ViewParts = { "obj_openNpcStatus", "obj_mark_mission", "obj_mark_trade", "obj_mark_gift", "obj_mark_story", "obj_mark_abs", "obj_mark_next", "button_fuel_evci", "button_fuel_hydrogen", "button_repair" };
+
+    /// <summary>The game manager that the host hands out as its instance, holding the campaign, user data (with its owner
+    /// safe), NPC dialog and popup managers.</summary>
+    private static void RegisterGameManager()
+    {
+        var gameManager = Native.New<GameManager>();
+        Il2CppRuntimeHost.Register(Method<GameManager>("get_Instance", "GameManager"), (instance, args) => gameManager.Pointer);
+        var userData = Native.New<UserDataManager>();
+        Set<UserDataManager>(userData, "_ownerSafe", Native.New<OwnerSafe>().Pointer);
+        foreach (var (field, value) in new[] { ("_gameCampaignManager", Native.New<GameCampaignManager>().Pointer), ("_userDataManager", userData.Pointer),
+                     ("_npcDialogManager", Native.New<GameNpcDialogManager>().Pointer), ("_popupManager", Native.New<MibeVik.Popup.PopupManager>().Pointer) })
+            Set<GameManager>(gameManager, field, value);
+    }
+
+    /// <summary>The presenter on <paramref name="view"/> and a new NPC object, whose auto-property fields' sizes the host
+    /// tells (their wrapper members go by other names).</summary>
+    private static NpcHudPresenter Presenter(NpcHudView view)
+    {
+        foreach (var field in new[] { "RxNpcFunctionIds", "RxNpcState", "OnShowBubbleText", "OnShowMonologueText" })
+            Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NpcObject>.NativeClassPtr, $"<{field}>k__BackingField"), IntPtr.Size);
+        return new NpcHudPresenter { _view = view, _npcObject = Native.New<NpcObject>() };
+    }
+
     [Fact]
     public void StartShowsTheMarksOfTheNpcsDialogsAndTheButtonsOfItsServices()
     {
         var view = Native.New<NpcHudView>();
         var parts = new Dictionary<IntPtr, string>();
-        foreach (var name in new[] { "obj_openNpcStatus", "obj_mark_mission", "obj_mark_trade", "obj_mark_gift", "obj_mark_story", "obj_mark_abs", "obj_mark_next", "button_fuel_evci", "button_fuel_hydrogen", "button_repair" })
+        foreach (var name in ViewParts)
         {
             var part = Native.New<GameObject>();
             parts[part.Pointer] = name;
@@ -70,18 +95,9 @@ public unsafe class NpcHudPresenterTests
             return row.Pointer;
         });
         // The game manager and the managers it holds.
-        var gameManager = Native.New<GameManager>();
-        Il2CppRuntimeHost.Register(Method<GameManager>("get_Instance", "GameManager"), (instance, args) => gameManager.Pointer);
+        RegisterGameManager();
         Il2CppRuntimeHost.Register(Method<GameManager>("get_DataManager", "DataManager"), (instance, args) => dataManager.Pointer);
-        var userData = Native.New<UserDataManager>();
-        Set<UserDataManager>(userData, "_ownerSafe", Native.New<OwnerSafe>().Pointer);
-        foreach (var (field, value) in new[] { ("_gameCampaignManager", Native.New<GameCampaignManager>().Pointer), ("_userDataManager", userData.Pointer),
-                     ("_npcDialogManager", Native.New<GameNpcDialogManager>().Pointer), ("_popupManager", Native.New<MibeVik.Popup.PopupManager>().Pointer) })
-            Set<GameManager>(gameManager, field, value);
-        // The NPC object, whose auto-property fields' sizes the host tells (their wrapper members go by other names).
-        foreach (var field in new[] { "RxNpcFunctionIds", "RxNpcState", "OnShowBubbleText", "OnShowMonologueText" })
-            Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NpcObject>.NativeClassPtr, $"<{field}>k__BackingField"), IntPtr.Size);
-        var presenter = new NpcHudPresenter { _view = view, _npcObject = Native.New<NpcObject>() };
+        var presenter = Presenter(view);
 
         presenter.Start();
 
@@ -92,7 +108,7 @@ public unsafe class NpcHudPresenterTests
     public void StartWithNoCurrentNpcRunsOnToReportTheMissingNpc()
     {
         var view = Native.New<NpcHudView>();
-        foreach (var name in new[] { "obj_openNpcStatus", "obj_mark_mission", "obj_mark_trade", "obj_mark_gift", "obj_mark_story", "obj_mark_abs", "obj_mark_next", "button_fuel_evci", "button_fuel_hydrogen", "button_repair" })
+        foreach (var name in ViewParts)
             Set<NpcHudView>(view, name, Native.New<GameObject>().Pointer);
         // The dialog manager has no current NPC; the reporter hears what InitFunctionHud reports.
         var reporter = Native.New<GameCommon.Diagnostic.LocalReporter>();
@@ -103,16 +119,8 @@ public unsafe class NpcHudPresenterTests
             reported.Add(*(LogErrorType*)((IntPtr*)args)[0]);
             return IntPtr.Zero;
         });
-        var gameManager = Native.New<GameManager>();
-        Il2CppRuntimeHost.Register(Method<GameManager>("get_Instance", "GameManager"), (instance, args) => gameManager.Pointer);
-        var userData = Native.New<UserDataManager>();
-        Set<UserDataManager>(userData, "_ownerSafe", Native.New<OwnerSafe>().Pointer);
-        foreach (var (field, value) in new[] { ("_gameCampaignManager", Native.New<GameCampaignManager>().Pointer), ("_userDataManager", userData.Pointer),
-                     ("_npcDialogManager", Native.New<GameNpcDialogManager>().Pointer), ("_popupManager", Native.New<MibeVik.Popup.PopupManager>().Pointer) })
-            Set<GameManager>(gameManager, field, value);
-        foreach (var field in new[] { "RxNpcFunctionIds", "RxNpcState", "OnShowBubbleText", "OnShowMonologueText" })
-            Il2CppRuntimeHost.RegisterFieldSize(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NpcObject>.NativeClassPtr, $"<{field}>k__BackingField"), IntPtr.Size);
-        var presenter = new NpcHudPresenter { _view = view, _npcObject = Native.New<NpcObject>() };
+        RegisterGameManager();
+        var presenter = Presenter(view);
 
         presenter.Start();
 
