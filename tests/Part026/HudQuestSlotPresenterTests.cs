@@ -22,17 +22,26 @@ public unsafe class HudQuestSlotPresenterTests
     private static T* Field<T, TClass>(TClass obj, string name) where T : unmanaged where TClass : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase =>
         (T*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TClass>.NativeClassPtr, name)));
 
+    /// <summary>The font style last set on the mission row's text; null while none was set.</summary>
+    private FontStyles? style;
+
+    /// <summary>A mission row view whose text's font style, once set, is <see cref="style"/>.</summary>
+    private HudMissionQuestSlotView MissionRowView()
+    {
+        var text = Native.New<TextMeshProUGUI>();
+        Answer<TMP_Text>("set_fontStyle", "System.Void", (instance, args) => { style = *(FontStyles*)args[0]; return IntPtr.Zero; }, "TMPro.FontStyles");
+        var view = new HudMissionQuestSlotView();
+        typeof(HudMissionQuestSlotView).GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, text);
+        return view;
+    }
+
     [Theory]
     [InlineData(5, FontStyles.Bold)]
     [InlineData(8, FontStyles.Normal)]
     [InlineData(-1, null)]
     public void InjectedMissionRowIsBoldOnlyWhileItsMissionIsTheClickedOne(int missionId, FontStyles? expected)
     {
-        var text = Native.New<TextMeshProUGUI>();
-        FontStyles? style = null;
-        Answer<TMP_Text>("set_fontStyle", "System.Void", (instance, args) => { style = *(FontStyles*)args[0]; return IntPtr.Zero; }, "TMPro.FontStyles");
-        var view = new HudMissionQuestSlotView();
-        typeof(HudMissionQuestSlotView).GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, text);
+        var view = MissionRowView();
         var model = Native.New<HudMissionQuestSlotModel>();
         model.MissionId = missionId;
         var clicked = Native.New<ReactiveProperty<int>>();
@@ -49,11 +58,7 @@ public unsafe class HudQuestSlotPresenterTests
     [Fact]
     public void BoldMissionRowReturnsToNormalWhenAnotherMissionIsClicked()
     {
-        var text = Native.New<TextMeshProUGUI>();
-        FontStyles? style = null;
-        Answer<TMP_Text>("set_fontStyle", "System.Void", (instance, args) => { style = *(FontStyles*)args[0]; return IntPtr.Zero; }, "TMPro.FontStyles");
-        var view = new HudMissionQuestSlotView();
-        typeof(HudMissionQuestSlotView).GetField("text", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, text);
+        var view = MissionRowView();
         var model = Native.New<HudMissionQuestSlotModel>();
         model.MissionId = 5;
         var clicked = Native.New<ReactiveProperty<int>>();
