@@ -19,6 +19,20 @@ public unsafe class RoomCodeDisplayPopupPresenterTests
 
     private static void Returns(IntPtr method, Func<IntPtr> result) => Il2CppRuntimeHost.Register(method, (instance, args) => result());
 
+    /// <summary>The engine's part of opening: every awaited task is already done (the next frame, the popup manager's close),
+    /// the view's code text (its <c>AutoplayNumberUI</c> child) is what <paramref name="codeText"/> gives, and the game
+    /// input manager is there.</summary>
+    private static void EngineAnswers(Func<IntPtr> codeText)
+    {
+        Returns(Method<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
+        Returns(Method<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), () => Native.New<UniTask.Awaiter>().Pointer);
+        Returns(Method<UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
+        Returns(Method<MibeVik.Popup.PopupManager>("CloseAsync", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
+        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;
+        Returns(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponentInChildren", "T"), Il2CppClassPointerStore<AutoplayNumberUI>.NativeClassPtr), codeText);
+        Returns(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonMonoBehaviour<GameInputManager>>.NativeClassPtr, false, "get_Instance", "T"), () => Native.New<GameInputManager>().Pointer);
+    }
+
     [Fact]
     public void OpenedThenCopyPutsTheRoomCodeOnTheClipboardAndToastsTheCopiedText()
     {
@@ -40,13 +54,7 @@ public unsafe class RoomCodeDisplayPopupPresenterTests
 
         // The engine's part: every awaited task is already done, the view's code text, the input manager, and a click
         // stream per button whose handlers are kept.
-        Returns(Method<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
-        Returns(Method<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), () => Native.New<UniTask.Awaiter>().Pointer);
-        Returns(Method<UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
-        Returns(Method<MibeVik.Popup.PopupManager>("CloseAsync", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
-        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;
-        Returns(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponentInChildren", "T"), Il2CppClassPointerStore<AutoplayNumberUI>.NativeClassPtr), () => Native.New<AutoplayNumberUI>().Pointer);
-        Returns(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonMonoBehaviour<GameInputManager>>.NativeClassPtr, false, "get_Instance", "T"), () => Native.New<GameInputManager>().Pointer);
+        EngineAnswers(() => Native.New<AutoplayNumberUI>().Pointer);
         var clicks = new Dictionary<IntPtr, IntPtr>();
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "UnityUIComponentExtensions"), false, "OnClickAsObservable", "System.IObservable<UniRx.Unit>", "UnityEngine.UI.Button"),
             (instance, args) => clicks[((IntPtr*)args)[0]] = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer);
@@ -71,13 +79,7 @@ public unsafe class RoomCodeDisplayPopupPresenterTests
         var view = new RoomCodeDisplayPopupView { copyButton = Native.New<UnityEngine.UI.Button>(), onOffButton = Native.New<UnityEngine.UI.Button>(), ViewNavigation = Native.New<ViewNavigation>() };
         foreach (var (field, value) in new (string, object)[] { ("_roomMatchmaker", matchmaker), ("_view", view), ("_popupManager", Native.New<MibeVik.Popup.PopupManager>()) })
             typeof(RoomCodeDisplayPopupPresenter).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, value);
-        Returns(Method<UniTask>("NextFrame", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
-        Returns(Method<UniTask>("GetAwaiter", "Cysharp.Threading.Tasks.UniTask+Awaiter"), () => Native.New<UniTask.Awaiter>().Pointer);
-        Returns(Method<UniTask.Awaiter>("get_IsCompleted", "System.Boolean"), () => Il2CppRuntimeHost.Box(true));
-        Returns(Method<MibeVik.Popup.PopupManager>("CloseAsync", "Cysharp.Threading.Tasks.UniTask"), () => Native.New<UniTask>().Pointer);
-        IntPtr component = Il2CppClassPointerStore<Component>.NativeClassPtr;
-        Returns(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponentInChildren", "T"), Il2CppClassPointerStore<AutoplayNumberUI>.NativeClassPtr), () => codeText.Pointer);
-        Returns(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonMonoBehaviour<GameInputManager>>.NativeClassPtr, false, "get_Instance", "T"), () => Native.New<GameInputManager>().Pointer);
+        EngineAnswers(() => codeText.Pointer);
 
         presenter.OpenAsync();
 
