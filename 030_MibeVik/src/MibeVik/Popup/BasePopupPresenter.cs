@@ -52,6 +52,8 @@ public abstract partial class BasePopupPresenter : Mvp.Presenter
             return;
         }
 
+        // The closing flag is set when Close is first called and stays set, so a second Close
+        // during the wait or afterwards is filtered.
         _isPopupClosing = true;
 
         async UniTask CloseAsync()
@@ -68,10 +70,6 @@ public abstract partial class BasePopupPresenter : Mvp.Presenter
                 RemoveInput();
                 DeactivatePopup();
                 this.GetComponent<CanvasGroup>().alpha = 0;
-
-                // The closing flag is set when Close is first called and stays set, so a second
-                // Close during the wait or afterwards is filtered.
-                _isPopupClosing = true;
 
                 // Waiting one frame keeps the hidden popup alive for a frame before waiters and
                 // listeners are told and the object is destroyed.
