@@ -293,9 +293,10 @@ public class CoinExchangePopupPresenter : GamePopupPresenter
     {
         // The lower bound is one OnePcCoinPrice step. The upper bound depends on the direction.
         // The upper bound is never taken below the lower one, since Math.Clamp throws then.
+        var step = GameCommon.Table.OnePcCoinPrice.Get().data_int;
         _quantity = Math.Clamp(
-            quantity, GameCommon.Table.OnePcCoinPrice.Get().data_int,
-            Math.Max(GameCommon.Table.OnePcCoinPrice.Get().data_int,
+            quantity, step,
+            Math.Max(step,
                 _direction == ECoinExchangeDirection.WemToPC ? _model.Profile.Coin : _model.Profile.ChargeCoinBalance));
         UpdateUi();
     }
