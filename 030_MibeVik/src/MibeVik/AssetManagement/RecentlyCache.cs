@@ -27,7 +27,7 @@ namespace MibeVik.AssetManagement
         public async UniTask EnsureAssetAsync(string key)
         {
             // A key already cached returns at once and keeps its place in the eviction order.
-            if(_objects.TryGetValue(key, out _))
+            if(_objects.ContainsKey(key))
                 return;
             
             var handle = await AssetLoader.LoadAsync<T>(key).ToUniTask();
@@ -50,9 +50,9 @@ namespace MibeVik.AssetManagement
                     _recentlyKeys.RemoveFirst();
                     // The handle is released before the object is dropped. A key with no stored
                     // handle is only removed from _objects.
-                    if (_handles.TryGetValue(deleted, out _))
+                    if (_handles.TryGetValue(deleted, out var evictedHandle))
                     {
-                        AddressableLoader.Release(_handles[deleted]);
+                        AddressableLoader.Release(evictedHandle);
                         _handles.Remove(deleted);
                     }
 
@@ -63,9 +63,9 @@ namespace MibeVik.AssetManagement
 
         public void Release(string key)
         {
-            if (_handles.TryGetValue(key, out _))
+            if (_handles.TryGetValue(key, out var handle))
             {
-                AddressableLoader.Release(_handles[key]);
+                AddressableLoader.Release(handle);
                 _handles.Remove(key);
             }
 
@@ -97,9 +97,9 @@ namespace MibeVik.AssetManagement
                 var deleted = _recentlyKeys.First;
                 _recentlyKeys.RemoveFirst();
 
-                if (_handles.TryGetValue(deleted.Value, out _))
+                if (_handles.TryGetValue(deleted.Value, out var handle))
                 {
-                    AddressableLoader.Release(_handles[deleted.Value]);
+                    AddressableLoader.Release(handle);
                     _handles.Remove(deleted.Value);
                 }            
 
