@@ -60,9 +60,6 @@ public class ArchiveGlossaryPopupPresenter : GamePopupPresenter
     public TextSlotModel                          _selectedSlot;
     public TextSlotModel                          _focusedSlot;
 
-    // 뒤로 가기 입력 핸들러
-    private System.Action<InputAction.CallbackContext> _onCancel;
-
     #region 씬 프리젠터
     // 시작 처리
     public void Start()
@@ -135,15 +132,15 @@ public class ArchiveGlossaryPopupPresenter : GamePopupPresenter
             .AddTo(this);
 
         // 뒤로 가기
-        if (_onCancel == null)
-            _onCancel = _ => OnBack();
-        UiActions.Cancel.performed -= _onCancel;
-        UiActions.Cancel.performed += _onCancel;
+        UiActions.Cancel.performed -= OnCancelPerformed;
+        UiActions.Cancel.performed += OnCancelPerformed;
     }
     protected override void OnInputDisabled()
     {
-        UiActions.Cancel.performed -= _onCancel;
+        UiActions.Cancel.performed -= OnCancelPerformed;
     }
+
+    private void OnCancelPerformed(InputAction.CallbackContext _) => OnBack();
     #endregion
 
     #region 슬롯 제어
