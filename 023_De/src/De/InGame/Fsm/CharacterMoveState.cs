@@ -14,7 +14,7 @@ public class CharacterMoveState : UnitStateBase
     public override EActionState ActionState => EActionState.Moving;
     public override bool IsAimEnable => true;
     private CharacterView CharacterView { get; } = null;
-    private CharacterModel CharacterModel { get; }
+    private CharacterModel CharacterModel => UnitModel as CharacterModel;
     private CharacterController CharacterController { get; }
     public CharacterMoveState(UnitStateMachine stateMachine) : base(stateMachine) { }
 
