@@ -27,4 +27,20 @@ public unsafe class CharacterMoveStateTests
         Assert.Equal(EActionState.None, next);
         Assert.Equal(new[] { ECharacterEvent.Move }, events);
     }
+
+    [Fact]
+    public void ForwardIsTheUnitsCharacterControllersForward()
+    {
+        var controller = Native.New<CharacterController>();
+        var transform = Native.New<Transform>();
+        Il2CppRuntimeHost.Register(Native.Method<UnitStateBase>(100673056), (self, args) => controller.Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Component>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform"),
+            (self, args) => self == controller.Pointer ? transform.Pointer : IntPtr.Zero);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Transform>.NativeClassPtr, false, "get_forward", "UnityEngine.Vector3"),
+            (self, args) => Il2CppRuntimeHost.Box(self == transform.Pointer ? new Vector3(0.6f, 0f, 0.8f) : default));
+
+        var forward = new CharacterMoveState(null).GetForward();
+
+        Assert.Equal((0.6f, 0f, 0.8f), (forward.x, forward.y, forward.z));
+    }
 }

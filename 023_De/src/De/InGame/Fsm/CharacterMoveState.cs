@@ -15,7 +15,7 @@ public class CharacterMoveState : UnitStateBase
     public override bool IsAimEnable => true;
     private CharacterView CharacterView { get; } = null;
     private CharacterModel CharacterModel => UnitModel as CharacterModel;
-    private CharacterController CharacterController { get; }
+    private CharacterController CharacterController => UnitController as CharacterController;
     public CharacterMoveState(UnitStateMachine stateMachine) : base(stateMachine) { }
 
     public override void OnEnter(IUnitEvent unitEvent) {
