@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 namespace De.InGame.Fsm
@@ -7,7 +9,14 @@ namespace De.InGame.Fsm
     /// </summary>
     public class PetAlertState : PetStateBase
     {
-        public static readonly float _duration;
+        private static readonly IntPtr NativeFieldInfoPtr__duration = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame.Fsm", "PetAlertState"), "_duration");
+
+        /// <summary>The alert wait: a static of the native class, read through its handle as the other pet states read theirs.</summary>
+        public static unsafe float _duration
+        {
+            get { float value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__duration, &value); return value; }
+        }
+
         public float _timer;
 
         public override EPetState PetState => EPetState.Alert;
