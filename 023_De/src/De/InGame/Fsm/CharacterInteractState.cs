@@ -85,6 +85,7 @@ public partial class CharacterInteractState : UnitStateBase {
                         Input.ConsumeInput<CrossInteraction>();
                         break;
                     case EInteractionType.Navigation:
+                        _holdingRemainTime = data.HoldTime;
                         // Navigation and Easy lock out player input until exit; OnExit releases it
                         // only when touch is enabled.
                         Owner.IsBlockInput = true;
