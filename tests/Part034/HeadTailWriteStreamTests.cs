@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.IO;
@@ -26,5 +27,19 @@ public unsafe class HeadTailWriteStreamTests
 
         Assert.Equal(5_000_000_000L, stream.Length);
         Assert.Equal(headTail.Pointer, seen);
+    }
+
+    [Fact]
+    public void AReplysCodeReachesItsNativeConstructorAsTheValue()
+    {
+        var codes = new List<int>();
+        IntPtr Ctor(IntPtr instance, void** args) { codes.Add(*(int*)args[0]); return IntPtr.Zero; }
+        Il2CppRuntimeHost.Register(Native.Method<Reply>(100663632), Ctor);
+        Il2CppRuntimeHost.Register(Native.Method<Reply>(100663633), Ctor);
+
+        new Reply(404, null);
+        new Reply(500, null, null);
+
+        Assert.Equal(new[] { 404, 500 }, codes);
     }
 }

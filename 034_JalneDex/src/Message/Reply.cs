@@ -136,7 +136,7 @@ namespace JalneDex.Message
         {
             IntPtr ptr;
             IntPtr* ptr2 = stackalloc IntPtr[2];
-            *ptr2 = code;
+            *ptr2 = (IntPtr)(&code);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(message);
             IL2CPP.il2cpp_runtime_invoke(Reply.NativeMethodInfoPtr__ctor_Public_Void_Int32_MessageBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -148,7 +148,7 @@ namespace JalneDex.Message
         {
             IntPtr ptr;
             IntPtr* ptr2 = stackalloc IntPtr[3];
-            *ptr2 = code;
+            *ptr2 = (IntPtr)(&code);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(message);
             // Order must follow the native signature: code, message, then the extra messages
             // array, which may be null.
