@@ -18,7 +18,7 @@ public class SampleSlotScrollerPresenter : VerticalScrollerPresenter<SampleSlotM
     public CompositeDisposable _disposable = new CompositeDisposable();
 
     // BaseScrollerPresenter<SampleSlotModel>通知
-    public override BaseScrollerModel<SampleSlotModel> ScrollerModel { get; }
+    public override BaseScrollerModel<SampleSlotModel> ScrollerModel => _model;
 
     // スクローラーの1行に表示するguest数
     public override int GetColumnCount()

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Game.Tests.Part039;
 
-/// <summary>The sample slot scroller's rules: one column, the cells built from the injected model's list, and on
-/// destroy its subscriptions cleared.</summary>
+/// <summary>The sample slot scroller's rules: one column, the injected model as the base's scroller model and the
+/// cells built from its list, and on destroy its subscriptions cleared.</summary>
 public unsafe class SampleSlotScrollerPresenterTests
 {
     private static object Call(SampleSlotScrollerPresenter presenter, string name, params object[] args) =>
@@ -26,6 +26,7 @@ public unsafe class SampleSlotScrollerPresenterTests
 
         Call(presenter, "OnInject", model);
 
+        Assert.Same(model, presenter.SlotModel);
         Assert.Same(model.Col, presenter.BuildSlotModels());
         Assert.Equal(1, presenter.GetColumnCount());
         presenter.OnDestroy();
