@@ -87,6 +87,7 @@ public class LuaRunner : MonoBase {
         if(globalScriptText!=null)
             _luaScripts[globalScriptString] = new Script();
 
+        UserData.RegisterType<LuaApi>();
         _dynLuaApi= UserData.Create(new LuaApi());
 
         _logger.Debug("{ClassName} {MethodName} {globalScript} ",nameof(LuaRunner),nameof(LoadEncryptLuaScript),globalScriptString);

@@ -5,6 +5,7 @@ using Game.Tests.Support;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MibeVik.Log;
+using MoonSharp.Interpreter;
 using Serilog;
 using UnityEngine;
 using Xunit;
@@ -77,6 +78,18 @@ public unsafe class LuaRunnerTests
         Assert.Equal("entered", logs[^1]);
         Assert.False(MoveNext(coroutine));
         Assert.Equal(4, logs.Count);
+    }
+
+    [Fact]
+    public void TheStartsLoaderRegistersTheApiTypeSoTheMapsScriptsCanCallIt()
+    {
+        // As at the game's start, MoonSharp knows no LuaApi yet (the other case's LoadLuaScript registers it).
+        UserData.UnregisterType<LuaApi>();
+        var runner = new LuaRunner { _logger = new SeriLogger() };
+
+        runner.LoadEncryptLuaScript();
+
+        Assert.Equal(new[] { "global loaded", "spawn loaded", "trigger loaded" }, logs);
     }
 
     private static bool MoveNext(IntPtr enumerator)
