@@ -41,6 +41,7 @@ public partial class CameraManager : MonoBase
     public override void Awake()
     {
         base.Awake();
+        _logger = new SeriLogger(GetType());
         _logger.Information("[CameraMgr] Awake — initializing camera references.");
     }
 

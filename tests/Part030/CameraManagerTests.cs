@@ -5,6 +5,7 @@ using Cinemachine;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Serilog;
 using UnityEngine;
 using Xunit;
 using Style = Cinemachine.CinemachineBlendDefinition.Style;
@@ -29,6 +30,20 @@ public unsafe class CameraManagerTests
         brain.m_DefaultBlend = blend;
         SetField(manager, "_cameraBrain", brain);
         return (manager, brain);
+    }
+
+    [Fact]
+    public void AwakeWritesThroughALoggerOfItsOwn()
+    {
+        var written = new List<string>();
+        IntPtr ForContext(IntPtr instance, void** args) => instance != IntPtr.Zero ? instance : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ILogger>.NativeClassPtr);
+        Il2CppRuntimeHost.Register(Native.Method<Log>(100663564), ForContext);
+        Il2CppRuntimeHost.Register(Native.Method<ILogger>(100663482), ForContext);
+        Il2CppRuntimeHost.Register(Native.Method<ILogger>(100663486), (instance, args) => { written.Add(IL2CPP.Il2CppStringToManaged((IntPtr)args[1])); return IntPtr.Zero; });
+
+        new CameraManager().Awake();
+
+        Assert.Equal(new[] { "[CameraMgr] Awake — initializing camera references." }, written);
     }
 
     [Fact]
