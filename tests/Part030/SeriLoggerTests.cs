@@ -19,6 +19,36 @@ public unsafe class SeriLoggerTests
     public void InitSetsTheRootMinimumToTheLowerOfTheTwoSinkLevels()
     {
         var roots = new List<LogEventLevel>();
+        AnswerConfiguration(roots);
+        var logger = new SeriLogger();
+
+        logger.Init(LogEventLevel.Debug, LogEventLevel.Warning, false);
+        logger.Init(LogEventLevel.Error, LogEventLevel.Information, false);
+
+        Assert.Equal(new[] { LogEventLevel.Debug, LogEventLevel.Information }, roots);
+    }
+
+    [Fact]
+    public void ASecondInitClosesTheLoggerThatTheFirstMadeBeforeReplacingIt()
+    {
+        AnswerConfiguration(new List<LogEventLevel>());
+        IntPtr current = IntPtr.Zero;
+        var closed = new List<IntPtr>();
+        Il2CppRuntimeHost.Register(Native.Method<Log>(100663560), (instance, args) => { current = (IntPtr)args[0]; return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Native.Method<Log>(100663561), (instance, args) => { closed.Add(current); return IntPtr.Zero; });
+        var logger = new SeriLogger();
+
+        logger.Init(isUsedEnricher: false);
+        var first = current;
+        logger.Init(isUsedEnricher: false);
+
+        Assert.NotEqual(IntPtr.Zero, first);
+        Assert.Equal(new[] { IntPtr.Zero, first }, closed);
+    }
+
+    /// <summary>The host's Serilog configuration: each step hands back a new object; the root minimum levels are kept.</summary>
+    private static void AnswerConfiguration(List<LogEventLevel> roots)
+    {
         IntPtr NewConfiguration(IntPtr instance, void** args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoggerConfiguration>.NativeClassPtr);
         Il2CppRuntimeHost.Register(Native.Method<LoggerConfiguration>(100663646), (instance, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoggerMinimumLevelConfiguration>.NativeClassPtr));
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LoggerMinimumLevelConfiguration>.NativeClassPtr, false, "Is", "Serilog.LoggerConfiguration", "Serilog.Events.LogEventLevel"), (instance, args) =>
@@ -29,12 +59,6 @@ public unsafe class SeriLoggerTests
         Il2CppRuntimeHost.Register(Native.Method<LoggerConfiguration>(100663643), (instance, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoggerSinkConfiguration>.NativeClassPtr));
         Il2CppRuntimeHost.Register(Native.Method<LoggerSinkConfiguration>(100664388), NewConfiguration);
         Il2CppRuntimeHost.Register(Native.Method<LoggerConfiguration>(100663652), (instance, args) => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Logger>.NativeClassPtr));
-        var logger = new SeriLogger();
-
-        logger.Init(LogEventLevel.Debug, LogEventLevel.Warning, false);
-        logger.Init(LogEventLevel.Error, LogEventLevel.Information, false);
-
-        Assert.Equal(new[] { LogEventLevel.Debug, LogEventLevel.Information }, roots);
     }
 
     [Fact]

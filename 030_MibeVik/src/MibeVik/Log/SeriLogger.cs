@@ -60,11 +60,9 @@ namespace MibeVik.Log
 
         public void Init(LogEventLevel unityLogLevel = defaultLogLevel, LogEventLevel fileLogLevel = defaultLogLevel, bool isUsedEnricher = true)
         {
-            // IsClosed is set to true at the end of Init, so after the first call this close is
-            // skipped. A later Init then replaces the global logger without flushing the previous
-            // one.
-            if (!IsClosed)
-                Serilog.Log.CloseAndFlush();
+            // The previous global logger is closed and flushed before it is replaced, so a later
+            // Init (OnEnable again) releases the open log file before deleting it.
+            Serilog.Log.CloseAndFlush();
 
             var unityOutputTemplate = "[{UtcDateTime:HH:mm:ss.fff}] <color={HexColor}>[{Level:u3}] {Message:lj}</color>{NewLine}{Exception}";
 
