@@ -35,4 +35,22 @@ public unsafe class ChannelReaderTests
         Assert.Equal(IL2CPP.il2cpp_object_unbox(token.Pointer), seenToken);
         Assert.Equal(pending.Pointer, wait.Pointer);
     }
+
+    [Fact]
+    public void ReadWaitWithoutATokenPassesADefaultToken()
+    {
+        var reader = Native.New<ChannelReader<int>>();
+        var pending = Native.New<ValueTask<bool>>();
+        IntPtr seenToken = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(Native.Method<ChannelReader<int>>(WaitToReadAsyncToken), (instance, args) =>
+        {
+            seenToken = (IntPtr)args[0];
+            return pending.Pointer;
+        });
+
+        var wait = reader.WaitToReadAsync();
+
+        Assert.NotEqual(IntPtr.Zero, seenToken);
+        Assert.Equal(pending.Pointer, wait.Pointer);
+    }
 }

@@ -41,6 +41,8 @@ namespace Il2CppSystem.Threading.Channels
 		{
 			// Fails before any native work if no native object backs this wrapper.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The declared null default stands for a default (never cancelled) token.
+			cancellationToken ??= new CancellationToken(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr));
 			IntPtr exc = default(IntPtr);
 			// CancellationToken is a native value type, so the single argument slot holds a
 			// pointer to its unboxed data, not to the boxed object.
