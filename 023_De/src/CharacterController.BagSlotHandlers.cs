@@ -83,10 +83,10 @@ public partial class CharacterController
             pulledGoods.Basic.Count
         ) ?? 0;
 
-        // Returns true only when both removals report more than zero. If one removal already took
-        // items and the other took none, the result is false but the first removal is not rolled
-        // back.
-        return removedFromReturn > 0 && removedFromSource > 0;
+        // Returns true only when both removals report more than zero and the pulled goods then go
+        // into the target, where the removed item made room. If one removal already took items and
+        // the other took none, the result is false but the first removal is not rolled back.
+        return removedFromReturn > 0 && removedFromSource > 0 && TryPushToTarget(message, pulledGoods);
     }
 
 
@@ -151,7 +151,8 @@ public partial class CharacterController
         // Source에서 교체될 아이템 수량만큼 제거
         int removedFromSource = sourceSlots.Remove(message.Id, pulledGoods.Basic.Count);
 
-        return removedFromReturn > 0 && removedFromSource > 0;
+        // The pulled goods then go into the target, where the removed item made room.
+        return removedFromReturn > 0 && removedFromSource > 0 && targetSlots.Push(pulledGoods.Basic) != null;
     }
 
     #endregion

@@ -4,6 +4,7 @@ using Game.Tests.Support;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
+using Slots = Il2CppSystem.Collections.Generic.IDictionary<int, GoodsSlot>;
 
 namespace Game.Tests.Part023;
 
@@ -127,6 +128,70 @@ public unsafe class CharacterHandlerTests
         controller.OnSwapInventorySlots(Swap("G_RP", "I_3"));
 
         Assert.Equal(consecrates ? new[] { relic } : Array.Empty<int>(), consecrated);
+    }
+
+    [Fact]
+    public void AnEquipSwapPutsThePulledGoodsIntoTheTargetOnceTheSwappedOutBagLeftIt()
+    {
+        var controller = Native.New<CharacterController>();
+        controller.Data = Native.New<CharacterGoods>();
+        controller.Data.Weapon = Native.New<SlotGroup>();
+        controller.Data.Wear = Native.New<SlotGroup>();
+        var weapon = controller.Data.Weapon.Slots = Native.New<Slots>();
+        var wear = controller.Data.Wear.Slots = Native.New<Slots>();
+        var target = Native.New<Slots>();
+        var bag = Native.New<GoodsSlot>();
+        bag.GoodsType = GoodsType.Bag;
+        bag.ItemCount = 1;
+        bag.Goods = Native.New<GameCommon.Data.Goods>();
+        bag.Goods.Id = 30;
+        var pulled = Native.New<GameCommon.Data.Goods>();
+        pulled.Basic = Native.New<GameCommon.Data.Goods>();
+        pulled.Basic.Count = 2;
+        var message = Native.New<ReqBagSlotToAny>();
+        message.Id = 7;
+        // The host's slot dictionaries: the weapon slots are empty, the wear slots hold the bag; the target is full until
+        // something leaves it.
+        var contents = new Dictionary<IntPtr, GoodsSlot[]> { [weapon.Pointer] = Array.Empty<GoodsSlot>(), [wear.Pointer] = new[] { bag } };
+        var walks = new Dictionary<IntPtr, (GoodsSlot[] Slots, int At)>();
+        var removed = new List<(IntPtr, int, int)>();
+        var pushed = new List<(IntPtr, IntPtr)>();
+        Il2CppRuntimeHost.Register(Method<Slots>("get_Values", "System.Collections.Generic.ICollection<TValue>"), (instance, args) =>
+        {
+            var values = Native.New<Il2CppSystem.Collections.Generic.ICollection<GoodsSlot>>();
+            contents[values.Pointer] = contents[instance];
+            return values.Pointer;
+        });
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.IEnumerable<GoodsSlot>>("GetEnumerator", "System.Collections.Generic.IEnumerator<T>"), (instance, args) =>
+        {
+            var walk = Native.New<Il2CppSystem.Collections.Generic.IEnumerator<GoodsSlot>>();
+            walks[walk.Pointer] = (contents[instance], -1);
+            return walk.Pointer;
+        });
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.IEnumerator>("MoveNext", "System.Boolean"), (instance, args) =>
+        {
+            var (slots, at) = walks[instance];
+            walks[instance] = (slots, at + 1);
+            return Il2CppRuntimeHost.Box(at + 1 < slots.Length);
+        });
+        Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.IEnumerator<GoodsSlot>>("get_Current", "T"), (instance, args) => walks[instance].Slots[walks[instance].At].Pointer);
+        Il2CppRuntimeHost.Register(Method<CharacterController>("GetTargetSlots", "Il2CppSystem.Collections.Generic.IDictionary<int, GoodsSlot>", "ReqBagSlotToAny"), (instance, args) => target.Pointer);
+        var extensions = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "GoodsSlotExtensions");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(extensions, false, "Remove", "System.Int32", "System.Collections.Generic.IDictionary<System.Int32,GoodsSlot>", "System.Int32", "System.Int32"), (instance, args) =>
+        {
+            removed.Add(((IntPtr)args[0], *(int*)args[1], *(int*)args[2]));
+            return Il2CppRuntimeHost.Box(*(int*)args[2]);
+        });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(extensions, false, "Push", "GoodsSlot", "System.Collections.Generic.IDictionary<System.Int32,GoodsSlot>", "GameCommon.Data.Goods"), (instance, args) =>
+        {
+            pushed.Add(((IntPtr)args[0], (IntPtr)args[1]));
+            return removed.Exists(removal => removal.Item1 == target.Pointer) ? Native.New<GoodsSlot>().Pointer : IntPtr.Zero;
+        });
+
+        Assert.True(controller.TryEquipFromBag(message, pulled));
+
+        Assert.Equal(new[] { (target.Pointer, 30, 1), (weapon.Pointer, 7, 2) }, removed);
+        Assert.Equal(new[] { (target.Pointer, pulled.Basic.Pointer), (target.Pointer, pulled.Basic.Pointer) }, pushed);
     }
 
     [Fact]
