@@ -1,5 +1,6 @@
 using System;
 
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Attributes;
 
@@ -9,7 +10,21 @@ using Il2CppInterop.Runtime.Attributes;
 [Serializable]
 public class ReqVoteCampaign : BaseMessage
 {
-    public bool IsAgreed { get; set; }
+    private static readonly IntPtr NativeFieldInfoPtr_IsAgreed;
 
-    public ReqVoteCampaign() : base() { }
+    static ReqVoteCampaign()
+    {
+        Il2CppClassPointerStore<ReqVoteCampaign>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "ReqVoteCampaign");
+        NativeFieldInfoPtr_IsAgreed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReqVoteCampaign>.NativeClassPtr, "IsAgreed");
+    }
+
+    public unsafe bool IsAgreed
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAgreed));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAgreed)) = value;
+    }
+
+    public ReqVoteCampaign() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReqVoteCampaign>.NativeClassPtr)) { }
+
+    public ReqVoteCampaign(IntPtr pointer) : base(pointer) { }
 }

@@ -106,6 +106,21 @@ public unsafe class CampaignVoteHandlingTests
         Assert.Equal(new[] { (EDifficulty.Easy, EAnomalyType.None) }, host.Confirmed);
     }
 
+    /// <summary>A player's vote sent through its peer reaches the native side as a vote request that carries the flag.</summary>
+    [Fact]
+    public void AVoteSentThroughThePeerReachesTheNativeSideWithItsAgreement()
+    {
+        IntPtr sent = IntPtr.Zero;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterPeer>.NativeClassPtr, false, "SendPacketSync", "System.Void", "BaseMessage", "ReliabilityType"),
+            (instance, args) => { sent = (IntPtr)args[0]; return IntPtr.Zero; });
+
+        Native.New<CharacterPeer>().SendPacketSync(new ReqVoteCampaign { IsAgreed = true }, ReliabilityType.Reliable);
+
+        IntPtr vote = IL2CPP.GetIl2CppClass("De.InGame.dll", "", "ReqVoteCampaign");
+        Assert.Equal(vote, *(IntPtr*)sent);
+        Assert.True(*(bool*)(sent + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(vote, "IsAgreed"))));
+    }
+
     /// <summary>A close notice from the server raises the closed and the completed events and logs the close: the
     /// closed subject is the manager's native one, the completed subject its own, and the log goes out as the factory
     /// that the message broker turns into its message.</summary>
