@@ -200,7 +200,7 @@ public partial class CharacterView : UnitView
         }
         // Only hits on the map or obstacle layer whose x scale is at most 1.5 block; wider hit
         // objects do not count as obstacles.
-        if (Physics.Raycast(playerPos, (objPos - playerPos), out hit, Mathf.Infinity,
+        if (Physics.Raycast(playerPos, (objPos - playerPos), out hit, Vector3.Distance(playerPos, objPos),
                 1 << LayerMask.NameToLayer(Global.MapLayerName)) &&
             (hit.transform.gameObject.layer == MapLayerIndex || hit.transform.gameObject.layer == ObstacleLayerIndex) &&
             hit.transform.localScale.x <= 1.5f)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Game.Tests.Part030;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
@@ -63,5 +64,32 @@ public unsafe class CharacterViewTests
         new Il2CppSystem.Action<Pair<IInteractiveObject>>(handlers[pairs.Pointer]).Invoke(pair);
 
         Assert.Equal(highlighted ? new[] { ("selected", previous), ("event", current) } : Array.Empty<(string, IntPtr)>(), heard);
+    }
+
+    /// <summary>A map block that lies beyond an interactive object, on the same line from the player, does not stand
+    /// between them: the ray to the object stops at the object.</summary>
+    [Fact]
+    public void AMapBlockBeyondTheObjectDoesNotObstructIt()
+    {
+        var view = Native.New<CharacterView>();
+        var player = Native.New<UnityEngine.Transform>();
+        var block = Native.New<UnityEngine.Transform>();
+        var blockObject = Native.New<UnityEngine.GameObject>();
+        var interactive = Native.New<Interactive>();
+        var component = Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr;
+        var transform = Il2CppClassPointerStore<UnityEngine.Transform>.NativeClassPtr;
+        Answer(component, "get_transform", "UnityEngine.Transform", (self, _) => self == view.Pointer ? player.Pointer : IntPtr.Zero);
+        Answer(component, "get_gameObject", "UnityEngine.GameObject", (self, _) => self == block.Pointer ? blockObject.Pointer : IntPtr.Zero);
+        Answer(transform, "get_position", "UnityEngine.Vector3", (_, _) => Il2CppRuntimeHost.Box(new UnityEngine.Vector3(0f, 0f, 0f)));
+        Answer(transform, "get_localScale", "UnityEngine.Vector3", (_, _) => Il2CppRuntimeHost.Box(new UnityEngine.Vector3(1f, 1f, 1f)));
+        Il2CppRuntimeHost.Register(Native.Method<IInteractiveObject>(100670211), (instance, args) => Il2CppRuntimeHost.Box(new UnityEngine.Vector3(5f, 0f, 0f)));
+        Answer(Il2CppClassPointerStore<UnityEngine.RaycastHit>.NativeClassPtr, "get_transform", "UnityEngine.Transform", (_, _) => block.Pointer);
+        // The block stands 10 units from the player along the ray; a cast reaches it only when it goes that far.
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Physics>.NativeClassPtr, false, "Raycast", "System.Boolean", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.RaycastHit&", "System.Single", "System.Int32"),
+            (instance, args) => Il2CppRuntimeHost.Box(*(float*)((IntPtr*)args)[3] >= 10f));
+
+        var obstructed = (bool)typeof(CharacterView).GetMethod("HasObstacleBetween", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view, new object[] { interactive });
+
+        Assert.False(obstructed);
     }
 }
