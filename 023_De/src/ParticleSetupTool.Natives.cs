@@ -59,7 +59,7 @@ public partial class ParticleSetupTool
         }
     }
 
-    /// <summary>Backs up the system's size, delay and emission once, then scales its start size by sizeMultiplier
+    /// <summary>Backs up the system's size, delay, emission and emission rate once, then scales its start size by sizeMultiplier
     /// (only the locked axes of a 3D size; none when ignoreSize), delays its start by the delay of its transform, and
     /// raises an enabled emission rate by sizeMultiplier.</summary>
     private void ApplyParticleSystem(ParticleSystem particleSystem, bool ignoreSize, bool lockX, bool lockY, bool lockZ)
@@ -80,6 +80,7 @@ public partial class ParticleSetupTool
             entry.backupStartSizeZ = main.startSizeZ;
             entry.backupDelay = main.startDelay;
             entry.backupEmissionEnabled = emission.enabled;
+            entry.backupRateOverTime = emission.rateOverTime;
             entry.hasBackup = true;
         }
 

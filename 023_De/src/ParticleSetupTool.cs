@@ -68,6 +68,7 @@ public partial class ParticleSetupTool : MonoBehaviour
         public ParticleSystem.MinMaxCurve backupStartSizeZ;
         public ParticleSystem.MinMaxCurve backupDelay;
         public bool backupEmissionEnabled;
+        public ParticleSystem.MinMaxCurve backupRateOverTime;
     }
 
     [Serializable]
@@ -384,10 +385,9 @@ public partial class ParticleSetupTool : MonoBehaviour
                 mainfin.startDelay = entry.backupDelay;
 
                 var emission = entry.particleSystem.emission;
-                // Divides the current constant rate by sizeMultiplier; with multiplier 2, a rate
-                // of 20 becomes 10. Any curve shape on rateOverTime is replaced by a constant
-                // here.
-                if (entry.backupEmissionEnabled) emission.rateOverTime = emission.rateOverTime.constant / sizeMultiplier;
+                // Restores the rate backed up before it was scaled, curve shape and all, whatever
+                // sizeMultiplier is now.
+                if (entry.backupEmissionEnabled) emission.rateOverTime = entry.backupRateOverTime;
 
                 entry.hasBackup = false;
             }
