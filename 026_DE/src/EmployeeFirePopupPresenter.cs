@@ -146,16 +146,25 @@ public partial class EmployeeFirePopupPresenter : GamePopupPresenter
         
         InitGamePadNav();
         
-        UiActions.OP_Select.started += (_) =>
-        {
-            if (!_view.ChoiceButton_1.button || !_view.ChoiceButton_1.button.isActiveAndEnabled)
-                return;
+        UiActions.OP_Select.started -= OnSelectStarted;
+        UiActions.OP_Select.started += OnSelectStarted;
+    }
 
-            if (EventSystem.current != null && EventSystem.current.currentSelectedGameObject != _view.ChoiceButton_1.button.gameObject)
-            {
-                EventSystem.current.SetSelectedGameObject(_view.ChoiceButton_1.button.gameObject);
-            }
-        };
+    protected override void OnInputDisabled()
+    {
+        UiActions.OP_Select.started -= OnSelectStarted;
+        base.OnInputDisabled();
+    }
+
+    private void OnSelectStarted(InputAction.CallbackContext _)
+    {
+        if (!_view.ChoiceButton_1.button || !_view.ChoiceButton_1.button.isActiveAndEnabled)
+            return;
+
+        if (EventSystem.current != null && EventSystem.current.currentSelectedGameObject != _view.ChoiceButton_1.button.gameObject)
+        {
+            EventSystem.current.SetSelectedGameObject(_view.ChoiceButton_1.button.gameObject);
+        }
     }
 
     private async UniTaskVoid SetEmployeeSkeletonAsync(Il2CppSystem.Threading.CancellationToken ct)
