@@ -78,6 +78,7 @@ public partial class CraftingMaterialPanelPresenter : BasePanelPresenter
     [AllowedOnlyInSubClass]
     public override void OnDestroy()
     {
+        _disposable.Dispose();
         base.OnDestroy();
     }
 }

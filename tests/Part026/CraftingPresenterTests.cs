@@ -11,10 +11,10 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The crafting screens' rules, run as the engine runs them: the material panel, once injected, passes a
-/// player's level-up (its current and upper level) to its view and ignores the player's other events; a crafting goods
-/// slot, once injected, shows what the player holds of each material against the count asked (red while short) and
-/// opens on a tap the crafting dialog of the recipe that makes its goods, saying whether the player holds every material
-/// in the count asked (goods never held count as none).</summary>
+/// player's level-up (its current and upper level) to its view and ignores the player's other events, and once destroyed
+/// passes none (its subscription is disposed); a crafting goods slot, once injected, shows what the player holds of each
+/// material against the count asked (red while short) and opens on a tap the crafting dialog of the recipe that makes its
+/// goods, saying whether the player holds every material in the count asked (goods never held count as none).</summary>
 public unsafe class CraftingPresenterTests
 {
     private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
@@ -49,6 +49,37 @@ public unsafe class CraftingPresenterTests
         }
 
         Assert.Equal(new[] { (4, 5), (9, 10) }, levelUps);
+    }
+
+    [Fact]
+    public void MaterialPanelDestroyedPassesNoLaterLevelUpToItsView()
+    {
+        var levelUps = new List<int>();
+        var disposableClass = Il2CppClassPointerStore<Il2CppSystem.IDisposable>.NativeClassPtr;
+        IntPtr handler = IntPtr.Zero, subscription = IL2CPP.il2cpp_object_new(disposableClass), container = IntPtr.Zero;
+        var disposed = false;
+        var presenter = Native.New<CraftingMaterialPanelPresenter>();
+        typeof(CraftingMaterialPanelPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<CraftingMaterialPanelView>());
+        typeof(CraftingMaterialPanelPresenter).GetField("_playerManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<PlayerManager>());
+        Il2CppRuntimeHost.Register(Method<PlayerManager>("get_OnEvent", "System.IObservable<PlayerEvent>"), (instance, args) => Native.New<Il2CppSystem.Object>().Pointer);
+        var subscribe = typeof(UniRx.ObservableExtensions).GetNestedType("MethodInfoStoreGeneric_Subscribe_OnNext`1", BindingFlags.NonPublic).MakeGenericType(typeof(PlayerEvent));
+        Il2CppRuntimeHost.Register((IntPtr)subscribe.GetField("Pointer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null),
+            (instance, args) => { handler = ((IntPtr*)args)[1]; return subscription; });
+        // The host's UniRx: AddTo puts the subscription in the container, and disposing that container ends it.
+        var disposables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(disposables, IL2CPP.GetIl2CppMethod(disposables, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>"), disposableClass),
+            (instance, args) => { if ((IntPtr)args[0] == subscription) container = (IntPtr)args[1]; return (IntPtr)args[0]; });
+        Il2CppRuntimeHost.Register(Method<CompositeDisposable>("Dispose", "System.Void"), (instance, args) => { disposed |= instance == container; return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<CraftingMaterialPanelView>("SetPlayerLevelup", "System.Void", "System.Int32", "System.Int32"),
+            (instance, args) => { levelUps.Add(*(int*)((IntPtr*)args)[0]); return IntPtr.Zero; });
+        Il2CppRuntimeHost.Register(Method<PlayerEvent>("get_Type", "PlayerEventType"), (instance, args) => Il2CppRuntimeHost.Box((int)PlayerEventType.PlayerLevelup));
+
+        typeof(CraftingMaterialPanelPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { Native.New<CraftingMaterialPanelModel>() });
+        presenter.OnDestroy();
+        if (!disposed)
+            new Il2CppSystem.Action<PlayerEvent>(handler).Invoke(Native.New<PlayerEvent>());
+
+        Assert.Empty(levelUps);
     }
 
     [Theory]
