@@ -21,9 +21,9 @@ public partial class CraftingGoodsSlotPresenter : BaseSlotPresenter<CraftingGood
 
 	/// <summary>
 	/// Looked up on every access, so each tap reads the current table entry; null when no recipe
-	/// has this GoodsId.
+	/// has this CraftingId.
 	/// </summary>
-	private TCrafting CraftingData => MasterManager.Crafting.DataList.Find(x => x.GoodsId == _model.GoodsId);
+	private TCrafting CraftingData => MasterManager.Crafting.DataList.Find(x => x.Id == _model.CraftingId);
 
 	/// <summary>
 	/// Materials the player has never held count as zero; an empty material list counts as enough.

@@ -13,8 +13,8 @@ namespace Game.Tests.Part026;
 /// <summary>The crafting screens' rules, run as the engine runs them: the material panel, once injected, passes a
 /// player's level-up (its current and upper level) to its view and ignores the player's other events, and once destroyed
 /// passes none (its subscription is disposed); a crafting goods slot, once injected, shows what the player holds of each
-/// material against the count asked (red while short) and opens on a tap the crafting dialog of the recipe that makes its
-/// goods, saying whether the player holds every material in the count asked (goods never held count as none).</summary>
+/// material against the count asked (red while short) and opens on a tap the crafting dialog of the recipe its crafting id
+/// names (not another recipe of the same goods), saying whether the player holds every material in the count asked (goods never held count as none).</summary>
 public unsafe class CraftingPresenterTests
 {
     private static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
@@ -119,8 +119,11 @@ public unsafe class CraftingPresenterTests
         Il2CppRuntimeHost.Register(Method<MasterManager>("get_Crafting", "MasterManager.CraftingTable"), (instance, args) => Native.New<MasterManager.CraftingTable>().Pointer);
         Il2CppRuntimeHost.Register(Method<MasterManager.CraftingTable>("get_DataList", "System.Collections.Generic.List<GameCommon.Table.TCrafting>"), (instance, args) => recipes.Pointer);
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<TCrafting>>("Find", "T", "System.Predicate<T>"),
-            (instance, args) => (bool)((Delegate)typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { ((IntPtr*)args)[0] })).DynamicInvoke(new TCrafting(other)) ? other : recipe);
-        Il2CppRuntimeHost.Register(Method<TCrafting>("get_GoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(instance == recipe ? 40 : 41));
+            (instance, args) => Array.Find(new[] { other, recipe }, r => (bool)((Delegate)typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { ((IntPtr*)args)[0] })).DynamicInvoke(new TCrafting(r))));
+        // Both recipes make the slot's goods (40); the slot's crafting id (7) names the second.
+        Il2CppRuntimeHost.Register(Method<TCrafting>("get_GoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(40));
+        foreach (var (row, id) in new[] { (other, 6), (recipe, 7) })
+            *(int*)(row + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TCrafting>.NativeClassPtr, "Id"))) = id;
         Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotModel>("get_GoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(40));
         IntPtr materials = Native.New<Il2CppSystem.Collections.Generic.List<CraftingMaterial>>().Pointer, money = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, int>>().Pointer;
         Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotModel>("get_Materials", "System.Collections.Generic.List<CraftingMaterial>"), (instance, args) => materials);
@@ -149,7 +152,7 @@ public unsafe class CraftingPresenterTests
         typeof(CraftingGoodsSlotPresenter).GetField("_playerManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<PlayerManager>());
         typeof(CraftingGoodsSlotPresenter).GetField("_gameManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<GameManager>());
 
-        typeof(CraftingGoodsSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { new CraftingGoodsSlotModel() });
+        typeof(CraftingGoodsSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { new CraftingGoodsSlotModel { CraftingId = 7 } });
         new Il2CppSystem.Action<Unit>(handlers[1]).Invoke(default);
 
         Assert.Equal(new[] { $"True True {enough}" }, shown);

@@ -15,15 +15,8 @@ public class TCrafting : Il2CppSystem.Object
     {
     }
 
-    /// <summary>The goods the recipe makes (native get_GoodsId, looked up by name; CraftingGoodsSlotPresenter finds its recipe by it).</summary>
-    public unsafe int GoodsId
-    {
-        get
-        {
-            IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TCrafting>.NativeClassPtr, false, "get_GoodsId", "System.Int32");
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == IntPtr.Zero ? 0 : *(int*)IL2CPP.il2cpp_object_unbox(result);
-        }
-    }
+    private static readonly IntPtr NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("GameCommon.dll", "GameCommon.Table", "TCrafting"), "Id");
+
+    /// <summary>The recipe's id (native field, looked up by name; CraftingGoodsSlotPresenter finds its slot's recipe by it).</summary>
+    public unsafe int Id => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
 }
