@@ -1,8 +1,8 @@
 // The members of GoodsSlotModel that GoodsSlotPresenter reads and the model does not list: the slot's native view and
 // goods object (seen through AsNative), the managers it hands on and the bonus icon of unlock goods. Native code makes these
-// models, so these, the model's RxGoodsSlot, OnCraftingNavigate and ShowUnknownGoods and the quick slot's cooldown members
-// (GoodsSlotModel.CoolTime.cs) are the native model's own fields, their handles looked up by name below; a model made with
-// new is a native GoodsSlotModel too, so its constructor's values land there.
+// models, so these, the model's RxGoodsSlot, OnCraftingNavigate, UseTooltip and ShowUnknownGoods and the quick slot's
+// cooldown members (GoodsSlotModel.CoolTime.cs) are the native model's own fields, their handles looked up by name below; a
+// model made with new is a native GoodsSlotModel too, so its constructor's values land there.
 using System;
 using Il2CppInterop.Runtime;
 using MibeVik.AssetManagement;
@@ -12,6 +12,7 @@ public partial class GoodsSlotModel
 {
     private static readonly IntPtr NativeFieldInfoPtr_RxGoodsSlot;
     private static readonly IntPtr NativeFieldInfoPtr_OnCraftingNavigate;
+    private static readonly IntPtr NativeFieldInfoPtr_UseTooltip;
     private static readonly IntPtr NativeFieldInfoPtr_ShowUnknownGoods;
     private static readonly IntPtr NativeFieldInfoPtr_View;
     private static readonly IntPtr NativeFieldInfoPtr_Model;
@@ -32,6 +33,7 @@ public partial class GoodsSlotModel
         Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "GoodsSlotModel");
         NativeFieldInfoPtr_RxGoodsSlot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, "RxGoodsSlot");
         NativeFieldInfoPtr_OnCraftingNavigate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, "OnCraftingNavigate");
+        NativeFieldInfoPtr_UseTooltip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, "UseTooltip");
         NativeFieldInfoPtr_ShowUnknownGoods = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, "ShowUnknownGoods");
         NativeFieldInfoPtr_View = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, "View");
         NativeFieldInfoPtr_Model = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, "Model");

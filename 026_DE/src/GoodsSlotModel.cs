@@ -23,7 +23,7 @@ public partial class GoodsSlotModel : BaseSlotModel<GoodsSlotModel>
     public bool EnableButtonAnimator;
 
     /// <summary>아이템 정보 툴팁 표시 여부</summary>
-    public bool UseTooltip;
+    public bool UseTooltip { get => NativeMember.Value<bool>(this, NativeFieldInfoPtr_UseTooltip); set => NativeMember.Value<bool>(this, NativeFieldInfoPtr_UseTooltip) = value; }
 
     /// <summary>제작 중 여부</summary>
     public bool IsCrafting;

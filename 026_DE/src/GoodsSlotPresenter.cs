@@ -49,8 +49,8 @@ public partial class GoodsSlotPresenter : BaseSlotPresenter<GoodsSlotModel>
     public bool TryShowGoodsTooltipPopup()
     {
         var goodsSlot = SlotModel.Model.AsNative<GoodsSlot>();
-        // Non-interactive slots never open a tooltip.
-        if (goodsSlot.IsInteract == false)
+        // Non-interactive slots, and slots whose model turns the tooltip off, never open a tooltip.
+        if (goodsSlot.IsInteract == false || _model.UseTooltip == false)
             return false;
 
         var goodsOptionUI = _playerManager.OptionManager.BuildingOptionGoodsTable.Result.GetTooltipOptionUI(goodsSlot.GoodsModel.BuildingOptionGoodsId);

@@ -15,8 +15,8 @@ namespace Game.Tests.Part026;
 /// slider, and refuses any other with a toast, leaving the count alone; the dragging slot picks its layout from the goods'
 /// sprite key (the two-line layout also writes the name and description) and lays its text, amount and backgrounds out
 /// for it; a goods slot injected with a native slot model follows the model's goods slot, and once started its tap (its
-/// button's click) opens the goods' tooltip when the slot is interactive and its goods have a tooltip option, and otherwise
-/// plays the slot sound.</summary>
+/// button's click) opens the goods' tooltip when the slot is interactive, its model uses the tooltip and its goods have a
+/// tooltip option, and otherwise plays the slot sound.</summary>
 public unsafe class GoodsPresenterTests
 {
     private readonly List<string> calls = new();
@@ -86,10 +86,11 @@ public unsafe class GoodsPresenterTests
     }
 
     [Theory]
-    [InlineData(false, false, new[] { "SlotSelect" })]
-    [InlineData(true, true, new[] { "SlotSelect" })]
-    [InlineData(true, false, new[] { "ctor 77", "TryOpen True" })]
-    public void InjectedGoodsSlotsTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, string[] expected)
+    [InlineData(false, false, true, new[] { "SlotSelect" })]
+    [InlineData(true, true, true, new[] { "SlotSelect" })]
+    [InlineData(true, false, false, new[] { "SlotSelect" })]
+    [InlineData(true, false, true, new[] { "ctor 77", "TryOpen True" })]
+    public void InjectedGoodsSlotsTapOpensTheTooltipOfInteractiveGoodsWithAnOption(bool interactive, bool noOption, bool useTooltip, string[] expected)
     {
         IntPtr view = Native.New<GoodsSlotView>().Pointer, button = Native.New<Button>().Pointer, clicks = Native.New<Il2CppSystem.IObservable<UniRx.Unit>>().Pointer;
         Il2CppRuntimeHost.Register(Method<GoodsSlotView>("get_Button", "UnityEngine.UI.Button"), (instance, args) => instance == view ? button : IntPtr.Zero);
@@ -121,6 +122,7 @@ public unsafe class GoodsPresenterTests
         IntPtr slots = Native.New<UniRx.ReactiveProperty<GoodsSlot>>().Pointer, followed = IntPtr.Zero;
         foreach (var (field, value) in new[] { ("View", view), ("Model", goods), ("PlayerManager", player), ("PopupManager", popups), ("RxGoodsSlot", slots) })
             *(IntPtr*)(model.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GoodsSlotModel>.NativeClassPtr, field))) = value;
+        model.UseTooltip = useTooltip;
         Il2CppRuntimeHost.Register(Native.Subscribe(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr),
             (instance, args) => { followed = ((IntPtr*)args)[0]; return IntPtr.Zero; });
         var presenter = Native.New<GoodsSlotPresenter>();
