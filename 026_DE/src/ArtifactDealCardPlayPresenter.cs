@@ -31,9 +31,9 @@ public class ArtifactDealCardPlayPresenter : Presenter
     /// <summary>
     /// Get-only, so callers can read the button but cannot replace it.
     /// </summary>
-    public Button NavButton { get; }
+    public Button NavButton => _view.ArtifactDealCard;
 
-    public Animator Animator { get; }
+    public Animator Animator => _animator;
 
     public void OnInject(ArtifactDealCardPlayModel model)
     {
