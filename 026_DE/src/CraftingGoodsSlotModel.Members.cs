@@ -1,5 +1,5 @@
 // The members of CraftingGoodsSlotModel (De.Scenes.dll) that CraftingGoodsSlotPresenter reads and the plain copy does not
-// declare: GoodsId and Materials (native getters looked up by name). The plain copy declares no class handle: it is here,
+// declare: Materials (a native getter looked up by name). The plain copy declares no class handle: it is here,
 // with the handle of its CraftingId field (native code makes these models, so the field is the native model's own).
 using System;
 using Il2CppInterop.Runtime;
@@ -13,8 +13,6 @@ public partial class CraftingGoodsSlotModel
         Il2CppClassPointerStore<CraftingGoodsSlotModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "CraftingGoodsSlotModel");
         NativeFieldInfoPtr_CraftingId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CraftingGoodsSlotModel>.NativeClassPtr, "CraftingId");
     }
-
-    public int GoodsId => NativeMember.Value<CraftingGoodsSlotModel, int>(this, "get_GoodsId", "System.Int32");
 
     public Il2CppSystem.Collections.Generic.List<CraftingMaterial> Materials =>
         NativeMember.Object<CraftingGoodsSlotModel, Il2CppSystem.Collections.Generic.List<CraftingMaterial>>(this, "get_Materials", "System.Collections.Generic.List<CraftingMaterial>");

@@ -120,11 +120,9 @@ public unsafe class CraftingPresenterTests
         Il2CppRuntimeHost.Register(Method<MasterManager.CraftingTable>("get_DataList", "System.Collections.Generic.List<GameCommon.Table.TCrafting>"), (instance, args) => recipes.Pointer);
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<TCrafting>>("Find", "T", "System.Predicate<T>"),
             (instance, args) => Array.Find(new[] { other, recipe }, r => (bool)((Delegate)typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { ((IntPtr*)args)[0] })).DynamicInvoke(new TCrafting(r))));
-        // Both recipes make the slot's goods (40); the slot's crafting id (7) names the second.
-        Il2CppRuntimeHost.Register(Method<TCrafting>("get_GoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(40));
+        // The slot's crafting id (7) names the second recipe, not the first in the list.
         foreach (var (row, id) in new[] { (other, 6), (recipe, 7) })
             *(int*)(row + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TCrafting>.NativeClassPtr, "Id"))) = id;
-        Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotModel>("get_GoodsId", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(40));
         IntPtr materials = Native.New<Il2CppSystem.Collections.Generic.List<CraftingMaterial>>().Pointer, money = Native.New<Il2CppSystem.Collections.Generic.Dictionary<int, int>>().Pointer;
         Il2CppRuntimeHost.Register(Method<CraftingGoodsSlotModel>("get_Materials", "System.Collections.Generic.List<CraftingMaterial>"), (instance, args) => materials);
         int next = 0;
