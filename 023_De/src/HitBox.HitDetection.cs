@@ -98,8 +98,9 @@ public partial class HitBox : NetworkBase
     }
     private void ExecuteHitResult(Collider collider)
     {
-        // A collider is recorded only after a hit is accepted. A rejected collider is tested again
-        // on every stay frame and can still be hit once it qualifies.
+        // A collider is recorded once a hit is accepted or guarded (UpdateHitCollision records a
+        // guarded one). A rejected collider is tested again on every stay frame and can still be hit
+        // once it qualifies.
         if (!_currentHitColliders.Contains(collider))
         {
             if (!UpdateHitCollision(collider))
@@ -208,6 +209,7 @@ public partial class HitBox : NetworkBase
         if (CheckFrontGuard(instigatedModelReference))
         {
             _actionParticle.ExecuteActionEvents(1, instigatedModelReference._Identity._uniqueId, instigatedModelReference._Identity._team);
+            _currentHitColliders.Add(other);
             return false;
         }
         return true;

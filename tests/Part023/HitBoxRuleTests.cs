@@ -83,4 +83,60 @@ public unsafe class HitBoxRuleTests
 
         Assert.Equal(1, teardowns);
     }
+
+    /// <summary>A target whose front guard blocks the hitbox guards once while it stays in it: the guard's events fire
+    /// and its hit count is used on the first frame only, as an accepted hit is taken once. The server, the unit lookup,
+    /// the collider's component, the guard and the transforms answer as the host.</summary>
+    [Fact]
+    public void AGuardingTargetStayingInTheHitBoxGuardsOnce()
+    {
+        ownerTeam = EBattleTeam.Observer;
+        var networkManager = Native.New<Unity.Netcode.NetworkManager>();
+        var managerClass = Il2CppClassPointerStore<Unity.Netcode.NetworkManager>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(managerClass, false, "get_Singleton", "Unity.Netcode.NetworkManager"), (instance, args) => networkManager.Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(managerClass, false, "get_IsServer", "System.Boolean"), (instance, args) => Il2CppRuntimeHost.Box(true));
+        var world = Native.New<IWorldNetworkObject>();
+        world._networkObject = Native.New<Unity.Netcode.NetworkObject>();
+        world._networkObject.NetworkObjectId = 7;
+        var component = Il2CppClassPointerStore<UnityEngine.Component>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(component, IL2CPP.GetIl2CppMethod(component, true, "GetComponent", "T"), Il2CppClassPointerStore<IWorldNetworkObject>.NativeClassPtr), (instance, args) => world.Pointer);
+        var transform = Native.New<UnityEngine.Transform>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(component, false, "get_transform", "UnityEngine.Transform"), (instance, args) => transform.Pointer);
+        var target = Native.New<MonsterModel>();
+        target._team = EBattleTeam.Team_1_RIGHT;
+        target._PassiveBuffController = Native.New<PassiveBuffController>();
+        target._CachedLocationPoint = transform;
+        target._MonoBehaviorEntity = Native.New<UnityEngine.MonoBehaviour>();
+        var unitModel = Il2CppClassPointerStore<UnitModel>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(unitModel, false, "GetHealthPoint", "System.Int32"), (instance, args) => Il2CppRuntimeHost.Box(10));
+        StateModel._UnitManager = Native.New<UnitManager>();
+        StateModel._UnitManager._unitLookupByNetworkObjectId = Native.New<Il2CppSystem.Collections.Generic.Dictionary<ulong, UnitModel>>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2"), false, "get_Item", "TValue", "TKey"), (instance, args) => target.Pointer);
+        var guard = Native.New<FrontGuardEffect>();
+        guard._hitCount = 3;
+        var info = Native.New<BuffEffectInfo<FrontGuardEffect>>();
+        *(IntPtr*)((byte*)info.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BuffEffectInfo<FrontGuardEffect>>.NativeClassPtr, "_effect"))) = guard.Pointer;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PassiveBuffController>.NativeClassPtr, true, "FindBuffEffect", "BuffEffectInfo<T>"), (instance, args) => info.Pointer);
+        var guardClass = Il2CppClassPointerStore<FrontGuardEffect>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(guardClass, false, "CheckGuardedAtk", "System.Boolean", "Transform", "Transform"), (instance, args) => Il2CppRuntimeHost.Box(true));
+        var countsUsed = 0;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(guardClass, false, "UseHitCount", "System.Void"), (instance, args) => { countsUsed++; return IntPtr.Zero; });
+        var guardEvents = 0;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionParticle>.NativeClassPtr, false, "ExecuteActionEvents", "System.Void", "System.Int32", "System.UInt64", "EBattleTeam"), (instance, args) => { guardEvents++; return IntPtr.Zero; });
+        hitBox._ownerUnitModel = Native.New<MonsterModel>();
+        hitBox._ownerUnitModel._MonoBehaviorEntity = Native.New<UnityEngine.MonoBehaviour>();
+        hitBox._syncOwnerUnitNetworkObjectId = new Unity.Netcode.NetworkVariable<ulong>();
+        hitBox._currentHitColliders = new System.Collections.Generic.HashSet<UnityEngine.Collider>();
+        hitBox._actionParticle = Native.New<ActionParticle>();
+        hitBox._transform = transform;
+        var stay = typeof(HitBox).GetMethod("OnTriggerStay", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!;
+        var collider = Native.New<UnityEngine.Collider>();
+
+        stay.Invoke(hitBox, new object[] { collider });
+        stay.Invoke(hitBox, new object[] { collider });
+        stay.Invoke(hitBox, new object[] { collider });
+
+        Assert.Equal(1, guardEvents);
+        Assert.Equal(1, countsUsed);
+    }
 }
