@@ -29,4 +29,30 @@ public unsafe class UnitControllerStartTests
 
         Assert.Equal(3, registered);
     }
+
+    /// <summary>A character's update on the server with a tick HP damage buff of VAL 10, at 60 frames a second (the host
+    /// answers deltaTime), takes 10 x (1/60) / 0.6 HP a frame: 10 HP over 36 frames, where whole HP a frame took none.</summary>
+    [Fact]
+    public void ASmallTickHpDamageBuffWearsHpDownOverFrames()
+    {
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Time>.NativeClassPtr, false, "get_deltaTime", "System.Single"), (instance, args) => Il2CppRuntimeHost.Box(1f / 60));
+        var unit = Native.New<CharacterController>();
+        var context = Native.New<ControllerContext>();
+        context.Server = Native.New<MessageEndpoint>();
+        typeof(UnitController).GetProperty("Context", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(unit, context);
+        var param = Native.New<UnitParam>();
+        param.HP = 100;
+        param.BuffParamCalcContext = Native.New<BuffParamCalcContext>();
+        var effect = Native.New<EffectStatus>();
+        (effect.EffectKind, effect.Method, effect.Value) = (EffectKind.TICK_HP_DMG, EffectMethod.VAL, 10);
+        var buff = Native.New<BuffParam>();
+        buff.EffectStatusList = new System.Collections.Generic.List<EffectStatus> { effect };
+        param.BuffParamCalcContext.Buffs.Add(buff);
+        typeof(UnitController).GetProperty("param", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(unit, param);
+
+        for (var frame = 0; frame < 36; frame++)
+            unit.OnNetworkUpdate();
+
+        Assert.Equal(90f, param.HP, 0.01f);
+    }
 }

@@ -352,14 +352,13 @@ using De.InGame.Unit;
                     }
                     else if (effect.EffectKind == EffectKind.TICK_HP_DMG)
                     {
-                        // This works the same way as the MP branch but uses HPMax for PER. A
-                        // method other than VAL or PER adds nothing.
+                        // This works like the MP branch but uses HPMax for PER, and HP, a float,
+                        // takes the exact amount, so a small tick or a short frame is not rounded
+                        // away. A method other than VAL or PER adds nothing.
                         param.HP += effect.Method switch
                         {
-                            EffectMethod.VAL => (int)Math.Round(-effect.Value * Time.deltaTime / attackSpan,
-                                MidpointRounding.AwayFromZero),
-                            EffectMethod.PER => (int)Math.Round(-effect.Value / 100 * param.HPMax * Time.deltaTime /
-                                                                attackSpan, MidpointRounding.AwayFromZero),
+                            EffectMethod.VAL => -effect.Value * Time.deltaTime / attackSpan,
+                            EffectMethod.PER => -effect.Value / 100 * param.HPMax * Time.deltaTime / attackSpan,
                             _ => 0
                         };
                     }
