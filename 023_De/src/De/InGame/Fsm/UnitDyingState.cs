@@ -61,6 +61,13 @@ public partial class UnitDyingState : UnitStateBase
 				// This sets _isSelfRevive and schedules its own FX and revive text when the roll
 				// passes. The returned rate is discarded here.
 				EvaluateSelfRevive(e, characterModel, out _);
+				// A passed roll revives the unit at full HP, as the forced self-revive does, and like
+				// it skips the equipment revive for this death.
+				if (_isSelfRevive)
+				{
+					Unit.AddHp(Unit.MaxHp());
+					return;
+				}
 				
 				// 장비 효과 부활 발동 판정 (장비 부활 방식 - HP 회복)
 				var inventory = e.attacker.GetComponent<GameAttackerSystem>()._inventory;
