@@ -63,9 +63,9 @@ public unsafe class AssetCacheTests
     }
 
     [Fact]
-    public void EnsureLoadsAKeyOnceStoresOnlySucceededLoadsAndEvictsTheOldestOnReachingCapacity()
+    public void EnsureLoadsAKeyOnceStoresOnlySucceededLoadsAndEvictsTheOldestPastCapacity()
     {
-        var cache = new RecentlyCache<Il2CppSystem.Object>(3);
+        var cache = new RecentlyCache<Il2CppSystem.Object>(2);
         failing.Add("broken");
 
         cache.EnsureAssetAsync("a");

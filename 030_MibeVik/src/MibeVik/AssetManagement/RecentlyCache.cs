@@ -42,9 +42,9 @@ namespace MibeVik.AssetManagement
                 _objects[key] = handle.Result;
                 _handles[key] = handle;
                 _recentlyKeys.AddLast(key);
-                // Using >= keeps the count below Capacity. With Capacity 10, adding a tenth item
-                // evicts the oldest and leaves 9.
-                while (_objects.Count >= Capacity && _recentlyKeys.Count > 0)
+                // Evicts the oldest keys only past Capacity. With Capacity 10, adding an eleventh
+                // item evicts the oldest and leaves 10.
+                while (_objects.Count > Capacity && _recentlyKeys.Count > 0)
                 {
                     String deleted = _recentlyKeys.First.Value;
                     _recentlyKeys.RemoveFirst();
