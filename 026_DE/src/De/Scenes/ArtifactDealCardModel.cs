@@ -8,13 +8,18 @@ namespace De.Scenes;
 
 public class ArtifactDealCardModel : BaseSlotModel<ArtifactDealCardModel>
 {
-	/// <summary>
-	/// Get-only, so callers cannot reassign the rarity.
-	/// </summary>
-	public EArtifactDealCardRarityType Rarity
+	private static readonly IntPtr NativeFieldInfoPtr__Rarity_k__BackingField;
+
+	static ArtifactDealCardModel()
 	{
-		get;
+		Il2CppClassPointerStore<ArtifactDealCardModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ArtifactDealCardModel");
+		NativeFieldInfoPtr__Rarity_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArtifactDealCardModel>.NativeClassPtr, "<Rarity>k__BackingField");
 	}
+
+	/// <summary>
+	/// Get-only, so callers cannot reassign the rarity; read from the native card model's field.
+	/// </summary>
+	public EArtifactDealCardRarityType Rarity => NativeMember.Value<EArtifactDealCardRarityType>(this, NativeFieldInfoPtr__Rarity_k__BackingField);
 
 	public ArtifactDealCardModel()
 	{
