@@ -10,7 +10,7 @@ namespace ProtoBuf.Internal.Serializers
 {
     public sealed partial class SurrogateSerializer<T> : IProtoTypeSerializer, ISerializer<T>
     {
-        public SerializerFeatures Features => SerializerFeatures.None;
+        public SerializerFeatures Features => features;
 
         public Type declaredType { get; set;}
         bool IProtoTypeSerializer.IsSubType => false;
