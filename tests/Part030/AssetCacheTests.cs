@@ -98,6 +98,9 @@ public unsafe class AssetCacheTests
         cache.Release("unknown");
         Assert.Equal(new[] { "a", "d" }, released);
         Assert.Equal(new[] { "c" }, cache._objects.Keys);
+        cache.EnsureAssetAsync("e");
+        cache.EnsureAssetAsync("f");
+        Assert.Equal(new[] { "e", "f" }, cache._objects.Keys.OrderBy(k => k));
 
         var texts = new RecentlyCache<string>(1);
         texts._objects["k"] = "not a native object";

@@ -90,8 +90,9 @@ namespace MibeVik.AssetManagement
         }
         public void SetCapacity(int newSize)
         {
-            // Evicts from the oldest key onward until at most newSize objects remain, or no keys
-            // are left.
+            // newSize becomes Capacity for later loads; evicts from the oldest key onward until at
+            // most newSize objects remain, or no keys are left.
+            Capacity = newSize;
             while (_objects.Count > newSize && _recentlyKeys.Count > 0)
             {
                 var deleted = _recentlyKeys.First;
