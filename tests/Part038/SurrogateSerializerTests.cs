@@ -60,6 +60,8 @@ public unsafe class SurrogateSerializerTests
         Assert.Equal(IntPtr.Zero, passedToRead);
         Assert.Equal(received.Pointer, read.Native.Pointer);
         Assert.Throws<InvalidCastException>(() => serializer.Write(ref writer, "not a point"));
+        serializer.Read(ref reader, new SurrogatePoint { Native = sent });
+        Assert.Equal(sent.Pointer, passedToRead);
     }
 
     [Fact]

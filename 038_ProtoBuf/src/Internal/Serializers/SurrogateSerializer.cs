@@ -56,7 +56,8 @@ namespace ProtoBuf.Internal.Serializers
         }
         public object? Read(ref ProtoReader.State state, object? value)
         {
-            T? result = (T?)fromTail.Invoke(null, new object?[] { rootTail.Read(ref state, (Il2CppSystem.Object)value) });
+            // An old value reaches the tail as its surrogate, converted as Write converts it.
+            T? result = (T?)fromTail.Invoke(null, new object?[] { rootTail.Read(ref state, (Il2CppSystem.Object)(value == null ? null : toTail.Invoke(null, new object?[] { (T)value }))) });
             return result!; // can be exactly be null
         }
         bool IProtoTypeSerializer.HasInheritance => false;
