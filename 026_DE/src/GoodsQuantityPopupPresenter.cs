@@ -97,14 +97,12 @@ public class GoodsQuantityPopupPresenter : GamePopupPresenter
         // Each wheel event moves the count by exactly one, however large the scroll delta is.
         if (value.y > 0)
         {
-            _model.Count++;
+            SetCount(_model.Count + 1);
         }
         else
         {
-            _model.Count--;
+            SetCount(_model.Count - 1);
         }
-
-        UpdateValueUi();
     }
 
     private void OnConfirm()
@@ -115,14 +113,12 @@ public class GoodsQuantityPopupPresenter : GamePopupPresenter
     
     private void OnDecrease()
     {
-        _model.Count--;
-        UpdateValueUi();
+        SetCount(_model.Count - 1);
     }
 
     private void OnIncrease()
     {
-        _model.Count++;
-        UpdateValueUi();
+        SetCount(_model.Count + 1);
     }
 
     private void OnSliderValueChange(float value)

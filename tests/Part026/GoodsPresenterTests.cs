@@ -12,11 +12,11 @@ namespace Game.Tests.Part026;
 
 /// <summary>The goods screens' rules, run as the engine runs them: the quantity popup's slider handler takes a count
 /// from 1 to the most the model allows (CountMax; the value truncated), writing it to the model, the field and the
-/// slider, and refuses any other with a toast, leaving the count alone; the dragging slot picks its layout from the goods'
-/// sprite key (the two-line layout also writes the name and description) and lays its text, amount and backgrounds out
-/// for it; a goods slot injected with a native slot model follows the model's goods slot, and once started its tap (its
-/// button's click) opens the goods' tooltip when the slot is interactive, its model uses the tooltip and its goods have a
-/// tooltip option, and otherwise plays the slot sound.</summary>
+/// slider, and refuses any other with a toast, leaving the count alone (its decrease button too, below 1); the dragging
+/// slot picks its layout from the goods' sprite key (the two-line layout also writes the name and description) and lays
+/// its text, amount and backgrounds out for it; a goods slot injected with a native slot model follows the model's
+/// goods slot, and once started its tap (its button's click) opens the goods' tooltip when the slot is interactive, its
+/// model uses the tooltip and its goods have a tooltip option, and otherwise plays the slot sound.</summary>
 public unsafe class GoodsPresenterTests
 {
     private readonly List<string> calls = new();
@@ -30,9 +30,30 @@ public unsafe class GoodsPresenterTests
     [InlineData(6f, 2L, new[] { "toast 5개 이상 사용할 수 없습니다." })]
     public void QuantitySliderTakesACountFromOneToTheMost(float value, long count, string[] expected)
     {
+        var (presenter, model) = QuantityPopup(2);
+
+        typeof(GoodsQuantityPopupPresenter).GetMethod("OnSliderValueChange", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { value });
+
+        Assert.Equal(expected, calls);
+        Assert.Equal(count, model.Count);
+    }
+
+    [Fact]
+    public void QuantityDecreaseAtOneKeepsTheCountAndShowsTheToast()
+    {
+        var (presenter, model) = QuantityPopup(1);
+
+        typeof(GoodsQuantityPopupPresenter).GetMethod("OnDecrease", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+
+        Assert.Equal(new[] { "toast 1개 이하로 내려갈 수 없습니다." }, calls);
+        Assert.Equal(1L, model.Count);
+    }
+
+    private (GoodsQuantityPopupPresenter, GoodsQuantityPopupModel) QuantityPopup(long count)
+    {
         var presenter = new GoodsQuantityPopupPresenter();
         var model = Native.New<GoodsQuantityPopupModel>();
-        model.Count = 2;
+        model.Count = count;
         model.CountMax = 5;
         IntPtr field = Native.New<TMP_InputField>().Pointer, slider = Native.New<Slider>().Pointer;
         typeof(GoodsQuantityPopupPresenter).GetField("_model", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, model);
@@ -42,11 +63,7 @@ public unsafe class GoodsPresenterTests
         Il2CppRuntimeHost.Register(Method<TMP_InputField>("set_text", "System.Void", "System.String"), (instance, args) => { if (instance == field) calls.Add("text " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<Slider>("set_value", "System.Void", "System.Single"), (instance, args) => { if (instance == slider) calls.Add("value " + *(float*)((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<ToastManager>("ShowToast", "System.Void", "System.String"), (instance, args) => { calls.Add("toast " + IL2CPP.Il2CppStringToManaged(((IntPtr*)args)[0])); return IntPtr.Zero; });
-
-        typeof(GoodsQuantityPopupPresenter).GetMethod("OnSliderValueChange", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, new object[] { value });
-
-        Assert.Equal(expected, calls);
-        Assert.Equal(count, model.Count);
+        return (presenter, model);
     }
 
     [Theory]
