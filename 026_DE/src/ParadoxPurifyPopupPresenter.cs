@@ -65,8 +65,17 @@ public class ParadoxPurifyPopupPresenter : GamePopupPresenter
 	protected override void OnInputEnabled()
 	{
 		// Closing happens when the cancel action ends, not when it starts.
-		this.UiActions.Cancel.canceled += _ => this._popupManager.Close(this.UUID);
+		this.UiActions.Cancel.canceled -= this.OnCancelCanceled;
+		this.UiActions.Cancel.canceled += this.OnCancelCanceled;
 	}
+
+	protected override void OnInputDisabled()
+	{
+		this.UiActions.Cancel.canceled -= this.OnCancelCanceled;
+		base.OnInputDisabled();
+	}
+
+	private void OnCancelCanceled(InputAction.CallbackContext _) => this._popupManager.Close(this.UUID);
 
 	private void OnCharacterChanged(Character character)
 	{
