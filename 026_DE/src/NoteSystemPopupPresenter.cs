@@ -79,9 +79,11 @@ public partial class NoteSystemPopupPresenter : GamePopupPresenter
         
         // A click waits one frame before advancing, so the note change lands after the click's own
         // frame has been handled.
+        this.InputDisposable.Clear();
         this.UiActions.Click.PerformedAsObservable()
             .SelectMany(_ => Observable.TimerFrame(1))
-            .Subscribe(_ => this.OnAdvanceOrCancel());
+            .Subscribe(_ => this.OnAdvanceOrCancel())
+            .AddTo(this.InputDisposable);
     }
 
 
@@ -90,6 +92,7 @@ public partial class NoteSystemPopupPresenter : GamePopupPresenter
     {
         this.UiActions.Cancel.performed -= this.OnAdvancePerformed;
         this.UiActions.Submit.performed -= this.OnAdvancePerformed;
+        this.InputDisposable.Clear();
         base.OnInputDisabled();
     }
 

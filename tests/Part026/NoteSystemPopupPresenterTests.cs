@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using Game.Tests.Support;
 using Il2CppInterop.Runtime;
@@ -7,7 +8,7 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The note popup's advance (cancel, submit or click): a queued note is shown next; with none queued the popup
-/// closes, unless a note is still loading.</summary>
+/// closes, unless a note is still loading. Its click subscription ends when input is disabled.</summary>
 public unsafe class NoteSystemPopupPresenterTests
 {
     private static IntPtr Method(IntPtr klass, string name, string returns, params string[] args) => IL2CPP.GetIl2CppMethod(klass, false, name, returns, args);
@@ -43,5 +44,35 @@ public unsafe class NoteSystemPopupPresenterTests
         typeof(NoteSystemPopupPresenter).GetMethod("OnAdvanceOrCancel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
 
         Assert.Equal(done, seen);
+    }
+
+    [Fact]
+    public void InputEnabledTwiceThenDisabledLeavesNoClickSubscription()
+    {
+        var live = new List<IntPtr>();
+        var added = new Dictionary<IntPtr, IntPtr>();
+        var disposableClass = Il2CppClassPointerStore<Il2CppSystem.IDisposable>.NativeClassPtr;
+        Il2CppRuntimeHost.Register(NativeGeneric.Close<GameInputManager>(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ReferenceHolder"), "Get", "T"), (instance, args) => Native.New<GameInputManager>().Pointer);
+        Il2CppRuntimeHost.Register(Method(Il2CppClassPointerStore<GameInputManager>.NativeClassPtr, "get_PlayerController", "PlayerController"), (instance, args) => Native.New<PlayerController>().Pointer);
+        Il2CppRuntimeHost.Register(Method(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "get_UiInputs", "InputActions/UiActions"), (instance, args) => Native.New<InputActions.UiActions>().Pointer);
+        foreach (var getter in new[] { "get_Cancel", "get_Submit", "get_Click" })
+            Il2CppRuntimeHost.Register(Method(Il2CppClassPointerStore<InputActions.UiActions>.NativeClassPtr, getter, "UnityEngine.InputSystem.InputAction"), (instance, args) => Native.New<UnityEngine.InputSystem.InputAction>().Pointer);
+        // The host's UniRx: each subscription is live until the container it was added to is cleared.
+        var subscribe = typeof(UniRx.ObservableExtensions).GetNestedType("MethodInfoStoreGeneric_Subscribe_OnNext`1", BindingFlags.NonPublic).MakeGenericType(typeof(long));
+        Il2CppRuntimeHost.Register((IntPtr)subscribe.GetField("Pointer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null),
+            (instance, args) => { live.Add(IL2CPP.il2cpp_object_new(disposableClass)); return live[^1]; });
+        var disposables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(disposables, IL2CPP.GetIl2CppMethod(disposables, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>"), disposableClass),
+            (instance, args) => { added[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
+        Il2CppRuntimeHost.Register(Method(Il2CppClassPointerStore<UniRx.CompositeDisposable>.NativeClassPtr, "Clear", "System.Void"),
+            (instance, args) => { live.RemoveAll(s => added.GetValueOrDefault(s) == instance); return IntPtr.Zero; });
+        var presenter = new NoteSystemPopupPresenter();
+        var enable = typeof(NoteSystemPopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        enable.Invoke(presenter, null);
+        enable.Invoke(presenter, null);
+        typeof(NoteSystemPopupPresenter).GetMethod("OnInputDisabled", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(presenter, null);
+
+        Assert.Empty(live);
     }
 }
