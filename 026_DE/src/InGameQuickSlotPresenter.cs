@@ -52,6 +52,11 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
     private CompositeDisposable _coolTimeDisposable;
 
     /// <summary>
+    /// The current item's CountHang watcher, kept out of _coolTimeDisposable, which it clears
+    /// </summary>
+    private Il2CppSystem.IDisposable _countHangDisposable;
+
+    /// <summary>
     /// 아이템 아이디
     /// </summary>
     private int _itemId;
@@ -173,7 +178,8 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
                 
                 _goodsSlotModel = (GoodsSlotModel)x.NewValue;
                 
-                _goodsSlotModel
+                _countHangDisposable?.Dispose();
+                _countHangDisposable = _goodsSlotModel
                     .ObserveEveryValueChanged(g => g.CountHang)
                     .Subscribe(x =>
                     {
@@ -200,7 +206,7 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
 
                                 }).AddTo(_coolTimeDisposable);
                     })
-                    .AddTo(_coolTimeDisposable);
+                    .AddTo(Disposables);
                 
                 
                 // This handler is removed again only when the slot's item at this quick slot index
@@ -249,6 +255,7 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
                 // 착용 장비 변경 시 실행
                 // 기존 쿨타임 돌고 있는 거 끊기
                 _coolTimeDisposable.Clear();
+                _countHangDisposable?.Dispose();
                 
                 characterModel
                     .SlotData
@@ -270,7 +277,8 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
                         var goodsSlotModel = (GoodsSlotModel)a.NewValue;
                         _goodsSlotModel = goodsSlotModel;
 
-                        goodsSlotModel
+                        _countHangDisposable?.Dispose();
+                        _countHangDisposable = goodsSlotModel
                             .ObserveEveryValueChanged(g => g.CountHang)
                             .Subscribe(x =>
                             {
@@ -291,7 +299,7 @@ public class InGameQuickSlotPresenter : BaseSlotPresenter<InGameQuickSlotModel>
                                         OnCompleteCoolTimeTween();
                                     }).AddTo(_coolTimeDisposable);
                             })
-                            .AddTo(_coolTimeDisposable);
+                            .AddTo(Disposables);
 
                         goodsSlotModel.OonValueChange += UpdateCountText;
 

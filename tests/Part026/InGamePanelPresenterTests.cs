@@ -347,4 +347,39 @@ public unsafe class InGamePanelPresenterTests
 
         Assert.Equal(new[] { "reset", "tooltip False" }, calls);
     }
+
+    [Fact]
+    public void QuickSlotKeepsWatchingItsItemsCountAfterItFirstChanges()
+    {
+        var view = new InGameQuickSlotView();
+        typeof(InGameQuickSlotView).GetField("frameAtlas", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Sprite>(new[] { Native.New<Sprite>() }));
+        var slot = Native.New<GoodsSlotModel>();
+        *Field<int, GoodsSlotModel>(slot, "Index") = 2;
+        *Field<IntPtr, GoodsSlotModel>(slot, "ItemRef") = Native.New<ItemRef>().Pointer;
+        var (_, rowReplaced, filters, handlers) = QuickSlotStreams();
+        Answer<Replace>("get_NewValue", "T", (instance, args) => slot.Pointer);
+        // The host's UniRx: the item's CountHang watcher, and a subscription added to a set ends when that set is cleared.
+        var disposableClass = Il2CppClassPointerStore<Il2CppSystem.IDisposable>.NativeClassPtr;
+        IntPtr watcher = IL2CPP.il2cpp_object_new(disposableClass), onCountHang = IntPtr.Zero;
+        var added = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+        var ended = new System.Collections.Generic.List<IntPtr>();
+        Il2CppRuntimeHost.Register(NativeGeneric.Close<GoodsSlotModel, int>(IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "ObserveExtensions"), "ObserveEveryValueChanged", "System.IObservable<TProperty>", "TSource", "System.Func<TSource,TProperty>"),
+            (instance, args) => Native.New<Il2CppSystem.IObservable<int>>().Pointer);
+        Il2CppRuntimeHost.Register(Native.Subscribe(Il2CppClassPointerStore<int>.NativeClassPtr), (instance, args) => { onCountHang = (IntPtr)args[1]; return watcher; });
+        var disposables = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx", "DisposableExtensions");
+        Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(disposables, IL2CPP.GetIl2CppMethod(disposables, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>"), disposableClass),
+            (instance, args) => { added[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
+        Answer<UniRx.CompositeDisposable>("Clear", "System.Void", (instance, args) => { foreach (var (item, set) in added) if (set == instance) ended.Add(item); return IntPtr.Zero; });
+        var presenter = new InGameQuickSlotPresenter();
+        Set(presenter, "_view", view);
+        Set(presenter, "_playerManager", Native.New<PlayerManager>());
+        typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+        var replace = Native.New<Replace>();
+        if (new Il2CppSystem.Func<Replace, bool>(filters[rowReplaced]).Invoke(replace))
+            new Il2CppSystem.Action<Replace>(handlers[rowReplaced]).Invoke(replace);
+
+        new Il2CppSystem.Action<int>(onCountHang).Invoke(1);
+
+        Assert.DoesNotContain(watcher, ended);
+    }
 }
