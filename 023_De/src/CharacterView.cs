@@ -158,9 +158,9 @@ public partial class CharacterView : UnitView
 
     private IInteractiveObject GetClosestInteractableObject()
     {
-        // Entries whose Unity objects were destroyed while still in range compare equal to null
-        // here, so they are dropped before any member of them is read.
-        _interactiveObjectList.RemoveAll((Predicate<IInteractiveObject>)(obj => obj == null));
+        // Entries whose Unity objects were destroyed while still in range are dropped before any
+        // member of them is read: only UnityEngine.Object's own test sees a destroyed object as gone.
+        _interactiveObjectList.RemoveAll((Predicate<IInteractiveObject>)(obj => obj == null || (obj is UnityEngine.Object o && !o)));
 
         // 코이타 단순화를 위해 PlaneSightUnit 라인이 아닌 직선거리로만 계산하고 있음. 
         Vector3 aimPos = Input.mousePosition;

@@ -22,6 +22,19 @@ public sealed class Interactive : Il2CppSystem.Object, IInteractiveObject
     }
 }
 
+/// <summary>An interactive object that is a Unity object, so the engine can destroy it.</summary>
+public sealed class UnityInteractive : UnityEngine.MonoBehaviour, IInteractiveObject
+{
+    static UnityInteractive()
+    {
+        Il2CppClassPointerStore<UnityInteractive>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Tests.dll", "Game.Tests.Part023", "UnityInteractive");
+    }
+
+    public UnityInteractive(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
 /// <summary>CharacterView, once Init wires it to its player: when the interactive object under the player's aim
 /// changes, the tutorial highlight leaves the previous object and goes to the new one, but only on the character that
 /// the local player owns; on another player's character nothing is highlighted.</summary>
@@ -91,5 +104,36 @@ public unsafe class CharacterViewTests
         var obstructed = (bool)typeof(CharacterView).GetMethod("HasObstacleBetween", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view, new object[] { interactive });
 
         Assert.False(obstructed);
+    }
+    /// <summary>An object destroyed while in range is dropped before the closest one is sought, so none of its members
+    /// (which throw on a destroyed object) is read and nothing is found.</summary>
+    [Fact]
+    public void ADestroyedObjectInRangeIsDroppedBeforeItIsRead()
+    {
+        var view = Native.New<CharacterView>();
+        var destroyed = Native.New<UnityInteractive>().Pointer;
+        var entries = new List<IntPtr> { destroyed };
+        var list = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<IInteractiveObject>>.NativeClassPtr;
+        var enumerator = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<IInteractiveObject>.Enumerator>.NativeClassPtr;
+        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic)!;
+        var index = -1;
+        var model = Native.New<CharacterModel>();
+        typeof(UnitModel).GetProperty("_position", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(model, Native.New<ReactiveProperty<UnityEngine.Vector3>>());
+        Answer(Il2CppClassPointerStore<CharacterView>.NativeClassPtr, "get_Model", "UnitModel", (_, _) => model.Pointer);
+        Answer(IL2CPP.GetIl2CppClass("MibeVik.dll", "MibeVik.Mvp", "View"), "get_MainCamera", "UnityEngine.Camera", (_, _) => Native.New<UnityEngine.Camera>().Pointer);
+        Answer(Il2CppClassPointerStore<UnityEngine.Object>.NativeClassPtr, "op_Implicit", "System.Boolean", (_, args) => Il2CppRuntimeHost.Box(args[0] != destroyed), "UnityEngine.Object");
+        Answer(list, "RemoveAll", "System.Int32", (_, args) =>
+        {
+            var match = (Predicate<IInteractiveObject>)targetOf.Invoke(null, new object[] { args[0] });
+            return Il2CppRuntimeHost.Box(entries.RemoveAll(entry => match(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IInteractiveObject>(entry))));
+        }, "System.Predicate<T>");
+        Answer(list, "GetEnumerator", "System.Collections.Generic.List`1+Enumerator", (_, _) => IL2CPP.il2cpp_object_new(enumerator));
+        Answer(enumerator, "MoveNext", "System.Boolean", (_, _) => Il2CppRuntimeHost.Box(++index < entries.Count));
+        Answer(enumerator, "get_Current", "T", (_, _) => entries[index]);
+        Il2CppRuntimeHost.Register(Native.Method<IInteractiveObject>(100670219), (instance, args) => throw new InvalidOperationException("The object has been destroyed."));
+
+        var closest = typeof(CharacterView).GetMethod("GetClosestInteractableObject", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(view, null);
+
+        Assert.Null(closest);
     }
 }
