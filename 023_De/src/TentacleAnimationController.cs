@@ -398,8 +398,8 @@ public partial class TentacleAnimationController : MonoBehaviour
 
     public void PlayAttackSweepAnimation()
     {
-        // KillAll stops every active DOTween tween, not only those belonging to this tentacle.
-        DOTween.KillAll();
+        // Only this tentacle's tweens are stopped; other objects' tweens play on.
+        this.DOKill();
 
         // The bool parameter named by _headOpenTrigger is cleared before the sweep trigger fires.
         _targetAnimator.SetBool(_headOpenTrigger, false);

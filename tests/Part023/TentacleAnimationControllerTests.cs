@@ -76,4 +76,20 @@ public unsafe class TentacleAnimationControllerTests
         Assert.Same(profile, Get(controller, "_currentProfile"));
         Assert.True(Quaternion.Angle(Assert.Single(turns), Quaternion.LookRotation(new Vector3(5f, 0f, 0f))) < 0.01f);
     }
+    /// <summary>The sweep attack stops only the tweens whose target is this tentacle, not every tween in the game.</summary>
+    [Fact]
+    public void TheSweepKillsOnlyThisTentaclesTweens()
+    {
+        var controller = Native.New<TentacleAnimationController>();
+        typeof(TentacleAnimationController).GetField("_targetAnimator", Private)!.SetValue(controller, Native.New<Animator>());
+        var killed = new List<IntPtr>();
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "DOTween"), false, "KillAll", "System.Int32", "System.Boolean"),
+            (instance, args) => { killed.Add(IntPtr.Zero); return Il2CppRuntimeHost.Box(0); });
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "ShortcutExtensions"), false, "DOKill", "System.Int32", "UnityEngine.Component", "System.Boolean"),
+            (instance, args) => { killed.Add(((IntPtr*)args)[0]); return Il2CppRuntimeHost.Box(0); });
+
+        controller.PlayAttackSweepAnimation();
+
+        Assert.Equal(new[] { controller.Pointer }, killed);
+    }
 }
