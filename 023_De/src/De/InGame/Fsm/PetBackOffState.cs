@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.AI;
 
@@ -8,7 +9,13 @@ namespace De.InGame.Fsm
     /// </summary>
     public class PetBackOffState : PetStateBase
     {
-        public static readonly float _sampleRadiusMultiplier;
+        private static readonly nint NativeFieldInfoPtr__sampleRadiusMultiplier = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("De.InGame.dll", "De.InGame.Fsm", "PetBackOffState"), "_sampleRadiusMultiplier");
+
+        /// <summary>The back-off sample radius: a static of the native class, read through its handle as the other pet states read theirs.</summary>
+        public static unsafe float _sampleRadiusMultiplier
+        {
+            get { float value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__sampleRadiusMultiplier, &value); return value; }
+        }
 
         public Vector3 _backOffPosition;
 
