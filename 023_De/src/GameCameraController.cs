@@ -29,6 +29,7 @@ public partial class GameCameraController : MonoBase
     StressCameraEffectSequence _stressCameraEffectSequence;
 
     bool _isThisTimeActive;
+    float _oneShotStartTime;
 
     Tween _oneShotStressEffectTween;
     Sequence _stressEffectSequence;
@@ -241,13 +242,14 @@ public partial class GameCameraController : MonoBase
         }
 
         var time = Time.time;
-        // This finish time is counted in seconds from game start, not from when the effect began.
-        // It is compared with Time.time, so once the game clock passes GrowDelayTime +
-        // GrowDuration + DecayDuration this check stays true for the rest of the run.
+        // This finish time is a duration: GrowDelayTime + GrowDuration + DecayDuration counted from
+        // when the last one-shot began (game start before the first), so a one-shot is valid again
+        // only once the previous one has run its course.
         var stressEffectFinishTime = _stressCameraEffectSettings.GrowDelayTime + _stressCameraEffectSettings.OneShotEffect.GrowDuration + _stressCameraEffectSettings.OneShotEffect.DecayDuration;
 
-        if (time > stressEffectFinishTime)
+        if (time - _oneShotStartTime > stressEffectFinishTime)
         {
+            _oneShotStartTime = time;
             return true;
         }
 

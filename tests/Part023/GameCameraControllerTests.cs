@@ -31,4 +31,25 @@ public unsafe class GameCameraControllerTests
 
         Assert.Equal(new[] { new Vector3(2f, 0f, 0f), new Vector3(0f, 1f, -2f) }, displacements);
     }
+    /// <summary>A one-shot stress effect is valid again only once the last one has had its grow delay and durations,
+    /// counted from when it began; a second one a second into a two-second effect is not.</summary>
+    [Fact]
+    public void ASecondOneShotIsNotValidWhileTheFirstStillRuns()
+    {
+        var now = 10f;
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Time>.NativeClassPtr, false, "get_time", "System.Single"), (instance, args) => Il2CppRuntimeHost.Box(now));
+        var settings = Native.New<StressCameraEffectSettings>();
+        IntPtr Field(string name) => settings.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StressCameraEffectSettings>.NativeClassPtr, name));
+        *(IntPtr*)Field("OneShotEffect") = Native.New<StressCameraEffectSequence>().Pointer;
+        *(float*)Field("GrowDelayTime") = 2f;
+        var controller = Native.New<GameCameraController>();
+        var fields = BindingFlags.Instance | BindingFlags.NonPublic;
+        typeof(GameCameraController).GetField("_stressCameraEffectSettings", fields)!.SetValue(controller, settings);
+        var isValid = typeof(GameCameraController).GetMethod("IsValidOneShotEffect", fields)!;
+
+        var first = (bool)isValid.Invoke(controller, null);
+        now = 11f;
+
+        Assert.Equal((true, false), (first, (bool)isValid.Invoke(controller, null)));
+    }
 }
