@@ -409,11 +409,12 @@ public partial class GameCameraController : MonoBase
         escapeSequence.Join(DoFieldOfViewTween());
         escapeSequence.Join(DOTween.To(() => _cameraManager.MainCamera.PostWeight, value => _cameraManager.MainCamera.PostWeight = value, smoothEscapeValue, 0.5f));
         // This writes straight into the first entry of StressStateEffectList on the settings
-        // object, so the change to its vignette value persists after this sequence ends. The
+        // object, so the value the entry had is put back once this sequence completes. The
         // getter always returns 1, so the tween runs from 1 to 0.25 over half a second no matter
         // what value the field currently holds.
+        var vignetteIntensityValue = _stressCameraEffectSettings.StressStateEffectList[0].PostProcessingValue.vignetteIntensityValue;
         escapeSequence.Join(DOTween.To(() => 1f, value => _stressCameraEffectSettings.StressStateEffectList[0].PostProcessingValue.vignetteIntensityValue = value, 0.25f, 0.5f));
-        escapeSequence.Pause().SetAutoKill(false);
+        escapeSequence.Pause().SetAutoKill(false).OnComplete(() => _stressCameraEffectSettings.StressStateEffectList[0].PostProcessingValue.vignetteIntensityValue = vignetteIntensityValue);
 
         return escapeSequence;
     }

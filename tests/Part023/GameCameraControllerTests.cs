@@ -52,4 +52,37 @@ public unsafe class GameCameraControllerTests
 
         Assert.Equal((true, false), (first, (bool)isValid.Invoke(controller, null)));
     }
+    /// <summary>The stage-end escape fades the vignette through the first stress entry of the shared settings, and that
+    /// entry has its own vignette value back once the escape completes.</summary>
+    [Fact]
+    public void TheEscapeGivesTheSharedStressEntryItsVignetteBack()
+    {
+        var settings = Native.New<StressCameraEffectSettings>();
+        var entry = Native.New<StressCameraEffectSequence>();
+        var value = Native.New<CameraPostProcessingValue>();
+        value.vignetteIntensityValue = 0.6f;
+        IntPtr Field<T>(Il2CppSystem.Object obj, string name) => obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name));
+        *(IntPtr*)Field<StressCameraEffectSequence>(entry, "PostProcessingValue") = value.Pointer;
+        *(IntPtr*)Field<StressCameraEffectSettings>(settings, "StressStateEffectList") = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<StressCameraEffectSequence>(new[] { entry }).Pointer;
+        var controller = Native.New<GameCameraController>();
+        var fields = BindingFlags.Instance | BindingFlags.NonPublic;
+        typeof(GameCameraController).GetField("_stressCameraEffectSettings", fields)!.SetValue(controller, settings);
+        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic)!;
+        Delegate Target(IntPtr native) => (Delegate)targetOf.Invoke(null, new object[] { native });
+        IntPtr setter = IntPtr.Zero, completed = IntPtr.Zero;
+        var dotween = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "DOTween");
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(dotween, false, "Sequence", "DG.Tweening.Sequence"), (instance, args) => Native.New<DG.Tweening.Sequence>().Pointer);
+        Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(dotween, false, "To", "DG.Tweening.Core.TweenerCore<System.Single,System.Single,DG.Tweening.Plugins.Options.FloatOptions>", "DG.Tweening.Core.DOGetter<System.Single>", "DG.Tweening.Core.DOSetter<System.Single>", "System.Single", "System.Single"),
+            (instance, args) => { setter = ((IntPtr*)args)[1]; return IntPtr.Zero; });
+        var extensions = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "TweenSettingsExtensions");
+        Il2CppRuntimeHost.Register(IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(IL2CPP.GetIl2CppMethod(extensions, true, "OnComplete", "T", "T", "DG.Tweening.TweenCallback"), extensions))
+            .MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DG.Tweening.Sequence>.NativeClassPtr)) })))),
+            (instance, args) => { completed = ((IntPtr*)args)[1]; return ((IntPtr*)args)[0]; });
+
+        typeof(GameCameraController).GetMethod("CreateEscapeSequence", fields)!.Invoke(controller, null);
+        ((Action<float>)Target(setter))(0.25f);
+        (Target(completed) as Action)?.Invoke();
+
+        Assert.Equal(0.6f, value.vignetteIntensityValue);
+    }
 }
