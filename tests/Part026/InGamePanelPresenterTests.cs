@@ -269,6 +269,22 @@ public unsafe class InGamePanelPresenterTests
         return (replaced, rowReplaced, filters, handlers);
     }
 
+    /// <summary>A quick slot presenter with this view, injected with a native quick slot model as the container injects it.</summary>
+    private static void InjectQuickSlot(InGameQuickSlotView view)
+    {
+        var presenter = new InGameQuickSlotPresenter();
+        Set(presenter, "_view", view);
+        Set(presenter, "_playerManager", Native.New<PlayerManager>());
+        typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+    }
+
+    /// <summary>The replacement that a source hands out, passed to its handler when its filter lets it through.</summary>
+    private static void Dispatch(System.Collections.Generic.Dictionary<IntPtr, IntPtr> filters, System.Collections.Generic.Dictionary<IntPtr, IntPtr> handlers, IntPtr source, Replace replace)
+    {
+        if (new Il2CppSystem.Func<Replace, bool>(filters[source]).Invoke(replace))
+            new Il2CppSystem.Action<Replace>(handlers[source]).Invoke(replace);
+    }
+
     [Theory]
     [InlineData(10f, 4f, 0.6f)]
     [InlineData(10f, 12f, -0.2f)]
@@ -296,18 +312,13 @@ public unsafe class InGamePanelPresenterTests
         *Field<IntPtr, GoodsSlotModel>(slot, "ItemRef") = Native.New<ItemRef>().Pointer;
         var (replaced, rowReplaced, filters, handlers) = QuickSlotStreams();
         Answer<Replace>("get_NewValue", "T", (instance, args) => slot.Pointer);
-        var presenter = new InGameQuickSlotPresenter();
-        Set(presenter, "_view", view);
-        Set(presenter, "_playerManager", Native.New<PlayerManager>());
-
-        typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+        InjectQuickSlot(view);
         var countChange = IntPtr.Zero;
         Answer<GoodsSlotModel>("add_OonValueChange", "System.Void", (instance, args) => countChange = instance == slot.Pointer ? (IntPtr)args[0] : IntPtr.Zero, "System.Action");
         Answer<InGameQuickSlotModel>("UpdateCountText", "System.Void", (instance, args) => { calls.Add("count"); return IntPtr.Zero; }, "GameCommon.Enum.EConsumableType", "TMPro.TextMeshProUGUI");
         var replace = Native.New<Replace>();
         foreach (var source in new[] { rowReplaced, replaced })
-            if (new Il2CppSystem.Func<Replace, bool>(filters[source]).Invoke(replace))
-                new Il2CppSystem.Action<Replace>(handlers[source]).Invoke(replace);
+            Dispatch(filters, handlers, source, replace);
         calls.RemoveAll(call => call == "count");
         new Il2CppSystem.Action(countChange).Invoke();
 
@@ -332,18 +343,13 @@ public unsafe class InGamePanelPresenterTests
         IntPtr oldValue = IntPtr.Zero, newValue = slot.Pointer;
         Answer<Replace>("get_OldValue", "T", (instance, args) => oldValue);
         Answer<Replace>("get_NewValue", "T", (instance, args) => newValue);
-        var presenter = new InGameQuickSlotPresenter();
-        Set(presenter, "_view", view);
-        Set(presenter, "_playerManager", Native.New<PlayerManager>());
-        typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+        InjectQuickSlot(view);
         var replace = Native.New<Replace>();
-        if (new Il2CppSystem.Func<Replace, bool>(filters[rowReplaced]).Invoke(replace))
-            new Il2CppSystem.Action<Replace>(handlers[rowReplaced]).Invoke(replace);
+        Dispatch(filters, handlers, rowReplaced, replace);
         calls.Clear();
 
         (oldValue, newValue) = (slot.Pointer, IntPtr.Zero);
-        if (new Il2CppSystem.Func<Replace, bool>(filters[rowReplaced]).Invoke(replace))
-            new Il2CppSystem.Action<Replace>(handlers[rowReplaced]).Invoke(replace);
+        Dispatch(filters, handlers, rowReplaced, replace);
 
         Assert.Equal(new[] { "reset", "tooltip False" }, calls);
     }
@@ -370,13 +376,9 @@ public unsafe class InGamePanelPresenterTests
         Il2CppRuntimeHost.Register(Part030.CameraManagerTests.Generic(disposables, IL2CPP.GetIl2CppMethod(disposables, true, "AddTo", "T", "T", "System.Collections.Generic.ICollection<System.IDisposable>"), disposableClass),
             (instance, args) => { added[(IntPtr)args[0]] = (IntPtr)args[1]; return (IntPtr)args[0]; });
         Answer<UniRx.CompositeDisposable>("Clear", "System.Void", (instance, args) => { foreach (var (item, set) in added) if (set == instance) ended.Add(item); return IntPtr.Zero; });
-        var presenter = new InGameQuickSlotPresenter();
-        Set(presenter, "_view", view);
-        Set(presenter, "_playerManager", Native.New<PlayerManager>());
-        typeof(InGameQuickSlotPresenter).GetMethod("OnInject", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(presenter, new object[] { Native.New<InGameQuickSlotModel>() });
+        InjectQuickSlot(view);
         var replace = Native.New<Replace>();
-        if (new Il2CppSystem.Func<Replace, bool>(filters[rowReplaced]).Invoke(replace))
-            new Il2CppSystem.Action<Replace>(handlers[rowReplaced]).Invoke(replace);
+        Dispatch(filters, handlers, rowReplaced, replace);
 
         new Il2CppSystem.Action<int>(onCountHang).Invoke(1);
 
