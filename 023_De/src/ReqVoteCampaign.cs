@@ -18,11 +18,7 @@ public class ReqVoteCampaign : BaseMessage
         NativeFieldInfoPtr_IsAgreed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReqVoteCampaign>.NativeClassPtr, "IsAgreed");
     }
 
-    public unsafe bool IsAgreed
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAgreed));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAgreed)) = value;
-    }
+    public bool IsAgreed { get => NativeMember.Value<bool>(this, NativeFieldInfoPtr_IsAgreed); set => NativeMember.Value<bool>(this, NativeFieldInfoPtr_IsAgreed) = value; }
 
     public ReqVoteCampaign() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReqVoteCampaign>.NativeClassPtr)) { }
 
