@@ -12,7 +12,7 @@ public class TycoonTabPresenter : BaseSlotPresenter<TycoonTabModel>
     TycoonTabModel _model;
 
     public override TycoonTabModel SlotModel => _model;
-    public override Button Button => _view._button;
+    public override Button Button => _view.button;
 
     void OnInject(TycoonTabModel model)
     {

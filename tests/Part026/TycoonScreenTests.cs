@@ -9,7 +9,8 @@ using Xunit;
 namespace Game.Tests.Part026;
 
 /// <summary>The management screens' rules: a tab's injection sets its model up before it builds the description from
-/// the row and column the set-up left; the cancel-confirm popup closes on cancel, any click and the console key.</summary>
+/// the row and column the set-up left, and its button is its view's; the cancel-confirm popup closes on cancel, any
+/// click and the console key.</summary>
 public unsafe class TycoonScreenTests
 {
     private static IntPtr Method<T>(string name, string returns, params string[] args) =>
@@ -40,6 +41,12 @@ public unsafe class TycoonScreenTests
 
         Assert.Equal((2, 5), described);
         Assert.Same(model, presenter.SlotModel);
+
+        // The tab's button is its view's own button field.
+        var view = Native.New<TycoonTabView>();
+        view.button = Native.New<UnityEngine.UI.Button>();
+        typeof(TycoonTabPresenter).GetField("_view", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, view);
+        Assert.Equal(view.button.Pointer, presenter.Button.Pointer);
     }
 
     private sealed class ClosingPresenter : TycoonCancelConfirmPopupPresenter
