@@ -115,7 +115,6 @@ public unsafe class CharacterViewTests
         var entries = new List<IntPtr> { destroyed };
         var list = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<IInteractiveObject>>.NativeClassPtr;
         var enumerator = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<IInteractiveObject>.Enumerator>.NativeClassPtr;
-        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic)!;
         var index = -1;
         var model = Native.New<CharacterModel>();
         typeof(UnitModel).GetProperty("_position", BindingFlags.Instance | BindingFlags.NonPublic)!.SetValue(model, Native.New<ReactiveProperty<UnityEngine.Vector3>>());
@@ -124,7 +123,7 @@ public unsafe class CharacterViewTests
         Answer(Il2CppClassPointerStore<UnityEngine.Object>.NativeClassPtr, "op_Implicit", "System.Boolean", (_, args) => Il2CppRuntimeHost.Box(args[0] != destroyed), "UnityEngine.Object");
         Answer(list, "RemoveAll", "System.Int32", (_, args) =>
         {
-            var match = (Predicate<IInteractiveObject>)targetOf.Invoke(null, new object[] { args[0] });
+            var match = (Predicate<IInteractiveObject>)Native.Target(args[0]);
             return Il2CppRuntimeHost.Box(entries.RemoveAll(entry => match(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IInteractiveObject>(entry))));
         }, "System.Predicate<T>");
         Answer(list, "GetEnumerator", "System.Collections.Generic.List`1+Enumerator", (_, _) => IL2CPP.il2cpp_object_new(enumerator));

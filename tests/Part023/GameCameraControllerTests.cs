@@ -67,8 +67,6 @@ public unsafe class GameCameraControllerTests
         var controller = Native.New<GameCameraController>();
         var fields = BindingFlags.Instance | BindingFlags.NonPublic;
         typeof(GameCameraController).GetField("_stressCameraEffectSettings", fields)!.SetValue(controller, settings);
-        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic)!;
-        Delegate Target(IntPtr native) => (Delegate)targetOf.Invoke(null, new object[] { native });
         IntPtr setter = IntPtr.Zero, completed = IntPtr.Zero;
         var dotween = IL2CPP.GetIl2CppClass("DOTween.dll", "DG.Tweening", "DOTween");
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(dotween, false, "Sequence", "DG.Tweening.Sequence"), (instance, args) => Native.New<DG.Tweening.Sequence>().Pointer);
@@ -80,8 +78,8 @@ public unsafe class GameCameraControllerTests
             (instance, args) => { completed = ((IntPtr*)args)[1]; return ((IntPtr*)args)[0]; });
 
         typeof(GameCameraController).GetMethod("CreateEscapeSequence", fields)!.Invoke(controller, null);
-        ((Action<float>)Target(setter))(0.25f);
-        (Target(completed) as Action)?.Invoke();
+        ((Action<float>)Native.Target(setter))(0.25f);
+        (Native.Target(completed) as Action)?.Invoke();
 
         Assert.Equal(0.6f, value.vignetteIntensityValue);
     }

@@ -88,8 +88,6 @@ public unsafe class ConfirmPopupPresenterTests
     {
         // The input system's part: the Cancel action keeps the handlers added to it, and a removal takes out the one equal
         // to the handler removed.
-        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic);
-        Delegate Target(IntPtr handler) => (Delegate)targetOf.Invoke(null, new object[] { handler });
         IntPtr input = Native.New<GameInputManager>().Pointer, ui = Native.New<InputActions.UiActions>().Pointer, keyboard = Native.New<InputActions.UiKeyboardActions>().Pointer;
         IntPtr cancel = Native.New<InputAction>().Pointer, other = Native.New<InputAction>().Pointer;
         Il2CppRuntimeHost.Register(Method<MyApp>("get_MyGameInput", "GameInputManager"), (instance, args) => input);
@@ -102,7 +100,7 @@ public unsafe class ConfirmPopupPresenterTests
         Il2CppRuntimeHost.Register(Method<InputAction>("add_performed", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
             (instance, args) => { if (instance == cancel) kept.Add(((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<InputAction>("remove_performed", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
-            (instance, args) => { if (instance == cancel) kept.RemoveAll(h => Target(h).Equals(Target(((IntPtr*)args)[0]))); return IntPtr.Zero; });
+            (instance, args) => { if (instance == cancel) kept.RemoveAll(h => Native.Target(h).Equals(Native.Target(((IntPtr*)args)[0]))); return IntPtr.Zero; });
         var presenter = new ClosingChangePopup();
         var enable = typeof(EmployeeChangeConfirmPopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic);
 

@@ -119,7 +119,7 @@ public unsafe class CraftingPresenterTests
         Il2CppRuntimeHost.Register(Method<MasterManager>("get_Crafting", "MasterManager.CraftingTable"), (instance, args) => Native.New<MasterManager.CraftingTable>().Pointer);
         Il2CppRuntimeHost.Register(Method<MasterManager.CraftingTable>("get_DataList", "System.Collections.Generic.List<GameCommon.Table.TCrafting>"), (instance, args) => recipes.Pointer);
         Il2CppRuntimeHost.Register(Method<Il2CppSystem.Collections.Generic.List<TCrafting>>("Find", "T", "System.Predicate<T>"),
-            (instance, args) => Array.Find(new[] { other, recipe }, r => (bool)((Delegate)typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { ((IntPtr*)args)[0] })).DynamicInvoke(new TCrafting(r))));
+            (instance, args) => Array.Find(new[] { other, recipe }, r => (bool)Native.Target(((IntPtr*)args)[0]).DynamicInvoke(new TCrafting(r))));
         // The slot's crafting id (7) names the second recipe, not the first in the list.
         foreach (var (row, id) in new[] { (other, 6), (recipe, 7) })
             *(int*)(row + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TCrafting>.NativeClassPtr, "Id"))) = id;

@@ -70,8 +70,6 @@ public unsafe class EmployeeFirePopupPresenterTests
     public void InputEnabledTwiceThenDisabledLeavesNoSelectHandlerOnTheSharedAction()
     {
         // The input system's part: OP_Select keeps the handlers added to it, and a removal takes out the one equal to it.
-        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic);
-        Delegate Target(IntPtr handler) => (Delegate)targetOf.Invoke(null, new object[] { handler });
         IntPtr input = Native.New<GameInputManager>().Pointer, select = Native.New<UnityEngine.InputSystem.InputAction>().Pointer;
         Il2CppRuntimeHost.Register(NativeGeneric.Close<GameInputManager>(IL2CPP.GetIl2CppClass("De.Scenes.dll", "", "ServiceManager"), "TryGetService", "System.Boolean", "T&"),
             (instance, args) => { *(IntPtr*)((IntPtr*)args)[0] = input; return Il2CppRuntimeHost.Box(true); });
@@ -81,7 +79,7 @@ public unsafe class EmployeeFirePopupPresenterTests
         Il2CppRuntimeHost.Register(Method<UnityEngine.InputSystem.InputAction>("add_started", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
             (instance, args) => { if (instance == select) kept.Add(((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<UnityEngine.InputSystem.InputAction>("remove_started", "System.Void", "System.Action<UnityEngine.InputSystem.InputAction.CallbackContext>"),
-            (instance, args) => { if (instance == select) kept.RemoveAll(h => Target(h).Equals(Target(((IntPtr*)args)[0]))); return IntPtr.Zero; });
+            (instance, args) => { if (instance == select) kept.RemoveAll(h => Native.Target(h).Equals(Native.Target(((IntPtr*)args)[0]))); return IntPtr.Zero; });
         var presenter = new EmployeeFirePopupPresenter();
         typeof(EmployeeFirePopupPresenter).GetField("_soundManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(presenter, Native.New<MibeVik.SoundManager>());
         var enable = typeof(EmployeeFirePopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic);

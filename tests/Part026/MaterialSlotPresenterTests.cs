@@ -34,7 +34,7 @@ public unsafe class MaterialSlotPresenterTests
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(changed, false, "AddListener", "System.Void", "UnityEngine.Events.UnityAction<T0>"), (instance, args) => listener = (IntPtr)args[0]);
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(changed, false, "Invoke", "System.Void", "T0"), (instance, args) =>
         {
-            ((Delegate)typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { listener })).DynamicInvoke(Il2CppObjectPool.Get<GoodsSlot>((IntPtr)args[0]));
+            Native.Target(listener).DynamicInvoke(Il2CppObjectPool.Get<GoodsSlot>((IntPtr)args[0]));
             return IntPtr.Zero;
         });
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GoodsSlot>.NativeClassPtr, false, ".ctor", "System.Void", "GameCommon.Data.Goods"), (instance, args) => madeFrom = (IntPtr)args[0]);

@@ -38,8 +38,6 @@ public unsafe class ParadoxPurifyPopupPresenterTests
     public void InputEnabledTwiceThenDisabledLeavesNoCancelHandlerOnTheSharedAction()
     {
         // The input system's part: Cancel keeps the handlers added to it, and a removal takes out the one equal to it.
-        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic);
-        Delegate Target(IntPtr handler) => (Delegate)targetOf.Invoke(null, new object[] { handler });
         IntPtr input = Native.New<GameInputManager>().Pointer, cancel = Native.New<UnityEngine.InputSystem.InputAction>().Pointer;
         IntPtr Method<T>(string name, string returns, params string[] args) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returns, args);
         Il2CppRuntimeHost.Register(NativeGeneric.Close<GameInputManager>(Il2CppClassPointerStore<GamePopupPresenter>.NativeClassPtr, "GetService", "T", "System.String"), (instance, args) => input);
@@ -52,7 +50,7 @@ public unsafe class ParadoxPurifyPopupPresenterTests
         Il2CppRuntimeHost.Register(Method<UnityEngine.InputSystem.InputAction>("add_canceled", "System.Void", handler),
             (instance, args) => { if (instance == cancel) kept.Add(((IntPtr*)args)[0]); return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(Method<UnityEngine.InputSystem.InputAction>("remove_canceled", "System.Void", handler),
-            (instance, args) => { if (instance == cancel) kept.RemoveAll(h => Target(h).Equals(Target(((IntPtr*)args)[0]))); return IntPtr.Zero; });
+            (instance, args) => { if (instance == cancel) kept.RemoveAll(h => Native.Target(h).Equals(Native.Target(((IntPtr*)args)[0]))); return IntPtr.Zero; });
         var presenter = new ParadoxPurifyPopupPresenter();
         var enable = typeof(ParadoxPurifyPopupPresenter).GetMethod("OnInputEnabled", BindingFlags.Instance | BindingFlags.NonPublic);
 

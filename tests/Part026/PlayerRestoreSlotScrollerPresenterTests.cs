@@ -22,13 +22,12 @@ public unsafe class PlayerRestoreSlotScrollerPresenterTests
     {
         // The host's part: the storage hands out a native id list, whose FindIndex runs the predicate over the ids above;
         // the model's native constructor and the model list's Add record what they are given.
-        var targetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic);
         var ids = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<int>>.NativeClassPtr;
         var models = Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<PlayerRestoreSlotModel>>.NativeClassPtr;
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StorageService>.NativeClassPtr, false, "GetBackedUpSlotIds", "System.Collections.Generic.List<System.Int32>"),
             (instance, args) => IL2CPP.il2cpp_object_new(ids));
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(ids, false, "FindIndex", "System.Int32", "System.Predicate<T>"),
-            (instance, args) => Il2CppRuntimeHost.Box(backedUp.FindIndex((Predicate<int>)targetOf.Invoke(null, new object[] { (IntPtr)args[0] }))));
+            (instance, args) => Il2CppRuntimeHost.Box(backedUp.FindIndex((Predicate<int>)Native.Target((IntPtr)args[0]))));
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerRestoreSlotModel>.NativeClassPtr, false, ".ctor", "System.Void", "System.Boolean"),
             (instance, args) => { madeWith[instance] = *(bool*)args[0]; return IntPtr.Zero; });
         Il2CppRuntimeHost.Register(IL2CPP.GetIl2CppMethod(models, false, "Add", "System.Void", "T"),

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -13,6 +14,11 @@ public static unsafe class Native
 
     /// <summary>A new native object of <typeparamref name="T"/>'s class, seen through its wrapper.</summary>
     public static T New<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    /// <summary>The managed delegate behind a native delegate that the code under test made (<c>DelegateSupport.TargetOf</c>).</summary>
+    public static Delegate Target(IntPtr native) => (Delegate)TargetOf.Invoke(null, new object[] { native });
+
+    private static readonly MethodInfo TargetOf = typeof(DelegateSupport).GetMethod("TargetOf", BindingFlags.Static | BindingFlags.NonPublic)!;
 
     /// <summary>The host's UniRx: each handler that <c>ObservableExtensions.Subscribe(source, onNext)</c>, closed over one of
     /// <paramref name="valueClasses"/>, is given, kept by its source (a native delegate, invoked as the source would).</summary>
